@@ -1,0 +1,21 @@
+namespace FenleZo
+{
+    /// <summary>
+    /// Wraps a native amount-adjusted event pointer, which the base class releases.
+    /// </summary>
+    public sealed unsafe class AmountAdjustedEvent : NativeAmountAdjustedEventBase
+    {
+        /// <summary>
+        /// Nothing in this class assigns this field, so it starts out null.
+        /// </summary>
+        public static string EVENT_TYPE;
+        
+        internal AmountAdjustedEvent(AmountAdjustedEvent windows_value): base(windows_value)
+        {
+        }
+        
+        internal AmountAdjustedEvent(std.NativeBufferNd* psdk_value): base(psdk_value)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace FenleZo
+{
+    /// <summary>
+    /// Wraps a native amount-adjusted event response pointer, which the base class releases.
+    /// </summary>
+    public sealed unsafe class AmountAdjustedEventResponse : NativeAmountAdjustedEventResponseBase
+    {
+        internal AmountAdjustedEventResponse(AmountAdjustedEventResponse windows_value): base(windows_value)
+        {
+        }
+        
+        /// <summary>
+        /// The base class takes over releasing the native object.
+        /// </summary>
+        internal AmountAdjustedEventResponse(std.NativeBufferNc* psdk_value): base(psdk_value)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace FenleZo
+{
+    /// <summary>
+    /// Wraps a native basket pointer, which the base class releases.
+    /// </summary>
+    public sealed unsafe class Basket : NativeBasketBase
+    {
+        internal Basket(Basket windows_value): base(windows_value)
+        {
+        }
+        
+        /// <summary>
+        /// The base class takes over releasing the native object.
+        /// </summary>
+        internal Basket(std.MxHandle* psdk_value): base(psdk_value)
+        {
+        }
+    }
+}

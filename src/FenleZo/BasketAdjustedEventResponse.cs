@@ -1,0 +1,19 @@
+namespace FenleZo
+{
+    /// <summary>
+    /// Wraps a native basket-adjusted event response pointer, which the base class releases.
+    /// </summary>
+    public sealed unsafe class BasketAdjustedEventResponse : NativeBasketAdjustedEventResponseBase
+    {
+        internal BasketAdjustedEventResponse(BasketAdjustedEventResponse windows_value): base(windows_value)
+        {
+        }
+        
+        /// <summary>
+        /// The base class takes over releasing the native object.
+        /// </summary>
+        internal BasketAdjustedEventResponse(std.HandleSlot* psdk_value): base(psdk_value)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace FenleZo
+{
+    /// <summary>
+    /// Wraps a native basket adjustment pointer, which the base class releases.
+    /// </summary>
+    public sealed unsafe class BasketAdjustment : NativeBasketAdjustmentBase
+    {
+        internal BasketAdjustment(BasketAdjustment windows_value): base(windows_value)
+        {
+        }
+        
+        /// <summary>
+        /// The base class takes over releasing the native object.
+        /// </summary>
+        internal BasketAdjustment(std.NativeBufferNe* psdk_value): base(psdk_value)
+        {
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace FenleZo
+{
+    /// <summary>
+    /// Wraps a native basket event pointer, which the base class releases.
+    /// </summary>
+    public sealed unsafe class BasketEvent : NativeBasketEventBase
+    {
+        /// <summary>
+        /// Nothing in this class assigns this field, so it starts out null.
+        /// </summary>
+        public static string EVENT_TYPE;
+        
+        internal BasketEvent(BasketEvent windows_value): base(windows_value)
+        {
+        }
+        
+        internal BasketEvent(std.NativeBufferNj* psdk_value): base(psdk_value)
+        {
+        }
+    }
+}

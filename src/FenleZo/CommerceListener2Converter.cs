@@ -1,0 +1,107 @@
+using System.Runtime.ExceptionServices;
+using System.Security;
+namespace FenleZo
+{
+/// <summary>
+/// Callback for controller to register to commerce interface.
+/// 
+/// @headerfile "sdk/commerce/connection/connection.hpp"
+/// @ingroup commerce-listener
+/// </summary>
+internal sealed class CommerceListener2Converter
+{
+  /// <summary>
+  /// Every native callback below forwards to this listener; it is set once in the constructor, and
+  /// a null listener would fail on the first event.
+  /// </summary>
+  private CommerceListener2 callback_;
+  internal CommerceListener2Converter(CommerceListener2 callback) {
+    callback_ = callback;
+  }
+
+  /// <summary>
+  /// Native events arrive as pointers to shared pointer slots. When the first pointer word is null
+  /// the listener gets null instead of a wrapper around an empty reference; otherwise a new wrapper
+  /// owns the given block.
+  /// </summary>
+  internal unsafe void handleAmountAdjustedEvent(std.NativeBufferNd* @event) {
+    callback_.HandleAmountAdjustedEvent(*(void**)@event == null ? (AmountAdjustedEvent) null : new AmountAdjustedEvent(@event));
+  }
+  internal unsafe void handleBasketAdjustedEvent(std.NativeBufferNg* @event) {
+    callback_.HandleBasketAdjustedEvent(*(void**)@event == null ? (BasketAdjustedEvent) null : new BasketAdjustedEvent(@event));
+  }
+  internal unsafe void handleBasketEvent(std.NativeBufferNj* @event) {
+    callback_.HandleBasketEvent(*(void**)@event == null ? (BasketEvent) null : new BasketEvent(@event));
+  }
+  internal unsafe void handleCardInformationReceivedEvent(std.NativeBufferNk* @event) {
+    callback_.HandleCardInformationReceivedEvent(*(void**)@event == null ? (CardInformationReceivedEvent) null : new CardInformationReceivedEvent(@event));
+  }
+  internal unsafe void handleCommerceEvent(std.NativeBufferNl* @event) {
+    callback_.HandleCommerceEvent(*(void**)@event == null ? (CommerceEvent) null : new CommerceEvent(@event));
+  }
+  internal unsafe void handleDeviceManagementEvent(std.NativeBufferNm* @event) {
+    callback_.HandleDeviceManagementEvent(*(void**)@event == null ? (DeviceManagementEvent) null : new DeviceManagementEvent(@event));
+  }
+  /// <summary>
+  /// Same null rule as the other events: an empty first pointer word becomes null for the listener.
+  /// </summary>
+  internal unsafe void handleHostAuthorizationEvent(std.NativeAuthorizationEvent* @event) {
+    callback_.HandleHostAuthorizationEvent(*(void**)@event == null ? (HostAuthorizationEvent) null : new HostAuthorizationEvent(@event));
+  }
+  internal unsafe void handleHostFinalizeTransactionEvent(std.NativeBufferNy* @event) {
+    callback_.HandleHostFinalizeTransactionEvent(*(void**)@event == null ? (HostFinalizeTransactionEvent) null : new HostFinalizeTransactionEvent(@event));
+  }
+  internal unsafe void handleLoyaltyReceivedEvent(std.NativeBufferOc* @event) {
+    callback_.HandleLoyaltyReceivedEvent(*(void**)@event == null ? (LoyaltyReceivedEvent) null : new LoyaltyReceivedEvent(@event));
+  }
+  internal unsafe void handleNotificationEvent(std.NativeBufferOd* @event) {
+    callback_.HandleNotificationEvent(*(void**)@event == null ? (NotificationEvent) null : new NotificationEvent(@event));
+  }
+  internal unsafe void handlePaymentCompletedEvent(std.NativeBufferOe* @event) {
+    callback_.HandlePaymentCompletedEvent(*(void**)@event == null ? (PaymentCompletedEvent) null : new PaymentCompletedEvent(@event));
+  }
+  internal unsafe void handlePrintEvent(std.NativeBufferOf* @event) {
+    callback_.HandlePrintEvent(*(void**)@event == null ? (PrintEvent) null : new PrintEvent(@event));
+  }
+  /// <summary>
+  /// The wrapper is built with the caller's block pointer, so it later releases that block's
+  /// control word and deletes it.
+  /// </summary>
+  internal unsafe void handleReceiptDeliveryMethodEvent(std.NativeBufferOg* @event) {
+    callback_.HandleReceiptDeliveryMethodEvent(*(void**)@event == null ? (ReceiptDeliveryMethodEvent) null : new ReceiptDeliveryMethodEvent(@event));
+  }
+  internal unsafe void handleReconciliationEvent(std.NativeBufferOi* @event) {
+    callback_.HandleReconciliationEvent(*(void**)@event == null ? (ReconciliationEvent) null : new ReconciliationEvent(@event));
+  }
+  internal unsafe void handleReconciliationsListEvent(std.NativeBufferOk* @event) {
+    callback_.HandleReconciliationsListEvent(*(void**)@event == null ? (ReconciliationsListEvent) null : new ReconciliationsListEvent(@event));
+  }
+  /// <summary>
+  /// An empty status slot reaches the listener as null rather than as a Status holding nothing.
+  /// </summary>
+  internal unsafe void handleStatus(std.NativeBufferOl* status) {
+    callback_.HandleStatus(*(void**)status == null ? (Status) null : new Status(status));
+  }
+  internal unsafe void handleStoredValueCardEvent(std.NativeBufferOm* @event) {
+    callback_.HandleStoredValueCardEvent(*(void**)@event == null ? (StoredValueCardEvent) null : new StoredValueCardEvent(@event));
+  }
+  /// <summary>
+  /// Transaction events follow the same rule: a null first pointer word gives the listener null.
+  /// </summary>
+  internal unsafe void handleTransactionEvent(std.NativeBufferOo* @event) {
+    callback_.HandleTransactionEvent(*(void**)@event == null ? (TransactionEvent) null : new TransactionEvent(@event));
+  }
+  /// <summary>
+  /// A query event with an empty first word is passed on as null.
+  /// </summary>
+  internal unsafe void handleTransactionQueryEvent(std.NativeBufferOs* @event) {
+    callback_.HandleTransactionQueryEvent(*(void**)@event == null ? (TransactionQueryEvent) null : new TransactionQueryEvent(@event));
+  }
+  /// <summary>
+  /// User input events with an empty reference reach the listener as null.
+  /// </summary>
+  internal unsafe void handleUserInputEvent(std.NativeBufferOz* @event) {
+    callback_.HandleUserInputEvent(*(void**)@event == null ? (UserInputEvent) null : new UserInputEvent(@event));
+  }
+}
+}

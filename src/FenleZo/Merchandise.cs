@@ -1,0 +1,19 @@
+namespace FenleZo
+{
+    /// <summary>
+    /// Wraps a native merchandise pointer, which the base class releases.
+    /// </summary>
+    public sealed unsafe class Merchandise : NativeMerchandiseBase
+    {
+        internal Merchandise(Merchandise windows_value): base(windows_value)
+        {
+        }
+        
+        /// <summary>
+        /// The base class takes over releasing the native object.
+        /// </summary>
+        internal Merchandise(std.EntryPair* psdk_value): base(psdk_value)
+        {
+        }
+    }
+}

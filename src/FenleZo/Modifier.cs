@@ -1,0 +1,19 @@
+namespace FenleZo
+{
+    /// <summary>
+    /// Wraps a native modifier pointer, which the base class releases.
+    /// </summary>
+    public sealed unsafe class Modifier : NativeModifierBase
+    {
+        internal Modifier(Modifier windows_value): base(windows_value)
+        {
+        }
+        
+        /// <summary>
+        /// The base class takes over releasing the native object.
+        /// </summary>
+        internal Modifier(std.MtHandle* psdk_value): base(psdk_value)
+        {
+        }
+    }
+}

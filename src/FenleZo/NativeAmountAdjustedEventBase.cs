@@ -1,0 +1,69 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+
+namespace FenleZo
+{
+    public unsafe partial class NativeAmountAdjustedEventBase: IDisposable
+    {
+        /// <summary>
+        /// Owns the wrapped native object, which is freed when this handle is released.
+        /// </summary>
+        private std.NativeBufferNd* target_;
+        
+        void Destroy()
+        {
+            ReleaseTarget();
+        }
+        
+        internal std.NativeBufferNd* Target
+        {
+            get
+            {
+                return target_;
+            }
+        }
+        
+        /// <summary>
+        /// A null target means no native object is attached, so nothing is freed.
+        /// </summary>
+        void ReleaseTarget()
+        {
+            std.NativeBufferNd* ptr = target_;
+            if (ptr != null)
+            {
+                // A nonzero int four bytes into the block is passed to Module1.bpa before the
+                // 8-byte block itself is deleted.
+                int num = *(int*)((byte*)ptr + 4);
+                if (num != 0)
+                {
+                    Module1.bpa((uint)num);
+                }
+                Module1.delete(ptr, 8);
+            }
+        }
+        
+        /// <summary>
+        /// Both branches release the native object, so finalization frees it the same way an
+        /// explicit Dispose does.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                ReleaseTarget();
+                return;
+            }
+            ReleaseTarget();
+        }
+        
+        public void Dispose()
+        {
+            Dispose(true);
+            // The native object is already released, so finalization is skipped.
+            GC.SuppressFinalize(this);
+        }
+        
+    }
+}

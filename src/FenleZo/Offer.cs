@@ -1,0 +1,19 @@
+namespace FenleZo
+{
+    /// <summary>
+    /// Wraps a native offer pointer, which the base class releases.
+    /// </summary>
+    public sealed unsafe class Offer : NativeOfferBase
+    {
+        internal Offer(Offer windows_value): base(windows_value)
+        {
+        }
+        
+        /// <summary>
+        /// The base class takes over releasing the native object.
+        /// </summary>
+        internal Offer(std.MvElement* psdk_value): base(psdk_value)
+        {
+        }
+    }
+}

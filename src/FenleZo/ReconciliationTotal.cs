@@ -1,0 +1,63 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Security;
+namespace FenleZo
+{
+/// <summary>
+/// Owns the native reference held by a ReconciliationTotal
+/// </summary>
+public partial class ReconciliationTotalHandle : IDisposable
+{
+  /// <summary>
+  /// Eight-byte native block with its shared reference control block at byte offset four; null
+  /// means no block.
+  /// </summary>
+  private unsafe std.BoolFlag* target_;
+
+  internal unsafe std.BoolFlag* Target {
+    get { return target_; }
+  }
+
+  /// <summary>
+  /// A zero control word skips the release call; the block itself is always deleted when present.
+  /// </summary>
+  private unsafe void ReleaseTarget() {
+    std.BoolFlag* target = target_;
+    if (target != null) {
+      uint controlBlock = *(uint*)((byte*)target + 4);
+      if (controlBlock != 0u) {
+        Module1.ReleaseSharedReference(controlBlock);
+      }
+      Module1.delete((void*)target, 8u);
+    }
+  }
+
+  /// <summary>
+  /// Native faults during release can be handled by managed code because of this attribute.
+  /// </summary>
+  [HandleProcessCorruptedStateExceptions]
+  protected virtual void Dispose(bool disposing) {
+    ReleaseTarget();
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+}
+
+/// <summary>
+/// A value representing the quantity of each reconciliation group in the reconciliation event
+/// 
+/// @sa
+/// `ReconciliationEvent`
+/// @headerfile sdk/commerce/model/reconciliationEvent.hpp "sdk/commerce/model/reconciliationEvent.hpp"
+/// </summary>
+public sealed class ReconciliationTotal : ReconciliationTotalHandle
+{
+  /// <summary>
+  /// Reuses the base handle of the given total.
+  /// </summary>
+  internal ReconciliationTotal(ReconciliationTotal windows_value) : base((ReconciliationTotalHandle) windows_value) {}
+  internal unsafe ReconciliationTotal(std.BoolFlag* psdk_value) : base(psdk_value) {}
+}}

@@ -1,0 +1,61 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Security;
+namespace FenleZo
+{
+/// <summary>
+/// Owns the native reference held by a RequestParameters
+/// </summary>
+public partial class RequestParametersHandle : IDisposable
+{
+  /// <summary>
+  /// Eight-byte native block; byte offset four holds the shared reference control block, or zero.
+  /// </summary>
+  private unsafe std.NativeBufferOu* target_;
+
+  internal unsafe std.NativeBufferOu* Target {
+    get { return target_; }
+  }
+
+  /// <summary>
+  /// Releases any shared owner and then frees the eight-byte block; null skips both steps.
+  /// </summary>
+  private unsafe void ReleaseTarget() {
+    std.NativeBufferOu* target = target_;
+    if (target != null) {
+      uint controlBlock = *(uint*)((byte*)target + 4);
+      if (controlBlock != 0u) {
+        Module1.ReleaseSharedReference(controlBlock);
+      }
+      Module1.delete((void*)target, 8u);
+    }
+  }
+
+  /// <summary>
+  /// Native faults during release remain catchable by managed code.
+  /// </summary>
+  [HandleProcessCorruptedStateExceptions]
+  protected virtual void Dispose(bool disposing) {
+    ReleaseTarget();
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+}
+
+/// <summary>
+/// An Value representing the parameters of a request event
+/// 
+/// @sa create
+/// @headerfile sdk/commerce/model/requestParameters.hpp "sdk/commerce/model/requestParameters.hpp"
+/// </summary>
+public sealed class RequestParameters : RequestParametersHandle
+{
+  /// <summary>
+  /// Shares the base handle of the given parameters.
+  /// </summary>
+  internal RequestParameters(RequestParameters windows_value) : base((RequestParametersHandle) windows_value) {}
+  internal unsafe RequestParameters(std.NativeBufferOu* psdk_value) : base(psdk_value) {}
+}}

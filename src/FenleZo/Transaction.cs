@@ -1,0 +1,19 @@
+namespace FenleZo
+{
+    /// <summary>
+    /// Wraps a native transaction pointer, which the base class releases.
+    /// </summary>
+    public sealed unsafe class Transaction : NativeTransactionBase
+    {
+        internal Transaction(Transaction windows_value): base(windows_value)
+        {
+        }
+        
+        /// <summary>
+        /// The base class takes over releasing the native object.
+        /// </summary>
+        internal Transaction(std.NativeBufferMz* psdk_value): base(psdk_value)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace FenleZo
+{
+    /// <summary>
+    /// Wraps a native transaction event response pointer, which the base class releases.
+    /// </summary>
+    public sealed unsafe class TransactionEventResponse : NativeTransactionEventResponseBase
+    {
+        internal TransactionEventResponse(TransactionEventResponse windows_value): base(windows_value)
+        {
+        }
+        
+        /// <summary>
+        /// The base class takes over releasing the native object.
+        /// </summary>
+        internal TransactionEventResponse(std.NativeBufferNb* psdk_value): base(psdk_value)
+        {
+        }
+    }
+}

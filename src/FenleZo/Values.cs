@@ -1,0 +1,62 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Security;
+namespace FenleZo
+{
+/// <summary>
+/// Owns the native reference held by a Values
+/// </summary>
+public partial class ValuesHandle : IDisposable
+{
+  /// <summary>
+  /// Eight-byte native block; byte offset four holds the shared reference control block.
+  /// </summary>
+  private unsafe std.NativeBufferOx* target_;
+
+  internal unsafe std.NativeBufferOx* Target {
+    get { return target_; }
+  }
+
+  /// <summary>
+  /// A nonzero control word is released before the block is freed; a null pointer does nothing.
+  /// </summary>
+  private unsafe void ReleaseTarget() {
+    std.NativeBufferOx* target = target_;
+    if (target != null) {
+      uint controlBlock = *(uint*)((byte*)target + 4);
+      if (controlBlock != 0u) {
+        Module1.ReleaseSharedReference(controlBlock);
+      }
+      Module1.delete((void*)target, 8u);
+    }
+  }
+
+  /// <summary>
+  /// Native faults during release are catchable by managed code.
+  /// </summary>
+  [HandleProcessCorruptedStateExceptions]
+  protected virtual void Dispose(bool disposing) {
+    ReleaseTarget();
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+}
+
+/// <summary>
+/// A list of services associated with an event
+/// 
+/// @sa
+/// `std::vector<belterixCommerceServices> belterixCommerceEvent::services() const`
+/// @headerfile sdk/commerce/model/values.hpp "sdk/commerce/model/values.hpp"
+/// </summary>
+public sealed class Values : ValuesHandle
+{
+  /// <summary>
+  /// Shares the base handle of the given values object.
+  /// </summary>
+  internal Values(Values windows_value) : base((ValuesHandle) windows_value) {}
+  internal unsafe Values(std.NativeBufferOx* psdk_value) : base(psdk_value) {}
+}}

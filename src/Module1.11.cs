@@ -1,0 +1,1285 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    [DllImport("msvcrt.dll", EntryPoint = "memmove", CallingConvention = CallingConvention.Cdecl, SetLastError = true), System.Security.SuppressUnmanagedCodeSecurity,System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void* memmove(void* _Dst, void* _Src, UInt32 _Size);
+
+    /// <summary>
+    /// Sets the first two pointer slots to _Dest, making the range empty, and stores the allocator
+    /// in the third slot at offset 8.
+    /// </summary>
+    internal static unsafe std.PairRefBlock* InitTriplePointers(std.PairRefBlock* a, fenlezo.Acquirer* _Dest, std.AcquirerAllocator* _Al_)
+    {
+        *(fenlezo.Acquirer**)a = _Dest;
+        *(fenlezo.Acquirer**)((byte*)a + 4) = _Dest;
+        *(std.AcquirerAllocator**)((byte*)a + 8) = _Al_;
+        return a;
+    }
+
+    /// <summary>
+    /// Copies the pointer at offset 4 into offset 0 and returns it.
+    /// </summary>
+    internal static unsafe fenlezo.Merchant* MoveFirstFromSecond(std.PairRefSource* a)
+    {
+        fenlezo.Merchant* p;
+        
+        { p = *(fenlezo.Merchant**)((byte*)a + 4); *(fenlezo.Merchant**)a = p; }
+        return p;
+    }
+
+    internal static unsafe std.PairRefSource* InitTripleMerchantPointers(std.PairRefSource* a, fenlezo.Merchant* _Dest, std.MerchantAllocator* _Al_)
+    {
+        *(fenlezo.Merchant**)a = _Dest;
+        *(fenlezo.Merchant**)((byte*)a + 4) = _Dest;
+        *(std.MerchantAllocator**)((byte*)a + 8) = _Al_;
+        return a;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool IsNonZeroPointer(std.BoolFlag* a)
+    {
+        if (*(void**)a == null)
+        {
+            return false;
+        }
+        else
+        {
+            return true;
+        }
+    }
+
+    /// <summary>
+    /// Zeroes all three 4-byte slots, the empty state for a pointer triple.
+    /// </summary>
+    internal static unsafe std.afj* ClearTriplePointers(std.afj* a)
+    {
+        *(uint*)a = 0u;
+        *(uint*)((byte*)a + 4) = 0u;
+        *(uint*)((byte*)a + 8) = 0u;
+        return a;
+    }
+
+    internal static unsafe std.AkqHandle* ResetTriplePointers(std.AkqHandle* a)
+    {
+        *(uint*)a = 0u;
+        *(uint*)((byte*)a + 4) = 0u;
+        *(uint*)((byte*)a + 8) = 0u;
+        return a;
+    }
+
+    internal static unsafe std.ProxyNodeRef* GetOffsetBy8(std.NodeIteratorRef* a)
+    {
+        return (std.ProxyNodeRef*)((byte*)*(std.ProxyNodeRef**)a + 8);
+    }
+
+    internal static unsafe std.NodeIteratorRef* ResetFirstPointer(std.NodeIteratorRef* a)
+    {
+        *(std.ProxyNodeRef**)a = null;
+        return a;
+    }
+
+    internal static unsafe std.NodeListB* ResetPointerPair(std.NodeListB* a)
+    {
+        *(int*)a = 0;
+        *(uint*)((byte*)a + 4) = 0u;
+        return a;
+    }
+
+    /// <summary>
+    /// Grows the bucket array once the load factor passes the stored maximum. Load is the element
+    /// count at offset 8 over the bucket count at offset 28, and the maximum is the float at offset
+    /// 0.
+    /// </summary>
+    internal static unsafe void RehashIfOverloaded(std.FloatHandle* a)
+    {
+        uint _Idx;
+        float _Maxload;
+        uint _Newsize;
+        
+        _Maxload = *(float*)a;
+        _Newsize = *(uint*)((byte*)a + 28);
+        // The bucket count is divided as a float, so a zero bucket count would give infinity or
+        // NaN rather than an exception.
+        if (_Maxload < (float)(*(uint*)((byte*)a + 8)) / (float)_Newsize)
+        {
+            _Idx = _Newsize;
+            // Small tables grow eightfold and larger ones double. For example, 8 buckets with a
+            // max load of 1.0 and 9 elements become 64 buckets, while 1024 buckets become 2048.
+            if (_Idx < 512u)
+            {
+                _Idx = _Idx * 8u;
+            }
+            else if (_Idx < 536870911u)
+            {
+                _Idx = _Idx << 1;
+            }
+            // The resize must come before the call that follows, which runs against the new bucket
+            // count.
+            cwl(a, _Idx);
+            ftt(a);
+        }
+    }
+
+    /// <summary>
+    /// Masks the hash with the value at offset 24, so the index is always at most that mask. For
+    /// example, mask 7 and hash 0x1D give bucket 5.
+    /// </summary>
+    internal static unsafe uint GetBucketIndex(std.FloatHandle* a, std.NativeString* _Keyval)
+    {
+        uint _Ans = ComputeFnvHash((std.HashArgument*)a, _Keyval);
+        return (*(uint*)((byte*)a + 24)) & _Ans;
+    }
+
+    internal static unsafe std.agg* ClearVectorPointers(std.agg* a)
+    {
+        *(uint*)a = 0;
+        *(uint*)((byte*)a + 4) = 0;
+        *(uint*)((byte*)a + 8) = 0;
+        return a;
+    }
+
+    internal static unsafe std.ProxyListRef* GetStorageEnd(std.QeNode* a)
+    {
+        return (std.ProxyListRef*)((byte*)*(std.ProxyListRef**)a + 8);
+    }
+
+    internal static unsafe std.QeNode* ClearHeadPointer(std.QeNode* a)
+    {
+        *(std.ProxyListRef**)a = null;
+        return a;
+    }
+
+    internal static unsafe std.AemNode* CreateEmptyNodes(std.AemHolder* a)
+    {
+        return fua(a, 0, 0);
+    }
+
+    /// <summary>
+    /// Same growth rule as RehashIfOverloaded, applied to the other table layout with its own
+    /// resize and follow-up calls.
+    /// </summary>
+    internal static unsafe void RehashIfOverloadedMap(std.FloatVector* a)
+    {
+        uint _Idx;
+        float _Maxload;
+        uint _Newsize;
+        
+        _Maxload = *(float*)a;
+        _Newsize = *(uint*)((byte*)a + 28);
+        if (_Maxload < (float)(*(uint*)((byte*)a + 8)) / (float)_Newsize)
+        {
+            _Idx = _Newsize;
+            if (_Idx < 512u)
+            {
+                _Idx = _Idx * 8u;
+            }
+            else if (_Idx < 536870911u)
+            {
+                _Idx = _Idx << 1;
+            }
+            emj(a, _Idx);
+            fue(a);
+        }
+    }
+
+    /// <summary>
+    /// Same masking as GetBucketIndex, with the mask at offset 24.
+    /// </summary>
+    internal static unsafe uint GetBucketIndexMap(std.FloatVector* a, std.NativeString* _Keyval)
+    {
+        uint _Ans = ComputeFnvHash((std.HashArgument*)a, _Keyval);
+        return (*(uint*)((byte*)a + 24)) & _Ans;
+    }
+
+    /// <summary>
+    /// Returns the negation of IsLessNode, the opposite polarity to KeysEqual. Callers must keep
+    /// the two apart.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool KeysNotEqual(std.FloatValue* a, std.NativeString* _Keyval1, std.NativeString* _Keyval2)
+    {
+        return !IsLessNode(_Keyval1, _Keyval2);
+    }
+
+    /// <summary>
+    /// Grows capacity by half again. For example, capacity 10 gives 15, but if 20 is requested, 20
+    /// is returned. Capacity is (end - first) / 192, since each element is 192 bytes.
+    /// </summary>
+    internal static unsafe uint CalculateGrowCapacity(std.AgpHandle* a, uint _Newsize)
+    {
+        uint _Size = (uint)(((*(int*)((byte*)a + 8)) - (*(int*)a)) / 192);
+        uint _Half = _Size >> 1;
+        // If size plus half would pass the 22369621-element limit, the requested size is returned
+        // as is, so the growth sum never exceeds the maximum.
+        if (_Size > 22369621u - _Half)
+        {
+            return _Newsize;
+        }
+        uint _Len = _Half + _Size;
+        if (_Len >= _Newsize)
+        {
+            return _Len;
+        }
+        return _Newsize;
+    }
+
+    internal static unsafe void CopyDynamicCurrencyRange(std.AgpHandle* a, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest)
+    {
+        gay(_First, _Last, _Dest, (std.AkgHandle*)a);
+    }
+
+    internal static unsafe fenlezo.DynamicCurrencyConversion* CopyDynamicCurrencyRangeTo(std.AgpHandle* a, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest)
+    {
+        return gao(_First, _Last, _Dest, (std.AkgHandle*)a);
+    }
+
+    internal static unsafe uint GetMaxConversionSize(std.AgpHandle* a)
+    {
+        return 22369621u;
+    }
+
+    internal static unsafe uint GetConversionCount(std.AgpHandle* a)
+    {
+        // Element count is (last - first) / 192. last is at offset 4, unlike the end at offset 8
+        // used for capacity.
+        return (uint)(((*(int*)((byte*)a + 4)) - (*(int*)a)) / 192);
+    }
+
+    /// <summary>
+    /// Converts an element count to bytes at 192 per element. For example, 21 elements are 4032
+    /// bytes on the plain path, and 22 elements are 4224 bytes on the aligned path.
+    /// </summary>
+    internal static unsafe fenlezo.DynamicCurrencyConversion* AllocateConversionBuffer(std.AkgHandle* a, uint _Count)
+    {
+        void* _Ptr;
+        uint _Bytes = _Count * 192u;
+        // Counts above the maximum saturate to uint.MaxValue so the multiply cannot wrap into a
+        // small size.
+        if (22369621u < _Count)
+        {
+            _Bytes = uint.MaxValue;
+        }
+        // Requests of 4096 bytes or more use the aligned allocator. This branch choice must match
+        // the one used when the block is freed.
+        if (_Bytes >= 4096u)
+        {
+            _Ptr =
+                AllocateAlignedBlock(_Bytes);
+        }
+        else if (_Bytes != 0)
+        {
+            _Ptr = @new(_Bytes);
+        }
+        else
+        {
+            // A zero count allocates nothing and yields null.
+            _Ptr = null;
+        }
+        return (fenlezo.DynamicCurrencyConversion*)_Ptr;
+    }
+
+    internal static unsafe std.AkgHandle* AsConversionAllocator(std.AkgHandle* a)
+    {
+        return a;
+    }
+
+    /// <summary>
+    /// Same half-again growth as CalculateGrowCapacity, for 8-byte elements with a 536870911 limit.
+    /// </summary>
+    internal static unsafe uint CalculateGrowCapacityLh(std.LhVector* a, uint _Newsize)
+    {
+        uint _Size = (uint)((*(int*)((byte*)a + 8)) - (*(int*)a) >> 3);
+        uint _Half = _Size >> 1;
+        if (_Size > 536870911u - _Half)
+        {
+            return _Newsize;
+        }
+        uint _Len = _Half + _Size;
+        if (_Len >= _Newsize)
+        {
+            return _Len;
+        }
+        return _Newsize;
+    }
+
+    internal static unsafe void CopyLhRange(std.LhVector* a, std.LhElement* _First, std.LhElement* _Last, std.LhElement* _Dest)
+    {
+        gas(_First, _Last, _Dest, (std.LhAllocator*)a);
+    }
+
+    internal static unsafe std.LhElement* CopyLhRangeTo(std.LhVector* a, std.LhElement* _First, std.LhElement* _Last, std.LhElement* _Dest)
+    {
+        return gas(_First, _Last, _Dest, (std.LhAllocator*)a);
+    }
+
+    internal static unsafe uint GetLhMaxSize(std.LhVector* a)
+    {
+        return 536870911u;
+    }
+
+    internal static unsafe uint GetLhCount(std.LhVector* a)
+    {
+        return (uint)((*(int*)((byte*)a + 4)) - (*(int*)a) >> 3);
+    }
+
+    /// <summary>
+    /// 8 bytes per element, with the same saturation, 4096-byte threshold and null-on-zero rules as
+    /// AllocateConversionBuffer.
+    /// </summary>
+    internal static unsafe std.LhElement* AllocateLhBuffer(std.LhAllocator* a, uint _Count)
+    {
+        void* _Ptr;
+        uint _Bytes = _Count << 3;
+        if (536870911u < _Count)
+        {
+            _Bytes = uint.MaxValue;
+        }
+        if (_Bytes >= 4096u)
+        {
+            _Ptr =
+                AllocateAlignedBlock(_Bytes);
+        }
+        else if (_Bytes != 0)
+        {
+            _Ptr = @new(_Bytes);
+        }
+        else
+        {
+            _Ptr = null;
+        }
+        return (std.LhElement*)_Ptr;
+    }
+
+    internal static unsafe std.LhAllocator* AsLhAllocator(std.LhAllocator* a)
+    {
+        return a;
+    }
+
+    /// <summary>
+    /// Moves both 4-byte fields into a and then zeroes _Right, so only a owns the values
+    /// afterwards.
+    /// </summary>
+    internal static unsafe std.LhElement* MoveConstructPair(std.LhElement* a, std.LhElement* _Right)
+    {
+        *(int*)a = *(int*)_Right;
+        *(uint*)((byte*)a + 4) = *(uint*)((byte*)_Right + 4);
+        *(int*)_Right = 0;
+        *(uint*)((byte*)_Right + 4) = 0u;
+        return a;
+    }
+
+    internal static unsafe std.LhElement* InitEmptyPair(std.LhElement* a, void* A_0)
+    {
+        *(int*)a = 0;
+        *(uint*)((byte*)a + 4) = 0u;
+        return a;
+    }
+
+    internal static unsafe std.CoAllocator* AsAdjAllocator(std.CoAllocator* a, std.CoAllocator* _Al)
+    {
+        return a;
+    }
+
+    /// <summary>
+    /// The first, last and end pointers are cleared before any check, so a false return for zero
+    /// capacity leaves the vector empty rather than stale.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ReserveBuffer(std.CoVectorBase* a, uint _Newcapacity)
+    {
+        std.NativeString* _Ptr;
+        {
+            *(std.NativeString**)a = null;
+            *(std.NativeString**)((byte*)a + 4) = null;
+            *(std.NativeString**)((byte*)a + 8) = null;
+        }
+        if (_Newcapacity == 0u)
+        {
+            return false;
+        }
+        // Above 178956970 elements of 24 bytes, fcn runs before any allocation.
+        if (_Newcapacity > 178956970u)
+        {
+            fcn();
+        }
+        // first and last both start at the new block, and end sits capacity × 24 bytes past it.
+        // For example, 4 elements put end 96 bytes in.
+        _Ptr = AllocateTriples((std.CoAllocator*)a, _Newcapacity);
+        *(std.NativeString**)a = _Ptr;
+        *(std.NativeString**)((byte*)a + 4) = _Ptr;
+        *(std.NativeString**)((byte*)a + 8) = (std.NativeString*)((byte*)_Ptr + _Newcapacity * 24u);
+        return true;
+    }
+
+    internal static unsafe uint GetAdnMaxSize(std.LhAllocator* A_0)
+    {
+        return 536870911u;
+    }
+
+    internal static unsafe std.LhAllocator* CastToAdnBase(std.LhHolder* a)
+    {
+        return (std.LhAllocator*)a;
+    }
+
+    internal static unsafe std.PresentationAllocator* AsAebAllocator(std.PresentationAllocator* a, std.PresentationAllocator* _Al)
+    {
+        return a;
+    }
+
+    internal static unsafe uint GetAkgMaxSize(std.AkgHandle* A_0)
+    {
+        return 22369621u;
+    }
+
+    internal static unsafe std.AkgHandle* CastToAkg(std.CurrencyPointerHolder* a)
+    {
+        return (std.AkgHandle*)a;
+    }
+
+    internal static unsafe std.QfHandle* ResetPointer(std.QfHandle* a)
+    {
+        *(std.u**)a = null;
+        return a;
+    }
+
+    internal static unsafe uint GetXrMaxSize(std.XrHandle* a)
+    {
+        return 76695844u;
+    }
+
+    /// <summary>
+    /// Each bucket takes 8 bytes in the array at offset 12, holding two 4-byte node pointers. This
+    /// returns the address of the second pointer.
+    /// </summary>
+    internal static unsafe std.NodeIteratorRef* GetBucketNodeAddress(std.FloatHandle* a, uint _Bucket)
+    {
+        return (std.NodeIteratorRef*)(*(byte**)((byte*)a + 12) + _Bucket * 8u + 4);
+    }
+
+    /// <summary>
+    /// Address of the first 4-byte pointer of bucket _Bucket.
+    /// </summary>
+    internal static unsafe std.NodeIteratorRef* GetBucketNode(std.FloatHandle* a, uint _Bucket)
+    {
+        return (std.NodeIteratorRef*)(*(byte**)((byte*)a + 12) + _Bucket * 8u);
+    }
+
+    internal static unsafe float GetLoadFactorRaw(std.FloatHandle* a)
+    {
+        return *(float*)a;
+    }
+
+    /// <summary>
+    /// Count at offset 8 divided by buckets at offset 28, the same ratio RehashIfOverloaded tests.
+    /// </summary>
+    internal static unsafe float GetLoadFactor(std.FloatHandle* a)
+    {
+        return (float)(*(uint*)((byte*)a + 8)) / (float)(*(uint*)((byte*)a + 28));
+    }
+
+    internal static unsafe uint GetBucketCount(std.FloatHandle* a)
+    {
+        return *(uint*)((byte*)a + 28);
+    }
+
+    internal static unsafe std.QdHandle* ClearRef(std.QdHandle* a)
+    {
+        *(std.NodeIteratorRef**)a = null;
+        return a;
+    }
+
+    internal static unsafe uint GetXtMaxSize(std.XtList* a)
+    {
+        return 76695844u;
+    }
+
+    /// <summary>
+    /// Second 4-byte pointer of the 8-byte bucket, the same layout as GetBucketNodeAddress.
+    /// </summary>
+    internal static unsafe std.QeNode* GetQyBucketAddress(std.FloatVector* a, uint _Bucket)
+    {
+        return (std.QeNode*)(*(byte**)((byte*)a + 12) + _Bucket * 8u + 4);
+    }
+
+    internal static unsafe std.QeNode* GetQyBucket(std.FloatVector* a, uint _Bucket)
+    {
+        return (std.QeNode*)(*(byte**)((byte*)a + 12) + _Bucket * 8u);
+    }
+
+    internal static unsafe float GetQyLoadFactorRaw(std.FloatVector* a)
+    {
+        return *(float*)a;
+    }
+
+    internal static unsafe float GetQyLoadFactor(std.FloatVector* a)
+    {
+        return (float)(*(uint*)((byte*)a + 8)) / (float)(*(uint*)((byte*)a + 28));
+    }
+
+    internal static unsafe uint GetQyBucketCount(std.FloatVector* a)
+    {
+        return *(uint*)((byte*)a + 28);
+    }
+
+    internal static unsafe std.KeyComparer* CastToQb(std.FloatValue* a)
+    {
+        return (std.KeyComparer*)a;
+    }
+
+    internal static unsafe uint ComputeKeyHash(std.FloatValue* a, std.NativeString* _Keyval)
+    {
+        return ComputeFnvHash((std.HashArgument*)a, _Keyval);
+    }
+
+    /// <summary>
+    /// Returns the IsLessNode result unchanged.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool KeysEqual(std.KeyComparer* a, std.NativeString* _Left, std.NativeString* _Right)
+    {
+        return IsLessNode(_Left, _Right);
+    }
+
+    internal static unsafe void CopyDynamicCurrencyRangeAlloc(std.AgpHandle* a, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest, std.bt __unnamed003)
+    {
+        gay(_First, _Last, _Dest, (std.AkgHandle*)a);
+    }
+
+    /// <summary>
+    /// Same reset-then-allocate order as ReserveBuffer, for 4-byte elements with a 1073741823
+    /// limit. End is first + capacity × 4.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ReserveDynamicBuffer(std.DynamicBuffer* a, uint _Newcapacity)
+    {
+        fenlezo.PresentationMethod* _Ptr;
+        {
+            *(fenlezo.PresentationMethod**)a = null;
+            *(fenlezo.PresentationMethod**)((byte*)a + 4) = null;
+            *(fenlezo.PresentationMethod**)((byte*)a + 8) = null;
+        }
+        if (_Newcapacity == 0u)
+        {
+            return false;
+        }
+        if (_Newcapacity > 1073741823u)
+        {
+            fft();
+        }
+        _Ptr = PresentationAllocateElements((std.PresentationAllocator*)a, _Newcapacity);
+        *(fenlezo.PresentationMethod**)a = _Ptr;
+        *(fenlezo.PresentationMethod**)((byte*)a + 4) = _Ptr;
+        *(fenlezo.PresentationMethod**)((byte*)a + 8) = (fenlezo.PresentationMethod*)((byte*)_Ptr + _Newcapacity * 4u);
+        return true;
+    }
+
+    internal static unsafe void CopyLhRangeAlloc(std.LhVector* a, std.LhElement* _First, std.LhElement* _Last, std.LhElement* _Dest, std.AllocatorTag __unnamed003)
+    {
+        gas(_First, _Last, _Dest, (std.LhAllocator*)a);
+    }
+
+    internal static unsafe std.LhAllocator* CastToAdnFromAfi(std.afi* a)
+    {
+        return (std.LhAllocator*)a;
+    }
+
+    internal static unsafe std.AkgHandle* CastToAkgFromAkp(std.AkqSource* a)
+    {
+        return (std.AkgHandle*)a;
+    }
+
+    /// <summary>
+    /// Slots are 4-byte pointers in the array at offset 0, and _Pos is not range-checked.
+    /// </summary>
+    internal static unsafe std.NodeIteratorRef* GetElementAt(std.NativeXqHandle* a, uint _Pos)
+    {
+        return (std.NodeIteratorRef*)(*(byte**)a + _Pos * 4u);
+    }
+
+    internal static unsafe uint GetAbfMaxSize(std.PaymentNodeAllocator* A_0)
+    {
+        return 76695844u;
+    }
+
+    internal static unsafe float* CastToFloatPtr(std.FloatHandle* a)
+    {
+        return (float*)a;
+    }
+
+    internal static unsafe uint GetRaBucketCount(std.FloatHandle* a)
+    {
+        return *(uint*)((byte*)a + 8);
+    }
+
+    internal static unsafe std.QeNode* GetXsElementAt(std.IntVector* a, uint _Pos)
+    {
+        return (std.QeNode*)(*(byte**)a + _Pos * 4u);
+    }
+
+    internal static unsafe uint GetAgiMaxSize(std.AgiNodeSet* A_0)
+    {
+        return 76695844u;
+    }
+
+    /// <summary>
+    /// 56 bytes per element, with a 76695844 limit that saturates to uint.MaxValue, a 4096-byte
+    /// aligned threshold and null on zero.
+    /// </summary>
+    internal static unsafe std.AemNode* AllocateAgiBuffer(std.AgiNodeSet* a, uint _Count)
+    {
+        void* _Ptr;
+        uint _Bytes = _Count * 56u;
+        if (76695844u < _Count)
+        {
+            _Bytes = uint.MaxValue;
+        }
+        if (_Bytes >= 4096u)
+        {
+            _Ptr =
+                AllocateAlignedBlock(_Bytes);
+        }
+        else if (_Bytes != 0)
+        {
+            _Ptr = @new(_Bytes);
+        }
+        else
+        {
+            _Ptr = null;
+        }
+        return (std.AemNode*)_Ptr;
+    }
+
+    internal static unsafe std.AgiNodeSet* CastToAgi(std.AemHolder* a)
+    {
+        return (std.AgiNodeSet*)a;
+    }
+
+    internal static unsafe std.AkuHandle* CastToAku(std.AkuSource* a)
+    {
+        return (std.AkuHandle*)a;
+    }
+
+    internal static unsafe std.KeyComparer* CastAkuToQb(std.AkuHandle* a)
+    {
+        return (std.KeyComparer*)a;
+    }
+
+    internal static unsafe float* CastQyToFloatPtr(std.FloatVector* a)
+    {
+        return (float*)a;
+    }
+
+    internal static unsafe uint GetQyCount(std.FloatVector* a)
+    {
+        return *(uint*)((byte*)a + 8);
+    }
+
+    internal static unsafe std.HashArgument* CastAjvToQc(std.FloatValue* a)
+    {
+        return (std.HashArgument*)a;
+    }
+
+    /// <summary>
+    /// Hashes a native string key with 32-bit FNV-1a: each byte is XORed into the running value,
+    /// which is then multiplied by the FNV prime. Hash and bucket helpers in this file share it, so
+    /// changing it changes every bucket index.
+    /// </summary>
+    internal static unsafe uint ComputeFnvHash(std.HashArgument* a, std.NativeString* _Keyval)
+    {
+        uint _Ans;
+        uint _Count;
+        byte* _Ptr;
+        // The byte count is read from offset 16 and the capacity from offset 20. A zero count
+        // skips the loop and returns the offset basis unchanged.
+        _Count = *(uint*)((byte*)_Keyval + 16);
+        _Ptr = (byte*)_Keyval;
+        // With a capacity of 16 or more, the characters live on the heap and offset 0 holds the
+        // pointer to them. Below 16 they sit inline at offset 0.
+        if (16u <= *(uint*)((byte*)_Keyval + 20))
+        {
+            _Ptr = *(byte**)_Keyval;
+        }
+        // FNV-1a 32-bit offset basis. It must stay paired with the prime below.
+        _Ans = 2166136261u;
+        for (uint _Idx = 0u; _Idx < _Count; _Idx = _Idx + 1u)
+        {
+            // The multiply is meant to wrap modulo 2^32. unchecked keeps it from throwing in a
+            // checked build.
+            _Ans = unchecked((*(_Ptr + _Idx) ^ _Ans) * 16777619u);
+        }
+
+        return _Ans;
+    }
+
+    internal static unsafe uint GetXrCount(std.XrHandle* a)
+    {
+        return *(uint*)((byte*)a + 4);
+    }
+
+    internal static unsafe std.AgiNodeSet* CastAglToAgi(std.AghHolder* a)
+    {
+        return (std.AgiNodeSet*)a;
+    }
+
+    internal static unsafe uint GetXtCount(std.XtList* a)
+    {
+        return *(uint*)((byte*)a + 4);
+    }
+
+    internal static unsafe std.HashArgument* CastAktToQc(std.AkuSource* a)
+    {
+        return (std.HashArgument*)a;
+    }
+
+    internal static unsafe float* CastAjvToFloatPtr(std.FloatValue* a)
+    {
+        return (float*)a;
+    }
+
+    internal static unsafe uint* GetAbgValuePtr(std.AejHolder* a)
+    {
+        return (uint*)((byte*)a + 4);
+    }
+
+    internal static unsafe uint* GetAbiValuePtr(std.AemHolder* a)
+    {
+        return (uint*)((byte*)a + 4);
+    }
+
+    internal static unsafe float* CastAkuToFloatPtr(std.AkuHandle* a)
+    {
+        return (float*)a;
+    }
+
+    internal static unsafe std.NodeIteratorRef* IdentityQgPtr(std.NodeIteratorRef* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe std.QeNode* IdentityQePtr(std.QeNode* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.AemNode** IdentityAemPtrPtr(std.AemNode** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void DoNothingAccessibility(std.ListenerHolderBase* A_0, FenleZo.AccessibilityListenerAdapter* A_1, std.bt A_2)
+    {
+    }
+
+    internal static unsafe std.NativeString* CastAguToCo(std.ProxyListRef* _Val)
+    {
+        return (std.NativeString*)_Val;
+    }
+
+    internal static unsafe std.ProxyListRef* IdentityAguPtr(std.ProxyListRef* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.NodeIteratorB* ConstructQhFromPlist(std.FloatVector* a, std.NodeIteratorB* e, std.NodeIteratorB _Plist)
+    {
+        std.NodeIteratorC _Args = _Plist;
+        gby(a, e, _Args);
+        return e;
+    }
+
+    /// <summary>
+    /// Optional-value layout: a 4-byte value followed by an engaged flag at offset 4, set to 1 once
+    /// the value is written. The other Emplace methods follow the same order.
+    /// </summary>
+    internal static unsafe std.AjyFlags* EmplaceAccountType(std.AjyFlags* a, std.in_place_t __unnamed000, fenlezo.AccountType* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.AjwFlags* EmplaceTokenizationMethod(std.AjwFlags* a, std.in_place_t __unnamed000, fenlezo.TokenizationMethod* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.NativeString* CastAgtToCo(std.ProxyNodeRef* _Val)
+    {
+        return (std.NativeString*)_Val;
+    }
+
+    internal static unsafe std.ProxyNodeRef* IdentityAgtPtr(std.ProxyNodeRef* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.NodeIteratorA* ConstructQiFromPlist(std.FloatHandle* a, std.NodeIteratorA* e, std.NodeIteratorA _Plist)
+    {
+        std.ProxySource _Args = _Plist;
+        gbw(a, e, _Args);
+        return e;
+    }
+
+    internal static unsafe std.AjtFlags* EmplacePresentationMethod(std.AjtFlags* a, std.in_place_t __unnamed000, fenlezo.PresentationMethod* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe fenlezo.Decimal* IdentityDecimalPtr(fenlezo.Decimal* _Val)
+    {
+        return _Val;
+    }
+
+    /// <summary>
+    /// For bool, the value takes 1 byte, so the engaged flag sits at offset 1.
+    /// </summary>
+    internal static unsafe std.AjrFlags* EmplaceBool(std.AjrFlags* a, std.in_place_t __unnamed000, bool* e)
+    {
+        *(byte*)a = *(byte*)e;
+        *(sbyte*)((byte*)a + 1) = 1;
+        return a;
+    }
+
+    internal static unsafe std.AjpFlags* EmplaceInstallmentType(std.AjpFlags* a, std.in_place_t __unnamed000, fenlezo.InstallmentType* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.AjnFlags* EmplaceInt(std.AjnFlags* a, std.in_place_t __unnamed000, int* e)
+    {
+        *(int*)a = *e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.AjjFlags* EmplaceCardType(std.AjjFlags* a, std.in_place_t __unnamed000, fenlezo.CardType* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.AjhFlags* EmplaceAuthorizationResult(std.AjhFlags* a, std.in_place_t __unnamed000, fenlezo.AuthorizationResult* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.AjfFlags* EmplaceAuthorizationMethod(std.AjfFlags* a, std.in_place_t __unnamed000, fenlezo.AuthorizationMethod* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.AjdFlags* EmplaceOrderType(std.AjdFlags* a, std.in_place_t __unnamed000, fenlezo.OrderType* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.AjbFlags* EmplacePaymentType(std.AjbFlags* a, std.in_place_t __unnamed000, fenlezo.PaymentType* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.AizFlags* EmplaceStoredValueAction(std.AizFlags* a, std.in_place_t __unnamed000, fenlezo.StoredValueAction* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.AixFlags* EmplaceTransactionType(std.AixFlags* a, std.in_place_t __unnamed000, fenlezo.TransactionType* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.AivFlags* EmplaceOfferType(std.AivFlags* a, std.in_place_t __unnamed000, fenlezo.OfferType* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.AitFlags* EmplaceOriginatorType(std.AitFlags* a, std.in_place_t __unnamed000, fenlezo.OriginatorType* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.air* EmplaceMerchantPresent(std.air* a, std.in_place_t __unnamed000, fenlezo.MerchantPresent* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.aip* EmplaceCmvAuthenticationMethod(std.aip* a, std.in_place_t __unnamed000, fenlezo.CmvAuthenticationMethod* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.ain* EmplaceFallbackCode(std.ain* a, std.in_place_t __unnamed000, fenlezo.FallbackCode* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.NativeDictionary* IdentityQzPtr(std.NativeDictionary* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe std.ail* EmplaceInstrumentType(std.ail* a, std.in_place_t __unnamed000, fenlezo.InstrumentType* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.aij* EmplaceCardEncryptionType(std.aij* a, std.in_place_t __unnamed000, fenlezo.CardEncryptionType* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    /// <summary>
+    /// For a long, the value takes 8 bytes, so the engaged flag sits at offset 8.
+    /// </summary>
+    internal static unsafe std.aih* EmplaceLong(std.aih* a, std.in_place_t __unnamed000, long* e)
+    {
+        *(long*)a = *e;
+        *(sbyte*)((byte*)a + 8) = 1;
+        return a;
+    }
+
+    internal static unsafe std.aif* EmplaceInputSubcommand(std.aif* a, std.in_place_t __unnamed000, fenlezo.InputSubcommand* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.aid* EmplaceInputType(std.aid* a, std.in_place_t __unnamed000, fenlezo.InputType* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.DynamicBuffer* IdentityXuPtr(std.DynamicBuffer* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe std.CoVectorBase* IdentityWmPtr(std.CoVectorBase* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe std.AjlFlags* EmplaceReceiptType(std.AjlFlags* a, std.in_place_t __unnamed000, fenlezo.ReceiptType* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.aib* EmplaceDeliveryMethod(std.aib* a, std.in_place_t __unnamed000, fenlezo.DeliveryMethod* e)
+    {
+        *(int*)a = *(int*)e;
+        *(sbyte*)((byte*)a + 4) = 1;
+        return a;
+    }
+
+    internal static unsafe std.NodeIteratorRef* IdentityQgArg(std.NodeIteratorRef* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.NodeIteratorRef* IdentityQgArgAlt(std.NodeIteratorRef* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Only the two pointer slots are cleared. _Val1 is not stored.
+    /// </summary>
+    internal static unsafe std.AeiHandle* ConstructEmptyAei(std.AeiHandle* a, std._One_then_variadic_args_t __unnamed000, std.AhpHandle* _Val1)
+    {
+        *(std.AeiHandle**)a = null;
+        *(std.alf**)((byte*)a + 4) = null;
+        return a;
+    }
+
+    internal static unsafe std.ProxyNodeRef* IdentityAgtArg(std.ProxyNodeRef* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.BoolFlag* IdentityOhPtr(std.BoolFlag* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe void ReleaseOhBuffer(std.AkcHandle* __unnamed000, std.BoolFlag* _Ptr)
+    {
+        uint size;
+        // The size at offset 4 is passed on only when it is nonzero, so an empty buffer makes no
+        // call.
+        if ((size = *(uint*)((byte*)_Ptr + 4)) != 0)
+        {
+            bpa(size);
+        }
+    }
+
+    internal static unsafe std.AghHolder* ConstructEmptyAglFromAgi(std.AghHolder* a, std._One_then_variadic_args_t __unnamed000, std.AgiNodeSet* _Val1)
+    {
+        *(std.AghHolder**)a = null;
+        *(std.ahk**)((byte*)a + 4) = null;
+        return a;
+    }
+
+    internal static unsafe std.AghHolder* ConstructEmptyAglFromAka(std.AghHolder* a, std._One_then_variadic_args_t __unnamed000, std.AkaHandle* _Val1)
+    {
+        *(std.AghHolder**)a = null;
+        *(std.afi**)((byte*)a + 4) = null;
+        return a;
+    }
+
+    internal static unsafe void DestroyDynamicCurrencyConversion(std.AkgHandle* __unnamed000, fenlezo.DynamicCurrencyConversion* _Ptr)
+    {
+        bqc(_Ptr);
+    }
+
+    internal static unsafe fenlezo.PaymentOperationHistory* IdentityPaymentOperationHistoryPtr(fenlezo.PaymentOperationHistory* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe void DestroyPaymentOperationHistory(std.AkeHandle* __unnamed000, fenlezo.PaymentOperationHistory* _Ptr)
+    {
+        bqh(_Ptr);
+    }
+
+    internal static unsafe fenlezo.DeliveryMethod* IdentityDeliveryMethodPtr(fenlezo.DeliveryMethod* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe fenlezo.DeliveryMethod* IdentityDeliveryMethodSrc(fenlezo.DeliveryMethod* _Src, int __unnamed001)
+    {
+        return _Src;
+    }
+
+    internal static unsafe fenlezo.DeliveryMethod* CopyDeliveryMethodRange(fenlezo.DeliveryMethod* _First, fenlezo.DeliveryMethod* _Last, fenlezo.DeliveryMethod* _Dest, std.DeliveryAllocator* __unnamed003, std._Really_trivial_ptr_iterator_tag __unnamed004, std.AllocatorTag __unnamed005)
+    {
+        // Size is the byte distance between the pointers. memmove is used because the source and
+        // destination ranges may overlap.
+        var _Size = unchecked((uint)(((byte*)_Last) - ((byte*)_First)));
+        memmove(_Dest, _First, _Size);
+        // Returns the end of the copied range in _Dest.
+        return (fenlezo.DeliveryMethod*)((byte*)_Dest + _Size);
+    }
+
+    internal static unsafe void SetDeliveryMethodIterator(fenlezo.DeliveryMethod** _It, fenlezo.DeliveryMethod* _UIt)
+    {
+        *_It = _UIt;
+    }
+
+    internal static unsafe int* IdentityIntPtr(int* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe int* IdentityIntSrc(int* _Src, int __unnamed001)
+    {
+        return _Src;
+    }
+
+    internal static unsafe int* CopyIntRange(int* _First, int* _Last, int* _Dest, std.IntAllocator* __unnamed003, std._Really_trivial_ptr_iterator_tag __unnamed004, std.AllocatorTag __unnamed005)
+    {
+        // Byte-wise overlapping copy, the same as CopyDeliveryMethodRange.
+        var _Size = unchecked((uint)(((byte*)_Last) - ((byte*)_First)));
+        memmove(_Dest, _First, _Size);
+        return (int*)((byte*)_Dest + _Size);
+    }
+
+    internal static unsafe void SetIntIterator(int** _It, int* _UIt)
+    {
+        *_It = _UIt;
+    }
+
+    internal static unsafe std.IntPair* IdentityOtPtr(std.IntPair* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe std.IntPair* IdentityOtSrc(std.IntPair* _Src, int __unnamed001)
+    {
+        return _Src;
+    }
+
+    internal static unsafe void SetOtIterator(std.IntPair** _It, std.IntPair* _UIt)
+    {
+        *_It = _UIt;
+    }
+
+    internal static unsafe std.NativeString* IdentityCoPtr(std.NativeString* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe std.NativeString* IdentityCoSrc(std.NativeString* _Src, int __unnamed001)
+    {
+        return _Src;
+    }
+
+    internal static unsafe void SetCoIterator(std.NativeString** _It, std.NativeString* _UIt)
+    {
+        *_It = _UIt;
+    }
+
+    internal static unsafe std.BufferHandle* IdentityNzPtr(std.BufferHandle* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe std.BufferHandle* IdentityNzSrc(std.BufferHandle* _Src, int __unnamed001)
+    {
+        return _Src;
+    }
+
+    internal static unsafe void SetNzIterator(std.BufferHandle** _It, std.BufferHandle* _UIt)
+    {
+        *_It = _UIt;
+    }
+
+    internal static unsafe std.MsElement* IdentityMsPtr(std.MsElement* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe std.MsElement* IdentityMsSrc(std.MsElement* _Src, int __unnamed001)
+    {
+        return _Src;
+    }
+
+    internal static unsafe void SetMsIterator(std.MsElement** _It, std.MsElement* _UIt)
+    {
+        *_It = _UIt;
+    }
+
+    internal static unsafe std.MvElement* IdentityMvPtr(std.MvElement* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe std.MvElement* IdentityMvSrc(std.MvElement* _Src, int __unnamed001)
+    {
+        return _Src;
+    }
+
+    internal static unsafe void SetMvIterator(std.MvElement** _It, std.MvElement* _UIt)
+    {
+        *_It = _UIt;
+    }
+
+    internal static unsafe std.EntryPair* IdentityMuPtr(std.EntryPair* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe std.EntryPair* IdentityMuSrc(std.EntryPair* _Src, int __unnamed001)
+    {
+        return _Src;
+    }
+
+    internal static unsafe void SetMuIterator(std.EntryPair** _It, std.EntryPair* _UIt)
+    {
+        *_It = _UIt;
+    }
+
+    internal static unsafe fenlezo.KeyedEntryPromptOption* IdentityKeyedEntryPromptOptionPtr(fenlezo.KeyedEntryPromptOption* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe fenlezo.KeyedEntryPromptOption* IdentityKeyedEntryPromptOptionSrc(fenlezo.KeyedEntryPromptOption* _Src, int __unnamed001)
+    {
+        return _Src;
+    }
+
+    internal static unsafe fenlezo.KeyedEntryPromptOption* CopyKeyedEntryPromptOptionRange(fenlezo.KeyedEntryPromptOption* _First, fenlezo.KeyedEntryPromptOption* _Last, fenlezo.KeyedEntryPromptOption* _Dest, std.KeyedPromptAllocator* __unnamed003, std._Really_trivial_ptr_iterator_tag __unnamed004, std.AllocatorTag __unnamed005)
+    {
+        // Byte-wise overlapping copy, the same as CopyDeliveryMethodRange.
+        var _Size = unchecked((uint)(((byte*)_Last) - ((byte*)_First)));
+        memmove(_Dest, _First, _Size);
+        return (fenlezo.KeyedEntryPromptOption*)((byte*)_Dest + _Size);
+    }
+
+    internal static unsafe void SetKeyedEntryPromptOptionIterator(fenlezo.KeyedEntryPromptOption** _It, fenlezo.KeyedEntryPromptOption* _UIt)
+    {
+        *_It = _UIt;
+    }
+
+    internal static unsafe std.BufferItemValue* IdentityMlPtr(std.BufferItemValue* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe std.BufferItemValue* IdentityMlSrc(std.BufferItemValue* _Src, int __unnamed001)
+    {
+        return _Src;
+    }
+
+    internal static unsafe void SetMlIterator(std.BufferItemValue** _It, std.BufferItemValue* _UIt)
+    {
+        *_It = _UIt;
+    }
+
+    internal static unsafe std.AkgHandle* IdentityAkgArg(std.AkgHandle* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Empty state: a zeroed first field, a null element pointer and a zero size.
+    /// </summary>
+    internal static unsafe std.AkqSource* ConstructEmptyAkp(std.AkqSource* a, std._One_then_variadic_args_t __unnamed000, std.AkgHandle* _Val1)
+    {
+        *(int*)a = 0;
+        *(fenlezo.DynamicCurrencyConversion**)((byte*)a + 4) = null;
+        *(uint*)((byte*)a + 8) = 0u;
+        return a;
+    }
+
+    internal static unsafe fenlezo.PresentationMethod* IdentityPresentationMethodPtr(fenlezo.PresentationMethod* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe fenlezo.PresentationMethod* IdentityPresentationMethodSrc(fenlezo.PresentationMethod* _Src, int __unnamed001)
+    {
+        return _Src;
+    }
+}

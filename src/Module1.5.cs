@@ -1,0 +1,848 @@
+using System.Collections.Generic;
+using FenleZo;
+
+internal partial class Module1
+{
+    /// <summary>
+    /// Native optional holder: the value is a 32-bit int at offset 0 and the has-value flag is the
+    /// byte at offset 4; a zero flag yields null without reading the int. The other Read...OrNull
+    /// enum readers in this class repeat this layout.
+    /// </summary>
+    internal unsafe static AuthorizationResult? ReadAuthorizationResultOrNull(std.AuthorizationResultHolder* native)
+    {
+        // Only the flag byte decides presence, so a stored 0 with the flag set comes back as the
+        // enum member whose value is 0, not null.
+        if (*((byte*)native + 4) == 0)
+            return null;
+        
+        // The cast does not range-check, so an int with no named member still becomes that enum
+        // value.
+        return (AuthorizationResult)(*(int*)native);
+    }
+
+    internal unsafe static AuthorizationMethod? ReadAuthorizationMethodOrNull(std.AuthorizationMethodHolder* native)
+    {
+        if (*((byte*)native + 4) == 0)
+            return null;
+        
+        return (AuthorizationMethod)(*(int*)native);
+    }
+
+    /// <summary>
+    /// This holder's has-value flag is the byte at offset 12, after the 12-byte contained list; the
+    /// same holder pointer is then read as the list itself.
+    /// </summary>
+    internal unsafe static IList<DynamicCurrencyConversion> ReadDynamicCurrencyConversions(std.RcHolder* native)
+    {
+        // Returns null, not an empty list, when the flag is clear, so callers can tell an absent
+        // list from an empty one.
+        if (*((byte*)native + 12) == 0)
+            return null;
+        return ToManagedCurrencyConversions((std.AgpHandle*)native);
+    }
+
+    internal unsafe static IList<PaymentOperationHistory> ReadPaymentOperationHistories(std.RdHolder* native)
+    {
+        if (*((byte*)native + 12) == 0)
+            return null;
+        return ToManagedOperationHistories((std.AgoHandle*)native);
+    }
+
+    internal unsafe static OrderType? ReadOrderTypeOrNull(std.OrderTypeHolder* native)
+    {
+        if (*((byte*)native + 4) == 0)
+            return null;
+        
+        return (OrderType)(*(int*)native);
+    }
+
+    internal unsafe static PaymentType? ReadPaymentTypeOrNull(std.PaymentTypeHolder* native)
+    {
+        if (*((byte*)native + 4) == 0)
+            return null;
+        
+        return (PaymentType)(*(int*)native);
+    }
+
+    /// <summary>
+    /// Walks a native [first, last) range whose begin pointer is at offset 0 and end pointer at
+    /// offset 4, which assumes 32-bit pointers. An empty range (first == last) gives an empty list,
+    /// never null.
+    /// </summary>
+    internal unsafe static IList<PresentationMethod> ReadPresentationMethods(std.DynamicBuffer* list)
+    {
+        var resultList = new List<PresentationMethod>();
+        fenlezo.PresentationMethod* currentFirst = *(fenlezo.PresentationMethod**)list;
+        fenlezo.PresentationMethod* currentLast = *(fenlezo.PresentationMethod**)((byte*)list + 4);
+        // The guard is needed because the do-while would otherwise read one element before testing
+        // the end.
+        if (currentFirst != currentLast)
+        {
+            do
+            {
+                // Each element is copied by value; the list keeps no pointer into native memory.
+                resultList.Add((PresentationMethod)(*currentFirst));
+                ++currentFirst;
+            } while (currentFirst != currentLast);
+        }
+        return resultList;
+    }
+
+    internal unsafe static StoredValueAction? ReadStoredValueActionOrNull(std.StoredValueActionHolder* native)
+    {
+        if (*((byte*)native + 4) == 0)
+            return null;
+        
+        return (StoredValueAction)(*(int*)native);
+    }
+
+    internal unsafe static TransactionType? ReadTransactionTypeOrNull(std.TransactionTypeHolder* native)
+    {
+        if (*((byte*)native + 4) == 0)
+            return null;
+        
+        return (TransactionType)(*(int*)native);
+    }
+
+    /// <summary>
+    /// A handle slot whose first 4 bytes hold the native object pointer; a zero pointer maps to
+    /// null and anything else is wrapped without copying. The other Read... wrappers in this class
+    /// follow the same rule.
+    /// </summary>
+    internal unsafe static Donation ReadDonation(std.MsElement* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new Donation(native);
+    }
+
+    /// <summary>
+    /// Returns the raw native pointer stored at offset 0 of the slot, with no null check, so it may
+    /// be null.
+    /// </summary>
+    internal unsafe static fenlezo.Donation* DonationNative(std.MsElement* a)
+    {
+        return *(fenlezo.Donation**)a;
+    }
+
+    internal unsafe static Modifier ReadModifier(std.MtHandle* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new Modifier(native);
+    }
+
+    internal unsafe static fenlezo.Modifier* ModifierNative(std.MtHandle* a)
+    {
+        return *(fenlezo.Modifier**)a;
+    }
+
+    internal unsafe static Merchandise ReadMerchandise(std.EntryPair* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new Merchandise(native);
+    }
+
+    internal unsafe static fenlezo.Merchandise* MerchandiseNative(std.EntryPair* a)
+    {
+        return *(fenlezo.Merchandise**)a;
+    }
+
+    /// <summary>
+    /// Each slot in this range is 8 bytes: a 4-byte object pointer plus a further 4 bytes, so the
+    /// cursor moves by 8 bytes, not by the size of a pointer. The other handle-list readers step
+    /// the same way.
+    /// </summary>
+    internal unsafe static IList<Modifier> ReadModifierList(std.MtPointerPair* list)
+    {
+        var resultList = new List<Modifier>();
+        std.MtHandle* currentFirst = *(std.MtHandle**)list;
+        // If first and last are not a whole number of 8-byte steps apart, the loop never meets
+        // last and runs past the buffer.
+        std.MtHandle* currentLast = *(std.MtHandle**)((byte*)list + 4);
+        if (currentFirst != currentLast)
+        {
+            do
+            {
+                // A slot holding a zero pointer adds a null entry rather than being skipped, so
+                // the list length always equals the native element count.
+                resultList.Add(ReadModifier(currentFirst));
+                currentFirst = (std.MtHandle*)((byte*)currentFirst + 8);
+            } while (currentFirst != currentLast);
+        }
+        return resultList;
+    }
+
+    internal unsafe static Offer ReadOffer(std.MvElement* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new Offer(native);
+    }
+
+    internal unsafe static fenlezo.Offer* OfferNative(std.MvElement* a)
+    {
+        return *(fenlezo.Offer**)a;
+    }
+
+    internal unsafe static OfferType? ReadOfferTypeOrNull(std.FlagHolder* native)
+    {
+        if (*((byte*)native + 4) == 0)
+            return null;
+        
+        return (OfferType)(*(int*)native);
+    }
+
+    internal unsafe static Basket ReadBasket(std.MxHandle* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new Basket(native);
+    }
+
+    internal unsafe static fenlezo.Basket* BasketNative(std.MxHandle* a)
+    {
+        return *(fenlezo.Basket**)a;
+    }
+
+    internal unsafe static IList<Donation> ReadDonationList(std.MsVectorBase* list)
+    {
+        var resultList = new List<Donation>();
+        std.MsElement* currentFirst = *(std.MsElement**)list;
+        std.MsElement* currentLast = *(std.MsElement**)((byte*)list + 4);
+        if (currentFirst != currentLast)
+        {
+            do
+            {
+                resultList.Add(ReadDonation(currentFirst));
+                currentFirst = (std.MsElement*)((byte*)currentFirst + 8);
+            } while (currentFirst != currentLast);
+        }
+        return resultList;
+    }
+
+    internal unsafe static IList<Merchandise> ReadMerchandiseList(std.MuVectorBase* list)
+    {
+        var resultList = new List<Merchandise>();
+        std.EntryPair* currentFirst = *(std.EntryPair**)list;
+        std.EntryPair* currentLast = *(std.EntryPair**)((byte*)list + 4);
+        if (currentFirst != currentLast)
+        {
+            do
+            {
+                resultList.Add(ReadMerchandise(currentFirst));
+                currentFirst = (std.EntryPair*)((byte*)currentFirst + 8);
+            } while (currentFirst != currentLast);
+        }
+        return resultList;
+    }
+
+    internal unsafe static IList<Offer> ReadOfferList(std.MvVectorBase* list)
+    {
+        var resultList = new List<Offer>();
+        std.MvElement* currentFirst = *(std.MvElement**)list;
+        std.MvElement* currentLast = *(std.MvElement**)((byte*)list + 4);
+        if (currentFirst != currentLast)
+        {
+            do
+            {
+                resultList.Add(ReadOffer(currentFirst));
+                currentFirst = (std.MvElement*)((byte*)currentFirst + 8);
+            } while (currentFirst != currentLast);
+        }
+        return resultList;
+    }
+
+    internal unsafe static Transaction ReadTransaction(std.NativeBufferMz* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new Transaction(native);
+    }
+
+    internal unsafe static fenlezo.Transaction* TransactionNative(std.NativeBufferMz* a)
+    {
+        return *(fenlezo.Transaction**)a;
+    }
+
+    internal unsafe static IList<KeyedEntryPromptOption> ReadKeyedEntryPromptOptions(std.KeyedPromptVectorBase* list)
+    {
+        var resultList = new List<KeyedEntryPromptOption>();
+        fenlezo.KeyedEntryPromptOption* currentFirst = *(fenlezo.KeyedEntryPromptOption**)list;
+        fenlezo.KeyedEntryPromptOption* currentLast = *(fenlezo.KeyedEntryPromptOption**)((byte*)list + 4);
+        if (currentFirst != currentLast)
+        {
+            do
+            {
+                resultList.Add((KeyedEntryPromptOption)(*currentFirst));
+                ++currentFirst;
+            } while (currentFirst != currentLast);
+        }
+        return resultList;
+    }
+
+    internal unsafe static OriginatorType? ReadOriginatorTypeOrNull(std.OriginatorTypeHolder* native)
+    {
+        if (*((byte*)native + 4) == 0)
+            return null;
+        
+        return (OriginatorType)(*(int*)native);
+    }
+
+    internal unsafe static IList<Payment> ReadPaymentList(std.MlVectorBase* list)
+    {
+        var resultList = new List<Payment>();
+        std.BufferItemValue* currentFirst = *(std.BufferItemValue**)list;
+        std.BufferItemValue* currentLast = *(std.BufferItemValue**)((byte*)list + 4);
+        if (currentFirst != currentLast)
+        {
+            do
+            {
+                // Same null test as the single-item readers, done inline: a zero pointer at offset
+                // 0 adds null to keep positions aligned.
+                resultList.Add(*(int*)currentFirst == 0 ? null : new Payment(currentFirst));
+                currentFirst = (std.BufferItemValue*)((byte*)currentFirst + 8);
+            } while (currentFirst != currentLast);
+        }
+        return resultList;
+    }
+
+    internal unsafe static CommerceResponse ReadCommerceResponse(std.NativeBufferLi* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new CommerceResponse(native);
+    }
+
+    internal unsafe static fenlezo.TransactionEventResponse* TransactionEventResponseNative(std.NativeBufferNb* a)
+    {
+        return *(fenlezo.TransactionEventResponse**)a;
+    }
+
+    internal unsafe static TransactionEventResponse ReadTransactionEventResponse(std.NativeBufferNb* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new TransactionEventResponse(native);
+    }
+
+    internal unsafe static fenlezo.AmountAdjustedEventResponse* AmountAdjustedEventResponseNative(std.NativeBufferNc* a)
+    {
+        return *(fenlezo.AmountAdjustedEventResponse**)a;
+    }
+
+    internal unsafe static fenlezo.AmountAdjustedEvent* AmountAdjustedEventNative(std.NativeBufferNd* a)
+    {
+        return *(fenlezo.AmountAdjustedEvent**)a;
+    }
+
+    internal unsafe static AmountAdjustedEventResponse ReadAmountAdjustedEventResponse(std.NativeBufferNc* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new AmountAdjustedEventResponse(native);
+    }
+
+    internal unsafe static IList<AmountAdjustment> ReadAmountAdjustments(std.LhVector* list)
+    {
+        var resultList = new List<AmountAdjustment>();
+        std.LhElement* currentFirst = *(std.LhElement**)list;
+        std.LhElement* currentLast = *(std.LhElement**)((byte*)list + 4);
+        if (currentFirst != currentLast)
+        {
+            do
+            {
+                resultList.Add(*(int*)currentFirst == 0 ? null : new AmountAdjustment(currentFirst));
+                currentFirst = (std.LhElement*)((byte*)currentFirst + 8);
+            } while (currentFirst != currentLast);
+        }
+        return resultList;
+    }
+
+    internal unsafe static BasketAdjustment ReadBasketAdjustment(std.NativeBufferNe* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new BasketAdjustment(native);
+    }
+
+    internal unsafe static fenlezo.BasketAdjustment* BasketAdjustmentNative(std.NativeBufferNe* a)
+    {
+        return *(fenlezo.BasketAdjustment**)a;
+    }
+
+    internal unsafe static fenlezo.BasketAdjustedEventResponse* BasketAdjustedEventResponseNative(std.HandleSlot* a)
+    {
+        return *(fenlezo.BasketAdjustedEventResponse**)a;
+    }
+
+    internal unsafe static fenlezo.BasketAdjustedEvent* BasketAdjustedEventNative(std.BasketAdjustedEventHandle* a)
+    {
+        return *(fenlezo.BasketAdjustedEvent**)a;
+    }
+
+    internal unsafe static BasketAdjustedEventResponse ReadBasketAdjustedEventResponse(std.HandleSlot* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new BasketAdjustedEventResponse(native);
+    }
+
+    internal unsafe static BasketItem ReadBasketItem(std.ItemPointer* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new BasketItem(native);
+    }
+
+    internal unsafe static fenlezo.BasketItem* BasketItemNative(std.ItemPointer* a)
+    {
+        return *(fenlezo.BasketItem**)a;
+    }
+
+    internal unsafe static fenlezo.BasketEvent* BasketEventNative(std.NativeBufferNj* a)
+    {
+        return *(fenlezo.BasketEvent**)a;
+    }
+
+    /// <summary>
+    /// Plain numeric cast between the SDK enum and the managed enum; it is correct only while both
+    /// enums keep the same underlying values.
+    /// </summary>
+    internal static BasketAction ConvertBasketAction(fenlezo.BasketAction managed)
+    {
+        return (BasketAction)managed;
+    }
+
+    internal unsafe static IList<BasketItem> ReadBasketItemList(std.ItemPointerPair* list)
+    {
+        var resultList = new List<BasketItem>();
+        std.ItemPointer* currentFirst = *(std.ItemPointer**)list;
+        std.ItemPointer* currentLast = *(std.ItemPointer**)((byte*)list + 4);
+        if (currentFirst != currentLast)
+        {
+            do
+            {
+                resultList.Add(ReadBasketItem(currentFirst));
+                currentFirst = (std.ItemPointer*)((byte*)currentFirst + 8);
+            } while (currentFirst != currentLast);
+        }
+        return resultList;
+    }
+
+    internal static ItemType ConvertItemType(fenlezo.ItemType managed)
+    {
+        return (ItemType)managed;
+    }
+
+    internal unsafe static fenlezo.CardInformationReceivedEvent* CardInformationReceivedEventNative(std.NativeBufferNk* a)
+    {
+        return *(fenlezo.CardInformationReceivedEvent**)a;
+    }
+
+    internal unsafe static fenlezo.CommerceEvent* CommerceEventNative(std.NativeBufferNl* a)
+    {
+        return *(fenlezo.CommerceEvent**)a;
+    }
+
+    internal unsafe static fenlezo.DeviceManagementEvent* DeviceManagementEventNative(std.NativeBufferNm* a)
+    {
+        return *(fenlezo.DeviceManagementEvent**)a;
+    }
+
+    internal static DeviceManagementAction ConvertDeviceManagementAction(fenlezo.DeviceManagementAction managed)
+    {
+        return (DeviceManagementAction)managed;
+    }
+
+    /// <summary>
+    /// Identity pass-through that only changes nothing; it lets callers hand the same holder
+    /// pointer to the matching Read...OrNull method.
+    /// </summary>
+    internal unsafe static std.MerchantPresentHolder* ForwardMerchantPresentPointer(std.MerchantPresentHolder* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static std.CmvAuthenticationHolder* ForwardCmvAuthenticationPointer(std.CmvAuthenticationHolder* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static std.PresentationHolder* ForwardLtPointer(std.PresentationHolder* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static std.OptionalValueHolder* ForwardLrPointer(std.OptionalValueHolder* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static std.FallbackCodeHolder* ForwardNsPointer(std.FallbackCodeHolder* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static MerchantPresent? ReadMerchantPresentOrNull(std.MerchantPresentHolder* native)
+    {
+        if (*((byte*)native + 4) == 0)
+            return null;
+        
+        return (MerchantPresent)(*(int*)native);
+    }
+
+    internal unsafe static CmvAuthenticationMethod? ReadCmvAuthenticationMethodOrNull(std.CmvAuthenticationHolder* native)
+    {
+        if (*((byte*)native + 4) == 0)
+            return null;
+        
+        return (CmvAuthenticationMethod)(*(int*)native);
+    }
+
+    internal unsafe static FallbackCode? ReadFallbackCodeOrNull(std.FallbackCodeHolder* native)
+    {
+        if (*((byte*)native + 4) == 0)
+            return null;
+        
+        return (FallbackCode)(*(int*)native);
+    }
+
+    internal unsafe static std.InstrumentTypeHolder* ForwardInstrumentPointer(std.InstrumentTypeHolder* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static std.NativeDeviceCommand* ForwardDictionaryPointer(std.NativeDeviceCommand* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static std.CardEncryptionTypeHolder* ForwardCardEncryptionPointer(std.CardEncryptionTypeHolder* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Copies only when the source's has-value flag at offset 32 is set; when it is clear the
+    /// target, including its own flag, stays as it was.
+    /// </summary>
+    internal unsafe static void CopyFromSource(std.NativeSgValue* native, std.NativeSgValue* _Right)
+    {
+        if (*((byte*)_Right + 32) != 0)
+        {
+            std.FloatHandle* _Target = (std.FloatHandle*)(native);
+            // The payload is copied before the target flag is set, so the target is never flagged
+            // as holding a value it does not yet contain.
+            CopyFloatHandle(_Target, (std.FloatHandle*)(_Right));
+            *((byte*)native + 32) = 1;
+        }
+    }
+
+    internal unsafe static InstrumentType? ReadInstrumentTypeOrNull(std.InstrumentTypeHolder* native)
+    {
+        if (*((byte*)native + 4) == 0)
+            return null;
+        
+        return (InstrumentType)(*(int*)native);
+    }
+
+    /// <summary>
+    /// The has-value flag sits at offset 32, after the 32-byte dictionary; when set, the same
+    /// pointer is read as the dictionary.
+    /// </summary>
+    internal unsafe static IDictionary<string, string> ReadStringDictionary(std.NativeDeviceCommand* native)
+    {
+        if (*((byte*)native + 32) == 0)
+            return null;
+        return ToManagedDictionary((std.NativeDictionary*)native);
+    }
+
+    internal unsafe static CardEncryptionType? ReadCardEncryptionTypeOrNull(std.CardEncryptionTypeHolder* native)
+    {
+        if (*((byte*)native + 4) == 0)
+            return null;
+        
+        return (CardEncryptionType)(*(int*)native);
+    }
+
+    internal unsafe static std.MaHolder* ForwardMaPointer(std.MaHolder* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static std.TransactionTypeHolder* ForwardTransactionTypePointer(std.TransactionTypeHolder* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static fenlezo.HostAuthorizationEvent* HostAuthorizationEventNative(std.NativeAuthorizationEvent* a)
+    {
+        return *(fenlezo.HostAuthorizationEvent**)a;
+    }
+
+    /// <summary>
+    /// Host structures are larger inline values, so each holder keeps its flag right after the
+    /// payload: offset 72 here, 584 for payment data, 204 for sales data and 372 for transactions.
+    /// </summary>
+    internal unsafe static HostPaymentContext? ReadHostPaymentContextOrNull(std.HostPaymentContextHolder* native)
+    {
+        if (*((byte*)native + 72) == 0)
+            return null;
+        // Converted through an explicit operator that takes the payload pointer, which starts at
+        // offset 0 of the holder.
+        return (HostPaymentContext)(fenlezo.HostPaymentContext*)native;
+    }
+
+    internal unsafe static HostPaymentData? ReadHostPaymentDataOrNull(std.HostPaymentDataHolder* native)
+    {
+        if (*((byte*)native + 584) == 0)
+            return null;
+        return (HostPaymentData)(fenlezo.HostPaymentData*)native;
+    }
+
+    internal unsafe static HostSalesData? ReadHostSalesDataOrNull(std.HostSalesDataHolder* native)
+    {
+        if (*((byte*)native + 204) == 0)
+            return null;
+        return (HostSalesData)(fenlezo.HostSalesData*)native;
+    }
+
+    internal unsafe static HostTransaction? ReadHostTransactionOrNull(std.HostTransactionHolder* native)
+    {
+        if (*((byte*)native + 372) == 0)
+            return null;
+        return (HostTransaction)(fenlezo.HostTransaction*)native;
+    }
+
+    internal unsafe static fenlezo.HostFinalizeTransactionEvent* HostFinalizeTransactionEventNative(std.NativeBufferNy* a)
+    {
+        return *(fenlezo.HostFinalizeTransactionEvent**)a;
+    }
+
+    internal unsafe static LoyaltyIdentifier ReadLoyaltyIdentifier(std.BufferHandle* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new LoyaltyIdentifier(native);
+    }
+
+    internal unsafe static fenlezo.LoyaltyIdentifier* LoyaltyIdentifierNative(std.BufferHandle* a)
+    {
+        return *(fenlezo.LoyaltyIdentifier**)a;
+    }
+
+    /// <summary>
+    /// Each native string element takes 24 bytes, so the cursor moves by 24 rather than by 8 as in
+    /// the handle lists.
+    /// </summary>
+    internal unsafe static IList<string> ReadStringList(std.CoVectorBase* list)
+    {
+        var resultList = new List<string>();
+        std.NativeString* currentFirst = *(std.NativeString**)list;
+        std.NativeString* currentLast = *(std.NativeString**)((byte*)list + 4);
+        if (currentFirst != currentLast)
+        {
+            do
+            {
+                // Each element is turned into a managed string before moving on, so the result
+                // does not depend on the native buffer after return.
+                string managed = ReadStringFromCo(currentFirst);
+                resultList.Add(managed);
+                currentFirst = (std.NativeString*)((byte*)currentFirst + 24);
+            } while (currentFirst != currentLast);
+        }
+        return resultList;
+    }
+
+    internal unsafe static LoyaltyAdjustment ReadLoyaltyAdjustment(std.NativeBufferOa* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new LoyaltyAdjustment(native);
+    }
+
+    internal unsafe static fenlezo.LoyaltyAdjustment* LoyaltyAdjustmentNative(std.NativeBufferOa* a)
+    {
+        return *(fenlezo.LoyaltyAdjustment**)a;
+    }
+
+    internal unsafe static IList<LoyaltyIdentifier> ReadLoyaltyIdentifiers(std.NzVectorBase* list)
+    {
+        var resultList = new List<LoyaltyIdentifier>();
+        std.BufferHandle* currentFirst = *(std.BufferHandle**)list;
+        std.BufferHandle* currentLast = *(std.BufferHandle**)((byte*)list + 4);
+        if (currentFirst != currentLast)
+        {
+            do
+            {
+                resultList.Add(ReadLoyaltyIdentifier(currentFirst));
+                currentFirst = (std.BufferHandle*)((byte*)currentFirst + 8);
+            } while (currentFirst != currentLast);
+        }
+        return resultList;
+    }
+
+    internal unsafe static fenlezo.LoyaltyReceivedEventResponse* LoyaltyReceivedEventResponseNative(std.NativeBufferOb* a)
+    {
+        return *(fenlezo.LoyaltyReceivedEventResponse**)a;
+    }
+
+    internal unsafe static fenlezo.LoyaltyReceivedEvent* LoyaltyReceivedEventNative(std.NativeBufferOc* a)
+    {
+        return *(fenlezo.LoyaltyReceivedEvent**)a;
+    }
+
+    internal unsafe static LoyaltyReceivedEventResponse ReadLoyaltyReceivedEventResponse(std.NativeBufferOb* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new LoyaltyReceivedEventResponse(native);
+    }
+
+    internal unsafe static IList<LoyaltyAdjustment> ReadLoyaltyAdjustments(std.NativeWoHandle* list)
+    {
+        var resultList = new List<LoyaltyAdjustment>();
+        std.NativeBufferOa* currentFirst = *(std.NativeBufferOa**)list;
+        std.NativeBufferOa* currentLast = *(std.NativeBufferOa**)((byte*)list + 4);
+        if (currentFirst != currentLast)
+        {
+            do
+            {
+                resultList.Add(ReadLoyaltyAdjustment(currentFirst));
+                currentFirst = (std.NativeBufferOa*)((byte*)currentFirst + 8);
+            } while (currentFirst != currentLast);
+        }
+        return resultList;
+    }
+
+    internal unsafe static fenlezo.NotificationEvent* NotificationEventNative(std.NativeBufferOd* a)
+    {
+        return *(fenlezo.NotificationEvent**)a;
+    }
+
+    internal static NotificationType ConvertNotificationType(fenlezo.NotificationType managed)
+    {
+        return (NotificationType)managed;
+    }
+
+    internal unsafe static fenlezo.PaymentCompletedEvent* PaymentCompletedEventNative(std.NativeBufferOe* a)
+    {
+        return *(fenlezo.PaymentCompletedEvent**)a;
+    }
+
+    internal unsafe static fenlezo.PrintEvent* PrintEventNative(std.NativeBufferOf* a)
+    {
+        return *(fenlezo.PrintEvent**)a;
+    }
+
+    internal unsafe static fenlezo.ReceiptDeliveryMethodEvent* ReceiptDeliveryMethodEventNative(std.NativeBufferOg* a)
+    {
+        return *(fenlezo.ReceiptDeliveryMethodEvent**)a;
+    }
+
+    internal static DeliveryMethod ConvertDeliveryMethod(fenlezo.DeliveryMethod managed)
+    {
+        return (DeliveryMethod)managed;
+    }
+
+    internal unsafe static fenlezo.ReconciliationTotal* ReconciliationTotalNative(std.BoolFlag* a)
+    {
+        return *(fenlezo.ReconciliationTotal**)a;
+    }
+
+    internal unsafe static fenlezo.ReconciliationEvent* ReconciliationEventNative(std.NativeBufferOi* a)
+    {
+        return *(fenlezo.ReconciliationEvent**)a;
+    }
+
+    internal unsafe static IList<ReconciliationTotal> ReadReconciliationTotals(std.ReconciliationTotalsHolder* native)
+    {
+        if (*((byte*)native + 12) == 0)
+            return null;
+        return ToManagedReconciliationTotals((std.NativeAgnHandle*)native);
+    }
+
+    internal unsafe static fenlezo.Reconciliation* ReconciliationNative(std.NativeBufferOj* a)
+    {
+        return *(fenlezo.Reconciliation**)a;
+    }
+
+    internal unsafe static fenlezo.ReconciliationsListEvent* ReconciliationsListEventNative(std.NativeBufferOk* a)
+    {
+        return *(fenlezo.ReconciliationsListEvent**)a;
+    }
+
+    internal unsafe static IList<Reconciliation> ReadReconciliations(std.NativeWjHandle* list)
+    {
+        var resultList = new List<Reconciliation>();
+        std.NativeBufferOj* currentFirst = *(std.NativeBufferOj**)list;
+        std.NativeBufferOj* currentLast = *(std.NativeBufferOj**)((byte*)list + 4);
+        if (currentFirst != currentLast)
+        {
+            do
+            {
+                resultList.Add(*(int*)currentFirst == 0 ? null : new Reconciliation(currentFirst));
+                currentFirst = (std.NativeBufferOj*)((byte*)currentFirst + 8);
+            } while (currentFirst != currentLast);
+        }
+        return resultList;
+    }
+
+    internal unsafe static fenlezo.Status* StatusNative(std.NativeBufferOl* a)
+    {
+        return *(fenlezo.Status**)a;
+    }
+
+    internal unsafe static fenlezo.StoredValueCardEvent* StoredValueCardEventNative(std.NativeBufferOm* a)
+    {
+        return *(fenlezo.StoredValueCardEvent**)a;
+    }
+
+    internal unsafe static fenlezo.TransactionEvent* TransactionEventNative(std.NativeBufferOo* a)
+    {
+        return *(fenlezo.TransactionEvent**)a;
+    }
+
+    internal unsafe static TransactionQuery ReadTransactionQuery(std.NativeBufferOp* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new TransactionQuery(native);
+    }
+
+    internal unsafe static fenlezo.TransactionQuery* TransactionQueryNative(std.NativeBufferOp* a)
+    {
+        return *(fenlezo.TransactionQuery**)a;
+    }
+
+    /// <summary>
+    /// A 64-bit value takes 8 bytes, so this holder's has-value flag is at offset 8 instead of 4.
+    /// </summary>
+    internal unsafe static long? ReadInt64OrNull(std.Int64Holder* native)
+    {
+        if (*((byte*)native + 8) == 0)
+            return null;
+        
+        // Reads all 8 bytes as a long only after the flag check; a flagged 0 returns 0, not null.
+        return *(long*)native;
+    }
+
+    internal unsafe static fenlezo.TransactionQueryEvent* TransactionQueryEventNative(std.NativeBufferOs* a)
+    {
+        return *(fenlezo.TransactionQueryEvent**)a;
+    }
+
+    internal unsafe static MenuEntry ReadMenuEntry(std.IntPair* native)
+    {
+        if (*(int*)native == 0)
+            return null;
+        return new MenuEntry(native);
+    }
+
+    internal unsafe static fenlezo.MenuEntry* MenuEntryNative(std.IntPair* a)
+    {
+        return *(fenlezo.MenuEntry**)a;
+    }
+}

@@ -1,0 +1,1116 @@
+internal partial class Module1
+{
+    /// <summary>
+    /// A plain numeric cast: both enums must keep identical underlying values for every member, and
+    /// out-of-range values pass through unchanged.
+    /// </summary>
+    internal static global::FenleZo.ContentType ToManagedContentType(global::fenlezo.ContentType managed)
+    {
+        return (global::FenleZo.ContentType)managed;
+    }
+
+    internal static global::fenlezo.ContentType ToNativeContentType(global::FenleZo.ContentType managed)
+    {
+        return (global::fenlezo.ContentType)managed;
+    }
+
+    /// <summary>
+    /// The wrapper holds its native pointer in the first word. A zero word maps to null, so every
+    /// Wrap helper returns null for an empty native holder rather than a managed object around
+    /// nothing.
+    /// </summary>
+    internal unsafe static global::FenleZo.RequestParameters WrapRequestParameters(global::std.NativeBufferOu* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.RequestParameters(native);
+    }
+
+    /// <summary>
+    /// Reads the raw native pointer out of the first word without checking it, so the result may be
+    /// null.
+    /// </summary>
+    internal unsafe static global::fenlezo.RequestParameters* GetRequestParametersPointer(global::std.NativeBufferOu* native)
+    {
+        return *(global::fenlezo.RequestParameters**)native;
+    }
+
+    /// <summary>
+    /// The optional holds its value at offset 0 and a has-value flag in the byte at offset 4. A
+    /// zero flag returns null, and the stored value is not read.
+    /// </summary>
+    internal unsafe static global::FenleZo.InputSubcommand? ReadInputSubcommand(global::std.ov* native)
+    {
+        return (*((byte*)native + 4) == 0) ? new global::FenleZo.InputSubcommand?() : new global::FenleZo.InputSubcommand?(*(global::FenleZo.InputSubcommand*)native);
+    }
+
+    /// <summary>
+    /// Same layout as ReadInputSubcommand: the value at offset 0 and the has-value flag at offset
+    /// 4.
+    /// </summary>
+    internal unsafe static global::FenleZo.InputType? ReadInputType(global::std.ow* native)
+    {
+        return (*((byte*)native + 4) == 0) ? new global::FenleZo.InputType?() : new global::FenleZo.InputType?(*(global::FenleZo.InputType*)native);
+    }
+
+    /// <summary>
+    /// The native list keeps its begin pointer at offset 0 and its end pointer at offset 4, which
+    /// assumes 32-bit pointers. Elements are 8 bytes apart. An element whose first word is zero
+    /// becomes a null entry rather than being dropped, so the managed list keeps the same count and
+    /// order as the native one.
+    /// </summary>
+    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.MenuEntry> ReadMenuEntries(global::std.NativeWiHandle* list)
+    {
+        global::System.Collections.Generic.IList<global::FenleZo.MenuEntry> result = new global::System.Collections.Generic.List<global::FenleZo.MenuEntry>();
+        global::std.IntPair* ptr = *(global::std.IntPair**)list;
+        global::std.IntPair* ptr2 = *(global::std.IntPair**)((byte*)list + 4);
+        // An empty native list (begin == end) yields an empty managed list, never null.
+        if (ptr != ptr2)
+        {
+            do
+            {
+                global::FenleZo.MenuEntry item = ((*(int*)ptr == 0) ? null : new global::FenleZo.MenuEntry(ptr));
+                result.Add(item);
+                ptr = (global::std.IntPair*)((byte*)ptr + 8);
+            }
+            while (ptr != ptr2);
+        }
+        return result;
+    }
+
+    internal unsafe static global::FenleZo.Values WrapValues(global::std.NativeBufferOx* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.Values(native);
+    }
+
+    internal unsafe static global::fenlezo.Values* GetValuesPointer(global::std.NativeBufferOx* native)
+    {
+        return *(global::fenlezo.Values**)native;
+    }
+
+    internal static global::fenlezo.InputType ToNativeInputType(global::FenleZo.InputType managed)
+    {
+        return (global::fenlezo.InputType)managed;
+    }
+
+    /// <summary>
+    /// Copies each 4-byte int between the begin pointer (offset 0) and the end pointer (offset 4).
+    /// The managed list is a snapshot, so later native changes are not reflected in it.
+    /// </summary>
+    internal unsafe static global::System.Collections.Generic.IList<int> ReadIntList(global::std.IntList* list)
+    {
+        global::System.Collections.Generic.IList<int> result = new global::System.Collections.Generic.List<int>();
+        int* ptr = *(int**)list;
+        int* ptr2 = *(int**)((byte*)list + 4);
+        if (ptr != ptr2)
+        {
+            do
+            {
+                result.Add(*ptr);
+                ptr++;
+            }
+            while (ptr != ptr2);
+        }
+        return result;
+    }
+
+    internal unsafe static global::fenlezo.UserInputEventResponse* GetUserInputEventResponsePointer(global::std.NativeBufferOy* native)
+    {
+        return *(global::fenlezo.UserInputEventResponse**)native;
+    }
+
+    internal unsafe static global::fenlezo.UserInputEvent* GetUserInputEventPointer(global::std.NativeBufferOz* native)
+    {
+        return *(global::fenlezo.UserInputEvent**)native;
+    }
+
+    internal unsafe static global::FenleZo.UserInputEventResponse WrapUserInputEventResponse(global::std.NativeBufferOy* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.UserInputEventResponse(native);
+    }
+
+    internal unsafe static global::FenleZo.AmountAdjustedEvent WrapAmountAdjustedEvent(global::std.NativeBufferNd* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.AmountAdjustedEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.BasketAdjustedEvent WrapBasketAdjustedEvent(global::std.ng* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.BasketAdjustedEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.BasketEvent WrapBasketEvent(global::std.NativeBufferNj* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.BasketEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.CardInformationReceivedEvent WrapCardInformationReceivedEvent(global::std.NativeBufferNk* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.CardInformationReceivedEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.CommerceEvent WrapCommerceEvent(global::std.NativeBufferNl* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.CommerceEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.DeviceManagementEvent WrapDeviceManagementEvent(global::std.NativeBufferNm* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.DeviceManagementEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.HostAuthorizationEvent WrapHostAuthorizationEvent(global::std.NativeAuthorizationEvent* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.HostAuthorizationEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.HostFinalizeTransactionEvent WrapHostFinalizeTransactionEvent(global::std.NativeBufferNy* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.HostFinalizeTransactionEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.LoyaltyReceivedEvent WrapLoyaltyReceivedEvent(global::std.NativeBufferOc* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.LoyaltyReceivedEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.NotificationEvent WrapNotificationEvent(global::std.NativeBufferOd* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.NotificationEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.PaymentCompletedEvent WrapPaymentCompletedEvent(global::std.NativeBufferOe* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.PaymentCompletedEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.PrintEvent WrapPrintEvent(global::std.NativeBufferOf* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.PrintEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.ReceiptDeliveryMethodEvent WrapReceiptDeliveryMethodEvent(global::std.NativeBufferOg* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.ReceiptDeliveryMethodEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.ReconciliationEvent WrapReconciliationEvent(global::std.NativeBufferOi* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.ReconciliationEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.ReconciliationsListEvent WrapReconciliationsListEvent(global::std.NativeBufferOk* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.ReconciliationsListEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.Status WrapStatus(global::std.NativeBufferOl* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.Status(native);
+    }
+
+    internal unsafe static global::FenleZo.StoredValueCardEvent WrapStoredValueCardEvent(global::std.NativeBufferOm* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.StoredValueCardEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.TransactionEvent WrapTransactionEvent(global::std.NativeBufferOo* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.TransactionEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.TransactionQueryEvent WrapTransactionQueryEvent(global::std.NativeBufferOs* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.TransactionQueryEvent(native);
+    }
+
+    internal unsafe static global::FenleZo.UserInputEvent WrapUserInputEvent(global::std.NativeBufferOz* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.UserInputEvent(native);
+    }
+
+    internal unsafe static global::fenlezo.ConnectionCallback* GetConnectionCallbackPointer(global::std.NativeBufferPa* native)
+    {
+        return *(global::fenlezo.ConnectionCallback**)native;
+    }
+
+    internal static global::fenlezo.ConnectionStatus ToNativeConnectionStatus(global::FenleZo.ConnectionStatus managed)
+    {
+        return (global::fenlezo.ConnectionStatus)managed;
+    }
+
+    internal unsafe static global::FenleZo.ConnectionCallback WrapConnectionCallback(global::std.NativeBufferPa* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.ConnectionCallback(native);
+    }
+
+    internal unsafe static global::std.AcquirerList* PassAcquirerListPointer(global::std.AcquirerList* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static global::std.NativeDictionary* PassQzPointer(global::std.NativeDictionary* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static global::fenlezo.PaymentDeviceState* PassPaymentDeviceStatePointer(global::fenlezo.PaymentDeviceState* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static bool* PassBoolPointer(bool* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static global::std.MerchantList* PassMerchantListPointer(global::std.MerchantList* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Acquirer records are 116 bytes apart. Each one becomes a managed Acquirer through the
+    /// implicit conversion from the native pointer on the next lines.
+    /// </summary>
+    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.Acquirer> ReadAcquirerList(global::std.AcquirerList* list)
+    {
+        global::System.Collections.Generic.IList<global::FenleZo.Acquirer> result = new global::System.Collections.Generic.List<global::FenleZo.Acquirer>();
+        global::fenlezo.Acquirer* ptr = *(global::fenlezo.Acquirer**)list;
+        global::fenlezo.Acquirer* ptr2 = *(global::fenlezo.Acquirer**)((byte*)list + 4);
+        if (ptr != ptr2)
+        {
+            do
+            {
+                global::FenleZo.Acquirer value = ptr;
+                result.Add(value);
+                // The stride must match the native Acquirer size, or later elements are read from
+                // the wrong offsets.
+                ptr = (global::fenlezo.Acquirer*)((byte*)ptr + 116);
+            }
+            while (ptr != ptr2);
+        }
+        return result;
+    }
+
+    internal static global::FenleZo.PaymentDeviceState ToManagedPaymentDeviceState(global::fenlezo.PaymentDeviceState managed)
+    {
+        return (global::FenleZo.PaymentDeviceState)managed;
+    }
+
+    /// <summary>
+    /// Merchant records are 320 bytes apart, the same size MaxMerchantAllocation uses.
+    /// </summary>
+    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.Merchant> ReadMerchantList(global::std.MerchantList* list)
+    {
+        global::System.Collections.Generic.IList<global::FenleZo.Merchant> result = new global::System.Collections.Generic.List<global::FenleZo.Merchant>();
+        global::fenlezo.Merchant* ptr = *(global::fenlezo.Merchant**)list;
+        global::fenlezo.Merchant* ptr2 = *(global::fenlezo.Merchant**)((byte*)list + 4);
+        if (ptr != ptr2)
+        {
+            do
+            {
+                global::FenleZo.Merchant value = ptr;
+                result.Add(value);
+                ptr = (global::fenlezo.Merchant*)((byte*)ptr + 320);
+            }
+            while (ptr != ptr2);
+        }
+        return result;
+    }
+
+    internal static global::fenlezo.PaymentDeviceState ToNativePaymentDeviceState(global::FenleZo.PaymentDeviceState managed)
+    {
+        return (global::fenlezo.PaymentDeviceState)managed;
+    }
+
+    internal unsafe static global::FenleZo.Employee WrapEmployee(global::std.NativeBuffer* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.Employee(native);
+    }
+
+    internal unsafe static global::fenlezo.Employee* GetEmployeePointer(global::std.NativeBuffer* native)
+    {
+        return *(global::fenlezo.Employee**)native;
+    }
+
+    /// <summary>
+    /// Each Roles entry is 4 bytes and is reinterpreted directly as the managed Roles enum, so both
+    /// enums must share the same numeric values.
+    /// </summary>
+    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.Roles> ReadRolesList(global::std.NativeUzHandle* list)
+    {
+        global::System.Collections.Generic.IList<global::FenleZo.Roles> result = new global::System.Collections.Generic.List<global::FenleZo.Roles>();
+        global::fenlezo.Roles* ptr = *(global::fenlezo.Roles**)list;
+        global::fenlezo.Roles* ptr2 = *(global::fenlezo.Roles**)((byte*)list + 4);
+        if (ptr != ptr2)
+        {
+            do
+            {
+                result.Add(*(global::FenleZo.Roles*)ptr);
+                ptr = (global::fenlezo.Roles*)((byte*)ptr + 4);
+            }
+            while (ptr != ptr2);
+        }
+        return result;
+    }
+
+    internal unsafe static global::FenleZo.LoginCredentials WrapLoginCredentials(global::std.NativeBufferPc* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.LoginCredentials(native);
+    }
+
+    internal unsafe static global::fenlezo.LoginCredentials* GetLoginCredentialsPointer(global::std.NativeBufferPc* native)
+    {
+        return *(global::fenlezo.LoginCredentials**)native;
+    }
+
+    internal unsafe static global::FenleZo.AdeEncryption WrapAdeEncryption(global::std.NativeBufferPf* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.AdeEncryption(native);
+    }
+
+    internal unsafe static global::fenlezo.AdeEncryption* GetAdeEncryptionPointer(global::std.NativeBufferPf* native)
+    {
+        return *(global::fenlezo.AdeEncryption**)native;
+    }
+
+    internal static global::fenlezo.EncryptionType ToNativeEncryptionType(global::FenleZo.EncryptionType managed)
+    {
+        return (global::fenlezo.EncryptionType)managed;
+    }
+
+    internal unsafe static global::fenlezo.DeviceManagementAction* PassDeviceManagementActionPointer(global::fenlezo.DeviceManagementAction* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static global::fenlezo.DeviceManagementAction ToNativeDeviceManagementAction(global::FenleZo.DeviceManagementAction managed)
+    {
+        return (global::fenlezo.DeviceManagementAction)managed;
+    }
+
+    internal unsafe static global::fenlezo.BasketManager* GetBasketManagerPointer(global::std.NativeBufferPh* native)
+    {
+        return *(global::fenlezo.BasketManager**)native;
+    }
+
+    internal unsafe static global::fenlezo.OnlineAuthorizationResponse* GetOnlineAuthorizationResponsePointer(global::std.NativeBufferPi* native)
+    {
+        return *(global::fenlezo.OnlineAuthorizationResponse**)native;
+    }
+
+    internal unsafe static global::std.tt* PassStdTtPointer(global::std.tt* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static global::std.tu* PassStdTuPointer(global::std.tu* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// The optional keeps its has-value flag at offset 12, after the 12-byte container. When the
+    /// source is empty, nothing changes, so a destination that already holds a value keeps it. The
+    /// flag is set only after the contents are moved.
+    /// </summary>
+    internal unsafe static void CopyAssignPresentationMethodsOptional(global::std.NativeUeValue* _Left, global::std.NativeUeValue* _Right)
+    {
+        if (*((byte*)_Right + 12) != 0)
+        {
+            MoveXuFrom((global::std.DynamicBuffer*)_Left, (global::std.DynamicBuffer*)_Right);
+            *((sbyte*)_Left + 12) = 1;
+        }
+    }
+
+    /// <summary>
+    /// Same flag-at-offset-12 rule as CopyAssignPresentationMethodsOptional, applied to the string
+    /// container.
+    /// </summary>
+    internal unsafe static void CopyAssignStringsOptional(global::std.NativeUdValue* _Left, global::std.NativeUdValue* _Right)
+    {
+        if (*((byte*)_Right + 12) != 0)
+        {
+            hrk((global::std.CoVectorBase*)_Left, (global::std.CoVectorBase*)_Right);
+            *((sbyte*)_Left + 12) = 1;
+        }
+    }
+
+    /// <summary>
+    /// Returns null when the flag at offset 12 is clear. Otherwise the contents are copied into a
+    /// new managed list.
+    /// </summary>
+    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.PresentationMethod> ReadPresentationMethods(global::std.tt* native)
+    {
+        return (*((byte*)native + 12) == 0) ? null : ReadPresentationMethods((global::std.DynamicBuffer*)native);
+    }
+
+    /// <summary>
+    /// Returns null when the flag at offset 12 is clear, so callers must tell null (absent) apart
+    /// from an empty list.
+    /// </summary>
+    internal unsafe static global::System.Collections.Generic.IList<string> ReadStrings(global::std.tu* native)
+    {
+        return (*((byte*)native + 12) == 0) ? null : ReadStringList((global::std.CoVectorBase*)native);
+    }
+
+    /// <summary>
+    /// Like CopyAssignPresentationMethodsOptional but goes through ecj. An empty source again
+    /// leaves the destination untouched.
+    /// </summary>
+    internal unsafe static void CopyAssignPresentationMethodsFrom(global::std.NativeUeValue* _Left, global::std.NativeUeValue* _Right)
+    {
+        if (*((byte*)_Right + 12) != 0)
+        {
+            ecj((global::std.DynamicBuffer*)_Left, (global::std.DynamicBuffer*)_Right);
+            *((sbyte*)_Left + 12) = 1;
+        }
+    }
+
+    /// <summary>
+    /// Like CopyAssignStringsOptional but goes through dur. An empty source leaves the destination
+    /// untouched.
+    /// </summary>
+    internal unsafe static void CopyAssignStringsFrom(global::std.NativeUdValue* _Left, global::std.NativeUdValue* _Right)
+    {
+        if (*((byte*)_Right + 12) != 0)
+        {
+            dur((global::std.CoVectorBase*)_Left, (global::std.CoVectorBase*)_Right);
+            *((sbyte*)_Left + 12) = 1;
+        }
+    }
+
+    internal unsafe static global::fenlezo.ReportManager* GetReportManagerPointer(global::std.NativeBufferPj* native)
+    {
+        return *(global::fenlezo.ReportManager**)native;
+    }
+
+    internal unsafe static global::fenlezo.TransactionManager* GetTransactionManagerPointer(global::std.NativeBufferPk* native)
+    {
+        return *(global::fenlezo.TransactionManager**)native;
+    }
+
+    internal static global::fenlezo.DisplayType ToNativeDisplayType(global::FenleZo.DisplayType managed)
+    {
+        return (global::fenlezo.DisplayType)managed;
+    }
+
+    internal static global::fenlezo.ReceiptType ToNativeReceiptType(global::FenleZo.ReceiptType managed)
+    {
+        return (global::fenlezo.ReceiptType)managed;
+    }
+
+    internal static global::fenlezo.DeliveryMethod ToNativeDeliveryMethod(global::FenleZo.DeliveryMethod managed)
+    {
+        return (global::fenlezo.DeliveryMethod)managed;
+    }
+
+    internal static global::fenlezo.HostDecisionType ToNativeHostDecisionType(global::FenleZo.HostDecisionType managed)
+    {
+        return (global::fenlezo.HostDecisionType)managed;
+    }
+
+    internal unsafe static global::FenleZo.BasketManager WrapBasketManager(global::std.NativeBufferPh* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.BasketManager(native);
+    }
+
+    internal unsafe static global::FenleZo.ReportManager WrapReportManager(global::std.NativeBufferPj* native)
+    {
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.ReportManager(native);
+    }
+
+    internal static global::FenleZo.TransactionManagerState ToManagedTransactionManagerState(global::fenlezo.TransactionManagerState managed)
+    {
+        return (global::FenleZo.TransactionManagerState)managed;
+    }
+
+    internal unsafe static global::fenlezo.DeviceScannerInterface* GetDeviceScannerInterfacePointer(global::std.NativeBufferPz* native)
+    {
+        return *(global::fenlezo.DeviceScannerInterface**)native;
+    }
+
+    internal unsafe static void ReleaseIntList(global::std.IntList* _Obj)
+    {
+        cdl(_Obj);
+    }
+
+    internal unsafe static void ReleaseStringList(global::std.CoVectorBase* _Obj)
+    {
+        cee(_Obj);
+    }
+
+    internal unsafe static void ReleasePresentationMethodList(global::std.DynamicBuffer* _Obj)
+    {
+        cgn(_Obj);
+    }
+
+    internal unsafe static global::std.MerchantAllocator* PassYuPointer(global::std.MerchantAllocator* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Zeroes the three words (begin, end, capacity end) of an empty container. The allocator
+    /// argument is not used.
+    /// </summary>
+    internal unsafe static global::std.yv* InitializeYv(global::std.yv* _Filled, global::std.MerchantAllocator* _Al)
+    {
+        *(int*)_Filled = 0;
+        *(int*)((byte*)_Filled + 4) = 0;
+        *(int*)((byte*)_Filled + 8) = 0;
+        return _Filled;
+    }
+
+    internal unsafe static global::fenlezo.Merchant* UninitializedCopyMerchants(global::std.MerchantList* _Al, global::fenlezo.Merchant* _First, global::fenlezo.Merchant* _Last, global::fenlezo.Merchant* _Dest)
+    {
+        return esw(_First, _Last, _Dest, (global::std.MerchantAllocator*)_Al);
+    }
+
+    internal unsafe static global::std.AcquirerAllocator* PassYxPointer(global::std.AcquirerAllocator* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static global::std.yy* InitializeYy(global::std.yy* _Filled, global::std.AcquirerAllocator* _Al)
+    {
+        *(int*)_Filled = 0;
+        *(int*)((byte*)_Filled + 4) = 0;
+        *(int*)((byte*)_Filled + 8) = 0;
+        return _Filled;
+    }
+
+    internal unsafe static global::fenlezo.Acquirer* UninitializedCopyAcquirers(global::std.AcquirerList* _Al, global::fenlezo.Acquirer* _First, global::fenlezo.Acquirer* _Last, global::fenlezo.Acquirer* _Dest)
+    {
+        return eta(_First, _Last, _Dest, (global::std.AcquirerAllocator*)_Al);
+    }
+
+    internal unsafe static void ReleaseDm(global::std.ByteBuffer* _Obj)
+    {
+        cix(_Obj);
+    }
+
+    internal unsafe static void ReleaseAgn(global::std.NativeAgnHandle* _Obj)
+    {
+        egr(_Obj);
+    }
+
+    internal unsafe static void DestroyHostTransaction(global::fenlezo.HostTransaction* _Obj)
+    {
+        bsd(_Obj);
+    }
+
+    internal unsafe static void DestroyHostSalesData(global::fenlezo.HostSalesData* _Obj)
+    {
+        bsa(_Obj);
+    }
+
+    internal unsafe static void DestroyHostPaymentData(global::fenlezo.HostPaymentData* _Obj)
+    {
+        brw(_Obj);
+    }
+
+    internal unsafe static void DestroyHostPaymentContext(global::fenlezo.HostPaymentContext* _Obj)
+    {
+        brk(_Obj);
+    }
+
+    /// <summary>
+    /// Passes 0 as the second argument to dqk.
+    /// </summary>
+    internal unsafe static void ClearQzBuffer(global::std.NativeDictionary* _Obj)
+    {
+        dqk(_Obj, 0u);
+    }
+
+    internal unsafe static void ReleaseXw(global::std.LhVector* _Obj)
+    {
+        cgv(_Obj);
+    }
+
+    internal unsafe static void ReleaseAgo(global::std.AgoHandle* _Obj)
+    {
+        ekk(_Obj);
+    }
+
+    internal unsafe static void ReleaseAgp(global::std.AgpHandle* _Obj)
+    {
+        ekj(_Obj);
+    }
+
+    internal unsafe static void ReleaseAgq(global::std.AgqHandle* _Obj)
+    {
+        ekl(_Obj);
+    }
+
+    internal unsafe static global::std.NativeDnValue* PassDnPointer(global::std.NativeDnValue* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static global::std.fa* InitializeFaEmpty(global::std.fa* _Filled, global::std.NativeDnValue* _Al)
+    {
+        *(int*)_Filled = 0;
+        *(int*)((byte*)_Filled + 4) = 0;
+        *(int*)((byte*)_Filled + 8) = 0;
+        return _Filled;
+    }
+
+    internal unsafe static global::std.ByteBuffer* PassDmPointer(global::std.ByteBuffer* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static global::std.fa* InitializeFaFromDn(global::std.fa* _Filled, global::std.NativeDnValue* _Al)
+    {
+        *(int*)_Filled = 0;
+        *(int*)((byte*)_Filled + 4) = 0;
+        *(int*)((byte*)_Filled + 8) = 0;
+        return _Filled;
+    }
+
+    internal unsafe static global::std.XrHandle* PassXrPointer(global::std.XrHandle* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static global::std.NativeXqHandle* PassXqPointer(global::std.NativeXqHandle* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Delivery methods need no per-element cleanup, so the range is left as is.
+    /// </summary>
+    internal unsafe static void DestroyDeliveryMethodRange(global::fenlezo.DeliveryMethod* _First, global::fenlezo.DeliveryMethod* _Last, global::std.DeliveryAllocator* _Al)
+    {
+    }
+
+    internal unsafe static void DestroyRolesRange(global::fenlezo.Roles* _First, global::fenlezo.Roles* _Last, global::std.acs* _Al)
+    {
+    }
+
+    /// <summary>
+    /// Caps the byte size of a Merchant allocation, whose elements are 320 bytes apart as in
+    /// ReadMerchantList. 13421772 is the largest count whose product with 320 still fits in a uint
+    /// (13421772 * 320 = 4294967040). Any larger count returns uint.MaxValue instead of a wrapped,
+    /// too-small size.
+    /// </summary>
+    internal static uint MaxMerchantAllocation(uint _Count)
+    {
+        // The product is computed before the check and may wrap. It is only returned when the
+        // count passed the bound.
+        uint num = _Count * 320u;
+        return ((13421772u < _Count) ? uint.MaxValue : num);
+    }
+
+    /// <summary>
+    /// Same cap for Acquirer elements, whose stride is 116 bytes. 37025580 * 116 = 4294967280 still
+    /// fits in a uint, and one more element would overflow.
+    /// </summary>
+    internal static uint MaxAcquirerAllocation(uint _Count)
+    {
+        uint num = _Count * 116u;
+        return ((37025580u < _Count) ? uint.MaxValue : num);
+    }
+
+    internal unsafe static void DestroyIntRange(int* _First, int* _Last, global::std.IntAllocator* _Al)
+    {
+    }
+
+    /// <summary>
+    /// Walks a range of 8-byte elements and hands the second word of each one to bpa when it is
+    /// non-zero. A zero word is skipped, so elements that were never filled are left alone. An
+    /// empty range (_First == _Last) does nothing.
+    /// </summary>
+    internal unsafe static void ReleaseOtRange(global::std.IntPair* _First, global::std.IntPair* _Last, global::std.OtAllocator* _Al)
+    {
+        if (_First != _Last)
+        {
+            // Starts at offset 4, the second word of the first element. That is why the loop test
+            // subtracts 4 again before comparing with _Last.
+            byte* ptr = (byte*)_First + 4;
+            do
+            {
+                uint num = (uint)(*(int*)ptr);
+                if (num != 0)
+                {
+                    bpa(num);
+                }
+                ptr += 8;
+            }
+            while (ptr - 4 != (byte*)_Last);
+        }
+    }
+
+    /// <summary>
+    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// </summary>
+    internal unsafe static void ReleaseOjRange(global::std.NativeBufferOj* _First, global::std.NativeBufferOj* _Last, global::std.adc* _Al)
+    {
+        if (_First != _Last)
+        {
+            byte* ptr = (byte*)_First + 4;
+            do
+            {
+                uint num = (uint)(*(int*)ptr);
+                if (num != 0)
+                {
+                    bpa(num);
+                }
+                ptr += 8;
+            }
+            while (ptr - 4 != (byte*)_Last);
+        }
+    }
+
+    /// <summary>
+    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// </summary>
+    internal unsafe static void ReleaseNzRange(global::std.BufferHandle* _First, global::std.BufferHandle* _Last, global::std.NzAllocator* _Al)
+    {
+        if (_First != _Last)
+        {
+            byte* ptr = (byte*)_First + 4;
+            do
+            {
+                uint num = (uint)(*(int*)ptr);
+                if (num != 0)
+                {
+                    bpa(num);
+                }
+                ptr += 8;
+            }
+            while (ptr - 4 != (byte*)_Last);
+        }
+    }
+
+    /// <summary>
+    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// </summary>
+    internal unsafe static void ReleaseOaRange(global::std.NativeBufferOa* _First, global::std.NativeBufferOa* _Last, global::std.adf* _Al)
+    {
+        if (_First != _Last)
+        {
+            byte* ptr = (byte*)_First + 4;
+            do
+            {
+                uint num = (uint)(*(int*)ptr);
+                if (num != 0)
+                {
+                    bpa(num);
+                }
+                ptr += 8;
+            }
+            while (ptr - 4 != (byte*)_Last);
+        }
+    }
+
+    /// <summary>
+    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// </summary>
+    internal unsafe static void ReleaseNiRange(global::std.ItemPointer* _First, global::std.ItemPointer* _Last, global::std.adl* _Al)
+    {
+        if (_First != _Last)
+        {
+            byte* ptr = (byte*)_First + 4;
+            do
+            {
+                uint num = (uint)(*(int*)ptr);
+                if (num != 0)
+                {
+                    bpa(num);
+                }
+                ptr += 8;
+            }
+            while (ptr - 4 != (byte*)_Last);
+        }
+    }
+
+    /// <summary>
+    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// </summary>
+    internal unsafe static void ReleaseMtRange(global::std.MtHandle* _First, global::std.MtHandle* _Last, global::std.adz* _Al)
+    {
+        if (_First != _Last)
+        {
+            byte* ptr = (byte*)_First + 4;
+            do
+            {
+                uint num = (uint)(*(int*)ptr);
+                if (num != 0)
+                {
+                    bpa(num);
+                }
+                ptr += 8;
+            }
+            while (ptr - 4 != (byte*)_Last);
+        }
+    }
+
+    /// <summary>
+    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// </summary>
+    internal unsafe static void ReleaseMsRange(global::std.MsElement* _First, global::std.MsElement* _Last, global::std.MsAllocator* _Al)
+    {
+        if (_First != _Last)
+        {
+            byte* ptr = (byte*)_First + 4;
+            do
+            {
+                uint num = (uint)(*(int*)ptr);
+                if (num != 0)
+                {
+                    bpa(num);
+                }
+                ptr += 8;
+            }
+            while (ptr - 4 != (byte*)_Last);
+        }
+    }
+
+    /// <summary>
+    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// </summary>
+    internal unsafe static void ReleaseMvRange(global::std.MvElement* _First, global::std.MvElement* _Last, global::std.MvAllocator* _Al)
+    {
+        if (_First != _Last)
+        {
+            byte* ptr = (byte*)_First + 4;
+            do
+            {
+                uint num = (uint)(*(int*)ptr);
+                if (num != 0)
+                {
+                    bpa(num);
+                }
+                ptr += 8;
+            }
+            while (ptr - 4 != (byte*)_Last);
+        }
+    }
+
+    /// <summary>
+    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// </summary>
+    internal unsafe static void ReleaseMuRange(global::std.EntryPair* _First, global::std.EntryPair* _Last, global::std.EntryAllocator* _Al)
+    {
+        if (_First != _Last)
+        {
+            byte* ptr = (byte*)_First + 4;
+            do
+            {
+                uint num = (uint)(*(int*)ptr);
+                if (num != 0)
+                {
+                    bpa(num);
+                }
+                ptr += 8;
+            }
+            while (ptr - 4 != (byte*)_Last);
+        }
+    }
+
+    internal unsafe static void DestroyKeyedEntryPromptOptionRange(global::fenlezo.KeyedEntryPromptOption* _First, global::fenlezo.KeyedEntryPromptOption* _Last, global::std.KeyedPromptAllocator* _Al)
+    {
+    }
+
+    /// <summary>
+    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// </summary>
+    internal unsafe static void ReleaseMlRange(global::std.BufferItemValue* _First, global::std.BufferItemValue* _Last, global::std.DelegateAllocator* _Al)
+    {
+        if (_First != _Last)
+        {
+            byte* ptr = (byte*)_First + 4;
+            do
+            {
+                uint num = (uint)(*(int*)ptr);
+                if (num != 0)
+                {
+                    bpa(num);
+                }
+                ptr += 8;
+            }
+            while (ptr - 4 != (byte*)_Last);
+        }
+    }
+
+    internal unsafe static void DestroyAedRange(global::std.aed* _First, global::std.aed* _Last, global::std.aee* _Al)
+    {
+    }
+
+    /// <summary>
+    /// Frees a 20-byte node. The size must match the one the node was allocated with.
+    /// </summary>
+    internal unsafe static void ReleaseAgbNode(global::std.agb* _Al, global::std.AefNode* _Ptr)
+    {
+        void* p = _Ptr;
+        delete(p, 20u);
+    }
+
+    internal unsafe static void DestroyQgRange(global::std.NodeIteratorRef* _First, global::std.NodeIteratorRef* _Last, global::std.XqAllocator* _Al)
+    {
+    }
+
+    internal unsafe static global::std.XqAllocator* PassAehPointer(global::std.XqAllocator* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static global::std.aeg* InitializeAeg(global::std.aeg* _Filled, global::std.XqAllocator* _Al)
+    {
+        *(int*)_Filled = 0;
+        *(int*)((byte*)_Filled + 4) = 0;
+        *(int*)((byte*)_Filled + 8) = 0;
+        return _Filled;
+    }
+
+    /// <summary>
+    /// Frees a 56-byte node through the sized delete.
+    /// </summary>
+    internal unsafe static void ReleaseAbfNode(global::std.PaymentNodeAllocator* _Al, global::std.AejNode* _Ptr)
+    {
+        void* p = _Ptr;
+        delete(p, 56u);
+    }
+
+    internal unsafe static global::std.PaymentNodeAllocator* PassAbfPointer(global::std.PaymentNodeAllocator* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Clears the first two words, then stores in the first word the result of fhm called on this
+    /// same object. The order matters because fhm sees the cleared state.
+    /// </summary>
+    internal unsafe static global::std.ye* InitializeYe(global::std.ye* _Filled, global::std.PaymentNodeAllocator* _Al)
+    {
+        *(int*)_Filled = 0;
+        *(int*)((byte*)_Filled + 4) = 0;
+        *(int*)_Filled = (int)fhm((global::std.AejHolder*)_Filled, null, null);
+        return _Filled;
+    }
+
+    internal unsafe static void DestroyQeRange(global::std.QeNode* _First, global::std.QeNode* _Last, global::std.AelAllocator* _Al)
+    {
+    }
+
+    /// <summary>
+    /// Frees a 56-byte node through the sized delete.
+    /// </summary>
+    internal unsafe static void ReleaseAgiNode(global::std.AgiNodeSet* _Al, global::std.AemNode* _Ptr)
+    {
+        void* p = _Ptr;
+        delete(p, 56u);
+    }
+
+    internal unsafe static void DestroyPresentationMethodRange(global::fenlezo.PresentationMethod* _First, global::fenlezo.PresentationMethod* _Last, global::std.PresentationAllocator* _Al)
+    {
+    }
+
+    /// <summary>
+    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// </summary>
+    internal unsafe static void ReleaseLhRange(global::std.LhElement* _First, global::std.LhElement* _Last, global::std.LhAllocator* _Al)
+    {
+        if (_First != _Last)
+        {
+            byte* ptr = (byte*)_First + 4;
+            do
+            {
+                uint num = (uint)(*(int*)ptr);
+                if (num != 0)
+                {
+                    bpa(num);
+                }
+                ptr += 8;
+            }
+            while (ptr - 4 != (byte*)_Last);
+        }
+    }
+
+    internal unsafe static void DestroyByteRange(byte* _First, byte* _Last, global::std.NativeDnValue* _Al)
+    {
+    }
+
+    internal unsafe static global::std.NativeString* PassCoPointer(global::std.NativeString* _Val)
+    {
+        return _Val;
+    }
+
+    internal unsafe static global::std.KeyNextAddress* PassAgrPointer(global::std.KeyNextAddress* _Val)
+    {
+        return _Val;
+    }
+
+    /// <summary>
+    /// Only the word at offset 8 of _Ptr is passed on, and only when it is non-zero. _Ptr itself is
+    /// not released here.
+    /// </summary>
+    internal unsafe static void ReleaseAgrBuffer(global::std.agb* _Al, global::std.KeyNextAddress* _Ptr)
+    {
+        uint num = (uint)(*(int*)((byte*)_Ptr + 8));
+        if (num != 0)
+        {
+            bpa(num);
+        }
+    }
+
+    internal unsafe static global::std.ProxyNodeRef* PassAgtPointer(global::std.ProxyNodeRef* _Val)
+    {
+        return _Val;
+    }
+
+    internal unsafe static void SwapPointers(global::std.AejNode** _Left, global::std.AejNode** _Right)
+    {
+        global::std.AejNode* ptr = *_Left;
+        *_Left = *_Right;
+        *_Right = ptr;
+    }
+
+    /// <summary>
+    /// Swaps through a uint temporary. The value is read as an int and reinterpreted, so all bits
+    /// are kept.
+    /// </summary>
+    internal unsafe static void SwapUints(uint* _Left, uint* _Right)
+    {
+        uint num = (uint)(*(int*)_Left);
+        *_Left = *_Right;
+        *_Right = num;
+    }
+
+    internal unsafe static global::std.ProxyListRef* PassAguPointer(global::std.ProxyListRef* _Val)
+    {
+        return _Val;
+    }
+
+    /// <summary>
+    /// Same cap for 4-byte int elements. 1073741823 * 4 = 4294967292 fits, and any larger count
+    /// yields uint.MaxValue.
+    /// </summary>
+    internal static uint MaxIntAllocation(uint _Count)
+    {
+        uint num = _Count * 4u;
+        return ((1073741823u < _Count) ? uint.MaxValue : num);
+    }
+
+    /// <summary>
+    /// Subtracts the two addresses as ints and shifts right by 2 to get the count of 4-byte
+    /// pointers between them. For example, a gap of 12 bytes gives 3. _Last must not come before
+    /// _First, or the result is negative.
+    /// </summary>
+    internal unsafe static int CountPointerRange(global::std.NodeIteratorRef** _First, global::std.NodeIteratorRef** _Last)
+    {
+        return *(int*)_Last - *(int*)_First >> 2;
+    }
+
+    /// <summary>
+    /// Zeroes the two words of the object and returns it so the call can be chained.
+    /// </summary>
+    internal unsafe static global::std.abn* ResetAbn(global::std.abn* _Filled)
+    {
+        *(int*)_Filled = 0;
+        *(int*)((byte*)_Filled + 4) = 0;
+        return _Filled;
+    }
+}

@@ -1,0 +1,941 @@
+using std;
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using FenleZo;
+
+internal partial class Module1 {
+    /// <summary>
+    /// Only the node pointer is stored; _Plist is not used by this iterator.
+    /// </summary>
+    internal static unsafe QeNode* InitNodeIterator(QeNode* self, AemNode* _Pnode, AghNode* _Plist) {
+        *(int*)self = (int)_Pnode;
+        return self;
+    }
+
+    internal static unsafe AelAllocator* ReinterpretAsNode(NodeAllocatorBase* self) {
+        return (AelAllocator*)self;
+    }
+
+    internal static unsafe void CopyRangeToAllocator(IntVector* self, QeNode* _First, QeNode* _Last, QeNode* _Dest, AllocatorTag tag) {
+        // The IntVector is passed as the allocator itself, and the tag argument is not used.
+        UninitializedCopyNodes(_First, _Last, _Dest, (AelAllocator*)self);
+    }
+
+    internal static unsafe DecimalHolder* ForwardDecimalPointer(DecimalHolder* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe QuHandle* ForwardQuPointer(QuHandle* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe DecimalHolder* ForwardDecimalPointerAlt(DecimalHolder* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe QuHandle* ForwardQuPointerAlt(QuHandle* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSgValue* ForwardSgPointer(NativeSgValue* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSgValue* ForwardSgPointerAlt(NativeSgValue* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe NativeUeValue* ForwardUePointer(NativeUeValue* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe NativeUdValue* ForwardUdPointer(NativeUdValue* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe NativeUeValue* ForwardUePointerAlt(NativeUeValue* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe NativeUdValue* ForwardUdPointerAlt(NativeUdValue* _Arg) {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// The swap goes through 4-byte words, which matches the 32-bit pointer layout used throughout
+    /// this class.
+    /// </summary>
+    internal static unsafe void SwapPointers2(AejNode** _Left, AejNode** _Right) {
+        AejNode* ptr = (AejNode*)(*(int*)_Left);
+        *(int*)_Left = *(int*)_Right;
+        *(int*)_Right = (int)ptr;
+    }
+
+    /// <summary>
+    /// The object pointer goes in word 0 and the reference-count block in word 4. Other code reads
+    /// the pair in this order.
+    /// </summary>
+    internal static unsafe void AssignSharedAccessibility(ListenerHolderBase* self, AccessibilityListenerAdapter* _Px, _Ref_count_base* _Rx) {
+        *(int*)self = (int)_Px;
+        *(int*)((long)self + 4L) = (int)_Rx;
+    }
+
+    internal static unsafe ListenerHolderBase* ForwardSharedPointer(ListenerHolderBase* _Arg) {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Takes both words (the object pointer and the reference-count block) and then zeroes the
+    /// source. This leaves exactly one holder that will release the count. Skipping the zeroing
+    /// would let both holders release it.
+    /// </summary>
+    internal static unsafe void MoveSharedPointer(SharedListenerRef* self, ListenerRefHandle* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(int*)((long)self + 4L) = *(int*)((long)_Right + 4L);
+        *(int*)_Right = 0;
+        *(int*)((long)_Right + 4L) = 0;
+    }
+
+    /// <summary>
+    /// The cast keeps the numeric value, so the managed and native enums must define identical
+    /// member values. The same holds for every ToManaged and ToNative pair here.
+    /// </summary>
+    internal static AccountType ToManagedAccountType(fenlezo.AccountType @managed) {
+        return (AccountType)@managed;
+    }
+
+    internal static fenlezo.AccountType ToNativeAccountType(AccountType @managed) {
+        return (fenlezo.AccountType)@managed;
+    }
+
+    /// <summary>
+    /// A holder is the 4-byte enum value followed by a one-byte "has value" flag at offset 4.
+    /// Setting the flag to 1 marks it engaged. Every WrapX method for 4-byte values follows this
+    /// layout.
+    /// </summary>
+    internal static unsafe AccountTypeHolder* WrapAccountType(AccountTypeHolder* self, fenlezo.AccountType* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static TokenizationMethod ToManagedTokenizationMethod(fenlezo.TokenizationMethod @managed) {
+        return (TokenizationMethod)@managed;
+    }
+
+    internal static fenlezo.TokenizationMethod ToNativeTokenizationMethod(TokenizationMethod @managed) {
+        return (fenlezo.TokenizationMethod)@managed;
+    }
+
+    internal static unsafe TokenizationHolder* WrapTokenizationMethod(TokenizationHolder* self, fenlezo.TokenizationMethod* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static PresentationMethod ToManagedPresentationMethod(fenlezo.PresentationMethod @managed) {
+        return (PresentationMethod)@managed;
+    }
+
+    internal static fenlezo.PresentationMethod ToNativePresentationMethod(PresentationMethod @managed) {
+        return (fenlezo.PresentationMethod)@managed;
+    }
+
+    internal static unsafe PresentationHolder* WrapPresentationMethod(PresentationHolder* self, fenlezo.PresentationMethod* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static unsafe fenlezo.Decimal* AssignDecimalValue(DecimalHolder* self, fenlezo.Decimal* source) {
+        // The decimal occupies the first 24 bytes, and its "has value" flag lives at offset 24.
+        // The flag is set only after the copy finishes.
+        CopyDecimal2((fenlezo.Decimal*)self, source);
+        *(sbyte*)((long)self + 24L) = 1;
+        return (fenlezo.Decimal*)self;
+    }
+
+    internal static unsafe NativeString* AssignCoValue(QuHandle* self, NativeString* source) {
+        // The string occupies the first 24 bytes, and its "has value" flag lives at offset 24.
+        CopyNativeString((NativeString*)self, source);
+        *(sbyte*)((long)self + 24L) = 1;
+        return (NativeString*)self;
+    }
+
+    /// <summary>
+    /// The U1 marshalling makes the bool travel as a single byte, which matches the one-byte holder
+    /// layout.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool PassBool([MarshalAs(UnmanagedType.U1)] bool value) {
+        return value;
+    }
+
+    /// <summary>
+    /// A bool holder is one value byte followed by the flag byte at offset 1.
+    /// </summary>
+    internal static unsafe BoolHolder* WrapBool(BoolHolder* self, bool* _Right) {
+        *(sbyte*)self = *(sbyte*)_Right;
+        *(sbyte*)((long)self + 1L) = 1;
+        return self;
+    }
+
+    internal static unsafe fenlezo.Decimal* AssignDecimalCopy(DecimalHolder* self, fenlezo.Decimal* source) {
+        CopyDecimal2((fenlezo.Decimal*)self, source);
+        *(sbyte*)((long)self + 24L) = 1;
+        return (fenlezo.Decimal*)self;
+    }
+
+    internal static InstallmentType ToManagedInstallmentType(fenlezo.InstallmentType @managed) {
+        return (InstallmentType)@managed;
+    }
+
+    internal static fenlezo.InstallmentType ToNativeInstallmentType(InstallmentType @managed) {
+        return (fenlezo.InstallmentType)@managed;
+    }
+
+    internal static unsafe InstallmentTypeHolder* WrapInstallmentType(InstallmentTypeHolder* self, fenlezo.InstallmentType* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static int PassInt(int value) {
+        return value;
+    }
+
+    internal static unsafe MaHolder* WrapInt(MaHolder* self, int* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static ReceiptType ToManagedReceiptType(fenlezo.ReceiptType @managed) {
+        return (ReceiptType)@managed;
+    }
+
+    internal static CardType ToManagedCardType(fenlezo.CardType @managed) {
+        return (CardType)@managed;
+    }
+
+    internal static fenlezo.CardType ToNativeCardType(CardType @managed) {
+        return (fenlezo.CardType)@managed;
+    }
+
+    internal static unsafe CardTypeHolder* WrapCardType(CardTypeHolder* self, fenlezo.CardType* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    /// <summary>
+    /// A native list is read as two 4-byte words, begin at offset 0 and end at offset 4. Because
+    /// pointers fit in an int here, every list converter assumes a 32-bit process.
+    /// </summary>
+    internal static unsafe IList<PaymentOperation> ToManagedPaymentOperations(AgqHandle* list) {
+        fenlezo.PaymentOperation* ptr = (fenlezo.PaymentOperation*)(*(int*)list);
+        fenlezo.PaymentOperation* ptr2 = (fenlezo.PaymentOperation*)(*(int*)((long)list + 4L));
+        IList<PaymentOperation> list2 = new List<PaymentOperation>();
+        while (ptr != ptr2) {
+            list2.Add((PaymentOperation)(*(int*)ptr));
+            // Operations are 4-byte enum values, so each one is cast directly and the cursor
+            // advances by 4. When begin equals end, the result is an empty list.
+            ptr = (fenlezo.PaymentOperation*)((long)ptr + 4L);
+        }
+
+        return list2;
+    }
+
+    internal static AuthorizationResult ToManagedAuthorizationResult(fenlezo.AuthorizationResult @managed) {
+        return (AuthorizationResult)@managed;
+    }
+
+    internal static fenlezo.AuthorizationResult ToNativeAuthorizationResult(AuthorizationResult @managed) {
+        return (fenlezo.AuthorizationResult)@managed;
+    }
+
+    internal static unsafe AuthorizationResultHolder* WrapAuthorizationResult(AuthorizationResultHolder* self, fenlezo.AuthorizationResult* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static AuthorizationMethod ToManagedAuthorizationMethod(fenlezo.AuthorizationMethod @managed) {
+        return (AuthorizationMethod)@managed;
+    }
+
+    internal static fenlezo.AuthorizationMethod ToNativeAuthorizationMethod(AuthorizationMethod @managed) {
+        return (fenlezo.AuthorizationMethod)@managed;
+    }
+
+    internal static unsafe AuthorizationMethodHolder* WrapAuthorizationMethod(AuthorizationMethodHolder* self, fenlezo.AuthorizationMethod* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static unsafe IList<DynamicCurrencyConversion> ToManagedCurrencyConversions(AgpHandle* list) {
+        fenlezo.DynamicCurrencyConversion* src = (fenlezo.DynamicCurrencyConversion*)(*(int*)list);
+        fenlezo.DynamicCurrencyConversion* ptr = (fenlezo.DynamicCurrencyConversion*)(*(int*)((long)list + 4L));
+        IList<DynamicCurrencyConversion> list2 = new List<DynamicCurrencyConversion>();
+        while (src != ptr) {
+            // The implicit conversion builds the managed item from the native record at src.
+            DynamicCurrencyConversion item = src;
+            list2.Add(item);
+            // Each native currency conversion record is 192 bytes. A different stride would
+            // misalign every item after the first.
+            src = (fenlezo.DynamicCurrencyConversion*)((long)src + 192L);
+        }
+
+        return list2;
+    }
+
+    internal static unsafe IList<PaymentOperationHistory> ToManagedOperationHistories(AgoHandle* list) {
+        fenlezo.PaymentOperationHistory* src = (fenlezo.PaymentOperationHistory*)(*(int*)list);
+        fenlezo.PaymentOperationHistory* ptr = (fenlezo.PaymentOperationHistory*)(*(int*)((long)list + 4L));
+        IList<PaymentOperationHistory> list2 = new List<PaymentOperationHistory>();
+        while (src != ptr) {
+            // The implicit conversion builds the managed history from the native record at src.
+            PaymentOperationHistory item = src;
+            list2.Add(item);
+            // Each native history record is 64 bytes.
+            src = (fenlezo.PaymentOperationHistory*)((long)src + 64L);
+        }
+
+        return list2;
+    }
+
+    internal static OrderType ToManagedOrderType(fenlezo.OrderType @managed) {
+        return (OrderType)@managed;
+    }
+
+    internal static fenlezo.OrderType ToNativeOrderType(OrderType @managed) {
+        return (fenlezo.OrderType)@managed;
+    }
+
+    internal static unsafe OrderTypeHolder* WrapOrderType(OrderTypeHolder* self, fenlezo.OrderType* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static PaymentType ToManagedPaymentType(fenlezo.PaymentType @managed) {
+        return (PaymentType)@managed;
+    }
+
+    internal static fenlezo.PaymentType ToNativePaymentType(PaymentType @managed) {
+        return (fenlezo.PaymentType)@managed;
+    }
+
+    internal static unsafe PaymentTypeHolder* WrapPaymentType(PaymentTypeHolder* self, fenlezo.PaymentType* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static StoredValueAction ToManagedStoredValueAction(fenlezo.StoredValueAction @managed) {
+        return (StoredValueAction)@managed;
+    }
+
+    internal static fenlezo.StoredValueAction ToNativeStoredValueAction(StoredValueAction @managed) {
+        return (fenlezo.StoredValueAction)@managed;
+    }
+
+    internal static unsafe StoredValueActionHolder* WrapStoredValueAction(StoredValueActionHolder* self, fenlezo.StoredValueAction* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static TransactionType ToManagedTransactionType(fenlezo.TransactionType @managed) {
+        return (TransactionType)@managed;
+    }
+
+    internal static fenlezo.TransactionType ToNativeTransactionType(TransactionType @managed) {
+        return (fenlezo.TransactionType)@managed;
+    }
+
+    internal static unsafe TransactionTypeHolder* WrapTransactionType(TransactionTypeHolder* self, fenlezo.TransactionType* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static OfferType ToManagedOfferType(fenlezo.OfferType @managed) {
+        return (OfferType)@managed;
+    }
+
+    internal static fenlezo.OfferType ToNativeOfferType(OfferType @managed) {
+        return (fenlezo.OfferType)@managed;
+    }
+
+    internal static unsafe FlagHolder* WrapOfferType(FlagHolder* self, fenlezo.OfferType* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static KeyedEntryPromptOption ToManagedKeyedEntryPromptOption(fenlezo.KeyedEntryPromptOption @managed) {
+        return (KeyedEntryPromptOption)@managed;
+    }
+
+    internal static fenlezo.KeyedEntryPromptOption ToNativeKeyedEntryPromptOption(KeyedEntryPromptOption @managed) {
+        return (fenlezo.KeyedEntryPromptOption)@managed;
+    }
+
+    internal static OriginatorType ToManagedOriginatorType(fenlezo.OriginatorType @managed) {
+        return (OriginatorType)@managed;
+    }
+
+    internal static fenlezo.OriginatorType ToNativeOriginatorType(OriginatorType @managed) {
+        return (fenlezo.OriginatorType)@managed;
+    }
+
+    internal static unsafe OriginatorTypeHolder* WrapOriginatorType(OriginatorTypeHolder* self, fenlezo.OriginatorType* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static MerchantPresent ToManagedMerchantPresent(fenlezo.MerchantPresent @managed) {
+        return (MerchantPresent)@managed;
+    }
+
+    internal static CmvAuthenticationMethod ToManagedCmvAuthenticationMethod(fenlezo.CmvAuthenticationMethod @managed) {
+        return (CmvAuthenticationMethod)@managed;
+    }
+
+    internal static FallbackCode ToManagedFallbackCode(fenlezo.FallbackCode @managed) {
+        return (FallbackCode)@managed;
+    }
+
+    internal static fenlezo.MerchantPresent ToNativeMerchantPresent(MerchantPresent @managed) {
+        return (fenlezo.MerchantPresent)@managed;
+    }
+
+    internal static unsafe MerchantPresentHolder* WrapMerchantPresent(MerchantPresentHolder* self, fenlezo.MerchantPresent* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static fenlezo.CmvAuthenticationMethod ToNativeCmvAuthenticationMethod(CmvAuthenticationMethod @managed) {
+        return (fenlezo.CmvAuthenticationMethod)@managed;
+    }
+
+    internal static unsafe CmvAuthenticationMethodHolder* WrapCmvAuthenticationMethod(CmvAuthenticationMethodHolder* self, fenlezo.CmvAuthenticationMethod* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static fenlezo.FallbackCode ToNativeFallbackCode(FallbackCode @managed) {
+        return (fenlezo.FallbackCode)@managed;
+    }
+
+    internal static unsafe FallbackCodeHolder* WrapFallbackCode(FallbackCodeHolder* self, fenlezo.FallbackCode* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static unsafe NativeDictionary* AssignSgFromQz(NativeSgValue* self, NativeDictionary* source) {
+        NativeDictionary* result = (NativeDictionary*)self;
+        // The dictionary occupies 32 bytes, and its flag is at offset 32. The result local is not
+        // used further.
+        CopyDictionary((FloatHandle*)self, (FloatHandle*)source);
+        *(sbyte*)((long)self + 32L) = 1;
+        return (NativeDictionary*)self;
+    }
+
+    internal static InstrumentType ToManagedInstrumentType(fenlezo.InstrumentType @managed) {
+        return (InstrumentType)@managed;
+    }
+
+    internal static CardEncryptionType ToManagedCardEncryptionType(fenlezo.CardEncryptionType @managed) {
+        return (CardEncryptionType)@managed;
+    }
+
+    internal static fenlezo.InstrumentType ToNativeInstrumentType(InstrumentType @managed) {
+        return (fenlezo.InstrumentType)@managed;
+    }
+
+    internal static unsafe InstrumentTypeHolder* WrapInstrumentType(InstrumentTypeHolder* self, fenlezo.InstrumentType* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static fenlezo.CardEncryptionType ToNativeCardEncryptionType(CardEncryptionType @managed) {
+        return (fenlezo.CardEncryptionType)@managed;
+    }
+
+    internal static unsafe CardEncryptionTypeHolder* WrapCardEncryptionType(CardEncryptionTypeHolder* self, fenlezo.CardEncryptionType* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static unsafe IList<ReconciliationTotal> ToManagedReconciliationTotals(NativeAgnHandle* list) {
+        BoolFlag* ptr = (BoolFlag*)(*(int*)list);
+        BoolFlag* ptr2 = (BoolFlag*)(*(int*)((long)list + 4L));
+        IList<ReconciliationTotal> list2 = new List<ReconciliationTotal>();
+        while (ptr != ptr2) {
+            // An entry whose first word is zero becomes null and is still added. This keeps
+            // managed indices aligned with the native ones, so callers must expect null items.
+            ReconciliationTotal obj = ((*(int*)ptr != 0) ? new ReconciliationTotal(ptr) : null);
+            list2.Add(obj);
+            // Each reconciliation entry occupies 8 bytes.
+            ptr = (BoolFlag*)((long)ptr + 8L);
+        }
+
+        return list2;
+    }
+
+    internal static unsafe Reconciliation ToManagedReconciliation(NativeBufferOj* native) {
+        // A zero first word means there is no native reconciliation, and null is returned instead
+        // of a wrapper.
+        return (*(int*)native != 0) ? new Reconciliation(native) : ((Reconciliation)null);
+    }
+
+    internal static long PassLong(long value) {
+        return value;
+    }
+
+    /// <summary>
+    /// The 64-bit value is copied as two 32-bit halves in place, and the flag at offset 8 marks the
+    /// holder as set.
+    /// </summary>
+    internal static unsafe LongHolder* WrapLong(LongHolder* self, long* _Right) {
+        *(int*)self = (int)(*(uint*)_Right);
+        *(int*)((long)self + 4L) = (int)(*(uint*)((long)_Right + 4L));
+        *(sbyte*)((long)self + 8L) = 1;
+        return self;
+    }
+
+    internal static InputSubcommand ToManagedInputSubcommand(fenlezo.InputSubcommand @managed) {
+        return (InputSubcommand)@managed;
+    }
+
+    internal static fenlezo.InputSubcommand ToNativeInputSubcommand(InputSubcommand @managed) {
+        return (fenlezo.InputSubcommand)@managed;
+    }
+
+    internal static unsafe InputSubcommandHolder* WrapInputSubcommand(InputSubcommandHolder* self, fenlezo.InputSubcommand* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static InputType ToManagedInputType(fenlezo.InputType @managed) {
+        return (InputType)@managed;
+    }
+
+    internal static unsafe InputTypeHolder* WrapInputType(InputTypeHolder* self, fenlezo.InputType* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static Roles ToManagedRoles(fenlezo.Roles @managed) {
+        return (Roles)@managed;
+    }
+
+    internal static unsafe DynamicBuffer* AssignXuFromUe(NativeUeValue* self, DynamicBuffer* source) {
+        // This moves the buffer rather than copying it, so source gives up its contents. The flag
+        // follows the 12-byte buffer.
+        MoveXuFrom((DynamicBuffer*)self, source);
+        *(sbyte*)((long)self + 12L) = 1;
+        return (DynamicBuffer*)self;
+    }
+
+    internal static unsafe CoVectorBase* AssignWmFromUd(NativeUdValue* self, CoVectorBase* source) {
+        // This moves the vector, so source gives up its contents. The flag is at offset 12.
+        MoveCoVector((CoVectorBase*)self, source);
+        *(sbyte*)((long)self + 12L) = 1;
+        return (CoVectorBase*)self;
+    }
+
+    internal static unsafe DynamicBuffer* AssignXuFromUeCopy(NativeUeValue* self, DynamicBuffer* source) {
+        // This variant copies, so source keeps its contents. The flag is at offset 12.
+        CopyDynamicBuffer((DynamicBuffer*)self, source);
+        *(sbyte*)((long)self + 12L) = 1;
+        return (DynamicBuffer*)self;
+    }
+
+    internal static unsafe CoVectorBase* AssignWmFromUdCopy(NativeUdValue* self, CoVectorBase* source) {
+        // This variant copies, so source keeps its contents. The flag is at offset 12.
+        CopyCoVector((CoVectorBase*)self, source);
+        *(sbyte*)((long)self + 12L) = 1;
+        return (CoVectorBase*)self;
+    }
+
+    internal static unsafe ReceiptTypeHolder* WrapReceiptType(ReceiptTypeHolder* self, fenlezo.ReceiptType* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static unsafe DeliveryMethodHolder* WrapDeliveryMethod(DeliveryMethodHolder* self, fenlezo.DeliveryMethod* _Right) {
+        *(int*)self = *(int*)_Right;
+        *(sbyte*)((long)self + 4L) = 1;
+        return self;
+    }
+
+    internal static unsafe MerchantAllocator* ForwardYuPointer(MerchantAllocator* _Arg) {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// A vector is three words: begin, end and capacity end. Zeroing all three gives a valid empty
+    /// vector. The allocator argument is not stored.
+    /// </summary>
+    internal static unsafe MerchantVector* ClearVectorPointers(MerchantVector* self, _One_then_variadic_args_t tag, MerchantAllocator* _Val1) {
+        *(int*)self = 0;
+        *(int*)((long)self + 4L) = 0;
+        *(int*)((long)self + 8L) = 0;
+        return self;
+    }
+
+    internal static unsafe int CountMerchants(fenlezo.Merchant** _First, fenlezo.Merchant** _Last) {
+        // This is a byte distance divided by a 320-byte element size. For example, addresses 640
+        // bytes apart give 2 merchants. The pointers are read as 4-byte words, so this assumes a
+        // 32-bit process.
+        return (*(int*)_Last - *(int*)_First) / 320;
+    }
+
+    internal static unsafe AcquirerAllocator* ForwardYxPointer(AcquirerAllocator* _Arg) {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
+    /// </summary>
+    internal static unsafe AcquirerVector* ClearVectorPointersAlt(AcquirerVector* self, _One_then_variadic_args_t tag, AcquirerAllocator* _Val1) {
+        *(int*)self = 0;
+        *(int*)((long)self + 4L) = 0;
+        *(int*)((long)self + 8L) = 0;
+        return self;
+    }
+
+    internal static unsafe int CountAcquirers(fenlezo.Acquirer** _First, fenlezo.Acquirer** _Last) {
+        // This is a byte distance divided by a 116-byte element size. For example, 348 bytes apart
+        // gives 3 acquirers.
+        return (*(int*)_Last - *(int*)_First) / 116;
+    }
+
+    internal static unsafe AhpHandle* PassThroughAllocatorA(AhpHandle* self, PaymentNodeAllocator* allocator) {
+        return self;
+    }
+
+    internal static unsafe XqAllocator* PassThroughAllocatorB(XqAllocator* self, PaymentNodeAllocator* allocator) {
+        return self;
+    }
+
+    internal static unsafe NativeDnValue* ForwardDnPointer(NativeDnValue* _Arg) {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
+    /// </summary>
+    internal static unsafe DnVector* InitDnVector(DnVector* self, _One_then_variadic_args_t tag, NativeDnValue* _Val1) {
+        *(int*)self = 0;
+        *(int*)((long)self + 4L) = 0;
+        *(int*)((long)self + 8L) = 0;
+        return self;
+    }
+
+    internal static unsafe NativeDnValue* ForwardDnPointerAlt(NativeDnValue* _Arg) {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
+    /// </summary>
+    internal static unsafe DnVector* InitDnVectorAlt(DnVector* self, _One_then_variadic_args_t tag, NativeDnValue* _Val1) {
+        *(int*)self = 0;
+        *(int*)((long)self + 4L) = 0;
+        *(int*)((long)self + 8L) = 0;
+        return self;
+    }
+
+    internal static unsafe void NoOpCopyDeliveryMethod(fenlezo.DeliveryMethod* first, fenlezo.DeliveryMethod* last, DeliveryAllocator* allocator, AllocatorTag tag) {
+    }
+
+    internal static unsafe void NoOpCopyRoles(fenlezo.Roles* first, fenlezo.Roles* last, RolesAllocator* allocator, AllocatorTag tag) {
+    }
+
+    internal static unsafe void NoOpCopyInt(int* first, int* last, IntAllocator* allocator, AllocatorTag tag) {
+    }
+
+    internal static unsafe void DestroyOtRange(IntPair* _First, IntPair* _Last, OtAllocator* _Al, DestroyTag tag) {
+        if (_First != _Last) {
+            // Each element in this range is 8 bytes, and its owned pointer sits in the second
+            // 4-byte word. The cursor therefore starts at _First + 4 and steps by 8, and it stops
+            // when cursor - 4 reaches _Last. _Last must lie a whole number of 8-byte steps past
+            // _First, or the loop never meets it.
+            for (IntPair* ptr = (IntPair*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (IntPair*)((long)ptr + 8L)) {
+                void* ptr2 = (void*)(*(int*)ptr);
+                // A zero second word means this element owns nothing, so only non-null pointers
+                // are freed. An empty range (_First == _Last) is rejected by the check above
+                // before the loop starts.
+                if (ptr2 != null) {
+                    FreeNativeMemory((uint)ptr2);
+                }
+            }
+        }
+    }
+
+    internal static unsafe void DestroyOjRange(NativeBufferOj* _First, NativeBufferOj* _Last, OjAllocator* _Al, DestroyTag tag) {
+        if (_First != _Last) {
+            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // each element and skips null ones.
+            for (NativeBufferOj* ptr = (NativeBufferOj*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (NativeBufferOj*)((long)ptr + 8L)) {
+                void* ptr2 = (void*)(*(int*)ptr);
+                if (ptr2 != null) {
+                    FreeNativeMemory((uint)ptr2);
+                }
+            }
+        }
+    }
+
+    internal static unsafe void DestroyNzRange(BufferHandle* _First, BufferHandle* _Last, NzAllocator* _Al, DestroyTag tag) {
+        if (_First != _Last) {
+            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // each element and skips null ones.
+            for (BufferHandle* ptr = (BufferHandle*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (BufferHandle*)((long)ptr + 8L)) {
+                void* ptr2 = (void*)(*(int*)ptr);
+                if (ptr2 != null) {
+                    FreeNativeMemory((uint)ptr2);
+                }
+            }
+        }
+    }
+
+    internal static unsafe void DestroyOaRange(NativeBufferOa* _First, NativeBufferOa* _Last, OaAllocator* _Al, DestroyTag tag) {
+        if (_First != _Last) {
+            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // each element and skips null ones.
+            for (NativeBufferOa* ptr = (NativeBufferOa*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (NativeBufferOa*)((long)ptr + 8L)) {
+                void* ptr2 = (void*)(*(int*)ptr);
+                if (ptr2 != null) {
+                    FreeNativeMemory((uint)ptr2);
+                }
+            }
+        }
+    }
+
+    internal static unsafe void DestroyNiRange(ItemPointer* _First, ItemPointer* _Last, ItemPointerAllocator* _Al, DestroyTag tag) {
+        if (_First != _Last) {
+            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // each element and skips null ones.
+            for (ItemPointer* ptr = (ItemPointer*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (ItemPointer*)((long)ptr + 8L)) {
+                void* ptr2 = (void*)(*(int*)ptr);
+                if (ptr2 != null) {
+                    FreeNativeMemory((uint)ptr2);
+                }
+            }
+        }
+    }
+
+    internal static unsafe void DestroyMtRange(MtHandle* _First, MtHandle* _Last, MtAllocator* _Al, DestroyTag tag) {
+        if (_First != _Last) {
+            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // each element and skips null ones.
+            for (MtHandle* ptr = (MtHandle*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (MtHandle*)((long)ptr + 8L)) {
+                void* ptr2 = (void*)(*(int*)ptr);
+                if (ptr2 != null) {
+                    FreeNativeMemory((uint)ptr2);
+                }
+            }
+        }
+    }
+
+    internal static unsafe void DestroyMsRange(MsElement* _First, MsElement* _Last, MsAllocator* _Al, DestroyTag tag) {
+        if (_First != _Last) {
+            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // each element and skips null ones.
+            for (MsElement* ptr = (MsElement*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (MsElement*)((long)ptr + 8L)) {
+                void* ptr2 = (void*)(*(int*)ptr);
+                if (ptr2 != null) {
+                    FreeNativeMemory((uint)ptr2);
+                }
+            }
+        }
+    }
+
+    internal static unsafe void DestroyMvRange(MvElement* _First, MvElement* _Last, MvAllocator* _Al, DestroyTag tag) {
+        if (_First != _Last) {
+            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // each element and skips null ones.
+            for (MvElement* ptr = (MvElement*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (MvElement*)((long)ptr + 8L)) {
+                void* ptr2 = (void*)(*(int*)ptr);
+                if (ptr2 != null) {
+                    FreeNativeMemory((uint)ptr2);
+                }
+            }
+        }
+    }
+
+    internal static unsafe void DestroyMuRange(EntryPair* _First, EntryPair* _Last, EntryAllocator* _Al, DestroyTag tag) {
+        if (_First != _Last) {
+            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // each element and skips null ones.
+            for (EntryPair* ptr = (EntryPair*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (EntryPair*)((long)ptr + 8L)) {
+                void* ptr2 = (void*)(*(int*)ptr);
+                if (ptr2 != null) {
+                    FreeNativeMemory((uint)ptr2);
+                }
+            }
+        }
+    }
+
+    internal static unsafe void NoOpCopyKeyedEntryPromptOption(fenlezo.KeyedEntryPromptOption* first, fenlezo.KeyedEntryPromptOption* last, KeyedPromptAllocator* allocator, AllocatorTag tag) {
+    }
+
+    internal static unsafe void DestroyMlRange(BufferItemValue* _First, BufferItemValue* _Last, DelegateAllocator* _Al, DestroyTag tag) {
+        if (_First != _Last) {
+            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // each element and skips null ones.
+            for (BufferItemValue* ptr = (BufferItemValue*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (BufferItemValue*)((long)ptr + 8L)) {
+                void* ptr2 = (void*)(*(int*)ptr);
+                if (ptr2 != null) {
+                    FreeNativeMemory((uint)ptr2);
+                }
+            }
+        }
+    }
+
+    internal static unsafe void NoOpCopyAed(AedElement* first, AedElement* last, AedAllocator* allocator, AllocatorTag tag) {
+    }
+
+    internal static unsafe AefNode** PassThroughPointerSlot(AefNode** _Val) {
+        return _Val;
+    }
+
+    internal static unsafe void NoOpSetPointer(AefNodeSet* owner, AefNode** _Ptr) {
+    }
+
+    internal static unsafe void NoOpCopyQg(NodeIteratorRef* first, NodeIteratorRef* last, XqAllocator* allocator, AllocatorTag tag) {
+    }
+
+    internal static unsafe XqAllocator* ForwardAehPointer(XqAllocator* _Arg) {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
+    /// </summary>
+    internal static unsafe AgcVector* InitAgcVector(AgcVector* self, _One_then_variadic_args_t tag, XqAllocator* _Val1) {
+        *(int*)self = 0;
+        *(int*)((long)self + 4L) = 0;
+        *(int*)((long)self + 8L) = 0;
+        return self;
+    }
+
+    internal static unsafe AejNode** PassThroughPointerSlotAlt(AejNode** _Val) {
+        return _Val;
+    }
+
+    internal static unsafe void NoOpSetPointerAlt(PaymentNodeAllocator* owner, AejNode** _Ptr) {
+    }
+
+    internal static unsafe PaymentNodeAllocator* ForwardAbfPointer(PaymentNodeAllocator* _Arg) {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Both words are cleared before the head node is allocated. If allocation throws, the holder
+    /// is left empty rather than holding stale words.
+    /// </summary>
+    internal static unsafe AejHolder* InitWithHashResult(AejHolder* self, PaymentNodeAllocator* _Al) {
+        *(int*)self = 0;
+        *(int*)((long)self + 4L) = 0;
+        *(int*)self = (int)AllocateHeadNode(self, 0, 0);
+        return self;
+    }
+
+    internal static unsafe void NoOpCopyQe(QeNode* first, QeNode* last, AelAllocator* allocator, AllocatorTag tag) {
+    }
+
+    internal static unsafe AemNode** PassThroughAemSlot(AemNode** _Val) {
+        return _Val;
+    }
+
+    internal static unsafe void NoOpSetAemPointer(AgiNodeSet* owner, AemNode** _Ptr) {
+    }
+
+    internal static unsafe void NoOpCopyPresentationMethod(fenlezo.PresentationMethod* first, fenlezo.PresentationMethod* last, PresentationAllocator* allocator, AllocatorTag tag) {
+    }
+
+    internal static unsafe void DestroyLhRange(LhElement* _First, LhElement* _Last, LhAllocator* _Al, DestroyTag tag) {
+        if (_First != _Last) {
+            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // each element and skips null ones.
+            for (LhElement* ptr = (LhElement*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (LhElement*)((long)ptr + 8L)) {
+                void* ptr2 = (void*)(*(int*)ptr);
+                if (ptr2 != null) {
+                    FreeNativeMemory((uint)ptr2);
+                }
+            }
+        }
+    }
+
+    internal static unsafe void NoOpCopyBytes(byte* first, byte* last, NativeDnValue* allocator, AllocatorTag tag) {
+    }
+
+    internal static unsafe uint* ForwardUintPointer(uint* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe NodeIteratorRef* ForwardQgPointer(NodeIteratorRef* _Ptr) {
+        return _Ptr;
+    }
+
+    internal static unsafe NodeIteratorRef* ForwardQgPointerAlt(NodeIteratorRef* _Src, int ignored) {
+        return _Src;
+    }
+
+    internal static unsafe _Unused_parameter* ForwardUnusedParameter(_Unused_parameter* self, AllocatorTag* tag) {
+        return self;
+    }
+
+    internal static unsafe void AssignIteratorPointer(NodeIteratorRef** _It, NodeIteratorRef* _UIt) {
+        *(int*)_It = (int)_UIt;
+    }
+
+    internal static unsafe fenlezo.DeliveryMethod* ForwardDeliveryMethodPointer(fenlezo.DeliveryMethod* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe fenlezo.DeliveryMethod* ForwardDeliveryMethodPointerAlt(fenlezo.DeliveryMethod* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe fenlezo.DeliveryMethod* ForwardDeliveryMethodPtr(fenlezo.DeliveryMethod* _Ptr) {
+        return _Ptr;
+    }
+
+    /// <summary>
+    /// Delivery methods are 4-byte values, so assignment is a single word copy.
+    /// </summary>
+    internal static unsafe void AssignDeliveryMethod(DeliveryAllocator* allocator, fenlezo.DeliveryMethod* _Ptr, fenlezo.DeliveryMethod* value) {
+        *(int*)_Ptr = *(int*)value;
+    }
+
+    internal static unsafe DeliveryAllocator* ForwardAcqPointer(DeliveryAllocator* _Arg) {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
+    /// </summary>
+    internal static unsafe AcpHandle* InitAcpVector(AcpHandle* self, DeliveryAllocator* _Al) {
+        *(int*)self = 0;
+        *(int*)((long)self + 4L) = 0;
+        *(int*)((long)self + 8L) = 0;
+        return self;
+    }
+}

@@ -1,0 +1,1485 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+#pragma warning disable
+internal partial class Module1
+{
+	internal unsafe static void* PlacementNew(uint _Size, void* _Where)
+	{
+		return _Where;
+	}
+
+	internal unsafe static void DestroyExceptionPtr(std.exception_ptr* a)
+	{
+		__ExceptionPtrDestroy(a);
+	}
+
+	[SpecialName]
+	internal unsafe static std.exception_ptr* AssignExceptionPtr(std.exception_ptr* a, std.exception_ptr* _Rhs)
+	{
+		__ExceptionPtrCopy(a, _Rhs);
+		return a;
+	}
+
+	internal static int MaxIntValue()
+	{
+		return 2147483647;
+	}
+
+	internal unsafe static void CopySByte(sbyte* _Left, sbyte* _Right)
+	{
+		*_Left = *_Right;
+	}
+
+	internal unsafe static void ReleaseContainerBase(std._Container_base0* a)
+	{
+	}
+
+	/// <summary>
+	/// Sets the proxy field to zero instead of copying it, so the assigned object is never linked
+	/// to the source's iterators.
+	/// </summary>
+	[SpecialName]
+	internal unsafe static std._Container_base12* AssignContainerBaseZero(std._Container_base12* a, std._Container_base12* A_0)
+	{
+		*(int*)(a) = 0;
+		return a;
+	}
+
+	/// <summary>
+	/// With a null parent, the iterator is left as it was.
+	/// </summary>
+	internal unsafe static void InitIteratorFromContainer(std._Iterator_base12* a, std._Container_base12* _Parent)
+	{
+		if (_Parent != null)
+		{
+			*(int*)a = *(int*)_Parent;
+		}
+	}
+
+	internal static uint ToCount(uint _Count)
+	{
+		return _Count;
+	}
+
+	internal unsafe static void* AllocateBytes(uint _Bytes)
+	{
+		return @new(_Bytes);
+	}
+
+	[SpecialName]
+	internal unsafe static CxHandle* AssignCx(CxHandle* a, CxHandle* A_0)
+	{
+		return a;
+	}
+
+	internal unsafe static void ReleaseDecimalBase(fenlezo.DecimalBase* a)
+	{
+	}
+
+	/// <summary>
+	/// Returns the UTF-16 length needed including the terminator. For example, an input that
+	/// converts to 5 characters returns 6. An empty input returns 1.
+	/// </summary>
+	internal unsafe static uint GetWideCharCount(sbyte* _str, uint _count)
+	{
+		// The count is passed as an int, so values above INT_MAX are rejected before the cast can
+		// turn them negative.
+		if (_count > 2147483647u)
+		{
+			throw new ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
+		}
+
+		// Code page 3 is CP_THREAD_ACP, so the result depends on the calling thread's ANSI code
+		// page. Passing a null buffer with size 0 only measures the output.
+		var num = (uint)MultiByteToWideChar(3u, 0u, _str, (int)_count, null, 0);
+		var num2 = num;
+		// A zero result means failure only when there was input to convert.
+		if (num2 == 0 && _count != 0)
+		{
+			throw new ArgumentException("Conversion from MultiByte to WideChar failed.  Please check the content of the string and/or locale settings.");
+		}
+
+		return num + 1;
+	}
+
+	/// <summary>
+	/// _size must include room for the terminator. The conversion result must be strictly less than
+	/// _size so that _dest[num] stays in bounds.
+	/// </summary>
+	internal unsafe static void ConvertMultiByteToWide(char* _dest, uint _size, sbyte* _src, uint _count)
+	{
+		if (_size <= 2147483647u && _count <= 2147483647u)
+		{
+			var num = (uint)MultiByteToWideChar(3u, 0u, _src, (int)_count, _dest, (int)_size);
+			if (num < _size)
+			{
+				// A zero result is accepted only when _size is 1, which leaves exactly one slot
+				// for an empty, terminated string.
+				if (num != 0 || _size == 1)
+				{
+					_dest[num] = '\u0000';
+					return;
+				}
+			}
+
+			throw new ArgumentException("Conversion from MultiByte to WideChar failed.  Please check the content of the string and/or locale settings.");
+		}
+
+		throw new ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
+	}
+
+	/// <summary>
+	/// NativeString layout: the length is at offset 16 and the capacity at offset 20. A capacity of
+	/// 16 or more means the text is on the heap and offset 0 holds its pointer. Otherwise the text
+	/// is stored inline from offset 0.
+	/// </summary>
+	internal unsafe static string ReadStringFromCo(NativeString* _from_obj)
+	{
+		sbyte* ptr;
+		var num = (uint)(*(int*)((byte*)_from_obj + 16));
+		ptr = (sbyte*)_from_obj;
+		// This is the same inline/heap test used by GetData, GetDataAt, SetLength and the
+		// StringBuffer readers. Keep them consistent if the layout changes.
+		var flag = 16u <= (uint)(*(int*)((byte*)_from_obj + 20));
+		if (flag)
+		{
+			ptr = (sbyte*)(*(int*)_from_obj);
+		}
+		return blk(ptr, num);
+	}
+
+	/// <summary>
+	/// A negative HRESULT is a failure code. Zero and positive success codes pass through.
+	/// </summary>
+	internal static void ThrowIfFailed(int hr)
+	{
+		if (hr < 0)
+		{
+			_com_issue_error(hr);
+		}
+	}
+
+	/// <summary>
+	/// VariantInit comes first because VariantCopy clears the destination before copying, and it
+	/// needs a valid VARIANT there rather than garbage.
+	/// </summary>
+	[SpecialName]
+	internal unsafe static _variant_t* AssignVariant(
+		_variant_t* a,
+		_variant_t* varSrc)
+	{
+		VariantInit((tagVARIANT*)a);
+		var hr = VariantCopy((tagVARIANT*)a, (tagVARIANT*)varSrc);
+		var num = hr;
+		if (num < 0)
+		{
+			_com_issue_error(num);
+		}
+		return a;
+	}
+
+	internal unsafe static string ToManagedString(NativeString* value)
+	{
+		return ReadStringFromCo(value);
+	}
+
+	internal unsafe static void ReleaseDecimal(fenlezo.Decimal* a)
+	{
+	}
+
+	internal unsafe static FenleZo.Decimal ConvertDecimal(fenlezo.Decimal* value)
+	{
+		return value;
+	}
+
+	/// <summary>
+	/// Clears the holder after taking the pointer, so a later FreePointer on the same holder sees
+	/// null and does not release the detached buffer.
+	/// </summary>
+	internal unsafe static sbyte* DetachPointer(PointerHolder* a)
+	{
+		var result = (sbyte*)(*(int*)a);
+		*(int*)a = 0;
+		return result;
+	}
+
+	internal unsafe static sbyte* GetPointer(PointerHolder* a)
+	{
+		var result = (sbyte*)(*(int*)a);
+		return result;
+	}
+
+	internal unsafe static void FreePointer(PointerHolder* a)
+	{
+		hbx((sbyte*)(*(int*)a));
+	}
+
+	internal unsafe static PointerHolder* AllocatePointer(PointerHolder* a, uint _size)
+	{
+		*(int*)a = (int)hbq(_size);
+		return a;
+	}
+
+	internal unsafe static char* GetWidePointer(WidePointerHolder* a)
+	{
+		var result = (char*)(*(int*)a);
+		return result;
+	}
+
+	internal unsafe static void FreeWideBuffer(WidePointerHolder* a)
+	{
+		hbx((char*)(*(int*)a));
+	}
+
+	/// <summary>
+	/// The size counts wide characters, so it is doubled to get bytes. For example, 10 characters
+	/// gives 20 bytes. Above INT_MAX the byte count saturates to uint.MaxValue instead of wrapping.
+	/// </summary>
+	internal unsafe static WidePointerHolder* AllocateWideBuffer(WidePointerHolder* a, uint _size)
+	{
+		uint num;
+		if (_size <= 2147483647u)
+		{
+			num = _size << 1;
+		}
+		else
+		{
+			num = uint.MaxValue;
+		}
+		*(int*)a = (int)hbq(num);
+		return a;
+	}
+
+	/// <summary>
+	/// Shrinking only moves the terminator. Growing appends (_Newsize - length) copies of _Ch. For
+	/// example, length 3 grown to 5 appends 2 characters.
+	/// </summary>
+	internal unsafe static void ResizeAndFill(NativeString* a, uint _Newsize, sbyte _Ch)
+	{
+		var num = (uint)(*(int*)((byte*)a + 16));
+		if (_Newsize <= num)
+		{
+			SetLength(a, _Newsize);
+		}
+		else
+		{
+			bnh(a, _Newsize - num, _Ch);
+		}
+	}
+
+	internal unsafe static uint GetLength(NativeString* a)
+	{
+		return (uint)(*(int*)((byte*)a + 16));
+	}
+
+	internal unsafe static sbyte* GetData(NativeString* a)
+	{
+		sbyte* result = (sbyte*)a;
+		var flag = 16u <= (uint)(*(int*)((byte*)a + 20));
+		if (flag)
+		{
+			result = (sbyte*)(*(int*)a);
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// The offset is not checked against the length, so the caller must keep it within bounds.
+	/// </summary>
+	internal unsafe static sbyte* GetDataAt(NativeString* a, uint _Off)
+	{
+		sbyte* result = (sbyte*)a;
+		var flag = 16u <= (uint)(*(int*)((byte*)a + 20));
+		if (flag)
+		{
+			result = (sbyte*)(*(int*)a);
+		}
+		return result + _Off;
+	}
+
+	internal unsafe static void ReleaseEr(StringView* a)
+	{
+	}
+
+	internal unsafe static void ReleaseEv(StringViewAlt* a)
+	{
+	}
+
+	internal unsafe static void ReleaseEz(StringBuffer* a)
+	{
+	}
+
+	internal unsafe static void ReleaseBxty(BufferProxy* a)
+	{
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsLongString(StringBuffer* a)
+	{
+		return 16u <= (uint)(*(int*)((byte*)a + 20));
+	}
+
+	internal unsafe static sbyte* GetStringData(StringBuffer* a)
+	{
+		sbyte* result = (sbyte*)a;
+		var flag = 16u <= (uint)(*(int*)((byte*)a + 20));
+		if (flag)
+		{
+			result = (sbyte*)(*(int*)a);
+		}
+		return result;
+	}
+
+	internal unsafe static sbyte* GetStringBuffer(StringBuffer* a)
+	{
+		sbyte* result = (sbyte*)a;
+		var flag = 16u <= (uint)(*(int*)((byte*)a + 20));
+		if (flag)
+		{
+			result = (sbyte*)(*(int*)a);
+		}
+		return result;
+	}
+
+	internal unsafe static Allocator* AssignAllocator(Allocator* a, Allocator* _Al)
+	{
+		return a;
+	}
+
+	internal unsafe static StringBuffer* AsEz(StringView* a)
+	{
+		return (StringBuffer*)a;
+	}
+
+	internal unsafe static StringBuffer* AsEzView(StringView* a)
+	{
+		return (StringBuffer*)a;
+	}
+
+	internal unsafe static Allocator* AsFe(StringView* a)
+	{
+		return (Allocator*)a;
+	}
+
+	internal unsafe static Allocator* AsFeView(StringView* a)
+	{
+		return (Allocator*)a;
+	}
+
+	internal unsafe static void DestroyEr(StringView* a)
+	{
+	}
+
+	/// <summary>
+	/// A capacity of 15 marks the inline buffer: 15 characters plus the terminator. Writing 0 at
+	/// offset 0 makes the string empty and null-terminated.
+	/// </summary>
+	internal unsafe static void InitEmptyString(NativeString* a)
+	{
+		*(int*)((byte*)a + 16) = 0;
+		*(int*)((byte*)a + 20) = 15;
+		*(sbyte*)a = 0;
+	}
+
+	/// <summary>
+	/// Writes the terminator at the new length. The caller must keep _Newsize within the capacity,
+	/// because nothing here checks it.
+	/// </summary>
+	internal unsafe static void SetLength(NativeString* a, uint _Newsize)
+	{
+		sbyte* result = (sbyte*)a;
+		var flag = 16u <= (uint)(*(int*)((byte*)a + 20));
+		if (flag)
+		{
+			result = (sbyte*)(*(int*)a);
+		}
+		*(int*)((byte*)a + 16) = (int)_Newsize;
+		result[_Newsize] = 0;
+	}
+
+	internal unsafe static uint MaxStringSize(NativeString* a)
+	{
+		return 2147483647u;
+	}
+
+	/// <summary>
+	/// On a tie, the left pointer is returned. MinPointer also returns the left pointer on a tie.
+	/// </summary>
+	internal unsafe static uint* MaxPointer(uint* _Left, uint* _Right)
+	{
+		uint* result;
+		if (*_Left >= *_Right)
+		{
+			result = _Left;
+		}
+		else
+		{
+			result = _Right;
+		}
+		return result;
+	}
+
+	internal unsafe static uint GetSizeField(NativeString* a)
+	{
+		return (uint)(*(int*)((byte*)a + 16));
+	}
+
+	internal unsafe static sbyte* AllocateBuffer(Allocator* a, uint _Count)
+	{
+		void* result;
+		if (_Count >= 4096)
+		{
+			result = AllocateAlignedBlock(_Count);
+		}
+		else if (_Count != 0)
+		{
+			result = @new(_Count);
+		}
+		else
+		{
+			result = null;
+		}
+		return (sbyte*)result;
+	}
+
+	internal unsafe static StringBuffer* AsEzFromEv(StringViewAlt* a)
+	{
+		return (StringBuffer*)a;
+	}
+
+	internal unsafe static StringBuffer* AsStringView(StringViewAlt* a)
+	{
+		return (StringBuffer*)a;
+	}
+
+	internal unsafe static Allocator* AsFeFromEv(StringViewAlt* a)
+	{
+		return (Allocator*)a;
+	}
+
+	internal unsafe static Allocator* AsFeFromEvView(StringViewAlt* a)
+	{
+		return (Allocator*)a;
+	}
+
+	internal unsafe static uint MaxAllocation(Allocator* A_0)
+	{
+		return uint.MaxValue;
+	}
+
+	internal unsafe static uint* MinPointer(uint* _Left, uint* _Right)
+	{
+		uint* result;
+		if (*_Right >= *_Left)
+		{
+			result = _Left;
+		}
+		else
+		{
+			result = _Right;
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// The byte at offset 24 is the has-value flag. When it is zero, null is returned and the
+	/// decimal bytes are never read.
+	/// </summary>
+	internal unsafe static FenleZo.Decimal? ReadNullableDecimal(NativeDecimal* native)
+	{
+		if (*((byte*)native + 24) == 0)
+		{
+			return default(FenleZo.Decimal?);
+		}
+		return ConvertDecimal((fenlezo.Decimal*)native);
+	}
+
+	internal unsafe static sbyte* PassPointer(sbyte* _Ptr)
+	{
+		return _Ptr;
+	}
+
+	internal unsafe static Allocator* PassAllocator(Allocator* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static NativeString* PassString(NativeString* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static sbyte** PassPointerRef(sbyte** _Val)
+	{
+		return _Val;
+	}
+
+	internal unsafe static void ReleasePointerRef(Allocator* __unnamed000, sbyte** _Ptr)
+	{
+	}
+
+	internal unsafe static void AssignPointerRef(Allocator* __unnamed000, sbyte** _Ptr, sbyte** a)
+	{
+		*(int*)_Ptr = *(int*)a;
+	}
+
+	internal unsafe static StringBuffer* PassStringView(StringBuffer* _Val)
+	{
+		return _Val;
+	}
+
+	/// <summary>
+	/// Uses the same size thresholds as AllocateBuffer, so blocks from either method follow the
+	/// same layout rules.
+	/// </summary>
+	internal unsafe static void* AllocateAligned(uint _Bytes)
+	{
+		if (_Bytes >= 4096)
+		{
+			return AllocateAlignedBlock(_Bytes);
+		}
+
+		if (_Bytes != 0)
+		{
+			return @new(_Bytes);
+		}
+
+		return null;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool HasDecimalValue(NativeDecimal* a)
+	{
+		return *((byte*)a + 24) != 0;
+	}
+
+	internal unsafe static fenlezo.Decimal* AsDecimal(NativeDecimal* a)
+	{
+		return (fenlezo.Decimal*)a;
+	}
+
+	internal unsafe static Allocator* PassFe(Allocator* a)
+	{
+		return a;
+	}
+
+	internal unsafe static fenlezo.Decimal* AsDecimalFromDj(DecimalHolder* a)
+	{
+		return (fenlezo.Decimal*)a;
+	}
+
+	internal unsafe static BufferProxy* PassBxty(BufferProxy* a)
+	{
+		return a;
+	}
+
+	internal unsafe static Allocator* PassFeArg(Allocator* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static sbyte** PassPointerArg(sbyte** _Arg)
+	{
+		return _Arg;
+	}
+
+	/// <summary>
+	/// Over-allocates by 35 bytes so the result can be rounded up to a 32-byte boundary with room
+	/// left for a 4-byte back pointer just below it.
+	/// </summary>
+	internal unsafe static void* AllocateAlignedBlock(uint _Bytes)
+	{
+		// If adding 35 wraps around, the size is raised to uint.MaxValue so the allocation fails
+		// instead of returning a block that is too small.
+		var num = _Bytes + 35;
+		uint num2;
+		if (num > _Bytes)
+		{
+			num2 = num;
+		}
+		else
+		{
+			num2 = uint.MaxValue;
+		}
+		var num3 = @new(num2);
+		if (num3 != null)
+		{
+			// Rounds up to the next multiple of 32. For example, raw 0x1004 + 35 = 0x1027, masked
+			// to 0x1020. The result is always at least 4 bytes past the raw pointer.
+			var result = (void*)(((uint)num3 + 35u) & 4294967264u);
+			*(int*)((byte*)result - 4) = (int)num3;
+			return result;
+		}
+
+		// Reached only when @new returns null.
+		_invalid_parameter_noinfo_noreturn();
+		return null;
+	}
+
+	/// <summary>
+	/// FNV-1a step: each byte is XORed in and then multiplied by the 32-bit FNV prime 16777619. The
+	/// caller supplies the starting value. With a zero count, _Val is returned unchanged.
+	/// </summary>
+	internal unsafe static uint ComputeFnvHash(uint _Val, byte* _First, uint _Count)
+	{
+		uint num = 0;
+		if (0u < _Count)
+		{
+			do
+			{
+				_Val ^= _First[num];
+				_Val *= 16777619;
+				num = 1u + num;
+			}
+			while (num < _Count);
+		}
+
+		return _Val;
+	}
+
+	/// <summary>
+	/// Compares bytes as unsigned values and returns -1, 0 or 1 rather than the byte difference. A
+	/// zero count returns 0 without reading either pointer.
+	/// </summary>
+	internal unsafe static int CompareBytes(sbyte* _First1, sbyte* _First2, uint _Count)
+	{
+		var num = _Count;
+		var ptr = _First2;
+		var num2 = 0;
+
+		var flag = _Count != 0;
+		if (flag)
+		{
+			var num3 = (byte)(*_First1);
+			var num4 = (byte)(*_First2);
+			// Walks only the second pointer and reaches the first one through this fixed distance.
+			var offset = (int)(_First1 - _First2);
+			while (true)
+			{
+				if (num3 < num4)
+				{
+					num2 = -1;
+					break;
+				}
+				if (num3 > num4)
+				{
+					num2 = 1;
+					break;
+				}
+				if (num == 1)
+				{
+					break;
+				}
+				num -= 1;
+				ptr = ptr + 1;
+				num3 = (byte)ptr[offset];
+				num4 = (byte)(*ptr);
+			}
+		}
+
+		return num2;
+	}
+
+	internal unsafe static void CopyContainerBase(std._Container_base0* a, std._Container_base0* A_0)
+	{
+	}
+
+	internal unsafe static void InitIteratorBase(std._Iterator_base0* a, void* A_0)
+	{
+	}
+
+	internal unsafe static std._Container_base0* GetIteratorContainer(std._Iterator_base0* a)
+	{
+		return null;
+	}
+
+	/// <summary>
+	/// Both counts at offsets 4 and 8 start at 1, for the first owner and the weak count that the
+	/// owners hold together.
+	/// </summary>
+	internal unsafe static std._Ref_count_base* InitRefCount(std._Ref_count_base* a)
+	{
+		*(int*)((byte*)a + 4) = 1;
+		*(int*)((byte*)a + 8) = 1;
+		return a;
+	}
+
+	internal unsafe static void ReleaseRefCount(std._Ref_count_base* a)
+	{
+	}
+
+	internal unsafe static void* GetTypeInfoPointer(std._Ref_count_base* a, type_info* A_0)
+	{
+		return null;
+	}
+
+	/// <summary>
+	/// Offset 0 is the begin pointer and offset 4 the end pointer, so the length is end minus
+	/// begin. For example, begin 0x100 and end 0x108 copies 8 bytes. An empty range yields an empty
+	/// array.
+	/// </summary>
+	internal unsafe static byte[] CopyToByteArray(ByteBuffer* value)
+	{
+		byte[] result;
+		var num = (uint)(*(int*)value);
+		result = new byte[*(int*)((byte*)value + 4) - (int)num];
+		Marshal.Copy(new IntPtr((void*)num), result, 0, *(int*)((byte*)value + 4) - *(int*)value);
+		return result;
+	}
+
+	/// <summary>
+	/// The delegate is stored in the holder at offset 8 before its function pointer is taken, and
+	/// the pointer is read back through that holder. The native pointer at offset 12 can only be
+	/// called while that stored delegate is alive.
+	/// </summary>
+	internal unsafe static void BindAccessibilityListener(FenleZo.AccessibilityListenerAdapter* a, FenleZo.AccessibilityListenerConverter converter)
+	{
+		SetAccessibilityListener2((ListenerConverterHolder2*)((byte*)a + 4), converter);
+		var value = new FenleZo.AccessibilityListenerConverterHandleEventDelegate(converter.handleEvent);
+		var holder = (ListenerHandleHolder*)((byte*)a + 8);
+		ctx(holder, value);
+
+		var d = Marshal.GetFunctionPointerForDelegate<FenleZo.AccessibilityListenerConverterHandleEventDelegate>(ResolveListenerDelegate((GCHandleHolder*)holder));
+		*(int*)((byte*)a + 12) = (int)d.ToPointer();
+	}
+
+	[SpecialName]
+	internal unsafe static NativeOptionalString* AssignQo(NativeOptionalString* a, NativeOptionalString* A_0)
+	{
+		byt((std.qt*)a, (std.qt*)A_0);
+		return a;
+	}
+
+	[SpecialName]
+	internal unsafe static std.qq* AssignQq(std.qq* a, std.qq* A_0)
+	{
+		byt((std.qt*)a, (std.qt*)A_0);
+		return a;
+	}
+
+	[SpecialName]
+	internal unsafe static std.qr* AssignQr(std.qr* a, std.qr* A_0)
+	{
+		byt((std.qt*)a, (std.qt*)A_0);
+		return a;
+	}
+
+	[SpecialName]
+	internal unsafe static std.qs* AssignQs(std.qs* a, std.qs* A_0)
+	{
+		byt((std.qt*)a, (std.qt*)A_0);
+		return a;
+	}
+
+	internal unsafe static FenleZo.DynamicCurrencyConversion ConvertDynamicCurrency(fenlezo.DynamicCurrencyConversion* value)
+	{
+		return value;
+	}
+
+	internal unsafe static FenleZo.PaymentOperationHistory ConvertPaymentHistory(fenlezo.PaymentOperationHistory* value)
+	{
+		return value;
+	}
+
+	/// <summary>
+	/// The byte at offset 12 flags whether the optional value is present. Release runs only when it
+	/// is set, so an empty or already reset value is never released. The ReleaseFlagged methods
+	/// below all follow this pattern.
+	/// </summary>
+	internal unsafe static void ReleaseFlaggedRbOne(RbHolder* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekl((AgqHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRcTwo(RcHolder* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekj((AgpHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRdThree(RdHolder* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekk((AgoHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRfOne(std.rf* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekl((AgqHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRgTwo(std.rg* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekj((AgpHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRhThree(std.rh* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekk((AgoHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRjOne(std.rj* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekl((AgqHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRkTwo(std.rk* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekj((AgpHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRlThree(std.rl* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekk((AgoHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRmOne(std.rm* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekl((AgqHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRnTwo(std.rn* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekj((AgpHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRoThree(std.ro* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekk((AgoHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRpOne(std.rp* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekl((AgqHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRqTwo(std.rq* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekj((AgpHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRrThree(std.rr* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekk((AgoHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRsOne(RsHandle* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekl((AgqHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRtTwo(RtHandle* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekj((AgpHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRuThree(RuHandle* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			ekk((AgoHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRvXw(std.rv* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cgv((LhVector*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRwXw(std.rw* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cgv((LhVector*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRxXw(std.rx* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cgv((LhVector*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRyXw(std.ry* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cgv((LhVector*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedRzXw(std.rz* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cgv((LhVector*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedSaXw(std.sa* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cgv((LhVector*)a);
+		}
+	}
+
+	internal unsafe static FenleZo.HostPaymentContext ConvertHostPaymentContext(fenlezo.HostPaymentContext* value)
+	{
+		return value;
+	}
+
+	/// <summary>
+	/// This record kind keeps its presence flag at offset 32, after the dictionary it guards.
+	/// </summary>
+	internal unsafe static void ReleaseFlaggedSbQz(NativeDeviceCommand* a)
+	{
+		if (*((byte*)a + 32) != 0)
+		{
+			dqk((NativeDictionary*)a, 0u);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedScQz(std.sc* a)
+	{
+		if (*((byte*)a + 32) != 0)
+		{
+			dqk((NativeDictionary*)a, 0u);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedSdQz(std.sd* a)
+	{
+		if (*((byte*)a + 32) != 0)
+		{
+			dqk((NativeDictionary*)a, 0u);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedSeQz(std.se* a)
+	{
+		if (*((byte*)a + 32) != 0)
+		{
+			dqk((NativeDictionary*)a, 0u);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedSfQz(NativeSfValue* a)
+	{
+		if (*((byte*)a + 32) != 0)
+		{
+			dqk((NativeDictionary*)a, 0u);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedSgQz(NativeSgValue* a)
+	{
+		if (*((byte*)a + 32) != 0)
+		{
+			dqk((NativeDictionary*)a, 0u);
+		}
+	}
+
+	internal unsafe static FenleZo.HostPaymentData ConvertHostPaymentData(fenlezo.HostPaymentData* value)
+	{
+		return value;
+	}
+
+	internal unsafe static FenleZo.HostSalesData ConvertHostSalesData(fenlezo.HostSalesData* value)
+	{
+		return value;
+	}
+
+	internal unsafe static FenleZo.HostTransaction ConvertHostTransaction(fenlezo.HostTransaction* value)
+	{
+		return value;
+	}
+
+	/// <summary>
+	/// The presence flag sits just past the HostPaymentContext value, at offset 72. The data, sales
+	/// and transaction variants use offsets 584, 204 and 372 for the same purpose. These offsets
+	/// must match the native record sizes.
+	/// </summary>
+	internal unsafe static void ReleaseHostPaymentContextA(std.sh* a)
+	{
+		if (*((byte*)a + 72) != 0)
+		{
+			brk((fenlezo.HostPaymentContext*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostPaymentDataA(std.si* a)
+	{
+		if (*((byte*)a + 584) != 0)
+		{
+			brw((fenlezo.HostPaymentData*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostSalesDataA(std.sj* a)
+	{
+		if (*((byte*)a + 204) != 0)
+		{
+			bsa((fenlezo.HostSalesData*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostTransactionA(std.sk* a)
+	{
+		if (*((byte*)a + 372) != 0)
+		{
+			bsd((fenlezo.HostTransaction*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostPaymentContextB(std.sl* a)
+	{
+		if (*((byte*)a + 72) != 0)
+		{
+			brk((fenlezo.HostPaymentContext*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostPaymentDataB(std.sm* a)
+	{
+		if (*((byte*)a + 584) != 0)
+		{
+			brw((fenlezo.HostPaymentData*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostSalesDataB(std.sn* a)
+	{
+		if (*((byte*)a + 204) != 0)
+		{
+			bsa((fenlezo.HostSalesData*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostTransactionB(std.so* a)
+	{
+		if (*((byte*)a + 372) != 0)
+		{
+			bsd((fenlezo.HostTransaction*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostPaymentContextC(std.sp* a)
+	{
+		if (*((byte*)a + 72) != 0)
+		{
+			brk((fenlezo.HostPaymentContext*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostPaymentDataC(std.sq* a)
+	{
+		if (*((byte*)a + 584) != 0)
+		{
+			brw((fenlezo.HostPaymentData*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostSalesDataC(std.sr* a)
+	{
+		if (*((byte*)a + 204) != 0)
+		{
+			bsa((fenlezo.HostSalesData*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostTransactionC(std.ss* a)
+	{
+		if (*((byte*)a + 372) != 0)
+		{
+			bsd((fenlezo.HostTransaction*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostPaymentContextD(std.st* a)
+	{
+		if (*((byte*)a + 72) != 0)
+		{
+			brk((fenlezo.HostPaymentContext*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostPaymentDataD(std.su* a)
+	{
+		if (*((byte*)a + 584) != 0)
+		{
+			brw((fenlezo.HostPaymentData*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostSalesDataD(std.sv* a)
+	{
+		if (*((byte*)a + 204) != 0)
+		{
+			bsa((fenlezo.HostSalesData*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostTransactionD(std.sw* a)
+	{
+		if (*((byte*)a + 372) != 0)
+		{
+			bsd((fenlezo.HostTransaction*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostPaymentContextE(std.sx* a)
+	{
+		if (*((byte*)a + 72) != 0)
+		{
+			brk((fenlezo.HostPaymentContext*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostPaymentDataE(std.sy* a)
+	{
+		if (*((byte*)a + 584) != 0)
+		{
+			brw((fenlezo.HostPaymentData*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostSalesDataE(std.sz* a)
+	{
+		if (*((byte*)a + 204) != 0)
+		{
+			bsa((fenlezo.HostSalesData*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostTransactionE(std.ta* a)
+	{
+		if (*((byte*)a + 372) != 0)
+		{
+			bsd((fenlezo.HostTransaction*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostPaymentContextF(std.tb* a)
+	{
+		if (*((byte*)a + 72) != 0)
+		{
+			brk((fenlezo.HostPaymentContext*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostPaymentDataF(std.tc* a)
+	{
+		if (*((byte*)a + 584) != 0)
+		{
+			brw((fenlezo.HostPaymentData*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostSalesDataF(std.td* a)
+	{
+		if (*((byte*)a + 204) != 0)
+		{
+			bsa((fenlezo.HostSalesData*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseHostTransactionF(std.te* a)
+	{
+		if (*((byte*)a + 372) != 0)
+		{
+			bsd((fenlezo.HostTransaction*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTfAgn(std.tf* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			egr((NativeAgnHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTgAgn(std.tg* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			egr((NativeAgnHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedThAgn(std.th* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			egr((NativeAgnHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTiAgn(std.ti* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			egr((NativeAgnHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTjAgn(std.tj* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			egr((NativeAgnHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTkAgn(std.tk* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			egr((NativeAgnHandle*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTlDm(std.tl* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cix((ByteBuffer*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTmDm(std.tm* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cix((ByteBuffer*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTnDm(std.tn* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cix((ByteBuffer*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedToDm(std.to* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cix((ByteBuffer*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTpDm(std.tp* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cix((ByteBuffer*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTqDm(std.tq* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cix((ByteBuffer*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseAcquirer(fenlezo.Acquirer* a)
+	{
+		btq((fenlezo.AcquirerBase*)a);
+	}
+
+	internal unsafe static FenleZo.Acquirer ConvertAcquirer(fenlezo.Acquirer* value)
+	{
+		return value;
+	}
+
+	internal unsafe static void ReleaseMerchant(fenlezo.Merchant* a)
+	{
+		bts((fenlezo.MerchantBase*)a);
+	}
+
+	internal unsafe static FenleZo.Merchant ConvertMerchant(fenlezo.Merchant* value)
+	{
+		return value;
+	}
+
+	internal unsafe static FenleZo.PsdkDeviceInformation ConvertDeviceInformation(fenlezo.PsdkDeviceInformation* value)
+	{
+		return value;
+	}
+
+	internal unsafe static void ReleaseDevice(fenlezo.Device* a)
+	{
+		bua((fenlezo.DeviceBase*)a);
+	}
+
+	/// <summary>
+	/// The command payload starts 4 bytes into the DeviceManagementCommand, and its presence flag
+	/// is at offset 32 within that payload.
+	/// </summary>
+	internal unsafe static void ReleaseDeviceCommandPayload(fenlezo.DeviceManagementCommand* a)
+	{
+		var raw = (NativeDeviceCommand*)((byte*)a + 4);
+		if (*((byte*)raw + 32) != 0)
+		{
+			dqk((NativeDictionary*)raw, 0u);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTuWm(std.tu* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cee((CoVectorBase*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTtXu(std.tt* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cgn((DynamicBuffer*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTvWm(std.tv* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cee((CoVectorBase*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTwXu(std.tw* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cgn((DynamicBuffer*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTxWm(std.tx* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cee((CoVectorBase*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTyXu(std.ty* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cgn((DynamicBuffer*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedTzWm(std.tz* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cee((CoVectorBase*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedUaXu(std.ua* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cgn((DynamicBuffer*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedUbWm(NativeUbValue* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cee((CoVectorBase*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedUcXu(NativeUcValue* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cgn((DynamicBuffer*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedUdWm(NativeUdValue* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cee((CoVectorBase*)a);
+		}
+	}
+
+	internal unsafe static void ReleaseFlaggedUeXu(NativeUeValue* a)
+	{
+		if (*((byte*)a + 12) != 0)
+		{
+			cgn((DynamicBuffer*)a);
+		}
+	}
+}
