@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 using System.Security;
 using FenleZo;
 using fenlezo;
+using Acquirer = fenlezo.Acquirer;
+using DeliveryMethod = fenlezo.DeliveryMethod;
+using DynamicCurrencyConversion = fenlezo.DynamicCurrencyConversion;
+using KeyedEntryPromptOption = fenlezo.KeyedEntryPromptOption;
+using Merchant = fenlezo.Merchant;
+using PaymentOperationHistory = fenlezo.PaymentOperationHistory;
+using PresentationMethod = fenlezo.PresentationMethod;
 
 internal partial class Module1
 {

@@ -1,0 +1,47 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+namespace FenleZo
+{
+    /// <summary>
+    /// Wraps the SDK's native basket manager; disposing it releases the native reference.
+    /// </summary>
+    public sealed class BasketManager : IDisposable
+    {
+        private unsafe std.NativeBufferPh* target_;
+
+        internal unsafe std.NativeBufferPh* Target => target_;
+
+        internal unsafe BasketManager(std.NativeBufferPh* psdk_value)
+        {
+            target_ = Module1.CopySharedPointer(psdk_value);
+        }
+
+        private unsafe void ReleaseTarget()
+        {
+            var target = target_;
+            if (target != null)
+            {
+                var sharedCount = (uint)(*(int*)((nint)target + 4));
+                if (sharedCount != 0u)
+                {
+                    Module1.ReleaseSharedCount(sharedCount);
+                }
+                Module1.delete((void*)target, 8u);
+            }
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        private void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        {
+            ReleaseTarget();
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace FenleZo {
+/// <summary>
+/// Values are passed to native code; keep numbering fixed.
+/// </summary>
+public enum CmvAuthenticationMethod {
+}
+}
