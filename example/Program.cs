@@ -1,10 +1,23 @@
 using System;
+using FenleZo;
 
 // Plays the native stand-in's device against the library, as an app would use it.
 internal static class Program
 {
     private static void Main()
     {
-        Console.WriteLine("process: " + (IntPtr.Size * 8) + "-bit");
+        Console.WriteLine("process: " + (IntPtr.Size * 8) + "-bit, native objects alive: " + NativeSdk.Alive);
+        var sdk = PaymentSdkInterface.Create();
+        var listener = new PrintingListener();
+        sdk.AddCommerceListener(listener);
+        foreach (var callback in new[] { 0, 4, 11, 15, 18 })
+        {
+            NativeSdk.RaiseCommerceEvent(sdk, callback);
+        }
+        NativeSdk.RaiseCommerceEvent(sdk, 15, empty: true);
+        Console.WriteLine("native objects alive with the events held: " + NativeSdk.Alive);
+        listener.DisposeAll();
+        sdk.Dispose();
+        Console.WriteLine("native objects alive after Dispose: " + NativeSdk.Alive);
     }
 }

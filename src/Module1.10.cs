@@ -15,7 +15,7 @@ internal partial class Module1
     /// behave the same.
     /// </summary>
     internal static unsafe void CopyDecimal(fenlezo.Decimal* _Obj, fenlezo.Decimal* source) { CopyDecimal2(_Obj, source); }
-    internal static unsafe void CopyEntry(std.NativeString* _Obj, std.NativeString* source) { hjs(_Obj, source); }
+    internal static unsafe void CopyEntry(std.NativeString* _Obj, std.NativeString* source) { CopyNativeString(_Obj, source); }
     /// <summary>
     /// The Forward helpers return their argument unchanged and exist only to pass a pointer through
     /// by type.
@@ -90,11 +90,11 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void CopyXu(std.DynamicBuffer* _Obj, std.DynamicBuffer* source) { MoveXuFrom(_Obj, source); }
     internal static unsafe std.CoVectorBase* ForwardWm(std.CoVectorBase* _Arg) { return _Arg; }
-    internal static unsafe void CopyWm(std.CoVectorBase* _Obj, std.CoVectorBase* source) { hrk(_Obj, source); }
+    internal static unsafe void CopyWm(std.CoVectorBase* _Obj, std.CoVectorBase* source) { MoveXuFrom((std.DynamicBuffer*)_Obj, (std.DynamicBuffer*)source); }
     internal static unsafe std.DynamicBuffer* ForwardXuPointer(std.DynamicBuffer* _Arg) { return _Arg; }
-    internal static unsafe void AssignXu(std.DynamicBuffer* _Obj, std.DynamicBuffer* source) { ResetIntTriple(_Obj, source); }
+    internal static unsafe void AssignXu(std.DynamicBuffer* _Obj, std.DynamicBuffer* source) { CopyDynamicBuffer(_Obj, source); }
     internal static unsafe std.CoVectorBase* ForwardWmPointer(std.CoVectorBase* _Arg) { return _Arg; }
-    internal static unsafe void AssignWm(std.CoVectorBase* _Obj, std.CoVectorBase* source) { dur(_Obj, source); }
+    internal static unsafe void AssignWm(std.CoVectorBase* _Obj, std.CoVectorBase* source) { CopyCoVector(_Obj, source); }
     internal static unsafe std.IntList* ForwardWh(std.IntList* _Arg) { return _Arg; }
     internal static unsafe fenlezo.ReceiptType* ForwardReceiptType(fenlezo.ReceiptType* _Arg) { return _Arg; }
     internal static unsafe std.ClearablePairM* ConstructOptionalReceiptType(std.ClearablePairM* target, std.in_place_t tag, fenlezo.ReceiptType* value) { *((int*)target) = *((int*)value); *((sbyte*)((byte*)target + 4)) = 1; return target; }
@@ -179,7 +179,7 @@ internal partial class Module1
     /// The holder is zeroed before fhm runs, so fhm is given an empty holder. Its result then
     /// replaces the first word.
     /// </summary>
-    internal static unsafe std.AejHolder* InitializeWithAllocator(std.AejHolder* target, std.AhpHandle* _Al) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)target) = fhm(target, 0, 0); return target; }
+    internal static unsafe std.AejHolder* InitializeWithAllocator(std.AejHolder* target, std.AhpHandle* _Al) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)target) = (int)AllocateHeadNode(target, null, null); return target; }
     /// <summary>
     /// There is nothing to destroy for this element type, so the range is not walked.
     /// </summary>
@@ -210,9 +210,9 @@ internal partial class Module1
     /// <summary>
     /// The holder is zeroed first, and then the first word takes the value returned by fua.
     /// </summary>
-    internal static unsafe std.AemHolder* InitializeFromAgi(std.AemHolder* target, std.AgiNodeSet* _Al) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)target) = fua(target, 0, 0); return target; }
+    internal static unsafe std.AemHolder* InitializeFromAgi(std.AemHolder* target, std.AgiNodeSet* _Al) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)target) = (int)AllocateHeadNode((std.AejHolder*)target, null, null); return target; }
     internal static unsafe std.AkaHandle* ForwardAka(std.AkaHandle* _Arg) { return _Arg; }
-    internal static unsafe std.AemHolder* InitializeFromAka(std.AemHolder* target, std.AkaHandle* _Al) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)target) = fua(target, 0, 0); return target; }
+    internal static unsafe std.AemHolder* InitializeFromAka(std.AemHolder* target, std.AkaHandle* _Al) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)target) = (int)AllocateHeadNode((std.AejHolder*)target, null, null); return target; }
     /// <summary>
     /// This calls bqc on each 192-byte element from First up to Last. An empty range does nothing.
     /// Last must be reachable in whole 192-byte steps from First, or the loop will not stop at it.
@@ -277,7 +277,7 @@ internal partial class Module1
     internal static unsafe fenlezo.DynamicCurrencyConversion* ForwardDynamicCurrencyConversion(fenlezo.DynamicCurrencyConversion* _Arg) { return _Arg; }
     internal static unsafe fenlezo.DynamicCurrencyConversion* ForwardDccAlternate(fenlezo.DynamicCurrencyConversion* _Arg) { return _Arg; }
     internal static unsafe fenlezo.DynamicCurrencyConversion* ForwardDccSource(fenlezo.DynamicCurrencyConversion* _Ptr) { return _Ptr; }
-    internal static unsafe void AssignDynamicCurrencyConversion(std.AkgHandle* allocator, fenlezo.DynamicCurrencyConversion* _Ptr, fenlezo.DynamicCurrencyConversion* source) { hsn(_Ptr, source); }
+    internal static unsafe void AssignDynamicCurrencyConversion(std.AkgHandle* allocator, fenlezo.DynamicCurrencyConversion* _Ptr, fenlezo.DynamicCurrencyConversion* source) { CopyConstructConversion(_Ptr, source); }
     internal static unsafe std.AkgHandle* ForwardAkg(std.AkgHandle* _Arg) { return _Arg; }
     internal static unsafe std.CurrencyPointerHolder* InitializeEmptyThreeWordAkf(std.CurrencyPointerHolder* target, std.AkgHandle* _Al) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)((byte*)target + 8)) = 0; return target; }
     internal static unsafe std.AgpHandle* ForwardAgpAlternate(std.AgpHandle* _Arg) { return _Arg; }

@@ -153,7 +153,7 @@ internal partial class Module1
 
     internal static unsafe std.AemNode* CreateEmptyNodes(std.AemHolder* a)
     {
-        return fua(a, 0, 0);
+        return (std.AemNode*)AllocateHeadNode((std.AejHolder*)a, null, null);
     }
 
     /// <summary>
@@ -179,8 +179,8 @@ internal partial class Module1
             {
                 _Idx = _Idx << 1;
             }
-            emj(a, _Idx);
-            fue(a);
+            cwl((std.FloatHandle*)a, _Idx);
+            ftt((std.FloatHandle*)a);
         }
     }
 
@@ -232,7 +232,7 @@ internal partial class Module1
 
     internal static unsafe fenlezo.DynamicCurrencyConversion* CopyDynamicCurrencyRangeTo(std.AgpHandle* a, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest)
     {
-        return gao(_First, _Last, _Dest, (std.AkgHandle*)a);
+        return gay(_First, _Last, _Dest, (std.AkgHandle*)a);
     }
 
     internal static unsafe uint GetMaxConversionSize(std.AgpHandle* a)
@@ -402,11 +402,11 @@ internal partial class Module1
         // Above 178956970 elements of 24 bytes, fcn runs before any allocation.
         if (_Newcapacity > 178956970u)
         {
-            fcn();
+            ThrowVectorLengthError();
         }
         // first and last both start at the new block, and end sits capacity × 24 bytes past it.
         // For example, 4 elements put end 96 bytes in.
-        _Ptr = AllocateTriples((std.CoAllocator*)a, _Newcapacity);
+        _Ptr = (std.NativeString*)AllocateAligned(MaxEntryCount(_Newcapacity));
         *(std.NativeString**)a = _Ptr;
         *(std.NativeString**)((byte*)a + 4) = _Ptr;
         *(std.NativeString**)((byte*)a + 8) = (std.NativeString*)((byte*)_Ptr + _Newcapacity * 24u);
@@ -566,9 +566,9 @@ internal partial class Module1
         }
         if (_Newcapacity > 1073741823u)
         {
-            fft();
+            ThrowVectorLengthError();
         }
-        _Ptr = PresentationAllocateElements((std.PresentationAllocator*)a, _Newcapacity);
+        _Ptr = (fenlezo.PresentationMethod*)AllocateNodes((std.AelAllocator*)a, _Newcapacity);
         *(fenlezo.PresentationMethod**)a = _Ptr;
         *(fenlezo.PresentationMethod**)((byte*)a + 4) = _Ptr;
         *(fenlezo.PresentationMethod**)((byte*)a + 8) = (fenlezo.PresentationMethod*)((byte*)_Ptr + _Newcapacity * 4u);
@@ -784,7 +784,7 @@ internal partial class Module1
 
     internal static unsafe std.NodeIteratorB* ConstructQhFromPlist(std.FloatVector* a, std.NodeIteratorB* e, std.NodeIteratorB _Plist)
     {
-        std.NodeIteratorC _Args = _Plist;
+        std.NodeIteratorC _Args = *(std.NodeIteratorC*)&_Plist;
         gby(a, e, _Args);
         return e;
     }
@@ -819,7 +819,7 @@ internal partial class Module1
 
     internal static unsafe std.NodeIteratorA* ConstructQiFromPlist(std.FloatHandle* a, std.NodeIteratorA* e, std.NodeIteratorA _Plist)
     {
-        std.ProxySource _Args = _Plist;
+        std.ProxySource _Args = *(std.ProxySource*)&_Plist;
         gbw(a, e, _Args);
         return e;
     }

@@ -79,7 +79,7 @@ internal partial class Module1
 
     internal static unsafe PresentationMethod* MoveRangeAllocating(std.DynamicBuffer* buffer, PresentationMethod* first, PresentationMethod* last, PresentationMethod* dest)
     {
-        return UninitializedMovePresentationMethods(first, last, dest, (std.PresentationAllocator*)buffer);
+        return CopyRange(first, last, dest, (std.PresentationAllocator*)buffer, default, default);
     }
 
     /// <summary>
@@ -128,7 +128,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* DisposeCurrencyConversion(DynamicCurrencyConversion* conversion, uint flags)
     {
-        DestroyCurrencyConversion(conversion);
+        bqc(conversion);
         if ((flags & 1u) != 0u)
         {
             delete(conversion, 192u);
@@ -141,7 +141,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* DisposePaymentHistory(PaymentOperationHistory* history, uint flags)
     {
-        DestroyPaymentHistory(history);
+        bqh(history);
         if ((flags & 1u) != 0u)
         {
             delete(history, 64u);
@@ -441,7 +441,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void PushRecord(std.RecordBufferStorage* storage, std.NativeString* source)
     {
-        ConstructNativeString(*(std.NativeString**)((byte*)storage + 4), source);
+        CopyNativeString(*(std.NativeString**)((byte*)storage + 4), source);
         *(byte**)((byte*)storage + 4) += 24;
     }
 
@@ -617,7 +617,7 @@ internal partial class Module1
         DynamicCurrencyConversion* end = *(DynamicCurrencyConversion**)((byte*)storage + 4);
         for (DynamicCurrencyConversion* current = *(DynamicCurrencyConversion**)storage; current != end; current = (DynamicCurrencyConversion*)((byte*)current + 192))
         {
-            DestroyCurrencyConversion(current);
+            bqc(current);
         }
     }
 
@@ -703,7 +703,7 @@ internal partial class Module1
         // The delegate is stored in the holder before its function pointer is taken. The holder
         // keeps the delegate reachable, and the native pointer only stays callable while the
         // delegate is alive.
-        AssignDeviceFoundTarget((msclr.DeviceFoundDelegateHolder*)deviceFoundSlot, deviceFound);
+        AssignDeviceFoundHandle((DeviceFoundHandle*)deviceFoundSlot, deviceFound);
         // The delegate is read back from the holder rather than taken from the local, so the
         // pointer matches what the holder keeps alive.
         IntPtr deviceFoundPointer = Marshal.GetFunctionPointerForDelegate<DeviceScanListenerInterfaceConverterDeviceFoundDelegate>(GetDeviceFoundDelegate((DeviceFoundHandle*)deviceFoundSlot));
@@ -711,19 +711,19 @@ internal partial class Module1
 
         var deviceLost = new DeviceScanListenerInterfaceConverterDeviceLostDelegate(converter.DeviceLost);
         byte* deviceLostSlot = self + 16;
-        AssignDeviceLostTarget((msclr.DeviceLostDelegateHolder*)deviceLostSlot, deviceLost);
+        StoreDeviceLostDelegate((DeviceLostHandle*)deviceLostSlot, deviceLost);
         IntPtr deviceLostPointer = Marshal.GetFunctionPointerForDelegate<DeviceScanListenerInterfaceConverterDeviceLostDelegate>(GetDeviceLostDelegate((DeviceLostHandle*)deviceLostSlot));
         *(int*)(self + 20) = (int)deviceLostPointer.ToPointer();
 
         var scanEnded = new DeviceScanListenerInterfaceConverterScanEndedDelegate(converter.ScanEnded);
         byte* scanEndedSlot = self + 24;
-        AssignScanEndedTarget((msclr.ScanEndedDelegateHolder*)scanEndedSlot, scanEnded);
+        StoreScanEndedDelegate((ScanEndedHandle*)scanEndedSlot, scanEnded);
         IntPtr scanEndedPointer = Marshal.GetFunctionPointerForDelegate<DeviceScanListenerInterfaceConverterScanEndedDelegate>(GetScanEndedDelegate((ScanEndedHandle*)scanEndedSlot));
         *(int*)(self + 28) = (int)scanEndedPointer.ToPointer();
 
         var scanStarted = new DeviceScanListenerInterfaceConverterScanStartedDelegate(converter.ScanStarted);
         byte* scanStartedSlot = self + 32;
-        AssignScanStartedTarget((msclr.ScanStartedDelegateHolder*)scanStartedSlot, scanStarted);
+        StoreScanStartedDelegate((ScanStartedHandle*)scanStartedSlot, scanStarted);
         IntPtr scanStartedPointer = Marshal.GetFunctionPointerForDelegate<DeviceScanListenerInterfaceConverterScanStartedDelegate>(GetScanStartedDelegate((ScanStartedHandle*)scanStartedSlot));
         *(int*)(self + 36) = (int)scanStartedPointer.ToPointer();
     }
@@ -737,7 +737,7 @@ internal partial class Module1
         uint handle = *(uint*)((byte*)slot + 4);
         if (handle != 0u)
         {
-            ReleaseNativeHandle(handle);
+            bpa(handle);
         }
     }
 
@@ -748,7 +748,7 @@ internal partial class Module1
 
     internal static unsafe msclr.ScanStartedDelegateHolder* SetScanStartedHandler(msclr.ScanStartedDelegateHolder* holder, DeviceScanListenerInterfaceConverterScanStartedDelegate handler)
     {
-        AssignScanStartedTarget(holder, handler);
+        StoreScanStartedDelegate((ScanStartedHandle*)holder, handler);
         return holder;
     }
 
@@ -759,7 +759,7 @@ internal partial class Module1
 
     internal static unsafe msclr.ScanEndedDelegateHolder* SetScanEndedHandler(msclr.ScanEndedDelegateHolder* holder, DeviceScanListenerInterfaceConverterScanEndedDelegate handler)
     {
-        AssignScanEndedTarget(holder, handler);
+        StoreScanEndedDelegate((ScanEndedHandle*)holder, handler);
         return holder;
     }
 
@@ -770,7 +770,7 @@ internal partial class Module1
 
     internal static unsafe msclr.DeviceLostDelegateHolder* SetDeviceLostHandler(msclr.DeviceLostDelegateHolder* holder, DeviceScanListenerInterfaceConverterDeviceLostDelegate handler)
     {
-        AssignDeviceLostTarget(holder, handler);
+        StoreDeviceLostDelegate((DeviceLostHandle*)holder, handler);
         return holder;
     }
 
@@ -781,7 +781,7 @@ internal partial class Module1
 
     internal static unsafe msclr.DeviceFoundDelegateHolder* SetDeviceFoundHandler(msclr.DeviceFoundDelegateHolder* holder, DeviceScanListenerInterfaceConverterDeviceFoundDelegate handler)
     {
-        AssignDeviceFoundTarget(holder, handler);
+        AssignDeviceFoundHandle((DeviceFoundHandle*)holder, handler);
         return holder;
     }
 
@@ -796,7 +796,7 @@ internal partial class Module1
         uint handle = *(uint*)((byte*)slot + 4);
         if (handle != 0u)
         {
-            ReleaseNativeHandle(handle);
+            bpa(handle);
         }
     }
 
@@ -805,7 +805,7 @@ internal partial class Module1
         uint handle = *(uint*)((byte*)slot + 4);
         if (handle != 0u)
         {
-            ReleaseNativeHandle(handle);
+            bpa(handle);
         }
     }
 
@@ -814,7 +814,7 @@ internal partial class Module1
         uint handle = *(uint*)((byte*)slot + 4);
         if (handle != 0u)
         {
-            ReleaseNativeHandle(handle);
+            bpa(handle);
         }
     }
 
@@ -831,7 +831,7 @@ internal partial class Module1
 
     internal static unsafe msclr.ScanStartedDelegateHolder* AssignScanStartedHandler(msclr.ScanStartedDelegateHolder* holder, DeviceScanListenerInterfaceConverterScanStartedDelegate handler)
     {
-        AssignScanStartedTarget(holder, handler);
+        StoreScanStartedDelegate((ScanStartedHandle*)holder, handler);
         return holder;
     }
 
@@ -844,7 +844,7 @@ internal partial class Module1
 
     internal static unsafe msclr.ScanEndedDelegateHolder* AssignScanEndedHandler(msclr.ScanEndedDelegateHolder* holder, DeviceScanListenerInterfaceConverterScanEndedDelegate handler)
     {
-        AssignScanEndedTarget(holder, handler);
+        StoreScanEndedDelegate((ScanEndedHandle*)holder, handler);
         return holder;
     }
 
@@ -857,7 +857,7 @@ internal partial class Module1
 
     internal static unsafe msclr.DeviceLostDelegateHolder* AssignDeviceLostHandler(msclr.DeviceLostDelegateHolder* holder, DeviceScanListenerInterfaceConverterDeviceLostDelegate handler)
     {
-        AssignDeviceLostTarget(holder, handler);
+        StoreDeviceLostDelegate((DeviceLostHandle*)holder, handler);
         return holder;
     }
 
@@ -870,7 +870,7 @@ internal partial class Module1
 
     internal static unsafe msclr.DeviceFoundDelegateHolder* AssignDeviceFoundHandler(msclr.DeviceFoundDelegateHolder* holder, DeviceScanListenerInterfaceConverterDeviceFoundDelegate handler)
     {
-        AssignDeviceFoundTarget(holder, handler);
+        AssignDeviceFoundHandle((DeviceFoundHandle*)holder, handler);
         return holder;
     }
 
@@ -889,7 +889,7 @@ internal partial class Module1
         if ((object)GetListenerConverter((ListenerHandle*)holder) != (object)converter)
         {
             GetListenerConverter((ListenerHandle*)holder);
-            ReplaceListenerConverter((ListenerHandle*)holder, converter);
+            AssignListenerHandle((ListenerHandle*)holder, converter);
         }
     }
 

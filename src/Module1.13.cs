@@ -188,7 +188,7 @@ internal partial class Module1
 
         FenleZo.CommerceListener2ConverterHandleAmountAdjustedEventDelegate amountAdjusted=new FenleZo.CommerceListener2ConverterHandleAmountAdjustedEventDelegate(converter.handleAmountAdjustedEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+8);
-        SetAmountAdjusted((msclr.AmountAdjustedHolder*)slot,amountAdjusted);
+        AssignAmountAdjusted((msclr.AmountAdjustedHolder*)slot,amountAdjusted);
         // The pointer comes from the delegate read back out of the slot rather than from the local
         // variable, so the pointer and the stored delegate are the same object.
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadAmountAdjusted((AmountAdjustedAdapter*)slot));
@@ -196,115 +196,115 @@ internal partial class Module1
 
         FenleZo.CommerceListener2ConverterHandleBasketAdjustedEventDelegate basketAdjusted=new FenleZo.CommerceListener2ConverterHandleBasketAdjustedEventDelegate(converter.handleBasketAdjustedEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+16);
-        SetBasketAdjusted((msclr.BasketAdjustedHolder*)slot,basketAdjusted);
+        AssignBasketAdjusted((msclr.BasketAdjustedHolder*)slot,basketAdjusted);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadBasketAdjusted((BasketAdjustedAdapter*)slot));
         *(IntPtr*)((byte*)a+20)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleBasketEventDelegate basket=new FenleZo.CommerceListener2ConverterHandleBasketEventDelegate(converter.handleBasketEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+24);
-        SetBasket((msclr.BasketHolder*)slot,basket);
+        AssignBasket((msclr.BasketHolder*)slot,basket);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadBasket((BasketAdapter*)slot));
         *(IntPtr*)((byte*)a+28)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleCardInformationReceivedEventDelegate cardInformation=new FenleZo.CommerceListener2ConverterHandleCardInformationReceivedEventDelegate(converter.handleCardInformationReceivedEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+32);
-        SetCardInformationReceived((msclr.CardInformationReceivedHolder*)slot,cardInformation);
+        AssignCardInformationReceived((msclr.CardInformationReceivedHolder*)slot,cardInformation);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadCardInformationReceived((CardInformationAdapter*)slot));
         *(IntPtr*)((byte*)a+36)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleCommerceEventDelegate commerce=new FenleZo.CommerceListener2ConverterHandleCommerceEventDelegate(converter.handleCommerceEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+40);
-        SetCommerce((msclr.CommerceHolder*)slot,commerce);
+        AssignCommerce((msclr.CommerceHolder*)slot,commerce);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadCommerce((CommerceAdapter*)slot));
         *(IntPtr*)((byte*)a+44)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleDeviceManagementEventDelegate deviceManagement=new FenleZo.CommerceListener2ConverterHandleDeviceManagementEventDelegate(converter.handleDeviceManagementEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+48);
-        SetDeviceManagement((msclr.DeviceManagementHolder*)slot,deviceManagement);
+        AssignDeviceManagement((msclr.DeviceManagementHolder*)slot,deviceManagement);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadDeviceManagement((DeviceManagementAdapter*)slot));
         *(IntPtr*)((byte*)a+52)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleHostAuthorizationEventDelegate hostAuthorization=new FenleZo.CommerceListener2ConverterHandleHostAuthorizationEventDelegate(converter.handleHostAuthorizationEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+56);
-        SetHostAuthorization((msclr.HostAuthorizationHolder*)slot,hostAuthorization);
+        AssignHostAuthorization((msclr.HostAuthorizationHolder*)slot,hostAuthorization);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadHostAuthorization((HostAuthorizationAdapter*)slot));
         *(IntPtr*)((byte*)a+60)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleHostFinalizeTransactionEventDelegate hostFinalize=new FenleZo.CommerceListener2ConverterHandleHostFinalizeTransactionEventDelegate(converter.handleHostFinalizeTransactionEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+64);
-        SetHostFinalizeTransaction((msclr.HostFinalizeTransactionHolder*)slot,hostFinalize);
+        AssignHostFinalizeTransaction((msclr.HostFinalizeTransactionHolder*)slot,hostFinalize);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadHostFinalizeTransaction((HostFinalizeAdapter*)slot));
         *(IntPtr*)((byte*)a+68)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleLoyaltyReceivedEventDelegate loyalty=new FenleZo.CommerceListener2ConverterHandleLoyaltyReceivedEventDelegate(converter.handleLoyaltyReceivedEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+72);
-        SetLoyaltyReceived((msclr.LoyaltyReceivedHolder*)slot,loyalty);
+        AssignLoyaltyReceived((msclr.LoyaltyReceivedHolder*)slot,loyalty);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadLoyaltyReceived((LoyaltyAdapter*)slot));
         *(IntPtr*)((byte*)a+76)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleNotificationEventDelegate notification=new FenleZo.CommerceListener2ConverterHandleNotificationEventDelegate(converter.handleNotificationEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+80);
-        SetNotification((msclr.NotificationHolder*)slot,notification);
+        AssignNotification((msclr.NotificationHolder*)slot,notification);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadNotification((NotificationAdapter*)slot));
         *(IntPtr*)((byte*)a+84)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandlePaymentCompletedEventDelegate paymentCompleted=new FenleZo.CommerceListener2ConverterHandlePaymentCompletedEventDelegate(converter.handlePaymentCompletedEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+88);
-        SetPaymentCompleted((msclr.PaymentCompletedHolder*)slot,paymentCompleted);
+        AssignPaymentCompleted((msclr.PaymentCompletedHolder*)slot,paymentCompleted);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadPaymentCompleted((PaymentCompletedAdapter*)slot));
         *(IntPtr*)((byte*)a+92)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandlePrintEventDelegate print=new FenleZo.CommerceListener2ConverterHandlePrintEventDelegate(converter.handlePrintEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+96);
-        SetPrint((msclr.PrintHolder*)slot,print);
+        AssignPrint((msclr.PrintHolder*)slot,print);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadPrint((PrintAdapter*)slot));
         *(IntPtr*)((byte*)a+100)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleReceiptDeliveryMethodEventDelegate receiptDelivery=new FenleZo.CommerceListener2ConverterHandleReceiptDeliveryMethodEventDelegate(converter.handleReceiptDeliveryMethodEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+104);
-        SetReceiptDeliveryMethod((msclr.ReceiptDeliveryMethodHolder*)slot,receiptDelivery);
+        AssignReceiptDeliveryMethod((msclr.ReceiptDeliveryMethodHolder*)slot,receiptDelivery);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadReceiptDeliveryMethod((ReceiptDeliveryAdapter*)slot));
         *(IntPtr*)((byte*)a+108)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleReconciliationEventDelegate reconciliation=new FenleZo.CommerceListener2ConverterHandleReconciliationEventDelegate(converter.handleReconciliationEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+112);
-        SetReconciliation((msclr.ReconciliationHolder*)slot,reconciliation);
+        AssignReconciliation((msclr.ReconciliationHolder*)slot,reconciliation);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadReconciliation((ReconciliationAdapter*)slot));
         *(IntPtr*)((byte*)a+116)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleReconciliationsListEventDelegate reconciliationsList=new FenleZo.CommerceListener2ConverterHandleReconciliationsListEventDelegate(converter.handleReconciliationsListEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+120);
-        SetReconciliationsList((msclr.ReconciliationsListHolder*)slot,reconciliationsList);
+        AssignReconciliationsList((msclr.ReconciliationsListHolder*)slot,reconciliationsList);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadReconciliationsList((ReconciliationsListAdapter*)slot));
         *(IntPtr*)((byte*)a+124)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleStatusDelegate status=new FenleZo.CommerceListener2ConverterHandleStatusDelegate(converter.handleStatus);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+128);
-        SetStatus((msclr.StatusHolder*)slot,status);
+        AssignStatus((msclr.StatusHolder*)slot,status);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadStatus((StatusAdapter*)slot));
         *(IntPtr*)((byte*)a+132)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleStoredValueCardEventDelegate storedValueCard=new FenleZo.CommerceListener2ConverterHandleStoredValueCardEventDelegate(converter.handleStoredValueCardEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+136);
-        SetStoredValueCard((msclr.StoredValueCardHolder*)slot,storedValueCard);
+        AssignStoredValueCard((msclr.StoredValueCardHolder*)slot,storedValueCard);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadStoredValueCard((StoredValueCardAdapter*)slot));
         *(IntPtr*)((byte*)a+140)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleTransactionEventDelegate transaction=new FenleZo.CommerceListener2ConverterHandleTransactionEventDelegate(converter.handleTransactionEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+144);
-        SetTransaction((msclr.TransactionHolder*)slot,transaction);
+        AssignTransaction((msclr.TransactionHolder*)slot,transaction);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadTransaction((TransactionAdapter*)slot));
         *(IntPtr*)((byte*)a+148)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate transactionQuery=new FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate(converter.handleTransactionQueryEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+152);
-        SetTransactionQuery((msclr.TransactionQueryDelegateHolder*)slot,transactionQuery);
+        AssignTransactionQuery((msclr.TransactionQueryDelegateHolder*)slot,transactionQuery);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadTransactionQuery((EventHandle8*)slot));
         *(IntPtr*)((byte*)a+156)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate userInput=new FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate(converter.handleUserInputEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+160);
-        SetUserInput((msclr.UserInputDelegateHolder*)slot,userInput);
+        AssignUserInput((msclr.UserInputDelegateHolder*)slot,userInput);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadUserInput((EventHandle7*)slot));
         *(IntPtr*)((byte*)a+164)=(IntPtr)callback.ToPointer();
     }
@@ -324,7 +324,7 @@ internal partial class Module1
 
         FenleZo.ConnectionInterfaceConverterConnectionCallbackDelegate connectionCallback=new FenleZo.ConnectionInterfaceConverterConnectionCallbackDelegate(converter.setConnectionCallback);
         slot=(FenleZo.ConnectionInterfaceAdapter*)((byte*)a+8);
-        SetConnectionCallback((msclr.ConnectionCallbackDelegateHolder*)slot,connectionCallback);
+        AssignConnectionCallback((msclr.ConnectionCallbackDelegateHolder*)slot,connectionCallback);
         // The callback is derived from the delegate stored in the slot, so the stored delegate and
         // the function pointer native code calls are the same object.
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadConnectionCallback((ConnectionCallbackAdapter*)slot));
@@ -332,25 +332,25 @@ internal partial class Module1
 
         FenleZo.ConnectionInterfaceConverterFinishedDelegate finished=new FenleZo.ConnectionInterfaceConverterFinishedDelegate(converter.finished);
         slot=(FenleZo.ConnectionInterfaceAdapter*)((byte*)a+16);
-        SetFinished((msclr.FinishedDelegateHolder*)slot,finished);
+        AssignFinished((msclr.FinishedDelegateHolder*)slot,finished);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadFinished((EventHandle4*)slot));
         *(IntPtr*)((byte*)a+20)=(IntPtr)callback.ToPointer();
 
         FenleZo.ConnectionInterfaceConverterWriteDelegate write=new FenleZo.ConnectionInterfaceConverterWriteDelegate(converter.write);
         slot=(FenleZo.ConnectionInterfaceAdapter*)((byte*)a+24);
-        SetWrite((msclr.WriteDelegateHolder*)slot,write);
+        AssignWrite((msclr.WriteDelegateHolder*)slot,write);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadWrite((EventHandle3*)slot));
         *(IntPtr*)((byte*)a+28)=(IntPtr)callback.ToPointer();
 
         FenleZo.ConnectionInterfaceConverterConnectionIdDelegate connectionId=new FenleZo.ConnectionInterfaceConverterConnectionIdDelegate(converter.getConnectionId);
         slot=(FenleZo.ConnectionInterfaceAdapter*)((byte*)a+32);
-        SetConnectionId((msclr.ConnectionIdDelegateHolder*)slot,connectionId);
+        AssignConnectionId((msclr.ConnectionIdDelegateHolder*)slot,connectionId);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadConnectionId((ConnectionIdAdapter*)slot));
         *(IntPtr*)((byte*)a+36)=(IntPtr)callback.ToPointer();
 
         FenleZo.ConnectionInterfaceConverterCurrentStatusDelegate currentStatus=new FenleZo.ConnectionInterfaceConverterCurrentStatusDelegate(converter.getCurrentStatus);
         slot=(FenleZo.ConnectionInterfaceAdapter*)((byte*)a+40);
-        SetCurrentStatus((msclr.CurrentStatusDelegateHolder*)slot,currentStatus);
+        AssignCurrentStatus((msclr.CurrentStatusDelegateHolder*)slot,currentStatus);
         callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadCurrentStatus((CurrentStatusAdapter*)slot));
         *(IntPtr*)((byte*)a+44)=(IntPtr)callback.ToPointer();
     }
@@ -368,8 +368,8 @@ internal partial class Module1
     /// <summary>
     /// A stored handle value of 0 means nothing is owned. Only a nonzero handle at +4 is released.
     /// </summary>
-    internal unsafe static void ReleaseHandleOwner(std.HandleOwner1 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { FreeHandle((uint)e); } }
-    internal unsafe static void ReleaseHandleOwner(std.HandleOwner2 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { FreeHandle((uint)e); } }
+    internal unsafe static void ReleaseHandleOwner(std.HandleOwner1 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { bpa((uint)e); } }
+    internal unsafe static void ReleaseHandleOwner(std.HandleOwner2 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { bpa((uint)e); } }
     /// <summary>
     /// Reads the stored delegate through the same load path the adapter initializer uses for this
     /// slot.
@@ -379,30 +379,30 @@ internal partial class Module1
     /// Replaces the delegate kept in the holder and returns the holder so that assignments can be
     /// chained.
     /// </summary>
-    internal unsafe static msclr.CurrentStatusDelegateHolder * AssignCurrentStatusDelegate(msclr.CurrentStatusDelegateHolder * a, FenleZo.ConnectionInterfaceConverterCurrentStatusDelegate _right) { SetCurrentStatus(a,_right); return a; }
+    internal unsafe static msclr.CurrentStatusDelegateHolder * AssignCurrentStatusDelegate(msclr.CurrentStatusDelegateHolder * a, FenleZo.ConnectionInterfaceConverterCurrentStatusDelegate _right) { AssignCurrentStatus(a,_right); return a; }
     internal unsafe static FenleZo.ConnectionInterfaceConverterConnectionIdDelegate GetConnectionIdDelegate(msclr.ConnectionIdDelegateHolder * a) { return LoadConnectionId((ConnectionIdAdapter*)a); }
-    internal unsafe static msclr.ConnectionIdDelegateHolder * AssignConnectionIdDelegate(msclr.ConnectionIdDelegateHolder * a, FenleZo.ConnectionInterfaceConverterConnectionIdDelegate _right) { SetConnectionId(a,_right); return a; }
+    internal unsafe static msclr.ConnectionIdDelegateHolder * AssignConnectionIdDelegate(msclr.ConnectionIdDelegateHolder * a, FenleZo.ConnectionInterfaceConverterConnectionIdDelegate _right) { AssignConnectionId(a,_right); return a; }
     internal unsafe static FenleZo.ConnectionInterfaceConverterWriteDelegate GetWriteDelegate(msclr.WriteDelegateHolder * a) { return LoadWrite((EventHandle3*)a); }
-    internal unsafe static msclr.WriteDelegateHolder * AssignWriteDelegate(msclr.WriteDelegateHolder * a, FenleZo.ConnectionInterfaceConverterWriteDelegate _right) { SetWrite(a,_right); return a; }
+    internal unsafe static msclr.WriteDelegateHolder * AssignWriteDelegate(msclr.WriteDelegateHolder * a, FenleZo.ConnectionInterfaceConverterWriteDelegate _right) { AssignWrite(a,_right); return a; }
     internal unsafe static FenleZo.ConnectionInterfaceConverterFinishedDelegate GetFinishedDelegate(msclr.FinishedDelegateHolder * a) { return LoadFinished((EventHandle4*)a); }
-    internal unsafe static msclr.FinishedDelegateHolder * AssignFinishedDelegate(msclr.FinishedDelegateHolder * a, FenleZo.ConnectionInterfaceConverterFinishedDelegate _right) { SetFinished(a,_right); return a; }
+    internal unsafe static msclr.FinishedDelegateHolder * AssignFinishedDelegate(msclr.FinishedDelegateHolder * a, FenleZo.ConnectionInterfaceConverterFinishedDelegate _right) { AssignFinished(a,_right); return a; }
     internal unsafe static FenleZo.ConnectionInterfaceConverterConnectionCallbackDelegate GetConnectionCallbackDelegate(msclr.ConnectionCallbackDelegateHolder * a) { return LoadConnectionCallback((ConnectionCallbackAdapter*)a); }
-    internal unsafe static msclr.ConnectionCallbackDelegateHolder * AssignConnectionCallbackDelegate(msclr.ConnectionCallbackDelegateHolder * a, FenleZo.ConnectionInterfaceConverterConnectionCallbackDelegate _right) { SetConnectionCallback(a,_right); return a; }
+    internal unsafe static msclr.ConnectionCallbackDelegateHolder * AssignConnectionCallbackDelegate(msclr.ConnectionCallbackDelegateHolder * a, FenleZo.ConnectionInterfaceConverterConnectionCallbackDelegate _right) { AssignConnectionCallback(a,_right); return a; }
     /// <summary>
     /// Replaces the converter kept in the holder and returns the holder itself.
     /// </summary>
     internal unsafe static msclr.ConnectionConverterHolder * AssignConnectionConverter(msclr.ConnectionConverterHolder * a, FenleZo.ConnectionInterfaceConverter _right) { SetConnectionInterface(a,_right); return a; }
     /// <summary>
     /// Zero at +4 means no handle is owned, so it is skipped. Any other value is passed to
-    /// FreeHandle.
+    /// bpa.
     /// </summary>
-    internal unsafe static void ReleaseHandleOwner(std.HandleOwner3 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { FreeHandle((uint)e); } }
-    internal unsafe static void ReleaseHandleOwner(std.HandleOwner4 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { FreeHandle((uint)e); } }
+    internal unsafe static void ReleaseHandleOwner(std.HandleOwner3 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { bpa((uint)e); } }
+    internal unsafe static void ReleaseHandleOwner(std.HandleOwner4 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { bpa((uint)e); } }
     /// <summary>
     /// Reads the user-input delegate from the holder at the adapter's +160 slot layout.
     /// </summary>
     internal unsafe static FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate GetUserInputDelegate(msclr.UserInputDelegateHolder * a) { return LoadUserInput((EventHandle7*)a); }
-    internal unsafe static msclr.UserInputDelegateHolder * AssignUserInputDelegate(msclr.UserInputDelegateHolder * a, FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate _right) { SetUserInput(a,_right); return a; }
+    internal unsafe static msclr.UserInputDelegateHolder * AssignUserInputDelegate(msclr.UserInputDelegateHolder * a, FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate _right) { AssignUserInput(a,_right); return a; }
     /// <summary>
     /// Reads the transaction-query delegate stored in the holder.
     /// </summary>

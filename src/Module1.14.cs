@@ -9,14 +9,14 @@ using System.Security;
 internal partial class Module1
 {
     /// <summary>
-    /// This stores the transaction-query handler through gpy. RebindTransactionQuery makes the same
-    /// gpy call, so both entry points end in the same state.
+    /// This stores the transaction-query handler through StoreTransactionQuery. RebindTransactionQuery makes the same
+    /// StoreTransactionQuery call, so both entry points end in the same state.
     /// </summary>
     internal unsafe static msclr.TransactionQueryDelegateHolder* AssignTransactionQuery(msclr.TransactionQueryDelegateHolder* A_0, FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate A_1)
     {
         // A_0 is returned unchanged after the store, matching assignment-operator semantics so the
         // result can be used in a chained expression.
-        Module1.gpy(A_0, A_1);
+        Module1.StoreTransactionQuery((EventHandle8*)A_0, A_1);
         return A_0;
     }
 
@@ -28,12 +28,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// This shares gpz with RebindTransaction. Either name may be used for the transaction handler
+    /// This shares SetTransactionEventTarget with RebindTransaction. Either name may be used for the transaction handler
     /// with the same effect.
     /// </summary>
     internal unsafe static msclr.TransactionHolder* AssignTransaction(msclr.TransactionHolder* A_0, FenleZo.CommerceListener2ConverterHandleTransactionEventDelegate A_1)
     {
-        Module1.gpz(A_0, A_1);
+        Module1.SetTransactionEventTarget((TransactionAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -48,7 +48,7 @@ internal partial class Module1
 
     internal unsafe static msclr.StoredValueCardHolder* AssignStoredValueCard(msclr.StoredValueCardHolder* A_0, FenleZo.CommerceListener2ConverterHandleStoredValueCardEventDelegate A_1)
     {
-        Module1.gqa(A_0, A_1);
+        Module1.SetStoredValueCardEventTarget((StoredValueCardAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -62,7 +62,7 @@ internal partial class Module1
 
     internal unsafe static msclr.StatusHolder* AssignStatus(msclr.StatusHolder* A_0, FenleZo.CommerceListener2ConverterHandleStatusDelegate A_1)
     {
-        Module1.gqb(A_0, A_1);
+        Module1.SetStatusEventTarget((StatusAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -73,7 +73,7 @@ internal partial class Module1
 
     internal unsafe static msclr.ReconciliationsListHolder* AssignReconciliationsList(msclr.ReconciliationsListHolder* A_0, FenleZo.CommerceListener2ConverterHandleReconciliationsListEventDelegate A_1)
     {
-        Module1.gqc(A_0, A_1);
+        Module1.SetReconciliationsListEventTarget((ReconciliationsListAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -84,7 +84,7 @@ internal partial class Module1
 
     internal unsafe static msclr.ReconciliationHolder* AssignReconciliation(msclr.ReconciliationHolder* A_0, FenleZo.CommerceListener2ConverterHandleReconciliationEventDelegate A_1)
     {
-        Module1.gqd(A_0, A_1);
+        Module1.SetReconciliationEventTarget((ReconciliationAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -95,7 +95,7 @@ internal partial class Module1
 
     internal unsafe static msclr.ReceiptDeliveryMethodHolder* AssignReceiptDeliveryMethod(msclr.ReceiptDeliveryMethodHolder* A_0, FenleZo.CommerceListener2ConverterHandleReceiptDeliveryMethodEventDelegate A_1)
     {
-        Module1.gqe(A_0, A_1);
+        Module1.SetReceiptDeliveryMethodEventTarget((ReceiptDeliveryAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -106,7 +106,7 @@ internal partial class Module1
 
     internal unsafe static msclr.PrintHolder* AssignPrint(msclr.PrintHolder* A_0, FenleZo.CommerceListener2ConverterHandlePrintEventDelegate A_1)
     {
-        Module1.gqf(A_0, A_1);
+        Module1.SetPrintEventTarget((PrintAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -117,7 +117,7 @@ internal partial class Module1
 
     internal unsafe static msclr.PaymentCompletedHolder* AssignPaymentCompleted(msclr.PaymentCompletedHolder* A_0, FenleZo.CommerceListener2ConverterHandlePaymentCompletedEventDelegate A_1)
     {
-        Module1.gqg(A_0, A_1);
+        Module1.SetPaymentCompletedEventTarget((PaymentCompletedAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -128,7 +128,7 @@ internal partial class Module1
 
     internal unsafe static msclr.NotificationHolder* AssignNotification(msclr.NotificationHolder* A_0, FenleZo.CommerceListener2ConverterHandleNotificationEventDelegate A_1)
     {
-        Module1.gqh(A_0, A_1);
+        Module1.SetNotificationEventTarget((NotificationAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -139,7 +139,7 @@ internal partial class Module1
 
     internal unsafe static msclr.LoyaltyReceivedHolder* AssignLoyaltyReceived(msclr.LoyaltyReceivedHolder* A_0, FenleZo.CommerceListener2ConverterHandleLoyaltyReceivedEventDelegate A_1)
     {
-        Module1.gqi(A_0, A_1);
+        Module1.SetLoyaltyReceivedEventTarget((LoyaltyAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -150,7 +150,7 @@ internal partial class Module1
 
     internal unsafe static msclr.HostFinalizeTransactionHolder* AssignHostFinalizeTransaction(msclr.HostFinalizeTransactionHolder* A_0, FenleZo.CommerceListener2ConverterHandleHostFinalizeTransactionEventDelegate A_1)
     {
-        Module1.gqj(A_0, A_1);
+        Module1.SetHostFinalizeTransactionEventTarget((HostFinalizeAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -161,7 +161,7 @@ internal partial class Module1
 
     internal unsafe static msclr.HostAuthorizationHolder* AssignHostAuthorization(msclr.HostAuthorizationHolder* A_0, FenleZo.CommerceListener2ConverterHandleHostAuthorizationEventDelegate A_1)
     {
-        Module1.gqk(A_0, A_1);
+        Module1.SetHostAuthorizationEventTarget((HostAuthorizationAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -172,7 +172,7 @@ internal partial class Module1
 
     internal unsafe static msclr.DeviceManagementHolder* AssignDeviceManagement(msclr.DeviceManagementHolder* A_0, FenleZo.CommerceListener2ConverterHandleDeviceManagementEventDelegate A_1)
     {
-        Module1.gql(A_0, A_1);
+        Module1.SetDeviceManagementEventTarget((DeviceManagementAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -183,7 +183,7 @@ internal partial class Module1
 
     internal unsafe static msclr.CommerceHolder* AssignCommerce(msclr.CommerceHolder* A_0, FenleZo.CommerceListener2ConverterHandleCommerceEventDelegate A_1)
     {
-        Module1.gqm(A_0, A_1);
+        Module1.SetCommerceEventTarget((CommerceAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -194,7 +194,7 @@ internal partial class Module1
 
     internal unsafe static msclr.CardInformationReceivedHolder* AssignCardInformationReceived(msclr.CardInformationReceivedHolder* A_0, FenleZo.CommerceListener2ConverterHandleCardInformationReceivedEventDelegate A_1)
     {
-        Module1.gqn(A_0, A_1);
+        Module1.SetCardInformationReceivedEventTarget((CardInformationAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -205,7 +205,7 @@ internal partial class Module1
 
     internal unsafe static msclr.BasketHolder* AssignBasket(msclr.BasketHolder* A_0, FenleZo.CommerceListener2ConverterHandleBasketEventDelegate A_1)
     {
-        Module1.gqo(A_0, A_1);
+        Module1.SetBasketEventTarget((BasketAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -216,7 +216,7 @@ internal partial class Module1
 
     internal unsafe static msclr.BasketAdjustedHolder* AssignBasketAdjusted(msclr.BasketAdjustedHolder* A_0, FenleZo.CommerceListener2ConverterHandleBasketAdjustedEventDelegate A_1)
     {
-        Module1.gqp(A_0, A_1);
+        Module1.SetBasketAdjustedEventTarget((BasketAdjustedAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -227,7 +227,7 @@ internal partial class Module1
 
     internal unsafe static msclr.AmountAdjustedHolder* AssignAmountAdjusted(msclr.AmountAdjustedHolder* A_0, FenleZo.CommerceListener2ConverterHandleAmountAdjustedEventDelegate A_1)
     {
-        Module1.gqq(A_0, A_1);
+        Module1.SetAmountAdjustedEventTarget((AmountAdjustedAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -304,7 +304,7 @@ internal partial class Module1
 
     internal unsafe static msclr.CurrentStatusDelegateHolder* AssignCurrentStatus(msclr.CurrentStatusDelegateHolder* A_0, FenleZo.ConnectionInterfaceConverterCurrentStatusDelegate A_1)
     {
-        Module1.gpr(A_0, A_1);
+        Module1.StoreCurrentStatus((CurrentStatusAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -318,7 +318,7 @@ internal partial class Module1
 
     internal unsafe static msclr.ConnectionIdDelegateHolder* AssignConnectionId(msclr.ConnectionIdDelegateHolder* A_0, FenleZo.ConnectionInterfaceConverterConnectionIdDelegate A_1)
     {
-        Module1.gps(A_0, A_1);
+        Module1.StoreConnectionId((ConnectionIdAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -332,7 +332,7 @@ internal partial class Module1
 
     internal unsafe static msclr.WriteDelegateHolder* AssignWrite(msclr.WriteDelegateHolder* A_0, FenleZo.ConnectionInterfaceConverterWriteDelegate A_1)
     {
-        Module1.gpt(A_0, A_1);
+        Module1.StoreWrite((EventHandle3*)A_0, A_1);
         return A_0;
     }
 
@@ -346,7 +346,7 @@ internal partial class Module1
 
     internal unsafe static msclr.FinishedDelegateHolder* AssignFinished(msclr.FinishedDelegateHolder* A_0, FenleZo.ConnectionInterfaceConverterFinishedDelegate A_1)
     {
-        Module1.gpu(A_0, A_1);
+        Module1.StoreFinished((EventHandle4*)A_0, A_1);
         return A_0;
     }
 
@@ -360,7 +360,7 @@ internal partial class Module1
 
     internal unsafe static msclr.ConnectionCallbackDelegateHolder* AssignConnectionCallback(msclr.ConnectionCallbackDelegateHolder* A_0, FenleZo.ConnectionInterfaceConverterConnectionCallbackDelegate A_1)
     {
-        Module1.gpv(A_0, A_1);
+        Module1.StoreConnectionCallback((ConnectionCallbackAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -406,7 +406,7 @@ internal partial class Module1
 
     internal unsafe static msclr.UserInputDelegateHolder* AssignUserInput(msclr.UserInputDelegateHolder* A_0, FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate A_1)
     {
-        Module1.gpx(A_0, A_1);
+        Module1.StoreUserInput((EventHandle7*)A_0, A_1);
         return A_0;
     }
 
@@ -419,11 +419,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// This runs the same gpy call as AssignTransactionQuery and returns the holder for chaining.
+    /// This runs the same StoreTransactionQuery call as AssignTransactionQuery and returns the holder for chaining.
     /// </summary>
     internal unsafe static msclr.TransactionQueryDelegateHolder* RebindTransactionQuery(msclr.TransactionQueryDelegateHolder* A_0, FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate A_1)
     {
-        Module1.gpy(A_0, A_1);
+        Module1.StoreTransactionQuery((EventHandle8*)A_0, A_1);
         return A_0;
     }
 
@@ -437,7 +437,7 @@ internal partial class Module1
 
     internal unsafe static msclr.TransactionHolder* RebindTransaction(msclr.TransactionHolder* A_0, FenleZo.CommerceListener2ConverterHandleTransactionEventDelegate A_1)
     {
-        Module1.gpz(A_0, A_1);
+        Module1.SetTransactionEventTarget((TransactionAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -451,7 +451,7 @@ internal partial class Module1
 
     internal unsafe static msclr.StoredValueCardHolder* RebindStoredValueCard(msclr.StoredValueCardHolder* A_0, FenleZo.CommerceListener2ConverterHandleStoredValueCardEventDelegate A_1)
     {
-        Module1.gqa(A_0, A_1);
+        Module1.SetStoredValueCardEventTarget((StoredValueCardAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -465,7 +465,7 @@ internal partial class Module1
 
     internal unsafe static msclr.StatusHolder* RebindStatus(msclr.StatusHolder* A_0, FenleZo.CommerceListener2ConverterHandleStatusDelegate A_1)
     {
-        Module1.gqb(A_0, A_1);
+        Module1.SetStatusEventTarget((StatusAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -479,7 +479,7 @@ internal partial class Module1
 
     internal unsafe static msclr.ReconciliationsListHolder* RebindReconciliationsList(msclr.ReconciliationsListHolder* A_0, FenleZo.CommerceListener2ConverterHandleReconciliationsListEventDelegate A_1)
     {
-        Module1.gqc(A_0, A_1);
+        Module1.SetReconciliationsListEventTarget((ReconciliationsListAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -493,7 +493,7 @@ internal partial class Module1
 
     internal unsafe static msclr.ReconciliationHolder* RebindReconciliation(msclr.ReconciliationHolder* A_0, FenleZo.CommerceListener2ConverterHandleReconciliationEventDelegate A_1)
     {
-        Module1.gqd(A_0, A_1);
+        Module1.SetReconciliationEventTarget((ReconciliationAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -507,7 +507,7 @@ internal partial class Module1
 
     internal unsafe static msclr.ReceiptDeliveryMethodHolder* RebindReceiptDeliveryMethod(msclr.ReceiptDeliveryMethodHolder* A_0, FenleZo.CommerceListener2ConverterHandleReceiptDeliveryMethodEventDelegate A_1)
     {
-        Module1.gqe(A_0, A_1);
+        Module1.SetReceiptDeliveryMethodEventTarget((ReceiptDeliveryAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -521,7 +521,7 @@ internal partial class Module1
 
     internal unsafe static msclr.PrintHolder* RebindPrint(msclr.PrintHolder* A_0, FenleZo.CommerceListener2ConverterHandlePrintEventDelegate A_1)
     {
-        Module1.gqf(A_0, A_1);
+        Module1.SetPrintEventTarget((PrintAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -535,7 +535,7 @@ internal partial class Module1
 
     internal unsafe static msclr.PaymentCompletedHolder* RebindPaymentCompleted(msclr.PaymentCompletedHolder* A_0, FenleZo.CommerceListener2ConverterHandlePaymentCompletedEventDelegate A_1)
     {
-        Module1.gqg(A_0, A_1);
+        Module1.SetPaymentCompletedEventTarget((PaymentCompletedAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -549,7 +549,7 @@ internal partial class Module1
 
     internal unsafe static msclr.NotificationHolder* RebindNotification(msclr.NotificationHolder* A_0, FenleZo.CommerceListener2ConverterHandleNotificationEventDelegate A_1)
     {
-        Module1.gqh(A_0, A_1);
+        Module1.SetNotificationEventTarget((NotificationAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -563,7 +563,7 @@ internal partial class Module1
 
     internal unsafe static msclr.LoyaltyReceivedHolder* RebindLoyaltyReceived(msclr.LoyaltyReceivedHolder* A_0, FenleZo.CommerceListener2ConverterHandleLoyaltyReceivedEventDelegate A_1)
     {
-        Module1.gqi(A_0, A_1);
+        Module1.SetLoyaltyReceivedEventTarget((LoyaltyAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -577,7 +577,7 @@ internal partial class Module1
 
     internal unsafe static msclr.HostFinalizeTransactionHolder* RebindHostFinalizeTransaction(msclr.HostFinalizeTransactionHolder* A_0, FenleZo.CommerceListener2ConverterHandleHostFinalizeTransactionEventDelegate A_1)
     {
-        Module1.gqj(A_0, A_1);
+        Module1.SetHostFinalizeTransactionEventTarget((HostFinalizeAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -591,7 +591,7 @@ internal partial class Module1
 
     internal unsafe static msclr.HostAuthorizationHolder* RebindHostAuthorization(msclr.HostAuthorizationHolder* A_0, FenleZo.CommerceListener2ConverterHandleHostAuthorizationEventDelegate A_1)
     {
-        Module1.gqk(A_0, A_1);
+        Module1.SetHostAuthorizationEventTarget((HostAuthorizationAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -605,7 +605,7 @@ internal partial class Module1
 
     internal unsafe static msclr.DeviceManagementHolder* RebindDeviceManagement(msclr.DeviceManagementHolder* A_0, FenleZo.CommerceListener2ConverterHandleDeviceManagementEventDelegate A_1)
     {
-        Module1.gql(A_0, A_1);
+        Module1.SetDeviceManagementEventTarget((DeviceManagementAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -619,7 +619,7 @@ internal partial class Module1
 
     internal unsafe static msclr.CommerceHolder* RebindCommerce(msclr.CommerceHolder* A_0, FenleZo.CommerceListener2ConverterHandleCommerceEventDelegate A_1)
     {
-        Module1.gqm(A_0, A_1);
+        Module1.SetCommerceEventTarget((CommerceAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -633,7 +633,7 @@ internal partial class Module1
 
     internal unsafe static msclr.CardInformationReceivedHolder* RebindCardInformationReceived(msclr.CardInformationReceivedHolder* A_0, FenleZo.CommerceListener2ConverterHandleCardInformationReceivedEventDelegate A_1)
     {
-        Module1.gqn(A_0, A_1);
+        Module1.SetCardInformationReceivedEventTarget((CardInformationAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -647,7 +647,7 @@ internal partial class Module1
 
     internal unsafe static msclr.BasketHolder* RebindBasket(msclr.BasketHolder* A_0, FenleZo.CommerceListener2ConverterHandleBasketEventDelegate A_1)
     {
-        Module1.gqo(A_0, A_1);
+        Module1.SetBasketEventTarget((BasketAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -661,7 +661,7 @@ internal partial class Module1
 
     internal unsafe static msclr.BasketAdjustedHolder* RebindBasketAdjusted(msclr.BasketAdjustedHolder* A_0, FenleZo.CommerceListener2ConverterHandleBasketAdjustedEventDelegate A_1)
     {
-        Module1.gqp(A_0, A_1);
+        Module1.SetBasketAdjustedEventTarget((BasketAdjustedAdapter*)A_0, A_1);
         return A_0;
     }
 
@@ -675,7 +675,7 @@ internal partial class Module1
 
     internal unsafe static msclr.AmountAdjustedHolder* RebindAmountAdjusted(msclr.AmountAdjustedHolder* A_0, FenleZo.CommerceListener2ConverterHandleAmountAdjustedEventDelegate A_1)
     {
-        Module1.gqq(A_0, A_1);
+        Module1.SetAmountAdjustedEventTarget((AmountAdjustedAdapter*)A_0, A_1);
         return A_0;
     }
 

@@ -13,7 +13,7 @@ internal partial class Module1
     // The first word of the adapter holds the GCHandle as a 32-bit value. Replacing Target keeps
     // the same handle, so native code that holds the adapter sees the new delegate without being
     // re-registered. The handle must not be freed yet.
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -31,7 +31,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe StoredValueCardAdapter* SetStoredValueCardEventTarget(StoredValueCardAdapter* handle, CommerceListener2ConverterHandleStoredValueCardEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -46,7 +46,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe StatusAdapter* SetStatusEventTarget(StatusAdapter* handle, CommerceListener2ConverterHandleStatusDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -61,7 +61,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe ReconciliationsListAdapter* SetReconciliationsListEventTarget(ReconciliationsListAdapter* handle, CommerceListener2ConverterHandleReconciliationsListEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -76,7 +76,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe ReconciliationAdapter* SetReconciliationEventTarget(ReconciliationAdapter* handle, CommerceListener2ConverterHandleReconciliationEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -91,7 +91,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe ReceiptDeliveryAdapter* SetReceiptDeliveryMethodEventTarget(ReceiptDeliveryAdapter* handle, CommerceListener2ConverterHandleReceiptDeliveryMethodEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -106,7 +106,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe PrintAdapter* SetPrintEventTarget(PrintAdapter* handle, CommerceListener2ConverterHandlePrintEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -121,7 +121,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe PaymentCompletedAdapter* SetPaymentCompletedEventTarget(PaymentCompletedAdapter* handle, CommerceListener2ConverterHandlePaymentCompletedEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -136,7 +136,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe NotificationAdapter* SetNotificationEventTarget(NotificationAdapter* handle, CommerceListener2ConverterHandleNotificationEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -151,7 +151,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe LoyaltyAdapter* SetLoyaltyReceivedEventTarget(LoyaltyAdapter* handle, CommerceListener2ConverterHandleLoyaltyReceivedEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -166,7 +166,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe HostFinalizeAdapter* SetHostFinalizeTransactionEventTarget(HostFinalizeAdapter* handle, CommerceListener2ConverterHandleHostFinalizeTransactionEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -181,7 +181,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe HostAuthorizationAdapter* SetHostAuthorizationEventTarget(HostAuthorizationAdapter* handle, CommerceListener2ConverterHandleHostAuthorizationEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -196,7 +196,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe DeviceManagementAdapter* SetDeviceManagementEventTarget(DeviceManagementAdapter* handle, CommerceListener2ConverterHandleDeviceManagementEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -211,7 +211,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe CommerceAdapter* SetCommerceEventTarget(CommerceAdapter* handle, CommerceListener2ConverterHandleCommerceEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -226,7 +226,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe CardInformationAdapter* SetCardInformationReceivedEventTarget(CardInformationAdapter* handle, CommerceListener2ConverterHandleCardInformationReceivedEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -241,7 +241,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe BasketAdapter* SetBasketEventTarget(BasketAdapter* handle, CommerceListener2ConverterHandleBasketEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -256,7 +256,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe BasketAdjustedAdapter* SetBasketAdjustedEventTarget(BasketAdjustedAdapter* handle, CommerceListener2ConverterHandleBasketAdjustedEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -271,7 +271,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe AmountAdjustedAdapter* SetAmountAdjustedEventTarget(AmountAdjustedAdapter* handle, CommerceListener2ConverterHandleAmountAdjustedEventDelegate target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -289,7 +289,7 @@ internal partial class Module1
   [SecuritySafeCritical]
   internal static unsafe CommerceListener2Converter GetCommerceListener(CommerceListenerHandle* handle)
   {
-    return (CommerceListener2Converter) ((GCHandle) (IntPtr) *(int*) handle).Target;
+    return (CommerceListener2Converter) ((GCHandle) (IntPtr) (*(int*) handle)).Target;
   }
 
   /// <summary>
@@ -300,7 +300,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe CommerceListenerHandle* SetCommerceListener(CommerceListenerHandle* handle, CommerceListener2Converter target)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Target = (object) target;
     return handle;
   }
@@ -372,7 +372,7 @@ internal partial class Module1
   /// starts at offset 0. When the flag is zero the result is an empty nullable, and the payload is
   /// never read.
   /// </summary>
-  internal static unsafe PsdkDeviceInformation? WrapDeviceInformation(std.OptionalDeviceInformation* native) => *(byte*) ((IntPtr) native + 216) != (byte) 0 ? new PsdkDeviceInformation?((PsdkDeviceInformation) (fenlezo.PsdkDeviceInformation*) native) : new PsdkDeviceInformation?();
+  internal static unsafe PsdkDeviceInformation? WrapDeviceInformation(std.OptionalDeviceInformation* native) => *(byte*) ((IntPtr) native + 216) != (byte) 0 ? new PsdkDeviceInformation?(PsdkDeviceInformation.op_Implicit((fenlezo.PsdkDeviceInformation*) native)) : new PsdkDeviceInformation?();
 
   internal static unsafe void DestroyDeviceInformation(fenlezo.PsdkDeviceInformation* _Obj) => DestructDeviceInformation(_Obj);
 
@@ -549,7 +549,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeEventHandle1(CurrentStatusAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -558,7 +558,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeEventHandle2(ConnectionIdAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -567,7 +567,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeEventHandle3(EventHandle3* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -576,7 +576,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeEventHandle4(EventHandle4* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -585,7 +585,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeEventHandle5(ConnectionCallbackAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -594,7 +594,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeEventHandle6(ConnectionInterfaceSlot* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -603,7 +603,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeEventHandle7(EventHandle7* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -612,7 +612,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeEventHandle8(EventHandle8* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -625,7 +625,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeTransactionEventHandle(TransactionAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -634,7 +634,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeStoredValueCardEventHandle(StoredValueCardAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -643,7 +643,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeStatusEventHandle(StatusAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -652,7 +652,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeReconciliationsListEventHandle(ReconciliationsListAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -661,7 +661,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeReconciliationEventHandle(ReconciliationAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -670,7 +670,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeReceiptDeliveryMethodEventHandle(ReceiptDeliveryAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -679,7 +679,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreePrintEventHandle(PrintAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -688,7 +688,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreePaymentCompletedEventHandle(PaymentCompletedAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -697,7 +697,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeNotificationEventHandle(NotificationAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -706,7 +706,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeLoyaltyReceivedEventHandle(LoyaltyAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -715,7 +715,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeHostFinalizeTransactionEventHandle(HostFinalizeAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -724,7 +724,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeHostAuthorizationEventHandle(HostAuthorizationAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -733,7 +733,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeDeviceManagementEventHandle(DeviceManagementAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -742,7 +742,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeCommerceEventHandle(CommerceAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -751,7 +751,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeCardInformationReceivedEventHandle(CardInformationAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -760,7 +760,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeBasketEventHandle(BasketAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -769,7 +769,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeBasketAdjustedEventHandle(BasketAdjustedAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -778,7 +778,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeAmountAdjustedEventHandle(AmountAdjustedAdapter* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }
@@ -791,7 +791,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void FreeCommerceListenerHandle(CommerceListenerHandle* handle)
   {
-    GCHandle gcHandle = (GCHandle) (IntPtr) *(int*) handle;
+    GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
     *(int*) handle = 0;
   }

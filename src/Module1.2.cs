@@ -743,20 +743,20 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Stores _right through ctx and returns a so assignments can be chained.
+	/// Stores _right through SetAccessibilityHandleTarget and returns a so assignments can be chained.
 	/// </summary>
 	unsafe internal static ListenerHandleHolder* SetAccessibilityDelegate(ListenerHandleHolder* a, FenleZo.AccessibilityListenerConverterHandleEventDelegate _right)
 	{
-		ctx(a, _right);
+		SetAccessibilityHandleTarget((GCHandleHolder*)a, _right);
 		return a;
 	}
 
 	/// <summary>
-	/// Returns a after SetAccessibilityListener2 has stored _right, which allows chaining.
+	/// Returns a after SetAccessibilityListenerConverter has stored _right, which allows chaining.
 	/// </summary>
 	unsafe internal static ListenerConverterHolder2* SetAccessibilityListener(ListenerConverterHolder2* a, FenleZo.AccessibilityListenerConverter _right)
 	{
-		SetAccessibilityListener2(a, _right);
+		SetAccessibilityListenerConverter((GCHandleWrapper*)a, _right);
 		return a;
 	}
 

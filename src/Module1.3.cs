@@ -387,11 +387,11 @@ internal partial class Module1
             // below the start. Larger requests go to cmk before any allocation.
             if (_Newcapacity > 13421772)
             {
-                cmk();
+                ThrowVectorLengthError();
             }
             // last starts equal to first, so the new list holds no elements. end is first +
             // capacity * 320 bytes, e.g. capacity 3 gives first + 960.
-            fenlezo.Merchant* ptr = AllocateMerchants((std.MerchantAllocator*)target, _Newcapacity);
+            fenlezo.Merchant* ptr = (fenlezo.Merchant*)AllocateAligned(MaxMerchantAllocation(_Newcapacity));
             *(int*)target = (int)ptr;
             *((int*)target + 1) = (int)ptr;
             *((int*)target + 2) = (int)(_Newcapacity * 320 + (int)ptr);
@@ -480,10 +480,10 @@ internal partial class Module1
             // allocation.
             if (_Newcapacity > 37025580)
             {
-                cmv();
+                ThrowVectorLengthError();
             }
             // end is first + capacity * 116, e.g. capacity 2 gives first + 232.
-            fenlezo.Acquirer* ptr = AllocateAcquirers((std.AcquirerAllocator*)target, _Newcapacity);
+            fenlezo.Acquirer* ptr = (fenlezo.Acquirer*)AllocateAligned(MaxAcquirerAllocation(_Newcapacity));
             *(int*)target = (int)ptr;
             *((int*)target + 1) = (int)ptr;
             *((int*)target + 2) = (int)(_Newcapacity * 116 + (int)ptr);
@@ -1120,24 +1120,24 @@ internal partial class Module1
         return (FenleZo.AccessibilityListenerConverterHandleEventDelegate)gchandle.Target;
     }
     /// <summary>
-    /// The delegate is stored through ctx, and target is returned for chaining.
+    /// The delegate is stored through SetAccessibilityHandleTarget, and target is returned for chaining.
     /// </summary>
     internal unsafe static msclr.ListenerHandleHolder* SetListenerDelegate(
         msclr.ListenerHandleHolder* target,
         FenleZo.AccessibilityListenerConverterHandleEventDelegate _right)
     {
-        ctx(target, _right);
+        SetAccessibilityHandleTarget((GCHandleHolder*)target, _right);
         return target;
     }
     /// <summary>
-    /// The converter is stored through SetAccessibilityListener2, and target is returned for
+    /// The converter is stored through SetAccessibilityListenerConverter, and target is returned for
     /// chaining.
     /// </summary>
     internal unsafe static msclr.ListenerConverterHolder2* InitListenerConverterHolder(
         msclr.ListenerConverterHolder2* target,
         FenleZo.AccessibilityListenerConverter _right)
     {
-        SetAccessibilityListener2(target, _right);
+        SetAccessibilityListenerConverter((GCHandleWrapper*)target, _right);
         return target;
     }
     internal unsafe static std.ya* ClearYaValue(
@@ -1205,7 +1205,7 @@ internal partial class Module1
             // it go to cuf before any allocation.
             if (_Newcapacity > 0x7FFFFFFFu)
             {
-                cuf();
+                ThrowVectorLengthError();
             }
             void* ptr;
             // Requests of 4096 bytes or more take the aligned path, and smaller ones use plain

@@ -75,7 +75,7 @@ internal static std.AgaNodeSet* AsNativeAgbHeader(std.AaxHandle* a) { return (st
 /// must be released before the delete, because the delete takes the slot with it.
 /// </summary>
 internal static void ReleaseListNode(std.NativeYdHandle* a,std.AefNode* _Pnode) { uint _Value;  std.KeyNextAddress* _S=(std.KeyNextAddress*)( ((sbyte*)_Pnode) + 8 );
-_Value=(uint)( *(int*)( ((sbyte*)_S) + 4 + 4) ); if( _Value != 0u ) { ReleaseNodeValue(_Value); }
+_Value=(uint)( *(int*)( ((sbyte*)_S) + 4 + 4) ); if( _Value != 0u ) { bpa(_Value); }
 delete((void*)( _Pnode ),20u); }
 internal static std.XqAllocator* AsNativeAehHeader(std.XqCastB* a) { return (std.XqAllocator*)( a ); }
 internal static std.NodeIteratorRef** GetSecondQgPointerSlot(std.QgPointers* a) { return (std.NodeIteratorRef**)( ((sbyte*)a) + 8 ); }
@@ -259,7 +259,7 @@ internal static std.XqAllocator* AsNativeAehHeaderAlt(std.QgPointers* a) { retur
 /// The move runs through the vector's own allocator so that the destination elements are built the
 /// same way the vector builds them. Source and destination must not overlap.
 /// </summary>
-internal static void MoveRangeToDestination(std.NativeXqHandle* a,std.NodeIteratorRef* _First,std.NodeIteratorRef* _Last,std.NodeIteratorRef* _Dest) { UninitializedMoveRange(_First,_Last,_Dest,(std.XqAllocator*)( a )); }
+internal static void MoveRangeToDestination(std.NativeXqHandle* a,std.NodeIteratorRef* _First,std.NodeIteratorRef* _Last,std.NodeIteratorRef* _Dest) { memmove(_Dest,_First,(uint)((byte*)_Last-(byte*)_First)); }
 /// <summary>
 /// The byte size is the count times 4. A count above 1073741823 would overflow that multiply, so
 /// the size is forced to uint.MaxValue and the allocation is expected to fail rather than return a
@@ -278,7 +278,7 @@ return (std.NodeIteratorRef*)p; }
 /// </summary>
 internal static std.NodeIteratorRef* InitializeNodeIterator(std.NodeIteratorRef* a,std.AejNode* _Pnode,std.NodeListB* _Plist) { *(int*)a=(int)_Pnode;return a; }
 internal static std.XqAllocator* AsNativeAehHeaderAltTwo(std.XqCastB* a) { return (std.XqAllocator*)( a ); }
-internal static void MoveRangeToDestinationWithTag(std.NativeXqHandle* a,std.NodeIteratorRef* _First,std.NodeIteratorRef* _Last,std.NodeIteratorRef* _Dest,std.AllocatorTag tag) { UninitializedMoveRange(_First,_Last,_Dest,(std.XqAllocator*)( a )); }
+internal static void MoveRangeToDestinationWithTag(std.NativeXqHandle* a,std.NodeIteratorRef* _First,std.NodeIteratorRef* _Last,std.NodeIteratorRef* _Dest,std.AllocatorTag tag) { memmove(_Dest,_First,(uint)((byte*)_Last-(byte*)_First)); }
 internal static std.QfHandle* InitializeQfIterator(std.QfHandle* a,std.AejNode* _Pnode,std.NodeListB* _Plist) { *(int*)( a )=(int)_Pnode;return a; }
 /// <summary>
 /// FNV-1a over raw bytes: it starts from the standard offset basis, and for each byte it XORs first
@@ -350,7 +350,7 @@ internal static void CopyOptionalDecimal(std.DecimalHolder* a,std.DecimalHolder*
 /// Same rule for an optional string: the copy and the flag are set only when the source flag at
 /// byte 24 is nonzero, and an empty source leaves the destination untouched.
 /// </summary>
-internal static void CopyOptionalCo(std.QuHandle* a,std.QuHandle* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { AssignNativeString((std.NativeString*)a,(std.NativeString*)( _Right ));*(sbyte*)( ((sbyte*)a) + 24 )=1; } }
+internal static void CopyOptionalCo(std.QuHandle* a,std.QuHandle* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { CopyNativeString((std.NativeString*)a,(std.NativeString*)( _Right ));*(sbyte*)( ((sbyte*)a) + 24 )=1; } }
 /// <summary>
 /// Layout is a value byte at offset 0 and a has-value byte at offset 1. Any nonzero value byte
 /// reads as true.

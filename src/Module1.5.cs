@@ -535,7 +535,7 @@ internal partial class Module1
             std.FloatHandle* _Target = (std.FloatHandle*)(native);
             // The payload is copied before the target flag is set, so the target is never flagged
             // as holding a value it does not yet contain.
-            CopyFloatHandle(_Target, (std.FloatHandle*)(_Right));
+            CopyDictionary(_Target, (std.FloatHandle*)(_Right));
             *((byte*)native + 32) = 1;
         }
     }
@@ -592,28 +592,28 @@ internal partial class Module1
             return null;
         // Converted through an explicit operator that takes the payload pointer, which starts at
         // offset 0 of the holder.
-        return (HostPaymentContext)(fenlezo.HostPaymentContext*)native;
+        return HostPaymentContext.op_Implicit((fenlezo.HostPaymentContext*)native);
     }
 
     internal unsafe static HostPaymentData? ReadHostPaymentDataOrNull(std.HostPaymentDataHolder* native)
     {
         if (*((byte*)native + 584) == 0)
             return null;
-        return (HostPaymentData)(fenlezo.HostPaymentData*)native;
+        return HostPaymentData.op_Implicit((fenlezo.HostPaymentData*)native);
     }
 
     internal unsafe static HostSalesData? ReadHostSalesDataOrNull(std.HostSalesDataHolder* native)
     {
         if (*((byte*)native + 204) == 0)
             return null;
-        return (HostSalesData)(fenlezo.HostSalesData*)native;
+        return HostSalesData.op_Implicit((fenlezo.HostSalesData*)native);
     }
 
     internal unsafe static HostTransaction? ReadHostTransactionOrNull(std.HostTransactionHolder* native)
     {
         if (*((byte*)native + 372) == 0)
             return null;
-        return (HostTransaction)(fenlezo.HostTransaction*)native;
+        return HostTransaction.op_Implicit((fenlezo.HostTransaction*)native);
     }
 
     internal unsafe static fenlezo.HostFinalizeTransactionEvent* HostFinalizeTransactionEventNative(std.NativeBufferNy* a)

@@ -134,7 +134,7 @@ internal partial class Module1
 
     internal unsafe static global::FenleZo.BasketAdjustedEvent WrapBasketAdjustedEvent(global::std.ng* native)
     {
-        return (!(*(int*)native != 0)) ? null : new global::FenleZo.BasketAdjustedEvent(native);
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.BasketAdjustedEvent((global::std.NativeBufferNg*)native);
     }
 
     internal unsafe static global::FenleZo.BasketEvent WrapBasketEvent(global::std.NativeBufferNj* native)
@@ -280,7 +280,7 @@ internal partial class Module1
         {
             do
             {
-                global::FenleZo.Acquirer value = ptr;
+                global::FenleZo.Acquirer value = global::FenleZo.Acquirer.op_Implicit(ptr);
                 result.Add(value);
                 // The stride must match the native Acquirer size, or later elements are read from
                 // the wrong offsets.
@@ -308,7 +308,7 @@ internal partial class Module1
         {
             do
             {
-                global::FenleZo.Merchant value = ptr;
+                global::FenleZo.Merchant value = global::FenleZo.Merchant.op_Implicit(ptr);
                 result.Add(value);
                 ptr = (global::fenlezo.Merchant*)((byte*)ptr + 320);
             }
@@ -430,7 +430,7 @@ internal partial class Module1
     {
         if (*((byte*)_Right + 12) != 0)
         {
-            hrk((global::std.CoVectorBase*)_Left, (global::std.CoVectorBase*)_Right);
+            MoveXuFrom((global::std.DynamicBuffer*)_Left, (global::std.DynamicBuffer*)_Right);
             *((sbyte*)_Left + 12) = 1;
         }
     }
@@ -461,7 +461,7 @@ internal partial class Module1
     {
         if (*((byte*)_Right + 12) != 0)
         {
-            ecj((global::std.DynamicBuffer*)_Left, (global::std.DynamicBuffer*)_Right);
+            CopyDynamicBuffer((global::std.DynamicBuffer*)_Left, (global::std.DynamicBuffer*)_Right);
             *((sbyte*)_Left + 12) = 1;
         }
     }
@@ -474,7 +474,7 @@ internal partial class Module1
     {
         if (*((byte*)_Right + 12) != 0)
         {
-            dur((global::std.CoVectorBase*)_Left, (global::std.CoVectorBase*)_Right);
+            CopyCoVector((global::std.CoVectorBase*)_Left, (global::std.CoVectorBase*)_Right);
             *((sbyte*)_Left + 12) = 1;
         }
     }
@@ -987,7 +987,7 @@ internal partial class Module1
     {
         *(int*)_Filled = 0;
         *(int*)((byte*)_Filled + 4) = 0;
-        *(int*)_Filled = (int)fhm((global::std.AejHolder*)_Filled, null, null);
+        *(int*)_Filled = (int)AllocateHeadNode((global::std.AejHolder*)_Filled, null, null);
         return _Filled;
     }
 

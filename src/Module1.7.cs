@@ -119,7 +119,7 @@ internal partial class Module1 {
         uint temp = (uint)(((int*)self)[1]);
         if (((int*)self)[2] != (int)temp) return AppendXeValue(self, value);
         int temp2 = (int)temp;
-        return exi(self, temp2, value);
+        return (std.MvElement*)exa((std.MsVectorBase*)self, temp2, (std.MsElement*)value);
     }
     /// <summary>
     /// This is the same in-place move as AppendXdValue, using 8-byte elements. The caller must make
@@ -151,7 +151,7 @@ internal partial class Module1 {
         uint temp = (uint)(((int*)self)[1]);
         if (((int*)self)[2] != (int)temp) return AppendXfValue(self, value);
         int temp2 = (int)temp;
-        return exq(self, temp2, value);
+        return (std.EntryPair*)exa((std.MsVectorBase*)self, temp2, (std.MsElement*)value);
     }
     /// <summary>
     /// This is the same in-place move as AppendXdValue, using 8-byte elements. The caller must make
@@ -184,9 +184,9 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe fenlezo.KeyedEntryPromptOption* InsertXgValue(std.KeyedPromptVectorBase* self, fenlezo.KeyedEntryPromptOption* value) {
         uint temp = (uint)(((int*)self)[1]);
-        if (((int*)self)[2] != (int)temp) return dym(self, value);
+        if (((int*)self)[2] != (int)temp) return (fenlezo.KeyedEntryPromptOption*)eci((std.DynamicBuffer*)self, (fenlezo.PresentationMethod*)value);
         int temp2 = (int)temp;
-        return exy(self, temp2, value);
+        return (fenlezo.KeyedEntryPromptOption*)eyt((std.DynamicBuffer*)self, temp2, (fenlezo.PresentationMethod*)value);
     }
     internal static unsafe std.KeyedPromptVectorBase* MoveXgFrom(std.KeyedPromptVectorBase* self, std.KeyedPromptVectorBase* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
     internal static unsafe std.KeyedPromptVectorBase* ResetXg(std.KeyedPromptVectorBase* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
@@ -201,7 +201,7 @@ internal partial class Module1 {
         uint temp = (uint)(((int*)self)[1]);
         if (((int*)self)[2] != (int)temp) return AppendXhValue(self, value);
         int temp2 = (int)temp;
-        return eyg(self, temp2, value);
+        return (std.BufferItemValue*)exa((std.MsVectorBase*)self, temp2, (std.MsElement*)value);
     }
     /// <summary>
     /// This is the same in-place move as AppendXdValue, using 8-byte elements. The caller must make
@@ -276,7 +276,7 @@ internal partial class Module1 {
     internal static unsafe std.XrHandle* InitXrFromHash(std.XrHandle* self, std.AhpHandle* allocator) {
         *(int*)self = 0;
         ((int*)self)[1] = 0;
-        *(int*)self = fhm((std.AejHolder*)self, 0, 0);
+        *(int*)self = (int)AllocateHeadNode((std.AejHolder*)self, null, null);
         return self;
     }
     /// <summary>
@@ -303,7 +303,7 @@ internal partial class Module1 {
     /// Both handles are reinterpreted as FloatVector and the copy is done by ekg. Self is returned
     /// so calls can be chained.
     /// </summary>
-    internal static unsafe std.QxHandle* CopyQxFrom(std.QxHandle* self, std.QxHandle* other) { std.FloatVector* temp1 = (std.FloatVector*)self; std.FloatVector* temp2 = (std.FloatVector*)other; ekg(temp1, temp2); return self; }
+    internal static unsafe std.QxHandle* CopyQxFrom(std.QxHandle* self, std.QxHandle* other) { std.FloatVector* temp1 = (std.FloatVector*)self; std.FloatVector* temp2 = (std.FloatVector*)other; CopyDictionary((std.FloatHandle*)temp1, (std.FloatHandle*)temp2); return self; }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool HasTokenizationFlag(std.TokenizationHolder* self) { return ((byte*)self)[4] != 0; }
     internal static unsafe fenlezo.TokenizationMethod* ReadTokenizationMethod(std.TokenizationHolder* self) { return (fenlezo.TokenizationMethod*)self; }

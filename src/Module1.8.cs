@@ -590,11 +590,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Passes the range and the holder, viewed as the allocator, on to DeallocateNonZeroRange.
+	/// Passes the range and the holder, viewed as the allocator, on to ReleaseOhRange.
 	/// </summary>
 	internal static unsafe void AssignRangeAgn(std.NativeAgnHandle* handle, std.BoolFlag* _First, std.BoolFlag* _Last)
 	{
-		DeallocateNonZeroRange(_First, _Last, (std.AkcHandle*)handle);
+		ReleaseOhRange(_First, _Last, (std.AkcHandle*)handle, default);
 	}
 
 	/// <summary>
@@ -782,7 +782,7 @@ internal partial class Module1
 	{
 		*(int*)list = 0;
 		*(int*)((byte*)list + 4) = 0;
-		*(int*)list = (int)fua((std.AemHolder*)list, null, null);
+		*(int*)list = (int)AllocateHeadNode((std.AejHolder*)list, null, null);
 		return list;
 	}
 
@@ -798,7 +798,7 @@ internal partial class Module1
 	internal static unsafe void ClearQyAndFree(std.FloatVector* vector)
 	{
 		ctp((std.XtList*)((byte*)vector + 4));
-		emj(vector, 8u);
+		cwl((std.FloatHandle*)vector, 8u);
 	}
 
 	/// <summary>
@@ -990,9 +990,9 @@ internal partial class Module1
 			// bits.
 			if (_Newcapacity > 1073741823u)
 			{
-				enq();
+				ThrowVectorLengthError();
 			}
-			enw(vector, _Newcapacity);
+			ReallocateVector((std.NativeXqHandle*)vector, _Newcapacity);
 		}
 	}
 
@@ -1114,7 +1114,7 @@ internal partial class Module1
 		// before any allocation.
 		if (_Newcapacity > 1073741823u)
 		{
-			enq();
+			ThrowVectorLengthError();
 		}
 		// After this call, first and last both point at the start of the buffer, so the size is 0.
 		// The end of capacity is set _Newcapacity * 4 bytes further on.
@@ -1233,7 +1233,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void MoveRangeXs(std.IntVector* vector, std.QeNode* _First, std.QeNode* _Last, std.QeNode* _Dest)
 	{
-		fae(_First, _Last, _Dest, (std.AelAllocator*)vector);
+		memmove(_Dest, _First, (uint)((byte*)_Last - (byte*)_First));
 	}
 
 	/// <summary>

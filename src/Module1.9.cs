@@ -19,7 +19,7 @@ internal partial class Module1 {
 
     internal static unsafe void CopyRangeToAllocator(IntVector* self, QeNode* _First, QeNode* _Last, QeNode* _Dest, AllocatorTag tag) {
         // The IntVector is passed as the allocator itself, and the tag argument is not used.
-        UninitializedCopyNodes(_First, _Last, _Dest, (AelAllocator*)self);
+        memmove(_Dest, _First, (uint)((byte*)_Last - (byte*)_First));
     }
 
     internal static unsafe DecimalHolder* ForwardDecimalPointer(DecimalHolder* _Arg) {
@@ -281,7 +281,7 @@ internal partial class Module1 {
         IList<DynamicCurrencyConversion> list2 = new List<DynamicCurrencyConversion>();
         while (src != ptr) {
             // The implicit conversion builds the managed item from the native record at src.
-            DynamicCurrencyConversion item = src;
+            DynamicCurrencyConversion item = DynamicCurrencyConversion.op_Implicit(src);
             list2.Add(item);
             // Each native currency conversion record is 192 bytes. A different stride would
             // misalign every item after the first.
@@ -297,7 +297,7 @@ internal partial class Module1 {
         IList<PaymentOperationHistory> list2 = new List<PaymentOperationHistory>();
         while (src != ptr) {
             // The implicit conversion builds the managed history from the native record at src.
-            PaymentOperationHistory item = src;
+            PaymentOperationHistory item = PaymentOperationHistory.op_Implicit(src);
             list2.Add(item);
             // Each native history record is 64 bytes.
             src = (fenlezo.PaymentOperationHistory*)((long)src + 64L);
@@ -552,7 +552,7 @@ internal partial class Module1 {
 
     internal static unsafe CoVectorBase* AssignWmFromUd(NativeUdValue* self, CoVectorBase* source) {
         // This moves the vector, so source gives up its contents. The flag is at offset 12.
-        MoveCoVector((CoVectorBase*)self, source);
+        MoveXuFrom((DynamicBuffer*)self, (DynamicBuffer*)source);
         *(sbyte*)((long)self + 12L) = 1;
         return (CoVectorBase*)self;
     }
@@ -682,7 +682,7 @@ internal partial class Module1 {
                 // are freed. An empty range (_First == _Last) is rejected by the check above
                 // before the loop starts.
                 if (ptr2 != null) {
-                    FreeNativeMemory((uint)ptr2);
+                    bpa((uint)ptr2);
                 }
             }
         }
@@ -695,7 +695,7 @@ internal partial class Module1 {
             for (NativeBufferOj* ptr = (NativeBufferOj*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (NativeBufferOj*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    FreeNativeMemory((uint)ptr2);
+                    bpa((uint)ptr2);
                 }
             }
         }
@@ -708,7 +708,7 @@ internal partial class Module1 {
             for (BufferHandle* ptr = (BufferHandle*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (BufferHandle*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    FreeNativeMemory((uint)ptr2);
+                    bpa((uint)ptr2);
                 }
             }
         }
@@ -721,7 +721,7 @@ internal partial class Module1 {
             for (NativeBufferOa* ptr = (NativeBufferOa*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (NativeBufferOa*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    FreeNativeMemory((uint)ptr2);
+                    bpa((uint)ptr2);
                 }
             }
         }
@@ -734,7 +734,7 @@ internal partial class Module1 {
             for (ItemPointer* ptr = (ItemPointer*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (ItemPointer*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    FreeNativeMemory((uint)ptr2);
+                    bpa((uint)ptr2);
                 }
             }
         }
@@ -747,7 +747,7 @@ internal partial class Module1 {
             for (MtHandle* ptr = (MtHandle*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (MtHandle*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    FreeNativeMemory((uint)ptr2);
+                    bpa((uint)ptr2);
                 }
             }
         }
@@ -760,7 +760,7 @@ internal partial class Module1 {
             for (MsElement* ptr = (MsElement*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (MsElement*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    FreeNativeMemory((uint)ptr2);
+                    bpa((uint)ptr2);
                 }
             }
         }
@@ -773,7 +773,7 @@ internal partial class Module1 {
             for (MvElement* ptr = (MvElement*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (MvElement*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    FreeNativeMemory((uint)ptr2);
+                    bpa((uint)ptr2);
                 }
             }
         }
@@ -786,7 +786,7 @@ internal partial class Module1 {
             for (EntryPair* ptr = (EntryPair*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (EntryPair*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    FreeNativeMemory((uint)ptr2);
+                    bpa((uint)ptr2);
                 }
             }
         }
@@ -802,7 +802,7 @@ internal partial class Module1 {
             for (BufferItemValue* ptr = (BufferItemValue*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (BufferItemValue*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    FreeNativeMemory((uint)ptr2);
+                    bpa((uint)ptr2);
                 }
             }
         }
@@ -853,7 +853,7 @@ internal partial class Module1 {
     internal static unsafe AejHolder* InitWithHashResult(AejHolder* self, PaymentNodeAllocator* _Al) {
         *(int*)self = 0;
         *(int*)((long)self + 4L) = 0;
-        *(int*)self = (int)AllocateHeadNode(self, 0, 0);
+        *(int*)self = (int)AllocateHeadNode(self, null, null);
         return self;
     }
 
@@ -877,7 +877,7 @@ internal partial class Module1 {
             for (LhElement* ptr = (LhElement*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (LhElement*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    FreeNativeMemory((uint)ptr2);
+                    bpa((uint)ptr2);
                 }
             }
         }

@@ -191,7 +191,7 @@ internal partial class Module1
 
 	internal unsafe static FenleZo.Decimal ConvertDecimal(fenlezo.Decimal* value)
 	{
-		return value;
+		return FenleZo.Decimal.op_Implicit(value);
 	}
 
 	/// <summary>
@@ -213,12 +213,12 @@ internal partial class Module1
 
 	internal unsafe static void FreePointer(PointerHolder* a)
 	{
-		hbx((sbyte*)(*(int*)a));
+		delete((sbyte*)(*(int*)a));
 	}
 
 	internal unsafe static PointerHolder* AllocatePointer(PointerHolder* a, uint _size)
 	{
-		*(int*)a = (int)hbq(_size);
+		*(int*)a = (int)@new(_size);
 		return a;
 	}
 
@@ -230,7 +230,7 @@ internal partial class Module1
 
 	internal unsafe static void FreeWideBuffer(WidePointerHolder* a)
 	{
-		hbx((char*)(*(int*)a));
+		delete((char*)(*(int*)a));
 	}
 
 	/// <summary>
@@ -248,7 +248,7 @@ internal partial class Module1
 		{
 			num = uint.MaxValue;
 		}
-		*(int*)a = (int)hbq(num);
+		*(int*)a = (int)@new(num);
 		return a;
 	}
 
@@ -736,10 +736,10 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void BindAccessibilityListener(FenleZo.AccessibilityListenerAdapter* a, FenleZo.AccessibilityListenerConverter converter)
 	{
-		SetAccessibilityListener2((ListenerConverterHolder2*)((byte*)a + 4), converter);
+		SetAccessibilityListenerConverter((GCHandleWrapper*)((byte*)a + 4), converter);
 		var value = new FenleZo.AccessibilityListenerConverterHandleEventDelegate(converter.handleEvent);
 		var holder = (ListenerHandleHolder*)((byte*)a + 8);
-		ctx(holder, value);
+		SetAccessibilityHandleTarget((GCHandleHolder*)holder, value);
 
 		var d = Marshal.GetFunctionPointerForDelegate<FenleZo.AccessibilityListenerConverterHandleEventDelegate>(ResolveListenerDelegate((GCHandleHolder*)holder));
 		*(int*)((byte*)a + 12) = (int)d.ToPointer();
@@ -775,12 +775,12 @@ internal partial class Module1
 
 	internal unsafe static FenleZo.DynamicCurrencyConversion ConvertDynamicCurrency(fenlezo.DynamicCurrencyConversion* value)
 	{
-		return value;
+		return FenleZo.DynamicCurrencyConversion.op_Implicit(value);
 	}
 
 	internal unsafe static FenleZo.PaymentOperationHistory ConvertPaymentHistory(fenlezo.PaymentOperationHistory* value)
 	{
-		return value;
+		return FenleZo.PaymentOperationHistory.op_Implicit(value);
 	}
 
 	/// <summary>
@@ -982,7 +982,7 @@ internal partial class Module1
 
 	internal unsafe static FenleZo.HostPaymentContext ConvertHostPaymentContext(fenlezo.HostPaymentContext* value)
 	{
-		return value;
+		return FenleZo.HostPaymentContext.op_Implicit(value);
 	}
 
 	/// <summary>
@@ -1038,17 +1038,17 @@ internal partial class Module1
 
 	internal unsafe static FenleZo.HostPaymentData ConvertHostPaymentData(fenlezo.HostPaymentData* value)
 	{
-		return value;
+		return FenleZo.HostPaymentData.op_Implicit(value);
 	}
 
 	internal unsafe static FenleZo.HostSalesData ConvertHostSalesData(fenlezo.HostSalesData* value)
 	{
-		return value;
+		return FenleZo.HostSalesData.op_Implicit(value);
 	}
 
 	internal unsafe static FenleZo.HostTransaction ConvertHostTransaction(fenlezo.HostTransaction* value)
 	{
-		return value;
+		return FenleZo.HostTransaction.op_Implicit(value);
 	}
 
 	/// <summary>
@@ -1351,7 +1351,7 @@ internal partial class Module1
 
 	internal unsafe static FenleZo.Acquirer ConvertAcquirer(fenlezo.Acquirer* value)
 	{
-		return value;
+		return FenleZo.Acquirer.op_Implicit(value);
 	}
 
 	internal unsafe static void ReleaseMerchant(fenlezo.Merchant* a)
@@ -1361,12 +1361,12 @@ internal partial class Module1
 
 	internal unsafe static FenleZo.Merchant ConvertMerchant(fenlezo.Merchant* value)
 	{
-		return value;
+		return FenleZo.Merchant.op_Implicit(value);
 	}
 
 	internal unsafe static FenleZo.PsdkDeviceInformation ConvertDeviceInformation(fenlezo.PsdkDeviceInformation* value)
 	{
-		return value;
+		return FenleZo.PsdkDeviceInformation.op_Implicit(value);
 	}
 
 	internal unsafe static void ReleaseDevice(fenlezo.Device* a)

@@ -40,7 +40,7 @@ internal unsafe delegate void CommerceListener2ConverterHandleAmountAdjustedEven
 /// Unlike most siblings, this and the host authorization delegate take named native event structs
 /// rather than numbered buffers; keep the struct types in step with the native layout.
 /// </summary>
-internal unsafe delegate void CommerceListener2ConverterHandleBasketAdjustedEventDelegate(std.NativeBasketAdjustedEvent* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleBasketAdjustedEventDelegate(std.NativeBufferNg* @event);
 internal unsafe delegate void CommerceListener2ConverterHandleBasketEventDelegate(std.NativeBufferNj* @event);
 internal unsafe delegate void CommerceListener2ConverterHandleCardInformationReceivedEventDelegate(std.NativeBufferNk* @event);
 internal unsafe delegate void CommerceListener2ConverterHandleCommerceEventDelegate(std.NativeBufferNl* @event);

@@ -14,6 +14,9 @@ public partial class MenuEntryHandle : IDisposable
   /// </summary>
   private unsafe std.IntPair* target_;
 
+  internal unsafe MenuEntryHandle(MenuEntryHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe MenuEntryHandle(std.IntPair* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
   internal unsafe std.IntPair* Target {
     get { return target_; }
   }
@@ -27,7 +30,7 @@ public partial class MenuEntryHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.ReleaseSharedReference(controlBlock);
+        Module1.bpa(controlBlock);
       }
       Module1.delete((void*)target, 8u);
     }

@@ -10,6 +10,9 @@ namespace FenleZo
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
         private std.NativeBufferNc* target_;
+
+        internal unsafe NativeAmountAdjustedEventResponseBase(NativeAmountAdjustedEventResponseBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeAmountAdjustedEventResponseBase(std.NativeBufferNc* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {

@@ -10,6 +10,9 @@ namespace FenleZo
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
         private std.HandleSlot* target_;
+
+        internal unsafe NativeBasketAdjustedEventResponseBase(NativeBasketAdjustedEventResponseBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeBasketAdjustedEventResponseBase(std.HandleSlot* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {

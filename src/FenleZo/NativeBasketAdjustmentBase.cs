@@ -10,6 +10,9 @@ namespace FenleZo
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
         private std.NativeBufferNe* target_;
+
+        internal unsafe NativeBasketAdjustmentBase(NativeBasketAdjustmentBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeBasketAdjustmentBase(std.NativeBufferNe* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {

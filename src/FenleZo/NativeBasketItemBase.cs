@@ -10,6 +10,9 @@ namespace FenleZo
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
         private std.ItemPointer* target_;
+
+        internal unsafe NativeBasketItemBase(NativeBasketItemBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeBasketItemBase(std.ItemPointer* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {

@@ -10,6 +10,9 @@ namespace FenleZo
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
         private std.NativeBufferNk* target_;
+
+        internal unsafe NativeCardInformationReceivedEventBase(NativeCardInformationReceivedEventBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeCardInformationReceivedEventBase(std.NativeBufferNk* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {

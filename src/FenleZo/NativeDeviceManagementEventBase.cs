@@ -10,6 +10,9 @@ namespace FenleZo
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
         private std.NativeBufferNm* target_;
+
+        internal unsafe NativeDeviceManagementEventBase(NativeDeviceManagementEventBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeDeviceManagementEventBase(std.NativeBufferNm* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {

@@ -10,6 +10,9 @@ namespace FenleZo
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
         private std.EntryPair* target_;
+
+        internal unsafe NativeMerchandiseBase(NativeMerchandiseBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeMerchandiseBase(std.EntryPair* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {

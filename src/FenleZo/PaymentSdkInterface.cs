@@ -23,6 +23,82 @@ namespace FenleZo
             target_ = Module1.CopySharedPointer(psdk_value);
         }
 
+        /// <summary>
+        /// Creates the SDK object through the native side.
+        /// </summary>
+        public static unsafe PaymentSdkInterface Create()
+        {
+            long created = 0;
+            NativeSdk.create((std.NativeSdkObject*)&created);
+            var sdk = new PaymentSdkInterface((std.NativeSdkObject*)&created);
+            Module1.ReleaseNativeBufferPy((std.NativeBufferPy*)&created);
+            return sdk;
+        }
+
+        /// <summary>
+        /// Hands the app's listener to the native side, which calls it with each commerce event.
+        /// </summary>
+        public unsafe void AddCommerceListener(CommerceListener2 listener)
+        {
+            var block = Module1.MakeAdapterBlock(168u, Module1.CommerceListenerAdapterVtable);
+            var adapter = Module1.GetCommerceListenerAdapterAt((std.CommerceListenerAdapterControlBlock*)block);
+            Module1.InitCommerceListenerAdapter(adapter, new CommerceListener2Converter(listener));
+            long pointer;
+            Module1.InitializeCommerceListenerAdapterPointer((std.CommerceListenerAdapterPtr*)&pointer, adapter, block);
+            NativeSdk.addCommerceListener(Native, (std.CommerceListenerAdapterPtr*)&pointer);
+            Module1.ReleaseSlot((std.ReleasableSlot*)&pointer);
+        }
+
+        public unsafe TransactionManager GetTransactionManager()
+        {
+            long manager = 0;
+            NativeSdk.getTransactionManager(Native, (std.NativeBufferPk*)&manager);
+            var result = Module1.WrapTransactionManager((std.NativeBufferPk*)&manager);
+            Module1.ReleaseNativeBufferPk((std.NativeBufferPk*)&manager);
+            return result;
+        }
+
+        public unsafe BasketManager GetBasketManager()
+        {
+            long manager = 0;
+            NativeSdk.getBasketManager(Native, (std.NativeBufferPh*)&manager);
+            var result = Module1.WrapBasketManager((std.NativeBufferPh*)&manager);
+            Module1.FreeBufferPh((NativeBufferPh*)&manager);
+            return result;
+        }
+
+        public unsafe ReportManager GetReportManager()
+        {
+            long manager = 0;
+            NativeSdk.getReportManager(Native, (std.NativeBufferPj*)&manager);
+            var result = Module1.WrapReportManager((std.NativeBufferPj*)&manager);
+            Module1.FreeBufferPj((NativeBufferPj*)&manager);
+            return result;
+        }
+
+        public unsafe AccessibilityManager GetAccessibilityManager()
+        {
+            long manager = 0;
+            NativeSdk.getAccessibilityManager(Native, (std.NativeAccessibilityManager*)&manager);
+            var result = Module1.WrapAccessibilityManager((std.NativeAccessibilityManager*)&manager);
+            Module1.ReleaseNativeAccessibilityManager((std.NativeAccessibilityManager*)&manager);
+            return result;
+        }
+
+        /// <summary>
+        /// The native device scanner, or null when the SDK object has none.
+        /// </summary>
+        public unsafe DeviceScannerInterface GetDeviceScanner()
+        {
+            long scanner = 0;
+            NativeSdk.getDeviceScanner(Native, (std.NativeBufferPz*)&scanner);
+            var result = Module1.GetDeviceScannerInterfacePointer((std.NativeBufferPz*)&scanner) == null ? null : new DeviceScannerInterface((std.NativeSdkObject*)&scanner);
+            Module1.FreeBufferPz((NativeBufferPz*)&scanner);
+            return result;
+        }
+
+        private unsafe fenlezo.PaymentSdkInterface* Native => Module1.GetPaymentSdkInterface((NativeBufferPy*)target_);
+
         private unsafe void ReleaseTarget()
         {
             var target = target_;
@@ -31,7 +107,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.ReleaseSharedCount(sharedCount);
+                    Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
             }

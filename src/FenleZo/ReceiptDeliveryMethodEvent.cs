@@ -14,6 +14,9 @@ public partial class ReceiptDeliveryMethodEventHandle : IDisposable
   /// </summary>
   private unsafe std.NativeBufferOg* target_;
 
+  internal unsafe ReceiptDeliveryMethodEventHandle(ReceiptDeliveryMethodEventHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe ReceiptDeliveryMethodEventHandle(std.NativeBufferOg* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
   internal unsafe std.NativeBufferOg* Target {
     get { return target_; }
   }
@@ -27,7 +30,7 @@ public partial class ReceiptDeliveryMethodEventHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.ReleaseSharedReference(controlBlock);
+        Module1.bpa(controlBlock);
       }
       // The size passed here matches the eight-byte block layout read above; changing the layout
       // means changing both.

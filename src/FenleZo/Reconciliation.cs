@@ -13,6 +13,9 @@ public partial class ReconciliationHandle : IDisposable
   /// </summary>
   private unsafe std.NativeBufferOj* target_;
 
+  internal unsafe ReconciliationHandle(ReconciliationHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe ReconciliationHandle(std.NativeBufferOj* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
   internal unsafe std.NativeBufferOj* Target {
     get { return target_; }
   }
@@ -26,7 +29,7 @@ public partial class ReconciliationHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.ReleaseSharedReference(controlBlock);
+        Module1.bpa(controlBlock);
       }
       Module1.delete((void*)target, 8u);
     }

@@ -14,6 +14,9 @@ public partial class ReconciliationEventHandle : IDisposable
   /// </summary>
   private unsafe std.NativeBufferOi* target_;
 
+  internal unsafe ReconciliationEventHandle(ReconciliationEventHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe ReconciliationEventHandle(std.NativeBufferOi* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
   internal unsafe std.NativeBufferOi* Target {
     get { return target_; }
   }
@@ -27,7 +30,7 @@ public partial class ReconciliationEventHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.ReleaseSharedReference(controlBlock);
+        Module1.bpa(controlBlock);
       }
       Module1.delete((void*)target, 8u);
     }

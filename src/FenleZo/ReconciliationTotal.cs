@@ -14,6 +14,9 @@ public partial class ReconciliationTotalHandle : IDisposable
   /// </summary>
   private unsafe std.BoolFlag* target_;
 
+  internal unsafe ReconciliationTotalHandle(ReconciliationTotalHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe ReconciliationTotalHandle(std.BoolFlag* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
   internal unsafe std.BoolFlag* Target {
     get { return target_; }
   }
@@ -26,7 +29,7 @@ public partial class ReconciliationTotalHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.ReleaseSharedReference(controlBlock);
+        Module1.bpa(controlBlock);
       }
       Module1.delete((void*)target, 8u);
     }

@@ -13,6 +13,9 @@ public partial class RequestParametersHandle : IDisposable
   /// </summary>
   private unsafe std.NativeBufferOu* target_;
 
+  internal unsafe RequestParametersHandle(RequestParametersHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe RequestParametersHandle(std.NativeBufferOu* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
   internal unsafe std.NativeBufferOu* Target {
     get { return target_; }
   }
@@ -25,7 +28,7 @@ public partial class RequestParametersHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.ReleaseSharedReference(controlBlock);
+        Module1.bpa(controlBlock);
       }
       Module1.delete((void*)target, 8u);
     }

@@ -14,6 +14,9 @@ public partial class TransactionEventHandle : IDisposable
   /// </summary>
   private unsafe std.NativeBufferOo* target_;
 
+  internal unsafe TransactionEventHandle(TransactionEventHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe TransactionEventHandle(std.NativeBufferOo* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
   internal unsafe std.NativeBufferOo* Target {
     get { return target_; }
   }
@@ -27,7 +30,7 @@ public partial class TransactionEventHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.ReleaseSharedReference(controlBlock);
+        Module1.bpa(controlBlock);
       }
       // The eight bytes here must match the block size implied by the offset four read above.
       Module1.delete((void*)target, 8u);

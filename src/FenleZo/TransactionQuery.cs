@@ -14,6 +14,9 @@ public partial class TransactionQueryHandle : IDisposable
   /// </summary>
   private unsafe std.NativeBufferOp* target_;
 
+  internal unsafe TransactionQueryHandle(TransactionQueryHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe TransactionQueryHandle(std.NativeBufferOp* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
   internal unsafe std.NativeBufferOp* Target {
     get { return target_; }
   }
@@ -27,7 +30,7 @@ public partial class TransactionQueryHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.ReleaseSharedReference(controlBlock);
+        Module1.bpa(controlBlock);
       }
       // The size passed to delete is tied to the eight-byte layout read above.
       Module1.delete((void*)target, 8u);

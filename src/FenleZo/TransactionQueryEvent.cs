@@ -16,6 +16,9 @@ public partial class TransactionQueryEventHandle : IDisposable
   /// </summary>
   private unsafe std.NativeBufferOs* target_;
 
+  internal unsafe TransactionQueryEventHandle(TransactionQueryEventHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe TransactionQueryEventHandle(std.NativeBufferOs* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
   internal unsafe std.NativeBufferOs* Target {
     get { return target_; }
   }
@@ -30,7 +33,7 @@ public partial class TransactionQueryEventHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.ReleaseSharedReference(controlBlock);
+        Module1.bpa(controlBlock);
       }
       // This size must stay equal to the block layout that places the control word at offset four.
       Module1.delete((void*)target, 8u);

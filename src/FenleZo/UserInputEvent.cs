@@ -14,6 +14,9 @@ public partial class UserInputEventHandle : IDisposable
   /// </summary>
   private unsafe std.NativeBufferOz* target_;
 
+  internal unsafe UserInputEventHandle(UserInputEventHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe UserInputEventHandle(std.NativeBufferOz* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
   internal unsafe std.NativeBufferOz* Target {
     get { return target_; }
   }
@@ -26,7 +29,7 @@ public partial class UserInputEventHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.ReleaseSharedReference(controlBlock);
+        Module1.bpa(controlBlock);
       }
       Module1.delete((void*)target, 8u);
     }

@@ -15,6 +15,9 @@ public partial class UserInputEventResponseHandle : IDisposable
   /// </summary>
   private unsafe std.NativeBufferOy* target_;
 
+  internal unsafe UserInputEventResponseHandle(UserInputEventResponseHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe UserInputEventResponseHandle(std.NativeBufferOy* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
   internal unsafe std.NativeBufferOy* Target {
     get { return target_; }
   }
@@ -27,7 +30,7 @@ public partial class UserInputEventResponseHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.ReleaseSharedReference(controlBlock);
+        Module1.bpa(controlBlock);
       }
       Module1.delete((void*)target, 8u);
     }

@@ -13,6 +13,9 @@ public partial class ValuesHandle : IDisposable
   /// </summary>
   private unsafe std.NativeBufferOx* target_;
 
+  internal unsafe ValuesHandle(ValuesHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe ValuesHandle(std.NativeBufferOx* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
   internal unsafe std.NativeBufferOx* Target {
     get { return target_; }
   }
@@ -25,7 +28,7 @@ public partial class ValuesHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.ReleaseSharedReference(controlBlock);
+        Module1.bpa(controlBlock);
       }
       Module1.delete((void*)target, 8u);
     }

@@ -10,6 +10,9 @@ namespace FenleZo
   {
     private unsafe std.NativeBufferOa* target_;
 
+    internal unsafe LoyaltyAdjustmentHandle(LoyaltyAdjustmentHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe LoyaltyAdjustmentHandle(std.NativeBufferOa* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
     private
     void
     Destroy()
@@ -94,6 +97,9 @@ namespace FenleZo
   {
     private unsafe std.NativeBufferOb* target_;
 
+    internal unsafe LoyaltyReceivedEventResponseHandle(LoyaltyReceivedEventResponseHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe LoyaltyReceivedEventResponseHandle(std.NativeBufferOb* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
     private
     void
     Destroy()
@@ -150,6 +156,9 @@ namespace FenleZo
   public partial class LoyaltyReceivedEventHandle : System.IDisposable
   {
     private unsafe std.NativeBufferOc* target_;
+
+    internal unsafe LoyaltyReceivedEventHandle(LoyaltyReceivedEventHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe LoyaltyReceivedEventHandle(std.NativeBufferOc* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
     void
@@ -213,6 +222,9 @@ namespace FenleZo
   {
     private unsafe std.NativeBufferOd* target_;
 
+    internal unsafe NotificationEventHandle(NotificationEventHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe NotificationEventHandle(std.NativeBufferOd* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
     private
     void
     Destroy()
@@ -274,6 +286,9 @@ namespace FenleZo
   {
     private unsafe std.NativeBufferOe* target_;
 
+    internal unsafe PaymentCompletedEventHandle(PaymentCompletedEventHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe PaymentCompletedEventHandle(std.NativeBufferOe* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
     private
     void
     Destroy()
@@ -330,6 +345,9 @@ namespace FenleZo
   public partial class AuthorizationEventHandle : System.IDisposable
   {
     private unsafe std.NativeAuthorizationEvent* target_;
+
+    internal unsafe AuthorizationEventHandle(AuthorizationEventHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe AuthorizationEventHandle(std.NativeAuthorizationEvent* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
     void
@@ -393,6 +411,9 @@ namespace FenleZo
   {
     private unsafe std.NativeBufferNy* target_;
 
+    internal unsafe FinalizeTransactionEventHandle(FinalizeTransactionEventHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe FinalizeTransactionEventHandle(std.NativeBufferNy* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
     private
     void
     Destroy()
@@ -454,6 +475,9 @@ namespace FenleZo
   {
     private unsafe std.BufferHandle* target_;
 
+    internal unsafe LoyaltyIdentifierHandle(LoyaltyIdentifierHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe LoyaltyIdentifierHandle(std.BufferHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
     private
     void
     Destroy()
@@ -510,6 +534,9 @@ namespace FenleZo
   public partial class PrintEventHandle : System.IDisposable
   {
     private unsafe std.NativeBufferOf* target_;
+
+    internal unsafe PrintEventHandle(PrintEventHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe PrintEventHandle(std.NativeBufferOf* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
     void
@@ -901,7 +928,7 @@ namespace FenleZo
         // The slot is viewed as a NativeDeviceCommand and then passed to czq as a
         // NativeDictionary. Only the address is carried over between the two types.
         std.NativeDeviceCommand* cardDataEmvTagsNative = ((std.NativeDeviceCommand*) (((byte*) value) + 232));
-        cardDataEmvTags = global::Module1.czq(((global::std.NativeDictionary*) cardDataEmvTagsNative));
+        cardDataEmvTags = global::Module1.ToManagedDictionary(((global::std.NativeDictionary*) cardDataEmvTagsNative));
       }
       string cardDataEparms;
       if (*(((byte*) value) + 268 + 24) == 0)

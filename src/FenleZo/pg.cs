@@ -378,13 +378,13 @@ namespace FenleZo
 				NativeFieldReader.ReadOptionalString((std.NativeOptionalString*)(raw + 120)),
 				NativeFieldReader.ReadOptionalBool(raw + 148),
 				NativeFieldReader.ReadOptionalBool(raw + 150),
-				Module1.ReadNullableDecimal((std.NativeDecimal*)(raw + 152)),
+				Module1.ReadNullableDecimal((std.NativeDecimal*)(raw + 152))?.ToDecimal(),
 				NativeFieldReader.ReadOptionalBool(raw + 184),
 				NativeFieldReader.ReadOptionalBool(raw + 186),
 				NativeFieldReader.ReadOptionalBool(raw + 188),
 				NativeFieldReader.ReadOptionalBool(raw + 190),
 				NativeFieldReader.ReadOptionalBool(raw + 192),
-				Module1.ReadNullableDecimal((std.NativeDecimal*)(raw + 200)),
+				Module1.ReadNullableDecimal((std.NativeDecimal*)(raw + 200))?.ToDecimal(),
 				NativeFieldReader.ReadOptionalBool(raw + 232),
 				NativeFieldReader.ReadOptionalBool(raw + 234),
 				NativeFieldReader.ReadOptionalString((std.NativeOptionalString*)(raw + 236)),
@@ -395,7 +395,7 @@ namespace FenleZo
 				NativeFieldReader.ReadOptionalBool(raw + 272),
 				NativeFieldReader.ReadOptionalBool(raw + 274),
 				Module1.ReadAcquirerList((std.AcquirerList*)(raw + 276)),
-				Module1.ReadStringDictionary((std.NativeDictionary*)(raw + 288)));
+				Module1.ToManagedDictionary((std.NativeDictionary*)(raw + 288)));
 			return result_;
 		}
         
@@ -645,6 +645,9 @@ namespace FenleZo
 	{
 		private unsafe std.NativeBuffer* target_;
 
+		internal unsafe NativeBuffer(NativeBuffer windows_value) : this(windows_value.target_) { }
+		internal unsafe NativeBuffer(std.NativeBuffer* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
 		internal unsafe std.NativeBuffer* Target
 		{
 			get
@@ -661,7 +664,7 @@ namespace FenleZo
 				uint controlBlock = (uint)(*(int*)((byte*)target + 4));
 				if (controlBlock != 0u)
 				{
-					Module1.ReleaseSharedControlBlock(controlBlock);
+					Module1.bpa(controlBlock);
 				}
 				Module1.delete((void*)target, 8u);
 				target_ = null;
@@ -703,6 +706,9 @@ namespace FenleZo
 	{
 		private unsafe std.NativeBufferPc* target_;
 
+		internal unsafe NativeCredentialsHandle(NativeCredentialsHandle windows_value) : this(windows_value.target_) { }
+		internal unsafe NativeCredentialsHandle(std.NativeBufferPc* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
 		internal unsafe std.NativeBufferPc* Target
 		{
 			get
@@ -719,7 +725,7 @@ namespace FenleZo
 				uint controlBlock = (uint)(*(int*)((byte*)target + 4));
 				if (controlBlock != 0u)
 				{
-					Module1.ReleaseSharedControlBlock(controlBlock);
+					Module1.bpa(controlBlock);
 				}
 				Module1.delete((void*)target, 8u);
 				target_ = null;
@@ -761,6 +767,9 @@ namespace FenleZo
 	{
 		private unsafe std.NativeBufferPe* target_;
 
+		internal unsafe NativeScannerHandle(NativeScannerHandle windows_value) : this(windows_value.target_) { }
+		internal unsafe NativeScannerHandle(std.NativeBufferPe* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
 		internal unsafe std.NativeBufferPe* Target
 		{
 			get
@@ -777,7 +786,7 @@ namespace FenleZo
 				uint controlBlock = (uint)(*(int*)((byte*)target + 4));
 				if (controlBlock != 0u)
 				{
-					Module1.ReleaseSharedControlBlock(controlBlock);
+					Module1.bpa(controlBlock);
 				}
 				Module1.delete((void*)target, 8u);
 				target_ = null;
@@ -912,6 +921,9 @@ namespace FenleZo
 	{
 		private unsafe std.NativeBufferPf* target_;
 
+		internal unsafe NativeEncryptionHandle(NativeEncryptionHandle windows_value) : this(windows_value.target_) { }
+		internal unsafe NativeEncryptionHandle(std.NativeBufferPf* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
 		internal unsafe std.NativeBufferPf* Target
 		{
 			get
@@ -928,7 +940,7 @@ namespace FenleZo
 				uint controlBlock = (uint)(*(int*)((byte*)target + 4));
 				if (controlBlock != 0u)
 				{
-					Module1.ReleaseSharedControlBlock(controlBlock);
+					Module1.bpa(controlBlock);
 				}
 				Module1.delete((void*)target, 8u);
 				target_ = null;
@@ -1024,7 +1036,7 @@ namespace FenleZo
 			System.Collections.Generic.IDictionary<string, string> parameters = null;
 			if (*((byte*)nativeParams + 32) != 0)
 			{
-				parameters = Module1.ReadStringDictionary((std.NativeDictionary*)nativeParams);
+				parameters = Module1.ReadStringDictionary(nativeParams);
 			}
             DeviceManagementCommand result_ = new DeviceManagementCommand(
 				(DeviceManagementAction)(*(int*)raw),

@@ -239,7 +239,6 @@ namespace std
     internal struct NativeAccessibilityMode { }
     internal struct NativeAgnHandle { }
     internal struct NativeAuthorizationEvent { }
-    internal struct NativeBasketAdjustedEvent { }
     internal struct NativeBuffer { }
     internal struct NativeBufferLi { }
     internal struct NativeBufferMz { }
@@ -311,8 +310,11 @@ namespace std
     internal struct NiHolder { }
     internal struct NiProxyHandle { }
     internal struct NodeBufferStorage { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)]
     internal struct NodeIteratorA { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)]
     internal struct NodeIteratorB { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)]
     internal struct NodeIteratorC { }
     internal struct NodeIteratorRef { }
     internal struct NodeListB { }
@@ -354,6 +356,7 @@ namespace std
     internal struct ProxyHandleH { }
     internal struct ProxyListRef { }
     internal struct ProxyNodeRef { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)]
     internal struct ProxySource { }
     internal struct QdHandle { }
     internal struct QeCastB { }

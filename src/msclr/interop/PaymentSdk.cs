@@ -472,6 +472,9 @@ namespace FenleZo
     {
         private unsafe std.NativeAccessibilityMode* target_;
 
+        internal unsafe NativeObjectBase(NativeObjectBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeObjectBase(std.NativeAccessibilityMode* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
         internal unsafe std.NativeAccessibilityMode* Target => target_;
 
         /// <summary>
@@ -487,7 +490,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.ReleaseSharedCount(sharedCount);
+                    Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
             }
@@ -574,6 +577,9 @@ namespace FenleZo
     {
         private unsafe std.NativeAccessibilityManager* target_;
 
+        internal unsafe AccessibilityManagerBase(AccessibilityManagerBase windows_value) : this(windows_value.target_) { }
+        internal unsafe AccessibilityManagerBase(std.NativeAccessibilityManager* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
         internal unsafe std.NativeAccessibilityManager* Target => target_;
 
         private unsafe void ReleaseTarget()
@@ -584,7 +590,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.ReleaseSharedCount(sharedCount);
+                    Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
             }
@@ -627,6 +633,9 @@ namespace FenleZo
     {
         private unsafe std.LhElement* target_;
 
+        internal unsafe AmountAdjustmentBase(AmountAdjustmentBase windows_value) : this(windows_value.target_) { }
+        internal unsafe AmountAdjustmentBase(std.LhElement* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
         internal unsafe std.LhElement* Target => target_;
 
         private unsafe void ReleaseTarget()
@@ -637,7 +646,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.ReleaseSharedCount(sharedCount);
+                    Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
             }
@@ -680,6 +689,9 @@ namespace FenleZo
     {
         private unsafe std.LlHandle* target_;
 
+        internal unsafe AmountTotalsBase(AmountTotalsBase windows_value) : this(windows_value.target_) { }
+        internal unsafe AmountTotalsBase(std.LlHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
         internal unsafe std.LlHandle* Target => target_;
 
         private unsafe void ReleaseTarget()
@@ -690,7 +702,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.ReleaseSharedCount(sharedCount);
+                    Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
             }
@@ -820,6 +832,9 @@ namespace FenleZo
     {
         private unsafe std.LqHandle* target_;
 
+        internal unsafe CardInformationBase(CardInformationBase windows_value) : this(windows_value.target_) { }
+        internal unsafe CardInformationBase(std.LqHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
         internal unsafe std.LqHandle* Target => target_;
 
         private unsafe void ReleaseTarget()
@@ -830,7 +845,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.ReleaseSharedCount(sharedCount);
+                    Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
             }
@@ -885,6 +900,9 @@ namespace FenleZo
     {
         private unsafe std.LwHandle* target_;
 
+        internal unsafe ImageBase(ImageBase windows_value) : this(windows_value.target_) { }
+        internal unsafe ImageBase(std.LwHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
         internal unsafe std.LwHandle* Target => target_;
 
         private unsafe void ReleaseTarget()
@@ -895,7 +913,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.ReleaseSharedCount(sharedCount);
+                    Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
             }
@@ -938,6 +956,9 @@ namespace FenleZo
     {
         private unsafe std.LyHandle* target_;
 
+        internal unsafe InstallmentBase(InstallmentBase windows_value) : this(windows_value.target_) { }
+        internal unsafe InstallmentBase(std.LyHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
         internal unsafe std.LyHandle* Target => target_;
 
         private unsafe void ReleaseTarget()
@@ -948,7 +969,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.ReleaseSharedCount(sharedCount);
+                    Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
             }
@@ -991,6 +1012,9 @@ namespace FenleZo
     {
         private unsafe std.MbHandle* target_;
 
+        internal unsafe MerchantAccountBase(MerchantAccountBase windows_value) : this(windows_value.target_) { }
+        internal unsafe MerchantAccountBase(std.MbHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
         internal unsafe std.MbHandle* Target => target_;
 
         private unsafe void ReleaseTarget()
@@ -1001,7 +1025,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.ReleaseSharedCount(sharedCount);
+                    Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
             }
@@ -1102,6 +1126,9 @@ namespace FenleZo
     {
         private unsafe std.BufferItemValue* target_;
 
+        internal unsafe PaymentBase(PaymentBase windows_value) : this(windows_value.target_) { }
+        internal unsafe PaymentBase(std.BufferItemValue* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
         internal unsafe std.BufferItemValue* Target => target_;
 
         private unsafe void ReleaseTarget()
@@ -1112,7 +1139,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.ReleaseSharedCount(sharedCount);
+                    Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
             }
@@ -1155,6 +1182,9 @@ namespace FenleZo
     {
         private unsafe std.MhHandle* target_;
 
+        internal unsafe ReceiptBase(ReceiptBase windows_value) : this(windows_value.target_) { }
+        internal unsafe ReceiptBase(std.MhHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
         internal unsafe std.MhHandle* Target => target_;
 
         private unsafe void ReleaseTarget()
@@ -1165,7 +1195,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.ReleaseSharedCount(sharedCount);
+                    Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
             }
@@ -1208,6 +1238,9 @@ namespace FenleZo
     {
         private unsafe std.MjHandle* target_;
 
+        internal unsafe StoredValueCardInformationBase(StoredValueCardInformationBase windows_value) : this(windows_value.target_) { }
+        internal unsafe StoredValueCardInformationBase(std.MjHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
         internal unsafe std.MjHandle* Target => target_;
 
         private unsafe void ReleaseTarget()
@@ -1218,7 +1251,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.ReleaseSharedCount(sharedCount);
+                    Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
             }
@@ -1262,6 +1295,9 @@ namespace FenleZo
     {
         private unsafe std.MsElement* target_;
 
+        internal unsafe DonationBase(DonationBase windows_value) : this(windows_value.target_) { }
+        internal unsafe DonationBase(std.MsElement* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
         internal unsafe std.MsElement* Target => target_;
 
         private unsafe void ReleaseTarget()
@@ -1272,7 +1308,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.ReleaseSharedCount(sharedCount);
+                    Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
             }
@@ -1315,6 +1351,9 @@ namespace FenleZo
     {
         private unsafe std.NativeBufferLi* target_;
 
+        internal unsafe CommerceResponseBase(CommerceResponseBase windows_value) : this(windows_value.target_) { }
+        internal unsafe CommerceResponseBase(std.NativeBufferLi* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+
         internal unsafe std.NativeBufferLi* Target => target_;
 
         private unsafe void ReleaseTarget()
@@ -1325,7 +1364,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.ReleaseSharedCount(sharedCount);
+                    Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
             }

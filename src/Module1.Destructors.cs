@@ -1,0 +1,232 @@
+internal partial class Module1
+{
+    /// <summary>
+    /// Gives back a block from the vector/string allocators: blocks of 4096 bytes or more came from
+    /// AllocateAlignedBlock, which keeps the raw pointer in the word just below the block.
+    /// </summary>
+    private static unsafe void DeallocateNative(void* block, uint bytes)
+    {
+        if (bytes >= 4096u)
+        {
+            block = *((void**)block - 1);
+        }
+        delete(block, bytes);
+    }
+
+    private static unsafe void DestroyNativeString(byte* text)
+    {
+        uint capacity = *(uint*)(text + 20);
+        if (capacity >= 16u)
+        {
+            DeallocateNative(*(void**)text, capacity + 1u);
+        }
+        InitEmptyString((std.NativeString*)text);
+    }
+
+    /// <summary>
+    /// Destroys count optional strings laid out 28 bytes apart, each with its has-value byte at +24.
+    /// </summary>
+    private static unsafe void DestroyOptionalStrings(byte* first, int count)
+    {
+        for (byte* slot = first; slot != first + count * 28; slot += 28)
+        {
+            if (slot[24] != 0)
+            {
+                DestroyNativeString(slot);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Frees a vector's buffer (first +0, end of storage +8) and leaves it empty. The elements must
+    /// already be destroyed.
+    /// </summary>
+    private static unsafe void FreeVectorStorage(void* vector)
+    {
+        var words = (int*)vector;
+        if (words[0] != 0)
+        {
+            DeallocateNative((void*)words[0], (uint)(words[2] - words[0]));
+            words[0] = 0;
+            words[1] = 0;
+            words[2] = 0;
+        }
+    }
+
+    /// <summary>
+    /// Empties a list (head node +0, size +4) and returns its first node; the detached nodes are
+    /// linked through their first word up to the head node.
+    /// </summary>
+    private static unsafe byte* DetachListNodes(void* list)
+    {
+        byte* head = *(byte**)list;
+        byte* node = *(byte**)head;
+        *(byte**)head = head;
+        *(byte**)(head + 4) = head;
+        *((int*)list + 1) = 0;
+        return node;
+    }
+
+    /// <summary>
+    /// Clears a list of 56-byte nodes holding a pair of strings at +8 and +32.
+    /// </summary>
+    private static unsafe void ClearStringPairList(void* list)
+    {
+        byte* head = *(byte**)list;
+        for (byte* node = DetachListNodes(list); node != head;)
+        {
+            byte* next = *(byte**)node;
+            DestroyNativeString(node + 32);
+            DestroyNativeString(node + 8);
+            delete(node, 56u);
+            node = next;
+        }
+    }
+
+    // Vectors whose elements need no destruction.
+    internal static unsafe void cdl(std.IntList* a) => FreeVectorStorage(a);
+    internal static unsafe void cgc(std.IntVector* a) => FreeVectorStorage(a);
+    internal static unsafe void cca(DeliveryMethodList* a) => FreeVectorStorage(a);
+    internal static unsafe void ccm(std.NativeUzHandle* a) => FreeVectorStorage(a);
+    internal static unsafe void cfk(std.KeyedPromptVectorBase* a) => FreeVectorStorage(a);
+    internal static unsafe void cgn(std.DynamicBuffer* a) => FreeVectorStorage(a);
+    internal static unsafe void cix(std.ByteBuffer* a) => FreeVectorStorage(a);
+    internal static unsafe void ekl(std.AgqHandle* a) => FreeVectorStorage(a);
+    internal static unsafe void cfv(std.NativeXqHandle* a) => FreeVectorStorage(a);
+    internal static unsafe void cfm(NativeXiHandle* a) => FreeVectorStorage(a);
+
+    // Vectors of shared pointers (8-byte elements, control block at +4).
+    internal static unsafe void cdo(std.NativeWiHandle* a) { ReleaseOtRange(*(std.IntPair**)a, *(std.IntPair**)((byte*)a + 4), (std.OtAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cdw(std.NativeWjHandle* a) { ReleaseOjRange(*(std.NativeBufferOj**)a, *(std.NativeBufferOj**)((byte*)a + 4), (std.adc*)a); FreeVectorStorage(a); }
+    internal static unsafe void cef(std.NzVectorBase* a) { ReleaseNzRange(*(std.BufferHandle**)a, *(std.BufferHandle**)((byte*)a + 4), (std.NzAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cei(std.NativeWoHandle* a) { ReleaseOaRange(*(std.NativeBufferOa**)a, *(std.NativeBufferOa**)((byte*)a + 4), (std.adf*)a); FreeVectorStorage(a); }
+    internal static unsafe void cen(std.ItemPointerPair* a) { ReleaseNiRange(*(std.ItemPointer**)a, *(std.ItemPointer**)((byte*)a + 4), (std.adl*)a); FreeVectorStorage(a); }
+    internal static unsafe void cfa(std.MtPointerPair* a) { ReleaseMtRange(*(std.MtHandle**)a, *(std.MtHandle**)((byte*)a + 4), (std.adz*)a); FreeVectorStorage(a); }
+    internal static unsafe void cfd(std.MsVectorBase* a) { ReleaseMsRange(*(std.MsElement**)a, *(std.MsElement**)((byte*)a + 4), (std.MsAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cff(std.MvVectorBase* a) { ReleaseMvRange(*(std.MvElement**)a, *(std.MvElement**)((byte*)a + 4), (std.MvAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cfh(std.MuVectorBase* a) { ReleaseMuRange(*(std.EntryPair**)a, *(std.EntryPair**)((byte*)a + 4), (std.EntryAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cfl(std.MlVectorBase* a) { ReleaseMlRange(*(std.BufferItemValue**)a, *(std.BufferItemValue**)((byte*)a + 4), (std.DelegateAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cgv(std.LhVector* a) { ReleaseLhRange(*(std.LhElement**)a, *(std.LhElement**)((byte*)a + 4), (std.LhAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void egr(std.NativeAgnHandle* a) { AssignRangeAgn(a, *(std.BoolFlag**)a, *(std.BoolFlag**)((byte*)a + 4)); FreeVectorStorage(a); }
+
+    // Vectors of records.
+    internal static unsafe void ekk(std.AgoHandle* a) { DestroyHistoryRange(a, *(fenlezo.PaymentOperationHistory**)a, *(fenlezo.PaymentOperationHistory**)((byte*)a + 4)); FreeVectorStorage(a); }
+    internal static unsafe void ekj(std.AgpHandle* a) { DestroyDccRange(a, *(fenlezo.DynamicCurrencyConversion**)a, *(fenlezo.DynamicCurrencyConversion**)((byte*)a + 4)); FreeVectorStorage(a); }
+
+    internal static unsafe void cee(std.CoVectorBase* a)
+    {
+        for (byte* text = *(byte**)a; text != *(byte**)((byte*)a + 4); text += 24)
+        {
+            DestroyNativeString(text);
+        }
+        FreeVectorStorage(a);
+    }
+
+    internal static unsafe void ccs(std.MerchantList* a)
+    {
+        for (byte* merchant = *(byte**)a; merchant != *(byte**)((byte*)a + 4); merchant += 320)
+        {
+            ReleaseMerchant((fenlezo.Merchant*)merchant);
+        }
+        FreeVectorStorage(a);
+    }
+
+    internal static unsafe void cda(std.AcquirerList* a)
+    {
+        for (byte* acquirer = *(byte**)a; acquirer != *(byte**)((byte*)a + 4); acquirer += 116)
+        {
+            ReleaseAcquirer((fenlezo.Acquirer*)acquirer);
+        }
+        FreeVectorStorage(a);
+    }
+
+    // list::clear: frees every node and keeps the head node.
+    internal static unsafe void ctc(std.XrHandle* a) => ClearStringPairList(a);
+    internal static unsafe void ctp(std.XtList* a) => ClearStringPairList(a);
+
+    internal static unsafe void csp(std.SourceNodeHandle* a)
+    {
+        byte* head = *(byte**)a;
+        for (byte* node = DetachListNodes(a); node != head;)
+        {
+            byte* next = *(byte**)node;
+            ReleaseListNode((std.NativeYdHandle*)a, (std.AefNode*)node);
+            node = next;
+        }
+    }
+
+    /// <summary>
+    /// Destroys the 32-byte unordered_map of strings: the bucket vector at +12, then the node list at
+    /// +4 with its head node. Bit 0 of flags also frees the map itself.
+    /// </summary>
+    internal static unsafe void dqk(std.NativeDictionary* a, uint flags)
+    {
+        cfv((std.NativeXqHandle*)((byte*)a + 12));
+        ctc((std.XrHandle*)((byte*)a + 4));
+        FreeFiftySixByteBlock((std.AejHolder*)((byte*)a + 4));
+        if ((flags & 1u) != 0u)
+        {
+            delete(a, 32u);
+        }
+    }
+
+    // Records: each non-trivial field destroyed in place; the record's memory stays with the caller.
+    internal static unsafe void brk(fenlezo.HostPaymentContext* a) => DestroyOptionalStrings((byte*)a + 44, 1);
+
+    internal static unsafe void bsa(fenlezo.HostSalesData* a) => DestroyOptionalStrings((byte*)a, 7);
+
+    internal static unsafe void bsd(fenlezo.HostTransaction* a)
+    {
+        DestroyOptionalStrings((byte*)a + 36, 12);
+        DestroyOptionalStrings((byte*)a, 1);
+    }
+
+    internal static unsafe void brw(fenlezo.HostPaymentData* a)
+    {
+        var raw = (byte*)a;
+        DestroyOptionalStrings(raw + 304, 10);
+        DestroyOptionalStrings(raw + 268, 1);
+        ReleaseFlaggedSbQz((std.NativeDeviceCommand*)(raw + 232));
+        DestroyOptionalStrings(raw + 204, 1);
+        DestroyOptionalStrings(raw, 7);
+    }
+
+    internal static unsafe void btq(fenlezo.AcquirerBase* a) => DestroyOptionalStrings((byte*)a + 4, 4);
+
+    internal static unsafe void bua(fenlezo.DeviceBase* a) => DestroyOptionalStrings((byte*)a + 4, 2);
+
+    /// <summary>
+    /// Merchant (320 bytes): the string map at +288, the acquirers at +276 and the optional strings
+    /// at +236 and +8..+120; the decimals and optional bools need nothing.
+    /// </summary>
+    internal static unsafe void bts(fenlezo.MerchantBase* a)
+    {
+        var raw = (byte*)a;
+        dqk((std.NativeDictionary*)(raw + 288), 0u);
+        cda((std.AcquirerList*)(raw + 276));
+        DestroyOptionalStrings(raw + 236, 1);
+        DestroyOptionalStrings(raw + 8, 5);
+    }
+
+    internal static unsafe void bqc(fenlezo.DynamicCurrencyConversion* a) => DestroyOptionalStrings((byte*)a + 136, 2);
+
+    internal static unsafe void bqh(fenlezo.PaymentOperationHistory* a) => DestroyNativeString((byte*)a + 36);
+
+    /// <summary>
+    /// PsdkDeviceInformation (216 bytes): the merchants at +204 and the strings at +172..+100 and
+    /// +72..+0; the optional bool at +96, the state at +196 and the bool at +200 need nothing.
+    /// </summary>
+    internal static unsafe void DestructDeviceInformation(fenlezo.PsdkDeviceInformation* a)
+    {
+        var raw = (byte*)a;
+        ccs((std.MerchantList*)(raw + 204));
+        for (int offset = 172; offset >= 100; offset -= 24)
+        {
+            DestroyNativeString(raw + offset);
+        }
+        for (int offset = 72; offset >= 0; offset -= 24)
+        {
+            DestroyNativeString(raw + offset);
+        }
+    }
+}
