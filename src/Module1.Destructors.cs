@@ -1,24 +1,11 @@
 internal partial class Module1
 {
-    /// <summary>
-    /// Gives back a block from the vector/string allocators: blocks of 4096 bytes or more came from
-    /// AllocateAlignedBlock, which keeps the raw pointer in the word just below the block.
-    /// </summary>
-    private static unsafe void DeallocateNative(void* block, uint bytes)
-    {
-        if (bytes >= 4096u)
-        {
-            block = *((void**)block - 1);
-        }
-        delete(block, bytes);
-    }
-
     private static unsafe void DestroyNativeString(byte* text)
     {
         uint capacity = *(uint*)(text + 20);
         if (capacity >= 16u)
         {
-            DeallocateNative(*(void**)text, capacity + 1u);
+            DeallocateAligned(*(void**)text, capacity + 1u);
         }
         InitEmptyString((std.NativeString*)text);
     }
@@ -46,7 +33,7 @@ internal partial class Module1
         var words = (int*)vector;
         if (words[0] != 0)
         {
-            DeallocateNative((void*)words[0], (uint)(words[2] - words[0]));
+            DeallocateAligned((void*)words[0], (uint)(words[2] - words[0]));
             words[0] = 0;
             words[1] = 0;
             words[2] = 0;

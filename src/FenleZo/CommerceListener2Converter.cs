@@ -22,7 +22,7 @@ internal sealed class CommerceListener2Converter
   /// <summary>
   /// Native events arrive as pointers to shared pointer slots. When the first pointer word is null
   /// the listener gets null instead of a wrapper around an empty reference; otherwise a new wrapper
-  /// owns the given block.
+  /// holds its own reference to the given block.
   /// </summary>
   internal unsafe void handleAmountAdjustedEvent(std.NativeBufferNd* @event) {
     callback_.HandleAmountAdjustedEvent(*(void**)@event == null ? (AmountAdjustedEvent) null : new AmountAdjustedEvent(@event));
@@ -64,8 +64,8 @@ internal sealed class CommerceListener2Converter
     callback_.HandlePrintEvent(*(void**)@event == null ? (PrintEvent) null : new PrintEvent(@event));
   }
   /// <summary>
-  /// The wrapper is built with the caller's block pointer, so it later releases that block's
-  /// control word and deletes it.
+  /// The wrapper copies the caller's shared pointer with a reference of its own, which it
+  /// releases when disposed.
   /// </summary>
   internal unsafe void handleReceiptDeliveryMethodEvent(std.NativeBufferOg* @event) {
     callback_.HandleReceiptDeliveryMethodEvent(*(void**)@event == null ? (ReceiptDeliveryMethodEvent) null : new ReceiptDeliveryMethodEvent(@event));

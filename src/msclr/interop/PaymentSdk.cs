@@ -565,8 +565,8 @@ namespace FenleZo
             }
             else
             {
-                // The wrapper takes the caller's native pointer as its target, so disposing it
-                // releases that native object.
+                // The wrapper takes its own reference to the caller's native object, so disposing it
+                // releases that reference.
                 mode2 = new AccessibilityModeStatus(mode);
             }
             current.HandleEvent(mode2);
