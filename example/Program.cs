@@ -17,6 +17,21 @@ internal static class Program
         NativeSdk.RaiseCommerceEvent(sdk, 15, empty: true);
         Console.WriteLine("native objects alive with the events held: " + NativeSdk.Alive);
         listener.DisposeAll();
+
+        sdk.Connect(new PrintingConnection());
+        NativeSdk.Write(sdk, new byte[] { 0x02, 0x10, 0xff, 0x03 });
+        NativeSdk.Write(sdk, new byte[0]);
+        Console.WriteLine("finished: " + NativeSdk.Finished(sdk) + ", connection id: " + NativeSdk.ConnectionId(sdk) + ", status: " + NativeSdk.CurrentStatus(sdk));
+        NativeSdk.SetConnectionCallback(sdk);
+        NativeSdk.SetConnectionCallback(sdk, empty: true);
+
+        using (var accessibility = sdk.GetAccessibilityManager())
+        {
+            accessibility.AddAccessibilityListener(new PrintingAccessibilityListener());
+        }
+        NativeSdk.ChangeAccessibilityMode(sdk);
+        NativeSdk.ChangeAccessibilityMode(sdk, empty: true);
+
         sdk.Dispose();
         Console.WriteLine("native objects alive after Dispose: " + NativeSdk.Alive);
     }

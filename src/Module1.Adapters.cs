@@ -62,6 +62,19 @@ internal partial class Module1
 
     internal static readonly unsafe void** CommerceListenerAdapterVtable =
         MakeVtable((delegate*<void*, void>)(delegate*<std.CommerceListenerAdapterControlBlock*, void>)&ReleaseCommerceListenerAdapter);
+    internal static readonly unsafe void** ConnectionInterfaceAdapterVtable =
+        MakeVtable((delegate*<void*, void>)(delegate*<std.ConnectionInterfaceAdapterControlBlock*, void>)&ReleaseConnectionInterfaceAdapter);
+    internal static readonly unsafe void** AccessibilityListenerAdapterVtable = MakeVtable(&ReleaseAccessibilityListenerAdapter);
+
+    /// <summary>
+    /// Frees the handles of BindAccessibilityListener's layout in the adapter held inline at +12 of
+    /// its control block, the converter's last.
+    /// </summary>
+    internal static unsafe void ReleaseAccessibilityListenerAdapter(void* block)
+    {
+        FreeGCHandleAbo((GCHandleHolder*)((byte*)block + 20));
+        FreeGCHandleAgj((GCHandleWrapper*)((byte*)block + 16));
+    }
 
     /// <summary>
     /// Makes an adapter in one block with its control block, the adapter inline at +12, as the

@@ -725,7 +725,7 @@ internal partial class Module1
 		byte[] result;
 		var num = (uint)(*(int*)value);
 		result = new byte[*(int*)((byte*)value + 4) - (int)num];
-		Marshal.Copy(new IntPtr((void*)num), result, 0, *(int*)((byte*)value + 4) - *(int*)value);
+		if (result.Length != 0) Marshal.Copy(new IntPtr((void*)num), result, 0, *(int*)((byte*)value + 4) - *(int*)value);
 		return result;
 	}
 

@@ -107,6 +107,21 @@ internal static unsafe class NativeSdk
         CopyShared(Slot(sdk, CommerceListenerSlot), listener);
     }
 
+    internal static void connect(fenlezo.PaymentSdkInterface* sdk, std.ConnectionInterfaceAdapterPtr* connection)
+    {
+        ReleaseShared(Slot(sdk, ConnectionSlot));
+        CopyShared(Slot(sdk, ConnectionSlot), connection);
+    }
+
+    /// <summary>
+    /// Keeps the listener adapter in the accessibility manager, replacing one added before.
+    /// </summary>
+    internal static void addAccessibilityListener(fenlezo.AccessibilityManager* manager, std.ListenerHolderBase* listener)
+    {
+        ReleaseShared(manager);
+        CopyShared(manager, listener);
+    }
+
     internal static void getTransactionManager(fenlezo.PaymentSdkInterface* sdk, std.NativeBufferPk* result) => CopyShared(result, Slot(sdk, TransactionManagerSlot));
 
     internal static void getBasketManager(fenlezo.PaymentSdkInterface* sdk, std.NativeBufferPh* result) => CopyShared(result, Slot(sdk, BasketManagerSlot));
@@ -132,5 +147,63 @@ internal static unsafe class NativeSdk
         }
         ((delegate* unmanaged[Cdecl]<void*, void>)*(void**)(adapter + 12 + 8 * callback))(&@event);
         ReleaseShared(&@event);
+    }
+
+    private static byte* Connection(PaymentSdkInterface sdk) => *(byte**)Slot(Sdk(sdk), ConnectionSlot);
+
+    /// <summary>
+    /// Writes the bytes through the app's connection as a native byte vector (null pointers when
+    /// empty, as a native empty vector has).
+    /// </summary>
+    internal static void Write(PaymentSdkInterface sdk, byte[] bytes)
+    {
+        var vector = stackalloc byte*[3];
+        vector[0] = vector[1] = vector[2] = bytes.Length == 0 ? null : (byte*)Module1.@new((uint)bytes.Length);
+        for (var i = 0; i < bytes.Length; i++)
+        {
+            *vector[1]++ = bytes[i];
+        }
+        vector[2] = vector[1];
+        ((delegate* unmanaged[Cdecl]<void*, void>)*(void**)(Connection(sdk) + 28))(vector);
+        if (vector[0] != null)
+        {
+            Module1.delete(vector[0]);
+        }
+    }
+
+    internal static int Finished(PaymentSdkInterface sdk) => ((delegate* unmanaged[Cdecl]<int>)*(void**)(Connection(sdk) + 20))();
+
+    internal static int ConnectionId(PaymentSdkInterface sdk) => ((delegate* unmanaged[Cdecl]<int>)*(void**)(Connection(sdk) + 36))();
+
+    internal static fenlezo.ConnectionStatus CurrentStatus(PaymentSdkInterface sdk) => (fenlezo.ConnectionStatus)((delegate* unmanaged[Cdecl]<int>)*(void**)(Connection(sdk) + 44))();
+
+    /// <summary>
+    /// Sets a new connection callback on the app's connection, or an empty one.
+    /// </summary>
+    internal static void SetConnectionCallback(PaymentSdkInterface sdk, bool empty = false)
+    {
+        long callback = 0;
+        if (!empty)
+        {
+            MakeShared(&callback, 4u, ObjectVtable);
+        }
+        ((delegate* unmanaged[Cdecl]<void*, void>)*(void**)(Connection(sdk) + 12))(&callback);
+        ReleaseShared(&callback);
+    }
+
+    /// <summary>
+    /// Tells the app's accessibility listener that the mode changed, with a new mode status or an
+    /// empty one.
+    /// </summary>
+    internal static void ChangeAccessibilityMode(PaymentSdkInterface sdk, bool empty = false)
+    {
+        var adapter = **(byte***)Slot(Sdk(sdk), AccessibilityManagerSlot);
+        long mode = 0;
+        if (!empty)
+        {
+            MakeShared(&mode, 4u, ObjectVtable);
+        }
+        ((delegate* unmanaged[Cdecl]<void*, void>)*(void**)(adapter + 12))(&mode);
+        ReleaseShared(&mode);
     }
 }

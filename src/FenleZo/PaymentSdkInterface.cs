@@ -49,6 +49,20 @@ namespace FenleZo
             Module1.ReleaseSlot((std.ReleasableSlot*)&pointer);
         }
 
+        /// <summary>
+        /// Hands the app's connection to the native side, which writes and reads through it.
+        /// </summary>
+        public unsafe void Connect(ConnectionInterface connection)
+        {
+            var block = Module1.MakeAdapterBlock(48u, Module1.ConnectionInterfaceAdapterVtable);
+            var adapter = Module1.GetConnectionInterfaceAdapterAt((std.ConnectionInterfaceAdapterControlBlock*)block);
+            Module1.InitConnectionInterfaceAdapter(adapter, new ConnectionInterfaceConverter(connection));
+            long pointer;
+            Module1.InitializeConnectionInterfaceAdapterPointer((std.ConnectionInterfaceAdapterPtr*)&pointer, adapter, block);
+            NativeSdk.connect(Native, (std.ConnectionInterfaceAdapterPtr*)&pointer);
+            Module1.ReleaseEntry((std.ReleasableEntry*)&pointer);
+        }
+
         public unsafe TransactionManager GetTransactionManager()
         {
             long manager = 0;

@@ -627,6 +627,20 @@ namespace FenleZo
             : base(psdk_value)
         {
         }
+
+        /// <summary>
+        /// Hands the app's listener to the native side, which calls it when the mode changes.
+        /// </summary>
+        public unsafe void AddAccessibilityListener(AccessibilityListener listener)
+        {
+            var block = Module1.MakeAdapterBlock(16u, Module1.AccessibilityListenerAdapterVtable);
+            var adapter = (AccessibilityListenerAdapter*)((byte*)block + 12);
+            Module1.BindAccessibilityListener(adapter, new AccessibilityListenerConverter(listener));
+            long pointer;
+            Module1.AssignSharedAccessibility((std.ListenerHolderBase*)&pointer, adapter, block);
+            NativeSdk.addAccessibilityListener(Module1.GetAccessibilityManagerPointer(Target), (std.ListenerHolderBase*)&pointer);
+            Module1.FreeBufferXx((std.ListenerHolderBase*)&pointer);
+        }
     }
 
     public partial class AmountAdjustmentBase : IDisposable
