@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using FenleZo;
 
 // Plays the native stand-in's device against the library, as an app would use it.
@@ -31,6 +32,25 @@ internal static class Program
         }
         NativeSdk.ChangeAccessibilityMode(sdk);
         NativeSdk.ChangeAccessibilityMode(sdk, empty: true);
+
+        using (var scanner = sdk.GetDeviceScanner())
+        {
+            scanner.StartScan(new PrintingScanListener());
+        }
+        NativeSdk.ScanStarted(sdk);
+        var bank = new Acquirer("A1", "First Bank", "M-77", "POI-9");
+        var shop = new Merchant("R1", "Corner Shop", "1 Long Street", "US", "5411", true, null, 50m, null, null, null, null, null,
+            2500.75m, null, null, "555-0100", null, null, true, true, null, null,
+            new List<Acquirer> { bank }, new Dictionary<string, string> { ["terminal"] = "T-1" });
+        var kiosk = new Merchant("R2", "Kiosk", null, "GB", null, null, null, null, null, null, null, null, null, null, null, null,
+            null, null, null, null, null, null, null, new List<Acquirer> { bank, new Acquirer("A2", "Second Bank", "M-78", null) },
+            new Dictionary<string, string>());
+        NativeSdk.DeviceFound(sdk, "reader-1", new PsdkDeviceInformation("BLUETOOTH", "00:11:22:33:44:55", "SN-123", "Model X", true,
+            "P1", "Pay", "1.2.3", "reader-one", PaymentDeviceState.AVAILABLE, true, new List<Merchant> { shop }));
+        NativeSdk.DeviceFound(sdk, "reader-2", new PsdkDeviceInformation("USB", "/dev/ttyUSB0", "SN-456", "Model Y", null,
+            "P2", "Pay", "2.0.0", "reader-two", PaymentDeviceState.DISCOVERED, false, new List<Merchant> { kiosk }));
+        NativeSdk.DeviceLost(sdk, "reader-1");
+        NativeSdk.ScanEnded(sdk, StatusCode.SUCCESS, "scan complete");
 
         sdk.Dispose();
         Console.WriteLine("native objects alive after Dispose: " + NativeSdk.Alive);

@@ -64,6 +64,8 @@ internal partial class Module1
         MakeVtable((delegate*<void*, void>)(delegate*<std.CommerceListenerAdapterControlBlock*, void>)&ReleaseCommerceListenerAdapter);
     internal static readonly unsafe void** ConnectionInterfaceAdapterVtable =
         MakeVtable((delegate*<void*, void>)(delegate*<std.ConnectionInterfaceAdapterControlBlock*, void>)&ReleaseConnectionInterfaceAdapter);
+    internal static readonly unsafe void** ScanAdapterVtable =
+        MakeVtable((delegate*<void*, void>)(delegate*<std.ScanAdapterControlBlock*, void>)&DestroyScanAdapterBlock);
     internal static readonly unsafe void** AccessibilityListenerAdapterVtable = MakeVtable(&ReleaseAccessibilityListenerAdapter);
 
     /// <summary>

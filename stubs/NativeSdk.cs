@@ -6,7 +6,7 @@
 using System;
 using FenleZo;
 
-internal static unsafe class NativeSdk
+internal static unsafe partial class NativeSdk
 {
     // The SDK object's shared pointers, 8 bytes each, in this order.
     private const int CommerceListenerSlot = 0, ConnectionSlot = 1, TransactionManagerSlot = 2, BasketManagerSlot = 3,

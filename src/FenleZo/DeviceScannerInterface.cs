@@ -2,7 +2,8 @@ using std;
 namespace FenleZo
 {
 	/// <summary>
-	/// Sealed wrapper; all behavior comes from PaymentSdkInterface base.
+	/// Sealed wrapper of the native device scanner; its handle and release come from the
+	/// PaymentSdkInterface base.
 	/// </summary>
 	public sealed class DeviceScannerInterface : PaymentSdkInterface
 	{
@@ -16,6 +17,20 @@ namespace FenleZo
 		internal unsafe DeviceScannerInterface(std.NativeSdkObject * psdk_value)
 		: base(psdk_value)
 		{
+		}
+
+		/// <summary>
+		/// Scans for devices; the native side reports to the app's listener what it finds.
+		/// </summary>
+		public unsafe void StartScan(DeviceScanListenerInterface listener)
+		{
+			var block = Module1.MakeAdapterBlock(40u, Module1.ScanAdapterVtable);
+			var adapter = Module1.GetScanAdapterFromBlock((ScanAdapterControlBlock*)block);
+			Module1.BindScanListener(adapter, new DeviceScanListenerInterfaceConverter(listener));
+			long pointer;
+			Module1.SetScanAdapterPtr((ScanAdapterPtr*)&pointer, adapter, block);
+			NativeSdk.startScan(Module1.GetDeviceScannerInterfacePointer((NativeBufferPz*)Target), (ScanAdapterPtr*)&pointer);
+			Module1.ReleaseScanHandle((ScanHandleSlot*)&pointer);
 		}
 	}
 }
