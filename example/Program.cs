@@ -52,6 +52,13 @@ internal static class Program
         NativeSdk.DeviceLost(sdk, "reader-1");
         NativeSdk.ScanEnded(sdk, StatusCode.SUCCESS, "scan complete");
 
+        var amount = -1234.5678m;
+        var converted = FenleZo.Decimal.FromDecimal(ref amount).Value;
+        Console.WriteLine("decimal " + amount + " -> value " + converted.Value + ", scale " + converted.Scale + " -> " + converted.ToDecimal());
+        var managers = new IDisposable[] { sdk.GetTransactionManager(), sdk.GetBasketManager(), sdk.GetReportManager(), sdk.GetAccessibilityManager(), sdk.GetDeviceScanner() };
+        Console.WriteLine("got " + string.Join(", ", Array.ConvertAll(managers, m => m.GetType().Name)));
+        Array.ForEach(managers, m => m.Dispose());
+
         sdk.Dispose();
         Console.WriteLine("native objects alive after Dispose: " + NativeSdk.Alive);
     }

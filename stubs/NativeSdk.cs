@@ -133,6 +133,17 @@ internal static unsafe partial class NativeSdk
     internal static void getDeviceScanner(fenlezo.PaymentSdkInterface* sdk, std.NativeBufferPz* result) => CopyShared(result, Slot(sdk, DeviceScannerSlot));
 
     /// <summary>
+    /// Releases the SDK object's managers and device scanner, leaving their slots empty.
+    /// </summary>
+    internal static void ShutDownManagers(PaymentSdkInterface sdk)
+    {
+        for (var slot = TransactionManagerSlot; slot < SdkSlots; slot++)
+        {
+            ReleaseShared(Slot(Sdk(sdk), slot));
+        }
+    }
+
+    /// <summary>
     /// Raises commerce callback number 0 to 19, in the order of the CommerceListener2 interface,
     /// with a new event object, or with an empty slot; the device's own reference is released
     /// once the listener has returned.
