@@ -176,7 +176,7 @@ internal partial class Module1
     internal static unsafe std.agc* InitializeEmptyThreeWordAeh(std.agc* target, std._One_then_variadic_args_t tag, std.XqAllocator* _Val1) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)((byte*)target + 8)) = 0; return target; }
     internal static unsafe std.AhpHandle* ForwardAhp(std.AhpHandle* _Arg) { return _Arg; }
     /// <summary>
-    /// The holder is zeroed before fhm runs, so fhm is given an empty holder. Its result then
+    /// The holder is zeroed before AllocateHeadNode runs, so AllocateHeadNode is given an empty holder. Its result then
     /// replaces the first word.
     /// </summary>
     internal static unsafe std.AejHolder* InitializeWithAllocator(std.AejHolder* target, std.AhpHandle* _Al) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)target) = (int)AllocateHeadNode(target, null, null); return target; }
@@ -208,7 +208,7 @@ internal partial class Module1
     internal static unsafe std.agf* InitializeEmptyThreeWordAelPointer(std.agf* target, std._One_then_variadic_args_t tag, std.AelAllocator* _Val1) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)((byte*)target + 8)) = 0; return target; }
     internal static unsafe std.AgiNodeSet* ForwardAgi(std.AgiNodeSet* _Arg) { return _Arg; }
     /// <summary>
-    /// The holder is zeroed first, and then the first word takes the value returned by fua.
+    /// The holder is zeroed first, and then the first word takes the value returned by AllocateHeadNode.
     /// </summary>
     internal static unsafe std.AemHolder* InitializeFromAgi(std.AemHolder* target, std.AgiNodeSet* _Al) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)target) = (int)AllocateHeadNode((std.AejHolder*)target, null, null); return target; }
     internal static unsafe std.AkaHandle* ForwardAka(std.AkaHandle* _Arg) { return _Arg; }

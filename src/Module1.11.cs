@@ -399,7 +399,7 @@ internal partial class Module1
         {
             return false;
         }
-        // Above 178956970 elements of 24 bytes, fcn runs before any allocation.
+        // Above 178956970 elements of 24 bytes, ThrowVectorLengthError runs before any allocation.
         if (_Newcapacity > 178956970u)
         {
             ThrowVectorLengthError();

@@ -384,7 +384,7 @@ internal partial class Module1
         {
             // The limit keeps the byte count inside 32 bits. 13421772 * 320 = 4294967040 still
             // fits, while 13421773 * 320 = 4294967360 would wrap and make the end pointer lie
-            // below the start. Larger requests go to cmk before any allocation.
+            // below the start. Larger requests go to ThrowVectorLengthError before any allocation.
             if (_Newcapacity > 13421772)
             {
                 ThrowVectorLengthError();
@@ -476,7 +476,7 @@ internal partial class Module1
         if (_Newcapacity != 0)
         {
             // The limit keeps the byte count inside 32 bits. 37025580 * 116 = 4294967280 fits,
-            // while 37025581 * 116 = 4294967396 would wrap. Larger requests go to cmv before any
+            // while 37025581 * 116 = 4294967396 would wrap. Larger requests go to ThrowVectorLengthError before any
             // allocation.
             if (_Newcapacity > 37025580)
             {
@@ -1202,7 +1202,7 @@ internal partial class Module1
         if (_Newcapacity != 0)
         {
             // One byte per element, so the cap is the largest signed 32-bit size. Requests above
-            // it go to cuf before any allocation.
+            // it go to ThrowVectorLengthError before any allocation.
             if (_Newcapacity > 0x7FFFFFFFu)
             {
                 ThrowVectorLengthError();

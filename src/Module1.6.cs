@@ -454,7 +454,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Like CopyAssignPresentationMethodsOptional but goes through ecj. An empty source again
+    /// Like CopyAssignPresentationMethodsOptional but goes through CopyDynamicBuffer. An empty source again
     /// leaves the destination untouched.
     /// </summary>
     internal unsafe static void CopyAssignPresentationMethodsFrom(global::std.NativeUeValue* _Left, global::std.NativeUeValue* _Right)
@@ -467,7 +467,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Like CopyAssignStringsOptional but goes through dur. An empty source leaves the destination
+    /// Like CopyAssignStringsOptional but goes through CopyCoVector. An empty source leaves the destination
     /// untouched.
     /// </summary>
     internal unsafe static void CopyAssignStringsFrom(global::std.NativeUdValue* _Left, global::std.NativeUdValue* _Right)
@@ -980,8 +980,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Clears the first two words, then stores in the first word the result of fhm called on this
-    /// same object. The order matters because fhm sees the cleared state.
+    /// Clears the first two words, then stores in the first word the result of AllocateHeadNode called on this
+    /// same object. The order matters because AllocateHeadNode sees the cleared state.
     /// </summary>
     internal unsafe static global::std.ye* InitializeYe(global::std.ye* _Filled, global::std.PaymentNodeAllocator* _Al)
     {

@@ -113,7 +113,7 @@ internal partial class Module1 {
     internal static unsafe void PushXeValue(std.MvVectorBase* self, std.MvElement* value) { InsertXeValue(self, value); }
     /// <summary>
     /// This is the same three-word layout and room check as InsertXdValue. A full buffer is handled
-    /// by exi.
+    /// by exa.
     /// </summary>
     internal static unsafe std.MvElement* InsertXeValue(std.MvVectorBase* self, std.MvElement* value) {
         uint temp = (uint)(((int*)self)[1]);
@@ -145,7 +145,7 @@ internal partial class Module1 {
     internal static unsafe void PushXfValue(std.MuVectorBase* self, std.EntryPair* value) { InsertXfValue(self, value); }
     /// <summary>
     /// This is the same three-word layout and room check as InsertXdValue. A full buffer is handled
-    /// by exq.
+    /// by exa.
     /// </summary>
     internal static unsafe std.EntryPair* InsertXfValue(std.MuVectorBase* self, std.EntryPair* value) {
         uint temp = (uint)(((int*)self)[1]);
@@ -179,8 +179,8 @@ internal partial class Module1 {
     internal static unsafe fenlezo.KeyedEntryPromptOption* ReadFirstXgPointer(std.KeyedPromptVectorBase* self) { return (fenlezo.KeyedEntryPromptOption*)*(int*)self; }
     internal static unsafe void PushXgValue(std.KeyedPromptVectorBase* self, fenlezo.KeyedEntryPromptOption* value) { InsertXgValue(self, value); }
     /// <summary>
-    /// This buffer uses the same room check, but when there is room the add goes through dym
-    /// instead of an in-place two-word copy. When full it goes through exy.
+    /// This buffer uses the same room check, but when there is room the add goes through eci
+    /// instead of an in-place two-word copy. When full it goes through eyt.
     /// </summary>
     internal static unsafe fenlezo.KeyedEntryPromptOption* InsertXgValue(std.KeyedPromptVectorBase* self, fenlezo.KeyedEntryPromptOption* value) {
         uint temp = (uint)(((int*)self)[1]);
@@ -195,7 +195,7 @@ internal partial class Module1 {
     internal static unsafe void PushXhValue(std.MlVectorBase* self, std.BufferItemValue* value) { InsertXhValue(self, value); }
     /// <summary>
     /// This is the same three-word layout and room check as InsertXdValue. A full buffer is handled
-    /// by eyg.
+    /// by exa.
     /// </summary>
     internal static unsafe std.BufferItemValue* InsertXhValue(std.MlVectorBase* self, std.BufferItemValue* value) {
         uint temp = (uint)(((int*)self)[1]);
@@ -271,7 +271,7 @@ internal partial class Module1 {
     internal static unsafe std.ProxyNodeRef* ReadQfNextAddress(std.QfHandle* self) { return (std.ProxyNodeRef*)(*(int*)self + 8); }
     /// <summary>
     /// The allocator argument is ignored. Both words are cleared first so that the second word ends
-    /// up zero, and only the first word receives the result of fhm.
+    /// up zero, and only the first word receives the result of AllocateHeadNode.
     /// </summary>
     internal static unsafe std.XrHandle* InitXrFromHash(std.XrHandle* self, std.AhpHandle* allocator) {
         *(int*)self = 0;
@@ -300,7 +300,7 @@ internal partial class Module1 {
     internal static unsafe std.QdHandle* CopyQyToQd(std.FloatVector* self, std.QdHandle* target) { *(int*)target = ((int*)self)[1]; return target; }
     internal static unsafe fenlezo.AmountTotals* ReadAmountTotals(std.AmountTotalsRef* self) { return (fenlezo.AmountTotals*)*(int*)self; }
     /// <summary>
-    /// Both handles are reinterpreted as FloatVector and the copy is done by ekg. Self is returned
+    /// Both handles are reinterpreted as FloatVector and the copy is done by CopyDictionary. Self is returned
     /// so calls can be chained.
     /// </summary>
     internal static unsafe std.QxHandle* CopyQxFrom(std.QxHandle* self, std.QxHandle* other) { std.FloatVector* temp1 = (std.FloatVector*)self; std.FloatVector* temp2 = (std.FloatVector*)other; CopyDictionary((std.FloatHandle*)temp1, (std.FloatHandle*)temp2); return self; }

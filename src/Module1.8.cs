@@ -775,8 +775,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Zeroes both words first, so fua sees a cleared list. Then the head word is replaced with the
-	/// value fua returns.
+	/// Zeroes both words first, so AllocateHeadNode sees a cleared list. Then the head word is replaced with the
+	/// value AllocateHeadNode returns.
 	/// </summary>
 	internal static unsafe std.XtList* InitXtWithHeadLink(std.XtList* list, std.AkaHandle* _Al)
 	{
@@ -793,7 +793,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Calls ctp on the list embedded at offset 4 first, and only then passes the whole object to
-	/// emj with size 8. Reversing these would touch memory after it is handed over.
+	/// cwl with size 8. Reversing these would touch memory after it is handed over.
 	/// </summary>
 	internal static unsafe void ClearQyAndFree(std.FloatVector* vector)
 	{
@@ -1110,7 +1110,7 @@ internal partial class Module1
 		{
 			return false;
 		}
-		// Counts above 1073741823 would overflow the four-byte slot arithmetic, so enq is called
+		// Counts above 1073741823 would overflow the four-byte slot arithmetic, so ThrowVectorLengthError is called
 		// before any allocation.
 		if (_Newcapacity > 1073741823u)
 		{
@@ -1229,7 +1229,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Hands the range and destination to fae, with the vector viewed as its allocator.
+	/// Hands the range and destination to memmove, with the vector viewed as its allocator.
 	/// </summary>
 	internal static unsafe void MoveRangeXs(std.IntVector* vector, std.QeNode* _First, std.QeNode* _Last, std.QeNode* _Dest)
 	{

@@ -925,7 +925,7 @@ namespace FenleZo
       }
       else
       {
-        // The slot is viewed as a NativeDeviceCommand and then passed to czq as a
+        // The slot is viewed as a NativeDeviceCommand and then passed to ToManagedDictionary as a
         // NativeDictionary. Only the address is carried over between the two types.
         std.NativeDeviceCommand* cardDataEmvTagsNative = ((std.NativeDeviceCommand*) (((byte*) value) + 232));
         cardDataEmvTags = global::Module1.ToManagedDictionary(((global::std.NativeDictionary*) cardDataEmvTagsNative));
