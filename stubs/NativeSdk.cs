@@ -29,8 +29,7 @@ internal static unsafe partial class NativeSdk
     {
         var block = (byte*)Module1.@new(12u + size);
         *(void***)block = vtable;
-        *(int*)(block + 4) = 1;
-        *(int*)(block + 8) = 1;
+        Module1.InitRefCount((std._Ref_count_base*)block);
         for (var i = 0u; i < size; i++)
         {
             block[12 + i] = 0;
