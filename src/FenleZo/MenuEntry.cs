@@ -33,6 +33,7 @@ public partial class MenuEntryHandle : IDisposable
         Module1.bpa(controlBlock);
       }
       Module1.delete((void*)target, 8u);
+      target_ = null;
     }
   }
 

@@ -43,6 +43,7 @@ namespace FenleZo
                     Module1.bpa((uint)num);
                 }
                 Module1.delete(ptr, 8);
+                target_ = null;
             }
         }
         

@@ -35,6 +35,7 @@ public partial class ReceiptDeliveryMethodEventHandle : IDisposable
       // The size passed here matches the eight-byte block layout read above; changing the layout
       // means changing both.
       Module1.delete((void*)target, 8u);
+      target_ = null;
     }
   }
 

@@ -34,6 +34,7 @@ public partial class TransactionEventHandle : IDisposable
       }
       // The eight bytes here must match the block size implied by the offset four read above.
       Module1.delete((void*)target, 8u);
+      target_ = null;
     }
   }
 

@@ -29,6 +29,7 @@ namespace FenleZo
                     Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
+                target_ = null;
             }
         }
 

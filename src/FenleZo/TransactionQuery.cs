@@ -34,6 +34,7 @@ public partial class TransactionQueryHandle : IDisposable
       }
       // The size passed to delete is tied to the eight-byte layout read above.
       Module1.delete((void*)target, 8u);
+      target_ = null;
     }
   }
 

@@ -37,6 +37,7 @@ public partial class TransactionQueryEventHandle : IDisposable
       }
       // This size must stay equal to the block layout that places the control word at offset four.
       Module1.delete((void*)target, 8u);
+      target_ = null;
     }
   }
 

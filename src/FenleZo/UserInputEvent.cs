@@ -32,6 +32,7 @@ public partial class UserInputEventHandle : IDisposable
         Module1.bpa(controlBlock);
       }
       Module1.delete((void*)target, 8u);
+      target_ = null;
     }
   }
 

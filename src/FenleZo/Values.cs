@@ -31,6 +31,7 @@ public partial class ValuesHandle : IDisposable
         Module1.bpa(controlBlock);
       }
       Module1.delete((void*)target, 8u);
+      target_ = null;
     }
   }
 

@@ -49,6 +49,7 @@ namespace FenleZo
         }
         // delete always runs once the pointer is non-null, even when the count is 0.
         global::Module1.delete(target, 8);
+        this.target_ = null;
       }
     }
     /// <summary>
@@ -127,6 +128,7 @@ namespace FenleZo
           global::Module1.bpa(refCount);
         }
         global::Module1.delete(target, 8);
+        this.target_ = null;
       }
     }
     protected virtual void Dispose(bool disposing)
@@ -187,6 +189,7 @@ namespace FenleZo
           global::Module1.bpa(refCount);
         }
         global::Module1.delete(target, 8);
+        this.target_ = null;
       }
     }
     protected virtual void Dispose(bool disposing)
@@ -252,6 +255,7 @@ namespace FenleZo
           global::Module1.bpa(refCount);
         }
         global::Module1.delete(target, 8);
+        this.target_ = null;
       }
     }
     protected virtual void Dispose(bool disposing)
@@ -316,6 +320,7 @@ namespace FenleZo
           global::Module1.bpa(refCount);
         }
         global::Module1.delete(target, 8);
+        this.target_ = null;
       }
     }
     protected virtual void Dispose(bool disposing)
@@ -376,6 +381,7 @@ namespace FenleZo
           global::Module1.bpa(refCount);
         }
         global::Module1.delete(target, 8);
+        this.target_ = null;
       }
     }
     protected virtual void Dispose(bool disposing)
@@ -441,6 +447,7 @@ namespace FenleZo
           global::Module1.bpa(refCount);
         }
         global::Module1.delete(target, 8);
+        this.target_ = null;
       }
     }
     protected virtual void Dispose(bool disposing)
@@ -505,6 +512,7 @@ namespace FenleZo
           global::Module1.bpa(refCount);
         }
         global::Module1.delete(target, 8);
+        this.target_ = null;
       }
     }
     protected virtual void Dispose(bool disposing)
@@ -565,6 +573,7 @@ namespace FenleZo
           global::Module1.bpa(refCount);
         }
         global::Module1.delete(target, 8);
+        this.target_ = null;
       }
     }
     protected virtual void Dispose(bool disposing)

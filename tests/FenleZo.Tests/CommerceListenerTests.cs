@@ -30,6 +30,9 @@ public class CommerceListenerTests
         Assert.Equal(Events, listener.Received.ConvertAll(e => e.GetType().Name));
         listener.Received.ForEach(e => e.Dispose());
         Assert.Equal(alive, NativeSdk.Alive);
+        // A second Dispose finds nothing left to give back.
+        listener.Received.ForEach(e => e.Dispose());
+        Assert.Equal(alive, NativeSdk.Alive);
     }
 
     [Fact]

@@ -19,6 +19,7 @@ public class ConnectionTests
         Assert.Equal(new[] { new byte[] { 1, 2, 250 }, new byte[] { 42 } }, connection.Written);
         Assert.NotNull(connection.Callbacks[0]);
         connection.Callbacks[0].Dispose();
+        connection.Callbacks[0].Dispose();
     }
 
     [Fact]

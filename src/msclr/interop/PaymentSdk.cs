@@ -75,8 +75,8 @@ internal partial class Module1
                         catch (OutOfMemoryException)
                         {
                             // On out-of-memory the code retries with room for only 4 more entries
-                            // (16 bytes) past the current size, plus 8 bytes.
-                            var val3 = new IntPtr((int)(*__pexit_list_size * 4 + 8));
+                            // (16 bytes) past the current size.
+                            var val3 = new IntPtr((int)(*__pexit_list_size * 4 + 16));
                             var minHandle2 = new IntPtr(array);
                             var handle2 = Marshal.ReAllocHGlobal(minHandle2, val3);
                             // The offset of the old end from the old start is kept, so the end
@@ -493,6 +493,7 @@ namespace FenleZo
                     Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
+                target_ = null;
             }
         }
 
@@ -593,6 +594,7 @@ namespace FenleZo
                     Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
+                target_ = null;
             }
         }
 
@@ -663,6 +665,7 @@ namespace FenleZo
                     Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
+                target_ = null;
             }
         }
 
@@ -719,6 +722,7 @@ namespace FenleZo
                     Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
+                target_ = null;
             }
         }
 
@@ -862,6 +866,7 @@ namespace FenleZo
                     Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
+                target_ = null;
             }
         }
 
@@ -930,6 +935,7 @@ namespace FenleZo
                     Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
+                target_ = null;
             }
         }
 
@@ -986,6 +992,7 @@ namespace FenleZo
                     Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
+                target_ = null;
             }
         }
 
@@ -1042,6 +1049,7 @@ namespace FenleZo
                     Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
+                target_ = null;
             }
         }
 
@@ -1156,6 +1164,7 @@ namespace FenleZo
                     Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
+                target_ = null;
             }
         }
 
@@ -1212,6 +1221,7 @@ namespace FenleZo
                     Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
+                target_ = null;
             }
         }
 
@@ -1268,6 +1278,7 @@ namespace FenleZo
                     Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
+                target_ = null;
             }
         }
 
@@ -1325,6 +1336,7 @@ namespace FenleZo
                     Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
+                target_ = null;
             }
         }
 
@@ -1381,6 +1393,7 @@ namespace FenleZo
                     Module1.bpa(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
+                target_ = null;
             }
         }
 
