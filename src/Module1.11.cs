@@ -38,7 +38,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsNonZeroPointer(std.BoolFlag* a)
+    internal static unsafe bool IsNonZeroPointer(std.ReconciliationTotalRef* a)
     {
         if (*(void**)a == null)
         {
@@ -53,7 +53,7 @@ internal partial class Module1
     /// <summary>
     /// Zeroes all three 4-byte slots, the empty state for a pointer triple.
     /// </summary>
-    internal static unsafe std.afj* ClearTriplePointers(std.afj* a)
+    internal static unsafe std.AmountAdjustmentRefVectorStorage* ClearTriplePointers(std.AmountAdjustmentRefVectorStorage* a)
     {
         *(uint*)a = 0u;
         *(uint*)((byte*)a + 4) = 0u;
@@ -61,7 +61,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.AkqHandle* ResetTriplePointers(std.AkqHandle* a)
+    internal static unsafe std.DynamicCurrencyConversionVectorStorage* ResetTriplePointers(std.DynamicCurrencyConversionVectorStorage* a)
     {
         *(uint*)a = 0u;
         *(uint*)((byte*)a + 4) = 0u;
@@ -69,18 +69,18 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.ProxyNodeRef* GetOffsetBy8(std.NodeIteratorRef* a)
+    internal static unsafe std.StringPair* GetOffsetBy8(std.StringPairListUncheckedIterator* a)
     {
-        return (std.ProxyNodeRef*)((byte*)*(std.ProxyNodeRef**)a + 8);
+        return (std.StringPair*)((byte*)*(std.StringPair**)a + 8);
     }
 
-    internal static unsafe std.NodeIteratorRef* ResetFirstPointer(std.NodeIteratorRef* a)
+    internal static unsafe std.StringPairListUncheckedIterator* ResetFirstPointer(std.StringPairListUncheckedIterator* a)
     {
-        *(std.ProxyNodeRef**)a = null;
+        *(std.StringPair**)a = null;
         return a;
     }
 
-    internal static unsafe std.NodeListB* ResetPointerPair(std.NodeListB* a)
+    internal static unsafe std.StringPairListStorage* ResetPointerPair(std.StringPairListStorage* a)
     {
         *(int*)a = 0;
         *(uint*)((byte*)a + 4) = 0u;
@@ -92,7 +92,7 @@ internal partial class Module1
     /// count at offset 8 over the bucket count at offset 28, and the maximum is the float at offset
     /// 0.
     /// </summary>
-    internal static unsafe void RehashIfOverloaded(std.FloatHandle* a)
+    internal static unsafe void RehashIfOverloaded(std.StringMapHash* a)
     {
         uint _Idx;
         float _Maxload;
@@ -126,13 +126,13 @@ internal partial class Module1
     /// Masks the hash with the value at offset 24, so the index is always at most that mask. For
     /// example, mask 7 and hash 0x1D give bucket 5.
     /// </summary>
-    internal static unsafe uint GetBucketIndex(std.FloatHandle* a, std.NativeString* _Keyval)
+    internal static unsafe uint GetBucketIndex(std.StringMapHash* a, std.NativeString* _Keyval)
     {
         uint _Ans = ComputeFnvHash((std.HashArgument*)a, _Keyval);
         return (*(uint*)((byte*)a + 24)) & _Ans;
     }
 
-    internal static unsafe std.agg* ClearVectorPointers(std.agg* a)
+    internal static unsafe std.StringPairListUncheckedIteratorVectorStorage* ClearVectorPointers(std.StringPairListUncheckedIteratorVectorStorage* a)
     {
         *(uint*)a = 0;
         *(uint*)((byte*)a + 4) = 0;
@@ -140,27 +140,27 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.ProxyListRef* GetStorageEnd(std.QeNode* a)
+    internal static unsafe std.StringPair* GetStorageEnd(std.StringPairListUncheckedIterator* a)
     {
-        return (std.ProxyListRef*)((byte*)*(std.ProxyListRef**)a + 8);
+        return (std.StringPair*)((byte*)*(std.StringPair**)a + 8);
     }
 
-    internal static unsafe std.QeNode* ClearHeadPointer(std.QeNode* a)
+    internal static unsafe std.StringPairListUncheckedIterator* ClearHeadPointer(std.StringPairListUncheckedIterator* a)
     {
-        *(std.ProxyListRef**)a = null;
+        *(std.StringPair**)a = null;
         return a;
     }
 
-    internal static unsafe std.AemNode* CreateEmptyNodes(std.AemHolder* a)
+    internal static unsafe std.StringPairListNode* CreateEmptyNodes(std.StringPairListAlloc* a)
     {
-        return (std.AemNode*)AllocateHeadNode((std.AejHolder*)a, null, null);
+        return (std.StringPairListNode*)AllocateHeadNode((std.StringPairListAlloc*)a, null, null);
     }
 
     /// <summary>
     /// Same growth rule as RehashIfOverloaded, applied to the other table layout with its own
     /// resize and follow-up calls.
     /// </summary>
-    internal static unsafe void RehashIfOverloadedMap(std.FloatVector* a)
+    internal static unsafe void RehashIfOverloadedMap(std.StringMapHash* a)
     {
         uint _Idx;
         float _Maxload;
@@ -179,15 +179,15 @@ internal partial class Module1
             {
                 _Idx = _Idx << 1;
             }
-            cwl((std.FloatHandle*)a, _Idx);
-            ftt((std.FloatHandle*)a);
+            cwl((std.StringMapHash*)a, _Idx);
+            ftt((std.StringMapHash*)a);
         }
     }
 
     /// <summary>
     /// Same masking as GetBucketIndex, with the mask at offset 24.
     /// </summary>
-    internal static unsafe uint GetBucketIndexMap(std.FloatVector* a, std.NativeString* _Keyval)
+    internal static unsafe uint GetBucketIndexMap(std.StringMapHash* a, std.NativeString* _Keyval)
     {
         uint _Ans = ComputeFnvHash((std.HashArgument*)a, _Keyval);
         return (*(uint*)((byte*)a + 24)) & _Ans;
@@ -207,7 +207,7 @@ internal partial class Module1
     /// Grows capacity by half again. For example, capacity 10 gives 15, but if 20 is requested, 20
     /// is returned. Capacity is (end - first) / 192, since each element is 192 bytes.
     /// </summary>
-    internal static unsafe uint CalculateGrowCapacity(std.AgpHandle* a, uint _Newsize)
+    internal static unsafe uint CalculateGrowCapacity(std.DynamicCurrencyConversionVector* a, uint _Newsize)
     {
         uint _Size = (uint)(((*(int*)((byte*)a + 8)) - (*(int*)a)) / 192);
         uint _Half = _Size >> 1;
@@ -225,22 +225,22 @@ internal partial class Module1
         return _Newsize;
     }
 
-    internal static unsafe void CopyDynamicCurrencyRange(std.AgpHandle* a, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest)
+    internal static unsafe void CopyDynamicCurrencyRange(std.DynamicCurrencyConversionVector* a, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest)
     {
-        gay(_First, _Last, _Dest, (std.AkgHandle*)a);
+        gay(_First, _Last, _Dest, (std.DynamicCurrencyConversionAllocator*)a);
     }
 
-    internal static unsafe fenlezo.DynamicCurrencyConversion* CopyDynamicCurrencyRangeTo(std.AgpHandle* a, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest)
+    internal static unsafe fenlezo.DynamicCurrencyConversion* CopyDynamicCurrencyRangeTo(std.DynamicCurrencyConversionVector* a, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest)
     {
-        return gay(_First, _Last, _Dest, (std.AkgHandle*)a);
+        return gay(_First, _Last, _Dest, (std.DynamicCurrencyConversionAllocator*)a);
     }
 
-    internal static unsafe uint GetMaxConversionSize(std.AgpHandle* a)
+    internal static unsafe uint GetMaxConversionSize(std.DynamicCurrencyConversionVector* a)
     {
         return 22369621u;
     }
 
-    internal static unsafe uint GetConversionCount(std.AgpHandle* a)
+    internal static unsafe uint GetConversionCount(std.DynamicCurrencyConversionVector* a)
     {
         // Element count is (last - first) / 192. last is at offset 4, unlike the end at offset 8
         // used for capacity.
@@ -251,7 +251,7 @@ internal partial class Module1
     /// Converts an element count to bytes at 192 per element. For example, 21 elements are 4032
     /// bytes on the plain path, and 22 elements are 4224 bytes on the aligned path.
     /// </summary>
-    internal static unsafe fenlezo.DynamicCurrencyConversion* AllocateConversionBuffer(std.AkgHandle* a, uint _Count)
+    internal static unsafe fenlezo.DynamicCurrencyConversion* AllocateConversionBuffer(std.DynamicCurrencyConversionAllocator* a, uint _Count)
     {
         void* _Ptr;
         uint _Bytes = _Count * 192u;
@@ -280,7 +280,7 @@ internal partial class Module1
         return (fenlezo.DynamicCurrencyConversion*)_Ptr;
     }
 
-    internal static unsafe std.AkgHandle* AsConversionAllocator(std.AkgHandle* a)
+    internal static unsafe std.DynamicCurrencyConversionAllocator* AsConversionAllocator(std.DynamicCurrencyConversionAllocator* a)
     {
         return a;
     }
@@ -288,7 +288,7 @@ internal partial class Module1
     /// <summary>
     /// Same half-again growth as CalculateGrowCapacity, for 8-byte elements with a 536870911 limit.
     /// </summary>
-    internal static unsafe uint CalculateGrowCapacityLh(std.LhVector* a, uint _Newsize)
+    internal static unsafe uint CalculateGrowCapacityLh(std.AmountAdjustmentRefVector* a, uint _Newsize)
     {
         uint _Size = (uint)((*(int*)((byte*)a + 8)) - (*(int*)a) >> 3);
         uint _Half = _Size >> 1;
@@ -304,22 +304,22 @@ internal partial class Module1
         return _Newsize;
     }
 
-    internal static unsafe void CopyLhRange(std.LhVector* a, std.LhElement* _First, std.LhElement* _Last, std.LhElement* _Dest)
+    internal static unsafe void CopyLhRange(std.AmountAdjustmentRefVector* a, std.AmountAdjustmentRef* _First, std.AmountAdjustmentRef* _Last, std.AmountAdjustmentRef* _Dest)
     {
-        gas(_First, _Last, _Dest, (std.LhAllocator*)a);
+        gas(_First, _Last, _Dest, (std.AmountAdjustmentRefAllocator*)a);
     }
 
-    internal static unsafe std.LhElement* CopyLhRangeTo(std.LhVector* a, std.LhElement* _First, std.LhElement* _Last, std.LhElement* _Dest)
+    internal static unsafe std.AmountAdjustmentRef* CopyLhRangeTo(std.AmountAdjustmentRefVector* a, std.AmountAdjustmentRef* _First, std.AmountAdjustmentRef* _Last, std.AmountAdjustmentRef* _Dest)
     {
-        return gas(_First, _Last, _Dest, (std.LhAllocator*)a);
+        return gas(_First, _Last, _Dest, (std.AmountAdjustmentRefAllocator*)a);
     }
 
-    internal static unsafe uint GetLhMaxSize(std.LhVector* a)
+    internal static unsafe uint GetLhMaxSize(std.AmountAdjustmentRefVector* a)
     {
         return 536870911u;
     }
 
-    internal static unsafe uint GetLhCount(std.LhVector* a)
+    internal static unsafe uint GetLhCount(std.AmountAdjustmentRefVector* a)
     {
         return (uint)((*(int*)((byte*)a + 4)) - (*(int*)a) >> 3);
     }
@@ -328,7 +328,7 @@ internal partial class Module1
     /// 8 bytes per element, with the same saturation, 4096-byte threshold and null-on-zero rules as
     /// AllocateConversionBuffer.
     /// </summary>
-    internal static unsafe std.LhElement* AllocateLhBuffer(std.LhAllocator* a, uint _Count)
+    internal static unsafe std.AmountAdjustmentRef* AllocateLhBuffer(std.AmountAdjustmentRefAllocator* a, uint _Count)
     {
         void* _Ptr;
         uint _Bytes = _Count << 3;
@@ -349,10 +349,10 @@ internal partial class Module1
         {
             _Ptr = null;
         }
-        return (std.LhElement*)_Ptr;
+        return (std.AmountAdjustmentRef*)_Ptr;
     }
 
-    internal static unsafe std.LhAllocator* AsLhAllocator(std.LhAllocator* a)
+    internal static unsafe std.AmountAdjustmentRefAllocator* AsLhAllocator(std.AmountAdjustmentRefAllocator* a)
     {
         return a;
     }
@@ -361,7 +361,7 @@ internal partial class Module1
     /// Moves both 4-byte fields into a and then zeroes _Right, so only a owns the values
     /// afterwards.
     /// </summary>
-    internal static unsafe std.LhElement* MoveConstructPair(std.LhElement* a, std.LhElement* _Right)
+    internal static unsafe std.AmountAdjustmentRef* MoveConstructPair(std.AmountAdjustmentRef* a, std.AmountAdjustmentRef* _Right)
     {
         *(int*)a = *(int*)_Right;
         *(uint*)((byte*)a + 4) = *(uint*)((byte*)_Right + 4);
@@ -370,14 +370,14 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.LhElement* InitEmptyPair(std.LhElement* a, void* A_0)
+    internal static unsafe std.AmountAdjustmentRef* InitEmptyPair(std.AmountAdjustmentRef* a, void* A_0)
     {
         *(int*)a = 0;
         *(uint*)((byte*)a + 4) = 0u;
         return a;
     }
 
-    internal static unsafe std.CoAllocator* AsAdjAllocator(std.CoAllocator* a, std.CoAllocator* _Al)
+    internal static unsafe std.StringAllocator* AsAdjAllocator(std.StringAllocator* a, std.StringAllocator* _Al)
     {
         return a;
     }
@@ -387,7 +387,7 @@ internal partial class Module1
     /// capacity leaves the vector empty rather than stale.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReserveBuffer(std.CoVectorBase* a, uint _Newcapacity)
+    internal static unsafe bool ReserveBuffer(std.StringVector* a, uint _Newcapacity)
     {
         std.NativeString* _Ptr;
         {
@@ -413,38 +413,38 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe uint GetAdnMaxSize(std.LhAllocator* A_0)
+    internal static unsafe uint GetAdnMaxSize(std.AmountAdjustmentRefAllocator* A_0)
     {
         return 536870911u;
     }
 
-    internal static unsafe std.LhAllocator* CastToAdnBase(std.LhHolder* a)
+    internal static unsafe std.AmountAdjustmentRefAllocator* CastToAdnBase(std.AmountAdjustmentRefVectorAlloc* a)
     {
-        return (std.LhAllocator*)a;
+        return (std.AmountAdjustmentRefAllocator*)a;
     }
 
-    internal static unsafe std.PresentationAllocator* AsAebAllocator(std.PresentationAllocator* a, std.PresentationAllocator* _Al)
+    internal static unsafe std.PresentationMethodAllocator* AsAebAllocator(std.PresentationMethodAllocator* a, std.PresentationMethodAllocator* _Al)
     {
         return a;
     }
 
-    internal static unsafe uint GetAkgMaxSize(std.AkgHandle* A_0)
+    internal static unsafe uint GetAkgMaxSize(std.DynamicCurrencyConversionAllocator* A_0)
     {
         return 22369621u;
     }
 
-    internal static unsafe std.AkgHandle* CastToAkg(std.CurrencyPointerHolder* a)
+    internal static unsafe std.DynamicCurrencyConversionAllocator* CastToAkg(std.DynamicCurrencyConversionVectorAlloc* a)
     {
-        return (std.AkgHandle*)a;
+        return (std.DynamicCurrencyConversionAllocator*)a;
     }
 
-    internal static unsafe std.QfHandle* ResetPointer(std.QfHandle* a)
+    internal static unsafe std.StringPairListConstIterator* ResetPointer(std.StringPairListConstIterator* a)
     {
         *(std.u**)a = null;
         return a;
     }
 
-    internal static unsafe uint GetXrMaxSize(std.XrHandle* a)
+    internal static unsafe uint GetXrMaxSize(std.StringPairList* a)
     {
         return 76695844u;
     }
@@ -453,20 +453,20 @@ internal partial class Module1
     /// Each bucket takes 8 bytes in the array at offset 12, holding two 4-byte node pointers. This
     /// returns the address of the second pointer.
     /// </summary>
-    internal static unsafe std.NodeIteratorRef* GetBucketNodeAddress(std.FloatHandle* a, uint _Bucket)
+    internal static unsafe std.StringPairListUncheckedIterator* GetBucketNodeAddress(std.StringMapHash* a, uint _Bucket)
     {
-        return (std.NodeIteratorRef*)(*(byte**)((byte*)a + 12) + _Bucket * 8u + 4);
+        return (std.StringPairListUncheckedIterator*)(*(byte**)((byte*)a + 12) + _Bucket * 8u + 4);
     }
 
     /// <summary>
     /// Address of the first 4-byte pointer of bucket _Bucket.
     /// </summary>
-    internal static unsafe std.NodeIteratorRef* GetBucketNode(std.FloatHandle* a, uint _Bucket)
+    internal static unsafe std.StringPairListUncheckedIterator* GetBucketNode(std.StringMapHash* a, uint _Bucket)
     {
-        return (std.NodeIteratorRef*)(*(byte**)((byte*)a + 12) + _Bucket * 8u);
+        return (std.StringPairListUncheckedIterator*)(*(byte**)((byte*)a + 12) + _Bucket * 8u);
     }
 
-    internal static unsafe float GetLoadFactorRaw(std.FloatHandle* a)
+    internal static unsafe float GetLoadFactorRaw(std.StringMapHash* a)
     {
         return *(float*)a;
     }
@@ -474,23 +474,23 @@ internal partial class Module1
     /// <summary>
     /// Count at offset 8 divided by buckets at offset 28, the same ratio RehashIfOverloaded tests.
     /// </summary>
-    internal static unsafe float GetLoadFactor(std.FloatHandle* a)
+    internal static unsafe float GetLoadFactor(std.StringMapHash* a)
     {
         return (float)(*(uint*)((byte*)a + 8)) / (float)(*(uint*)((byte*)a + 28));
     }
 
-    internal static unsafe uint GetBucketCount(std.FloatHandle* a)
+    internal static unsafe uint GetBucketCount(std.StringMapHash* a)
     {
         return *(uint*)((byte*)a + 28);
     }
 
-    internal static unsafe std.QdHandle* ClearRef(std.QdHandle* a)
+    internal static unsafe std.StringPairListConstIterator* ClearRef(std.StringPairListConstIterator* a)
     {
-        *(std.NodeIteratorRef**)a = null;
+        *(std.StringPairListUncheckedIterator**)a = null;
         return a;
     }
 
-    internal static unsafe uint GetXtMaxSize(std.XtList* a)
+    internal static unsafe uint GetXtMaxSize(std.StringPairList* a)
     {
         return 76695844u;
     }
@@ -498,27 +498,27 @@ internal partial class Module1
     /// <summary>
     /// Second 4-byte pointer of the 8-byte bucket, the same layout as GetBucketNodeAddress.
     /// </summary>
-    internal static unsafe std.QeNode* GetQyBucketAddress(std.FloatVector* a, uint _Bucket)
+    internal static unsafe std.StringPairListUncheckedIterator* GetQyBucketAddress(std.StringMapHash* a, uint _Bucket)
     {
-        return (std.QeNode*)(*(byte**)((byte*)a + 12) + _Bucket * 8u + 4);
+        return (std.StringPairListUncheckedIterator*)(*(byte**)((byte*)a + 12) + _Bucket * 8u + 4);
     }
 
-    internal static unsafe std.QeNode* GetQyBucket(std.FloatVector* a, uint _Bucket)
+    internal static unsafe std.StringPairListUncheckedIterator* GetQyBucket(std.StringMapHash* a, uint _Bucket)
     {
-        return (std.QeNode*)(*(byte**)((byte*)a + 12) + _Bucket * 8u);
+        return (std.StringPairListUncheckedIterator*)(*(byte**)((byte*)a + 12) + _Bucket * 8u);
     }
 
-    internal static unsafe float GetQyLoadFactorRaw(std.FloatVector* a)
+    internal static unsafe float GetQyLoadFactorRaw(std.StringMapHash* a)
     {
         return *(float*)a;
     }
 
-    internal static unsafe float GetQyLoadFactor(std.FloatVector* a)
+    internal static unsafe float GetQyLoadFactor(std.StringMapHash* a)
     {
         return (float)(*(uint*)((byte*)a + 8)) / (float)(*(uint*)((byte*)a + 28));
     }
 
-    internal static unsafe uint GetQyBucketCount(std.FloatVector* a)
+    internal static unsafe uint GetQyBucketCount(std.StringMapHash* a)
     {
         return *(uint*)((byte*)a + 28);
     }
@@ -542,9 +542,9 @@ internal partial class Module1
         return IsLessNode(_Left, _Right);
     }
 
-    internal static unsafe void CopyDynamicCurrencyRangeAlloc(std.AgpHandle* a, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest, std.bt __unnamed003)
+    internal static unsafe void CopyDynamicCurrencyRangeAlloc(std.DynamicCurrencyConversionVector* a, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest, std.FalseType __unnamed003)
     {
-        gay(_First, _Last, _Dest, (std.AkgHandle*)a);
+        gay(_First, _Last, _Dest, (std.DynamicCurrencyConversionAllocator*)a);
     }
 
     /// <summary>
@@ -552,7 +552,7 @@ internal partial class Module1
     /// limit. End is first + capacity × 4.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReserveDynamicBuffer(std.DynamicBuffer* a, uint _Newcapacity)
+    internal static unsafe bool ReserveDynamicBuffer(std.PresentationMethodVector* a, uint _Newcapacity)
     {
         fenlezo.PresentationMethod* _Ptr;
         {
@@ -568,57 +568,57 @@ internal partial class Module1
         {
             ThrowVectorLengthError();
         }
-        _Ptr = (fenlezo.PresentationMethod*)AllocateNodes((std.AelAllocator*)a, _Newcapacity);
+        _Ptr = (fenlezo.PresentationMethod*)AllocateNodes((std.StringPairListUncheckedIteratorAllocator*)a, _Newcapacity);
         *(fenlezo.PresentationMethod**)a = _Ptr;
         *(fenlezo.PresentationMethod**)((byte*)a + 4) = _Ptr;
         *(fenlezo.PresentationMethod**)((byte*)a + 8) = (fenlezo.PresentationMethod*)((byte*)_Ptr + _Newcapacity * 4u);
         return true;
     }
 
-    internal static unsafe void CopyLhRangeAlloc(std.LhVector* a, std.LhElement* _First, std.LhElement* _Last, std.LhElement* _Dest, std.AllocatorTag __unnamed003)
+    internal static unsafe void CopyLhRangeAlloc(std.AmountAdjustmentRefVector* a, std.AmountAdjustmentRef* _First, std.AmountAdjustmentRef* _Last, std.AmountAdjustmentRef* _Dest, std.TrueType __unnamed003)
     {
-        gas(_First, _Last, _Dest, (std.LhAllocator*)a);
+        gas(_First, _Last, _Dest, (std.AmountAdjustmentRefAllocator*)a);
     }
 
-    internal static unsafe std.LhAllocator* CastToAdnFromAfi(std.afi* a)
+    internal static unsafe std.AmountAdjustmentRefAllocator* CastToAdnFromAfi(std.AmountAdjustmentRefVectorPair* a)
     {
-        return (std.LhAllocator*)a;
+        return (std.AmountAdjustmentRefAllocator*)a;
     }
 
-    internal static unsafe std.AkgHandle* CastToAkgFromAkp(std.AkqSource* a)
+    internal static unsafe std.DynamicCurrencyConversionAllocator* CastToAkgFromAkp(std.DynamicCurrencyConversionVectorPair* a)
     {
-        return (std.AkgHandle*)a;
+        return (std.DynamicCurrencyConversionAllocator*)a;
     }
 
     /// <summary>
     /// Slots are 4-byte pointers in the array at offset 0, and _Pos is not range-checked.
     /// </summary>
-    internal static unsafe std.NodeIteratorRef* GetElementAt(std.NativeXqHandle* a, uint _Pos)
+    internal static unsafe std.StringPairListUncheckedIterator* GetElementAt(std.StringPairListUncheckedIteratorVector* a, uint _Pos)
     {
-        return (std.NodeIteratorRef*)(*(byte**)a + _Pos * 4u);
+        return (std.StringPairListUncheckedIterator*)(*(byte**)a + _Pos * 4u);
     }
 
-    internal static unsafe uint GetAbfMaxSize(std.PaymentNodeAllocator* A_0)
+    internal static unsafe uint GetAbfMaxSize(std.StringPairListNodeAllocator* A_0)
     {
         return 76695844u;
     }
 
-    internal static unsafe float* CastToFloatPtr(std.FloatHandle* a)
+    internal static unsafe float* CastToFloatPtr(std.StringMapHash* a)
     {
         return (float*)a;
     }
 
-    internal static unsafe uint GetRaBucketCount(std.FloatHandle* a)
+    internal static unsafe uint GetRaBucketCount(std.StringMapHash* a)
     {
         return *(uint*)((byte*)a + 8);
     }
 
-    internal static unsafe std.QeNode* GetXsElementAt(std.IntVector* a, uint _Pos)
+    internal static unsafe std.StringPairListUncheckedIterator* GetXsElementAt(std.StringPairListUncheckedIteratorVector* a, uint _Pos)
     {
-        return (std.QeNode*)(*(byte**)a + _Pos * 4u);
+        return (std.StringPairListUncheckedIterator*)(*(byte**)a + _Pos * 4u);
     }
 
-    internal static unsafe uint GetAgiMaxSize(std.AgiNodeSet* A_0)
+    internal static unsafe uint GetAgiMaxSize(std.StringPairListNodeAllocator* A_0)
     {
         return 76695844u;
     }
@@ -627,7 +627,7 @@ internal partial class Module1
     /// 56 bytes per element, with a 76695844 limit that saturates to uint.MaxValue, a 4096-byte
     /// aligned threshold and null on zero.
     /// </summary>
-    internal static unsafe std.AemNode* AllocateAgiBuffer(std.AgiNodeSet* a, uint _Count)
+    internal static unsafe std.StringPairListNode* AllocateAgiBuffer(std.StringPairListNodeAllocator* a, uint _Count)
     {
         void* _Ptr;
         uint _Bytes = _Count * 56u;
@@ -648,30 +648,30 @@ internal partial class Module1
         {
             _Ptr = null;
         }
-        return (std.AemNode*)_Ptr;
+        return (std.StringPairListNode*)_Ptr;
     }
 
-    internal static unsafe std.AgiNodeSet* CastToAgi(std.AemHolder* a)
+    internal static unsafe std.StringPairListNodeAllocator* CastToAgi(std.StringPairListAlloc* a)
     {
-        return (std.AgiNodeSet*)a;
+        return (std.StringPairListNodeAllocator*)a;
     }
 
-    internal static unsafe std.AkuHandle* CastToAku(std.AkuSource* a)
+    internal static unsafe std.StringKeyEqualPair* CastToAku(std.StringHasherPair* a)
     {
-        return (std.AkuHandle*)a;
+        return (std.StringKeyEqualPair*)a;
     }
 
-    internal static unsafe std.KeyComparer* CastAkuToQb(std.AkuHandle* a)
+    internal static unsafe std.KeyComparer* CastAkuToQb(std.StringKeyEqualPair* a)
     {
         return (std.KeyComparer*)a;
     }
 
-    internal static unsafe float* CastQyToFloatPtr(std.FloatVector* a)
+    internal static unsafe float* CastQyToFloatPtr(std.StringMapHash* a)
     {
         return (float*)a;
     }
 
-    internal static unsafe uint GetQyCount(std.FloatVector* a)
+    internal static unsafe uint GetQyCount(std.StringMapHash* a)
     {
         return *(uint*)((byte*)a + 8);
     }
@@ -713,22 +713,22 @@ internal partial class Module1
         return _Ans;
     }
 
-    internal static unsafe uint GetXrCount(std.XrHandle* a)
+    internal static unsafe uint GetXrCount(std.StringPairList* a)
     {
         return *(uint*)((byte*)a + 4);
     }
 
-    internal static unsafe std.AgiNodeSet* CastAglToAgi(std.AghHolder* a)
+    internal static unsafe std.StringPairListNodeAllocator* CastAglToAgi(std.StringPairListPair* a)
     {
-        return (std.AgiNodeSet*)a;
+        return (std.StringPairListNodeAllocator*)a;
     }
 
-    internal static unsafe uint GetXtCount(std.XtList* a)
+    internal static unsafe uint GetXtCount(std.StringPairList* a)
     {
         return *(uint*)((byte*)a + 4);
     }
 
-    internal static unsafe std.HashArgument* CastAktToQc(std.AkuSource* a)
+    internal static unsafe std.HashArgument* CastAktToQc(std.StringHasherPair* a)
     {
         return (std.HashArgument*)a;
     }
@@ -738,53 +738,53 @@ internal partial class Module1
         return (float*)a;
     }
 
-    internal static unsafe uint* GetAbgValuePtr(std.AejHolder* a)
+    internal static unsafe uint* GetAbgValuePtr(std.StringPairListAlloc* a)
     {
         return (uint*)((byte*)a + 4);
     }
 
-    internal static unsafe uint* GetAbiValuePtr(std.AemHolder* a)
+    internal static unsafe uint* GetAbiValuePtr(std.StringPairListAlloc* a)
     {
         return (uint*)((byte*)a + 4);
     }
 
-    internal static unsafe float* CastAkuToFloatPtr(std.AkuHandle* a)
+    internal static unsafe float* CastAkuToFloatPtr(std.StringKeyEqualPair* a)
     {
         return (float*)a;
     }
 
-    internal static unsafe std.NodeIteratorRef* IdentityQgPtr(std.NodeIteratorRef* _Ptr)
+    internal static unsafe std.StringPairListUncheckedIterator* IdentityQgPtr(std.StringPairListUncheckedIterator* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.QeNode* IdentityQePtr(std.QeNode* _Arg)
+    internal static unsafe std.StringPairListUncheckedIterator* IdentityQePtr(std.StringPairListUncheckedIterator* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.AemNode** IdentityAemPtrPtr(std.AemNode** _Arg)
+    internal static unsafe std.StringPairListNode** IdentityAemPtrPtr(std.StringPairListNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void DoNothingAccessibility(std.ListenerHolderBase* A_0, FenleZo.AccessibilityListenerAdapter* A_1, std.bt A_2)
+    internal static unsafe void DoNothingAccessibility(std.AccessibilityListenerAdapterRef* A_0, FenleZo.AccessibilityListenerAdapter* A_1, std.FalseType A_2)
     {
     }
 
-    internal static unsafe std.NativeString* CastAguToCo(std.ProxyListRef* _Val)
+    internal static unsafe std.NativeString* CastAguToCo(std.StringPair* _Val)
     {
         return (std.NativeString*)_Val;
     }
 
-    internal static unsafe std.ProxyListRef* IdentityAguPtr(std.ProxyListRef* _Arg)
+    internal static unsafe std.StringPair* IdentityAguPtr(std.StringPair* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.NodeIteratorB* ConstructQhFromPlist(std.FloatVector* a, std.NodeIteratorB* e, std.NodeIteratorB _Plist)
+    internal static unsafe std.StringPairListIterator* ConstructQhFromPlist(std.StringMapHash* a, std.StringPairListIterator* e, std.StringPairListIterator _Plist)
     {
-        std.NodeIteratorC _Args = *(std.NodeIteratorC*)&_Plist;
+        std.StringPairListUncheckedConstIterator _Args = *(std.StringPairListUncheckedConstIterator*)&_Plist;
         gby(a, e, _Args);
         return e;
     }
@@ -793,38 +793,38 @@ internal partial class Module1
     /// Optional-value layout: a 4-byte value followed by an engaged flag at offset 4, set to 1 once
     /// the value is written. The other Emplace methods follow the same order.
     /// </summary>
-    internal static unsafe std.AjyFlags* EmplaceAccountType(std.AjyFlags* a, std.in_place_t __unnamed000, fenlezo.AccountType* e)
+    internal static unsafe std.OptionalAccountType* EmplaceAccountType(std.OptionalAccountType* a, std.in_place_t __unnamed000, fenlezo.AccountType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.AjwFlags* EmplaceTokenizationMethod(std.AjwFlags* a, std.in_place_t __unnamed000, fenlezo.TokenizationMethod* e)
+    internal static unsafe std.OptionalTokenizationMethod* EmplaceTokenizationMethod(std.OptionalTokenizationMethod* a, std.in_place_t __unnamed000, fenlezo.TokenizationMethod* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.NativeString* CastAgtToCo(std.ProxyNodeRef* _Val)
+    internal static unsafe std.NativeString* CastAgtToCo(std.StringPair* _Val)
     {
         return (std.NativeString*)_Val;
     }
 
-    internal static unsafe std.ProxyNodeRef* IdentityAgtPtr(std.ProxyNodeRef* _Arg)
+    internal static unsafe std.StringPair* IdentityAgtPtr(std.StringPair* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.NodeIteratorA* ConstructQiFromPlist(std.FloatHandle* a, std.NodeIteratorA* e, std.NodeIteratorA _Plist)
+    internal static unsafe std.StringPairListIterator* ConstructQiFromPlist(std.StringMapHash* a, std.StringPairListIterator* e, std.StringPairListIterator _Plist)
     {
-        std.ProxySource _Args = *(std.ProxySource*)&_Plist;
+        std.StringPairListUncheckedConstIterator _Args = *(std.StringPairListUncheckedConstIterator*)&_Plist;
         gbw(a, e, _Args);
         return e;
     }
 
-    internal static unsafe std.AjtFlags* EmplacePresentationMethod(std.AjtFlags* a, std.in_place_t __unnamed000, fenlezo.PresentationMethod* e)
+    internal static unsafe std.OptionalPresentationMethod* EmplacePresentationMethod(std.OptionalPresentationMethod* a, std.in_place_t __unnamed000, fenlezo.PresentationMethod* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
@@ -839,124 +839,124 @@ internal partial class Module1
     /// <summary>
     /// For bool, the value takes 1 byte, so the engaged flag sits at offset 1.
     /// </summary>
-    internal static unsafe std.AjrFlags* EmplaceBool(std.AjrFlags* a, std.in_place_t __unnamed000, bool* e)
+    internal static unsafe std.OptionalBool* EmplaceBool(std.OptionalBool* a, std.in_place_t __unnamed000, bool* e)
     {
         *(byte*)a = *(byte*)e;
         *(sbyte*)((byte*)a + 1) = 1;
         return a;
     }
 
-    internal static unsafe std.AjpFlags* EmplaceInstallmentType(std.AjpFlags* a, std.in_place_t __unnamed000, fenlezo.InstallmentType* e)
+    internal static unsafe std.OptionalInstallmentType* EmplaceInstallmentType(std.OptionalInstallmentType* a, std.in_place_t __unnamed000, fenlezo.InstallmentType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.AjnFlags* EmplaceInt(std.AjnFlags* a, std.in_place_t __unnamed000, int* e)
+    internal static unsafe std.OptionalInt* EmplaceInt(std.OptionalInt* a, std.in_place_t __unnamed000, int* e)
     {
         *(int*)a = *e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.AjjFlags* EmplaceCardType(std.AjjFlags* a, std.in_place_t __unnamed000, fenlezo.CardType* e)
+    internal static unsafe std.OptionalCardType* EmplaceCardType(std.OptionalCardType* a, std.in_place_t __unnamed000, fenlezo.CardType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.AjhFlags* EmplaceAuthorizationResult(std.AjhFlags* a, std.in_place_t __unnamed000, fenlezo.AuthorizationResult* e)
+    internal static unsafe std.OptionalAuthorizationResult* EmplaceAuthorizationResult(std.OptionalAuthorizationResult* a, std.in_place_t __unnamed000, fenlezo.AuthorizationResult* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.AjfFlags* EmplaceAuthorizationMethod(std.AjfFlags* a, std.in_place_t __unnamed000, fenlezo.AuthorizationMethod* e)
+    internal static unsafe std.OptionalAuthorizationMethod* EmplaceAuthorizationMethod(std.OptionalAuthorizationMethod* a, std.in_place_t __unnamed000, fenlezo.AuthorizationMethod* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.AjdFlags* EmplaceOrderType(std.AjdFlags* a, std.in_place_t __unnamed000, fenlezo.OrderType* e)
+    internal static unsafe std.OptionalOrderType* EmplaceOrderType(std.OptionalOrderType* a, std.in_place_t __unnamed000, fenlezo.OrderType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.AjbFlags* EmplacePaymentType(std.AjbFlags* a, std.in_place_t __unnamed000, fenlezo.PaymentType* e)
+    internal static unsafe std.OptionalPaymentType* EmplacePaymentType(std.OptionalPaymentType* a, std.in_place_t __unnamed000, fenlezo.PaymentType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.AizFlags* EmplaceStoredValueAction(std.AizFlags* a, std.in_place_t __unnamed000, fenlezo.StoredValueAction* e)
+    internal static unsafe std.OptionalStoredValueAction* EmplaceStoredValueAction(std.OptionalStoredValueAction* a, std.in_place_t __unnamed000, fenlezo.StoredValueAction* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.AixFlags* EmplaceTransactionType(std.AixFlags* a, std.in_place_t __unnamed000, fenlezo.TransactionType* e)
+    internal static unsafe std.OptionalTransactionType* EmplaceTransactionType(std.OptionalTransactionType* a, std.in_place_t __unnamed000, fenlezo.TransactionType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.AivFlags* EmplaceOfferType(std.AivFlags* a, std.in_place_t __unnamed000, fenlezo.OfferType* e)
+    internal static unsafe std.OptionalOfferType* EmplaceOfferType(std.OptionalOfferType* a, std.in_place_t __unnamed000, fenlezo.OfferType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.AitFlags* EmplaceOriginatorType(std.AitFlags* a, std.in_place_t __unnamed000, fenlezo.OriginatorType* e)
+    internal static unsafe std.OptionalOriginatorType* EmplaceOriginatorType(std.OptionalOriginatorType* a, std.in_place_t __unnamed000, fenlezo.OriginatorType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.air* EmplaceMerchantPresent(std.air* a, std.in_place_t __unnamed000, fenlezo.MerchantPresent* e)
+    internal static unsafe std.OptionalMerchantPresent* EmplaceMerchantPresent(std.OptionalMerchantPresent* a, std.in_place_t __unnamed000, fenlezo.MerchantPresent* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.aip* EmplaceCmvAuthenticationMethod(std.aip* a, std.in_place_t __unnamed000, fenlezo.CmvAuthenticationMethod* e)
+    internal static unsafe std.OptionalCmvAuthenticationMethod* EmplaceCmvAuthenticationMethod(std.OptionalCmvAuthenticationMethod* a, std.in_place_t __unnamed000, fenlezo.CmvAuthenticationMethod* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.ain* EmplaceFallbackCode(std.ain* a, std.in_place_t __unnamed000, fenlezo.FallbackCode* e)
+    internal static unsafe std.OptionalFallbackCode* EmplaceFallbackCode(std.OptionalFallbackCode* a, std.in_place_t __unnamed000, fenlezo.FallbackCode* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.NativeDictionary* IdentityQzPtr(std.NativeDictionary* _Val)
+    internal static unsafe std.StringMap* IdentityQzPtr(std.StringMap* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std.ail* EmplaceInstrumentType(std.ail* a, std.in_place_t __unnamed000, fenlezo.InstrumentType* e)
+    internal static unsafe std.OptionalInstrumentType* EmplaceInstrumentType(std.OptionalInstrumentType* a, std.in_place_t __unnamed000, fenlezo.InstrumentType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.aij* EmplaceCardEncryptionType(std.aij* a, std.in_place_t __unnamed000, fenlezo.CardEncryptionType* e)
+    internal static unsafe std.OptionalCardEncryptionType* EmplaceCardEncryptionType(std.OptionalCardEncryptionType* a, std.in_place_t __unnamed000, fenlezo.CardEncryptionType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
@@ -966,57 +966,57 @@ internal partial class Module1
     /// <summary>
     /// For a long, the value takes 8 bytes, so the engaged flag sits at offset 8.
     /// </summary>
-    internal static unsafe std.aih* EmplaceLong(std.aih* a, std.in_place_t __unnamed000, long* e)
+    internal static unsafe std.OptionalLong* EmplaceLong(std.OptionalLong* a, std.in_place_t __unnamed000, long* e)
     {
         *(long*)a = *e;
         *(sbyte*)((byte*)a + 8) = 1;
         return a;
     }
 
-    internal static unsafe std.aif* EmplaceInputSubcommand(std.aif* a, std.in_place_t __unnamed000, fenlezo.InputSubcommand* e)
+    internal static unsafe std.OptionalInputSubcommand* EmplaceInputSubcommand(std.OptionalInputSubcommand* a, std.in_place_t __unnamed000, fenlezo.InputSubcommand* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.aid* EmplaceInputType(std.aid* a, std.in_place_t __unnamed000, fenlezo.InputType* e)
+    internal static unsafe std.OptionalInputType* EmplaceInputType(std.OptionalInputType* a, std.in_place_t __unnamed000, fenlezo.InputType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.DynamicBuffer* IdentityXuPtr(std.DynamicBuffer* _Val)
+    internal static unsafe std.PresentationMethodVector* IdentityXuPtr(std.PresentationMethodVector* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std.CoVectorBase* IdentityWmPtr(std.CoVectorBase* _Val)
+    internal static unsafe std.StringVector* IdentityWmPtr(std.StringVector* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std.AjlFlags* EmplaceReceiptType(std.AjlFlags* a, std.in_place_t __unnamed000, fenlezo.ReceiptType* e)
+    internal static unsafe std.OptionalReceiptType* EmplaceReceiptType(std.OptionalReceiptType* a, std.in_place_t __unnamed000, fenlezo.ReceiptType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.aib* EmplaceDeliveryMethod(std.aib* a, std.in_place_t __unnamed000, fenlezo.DeliveryMethod* e)
+    internal static unsafe std.OptionalDeliveryMethod* EmplaceDeliveryMethod(std.OptionalDeliveryMethod* a, std.in_place_t __unnamed000, fenlezo.DeliveryMethod* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.NodeIteratorRef* IdentityQgArg(std.NodeIteratorRef* _Arg)
+    internal static unsafe std.StringPairListUncheckedIterator* IdentityQgArg(std.StringPairListUncheckedIterator* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.NodeIteratorRef* IdentityQgArgAlt(std.NodeIteratorRef* _Arg)
+    internal static unsafe std.StringPairListUncheckedIterator* IdentityQgArgAlt(std.StringPairListUncheckedIterator* _Arg)
     {
         return _Arg;
     }
@@ -1024,24 +1024,24 @@ internal partial class Module1
     /// <summary>
     /// Only the two pointer slots are cleared. _Val1 is not stored.
     /// </summary>
-    internal static unsafe std.AeiHandle* ConstructEmptyAei(std.AeiHandle* a, std._One_then_variadic_args_t __unnamed000, std.AhpHandle* _Val1)
+    internal static unsafe std.StringPairListPair* ConstructEmptyAei(std.StringPairListPair* a, std._One_then_variadic_args_t __unnamed000, std.StringPairAllocator* _Val1)
     {
-        *(std.AeiHandle**)a = null;
+        *(std.StringPairListPair**)a = null;
         *(std.alf**)((byte*)a + 4) = null;
         return a;
     }
 
-    internal static unsafe std.ProxyNodeRef* IdentityAgtArg(std.ProxyNodeRef* _Arg)
+    internal static unsafe std.StringPair* IdentityAgtArg(std.StringPair* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.BoolFlag* IdentityOhPtr(std.BoolFlag* _Ptr)
+    internal static unsafe std.ReconciliationTotalRef* IdentityOhPtr(std.ReconciliationTotalRef* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe void ReleaseOhBuffer(std.AkcHandle* __unnamed000, std.BoolFlag* _Ptr)
+    internal static unsafe void ReleaseOhBuffer(std.ReconciliationTotalRefAllocator* __unnamed000, std.ReconciliationTotalRef* _Ptr)
     {
         uint size;
         // The size at offset 4 is passed on only when it is nonzero, so an empty buffer makes no
@@ -1052,21 +1052,21 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.AghHolder* ConstructEmptyAglFromAgi(std.AghHolder* a, std._One_then_variadic_args_t __unnamed000, std.AgiNodeSet* _Val1)
+    internal static unsafe std.StringPairListPair* ConstructEmptyAglFromAgi(std.StringPairListPair* a, std._One_then_variadic_args_t __unnamed000, std.StringPairListNodeAllocator* _Val1)
     {
-        *(std.AghHolder**)a = null;
-        *(std.ahk**)((byte*)a + 4) = null;
+        *(std.StringPairListPair**)a = null;
+        *(std.KeyedRefListConstIterator**)((byte*)a + 4) = null;
         return a;
     }
 
-    internal static unsafe std.AghHolder* ConstructEmptyAglFromAka(std.AghHolder* a, std._One_then_variadic_args_t __unnamed000, std.AkaHandle* _Val1)
+    internal static unsafe std.StringPairListPair* ConstructEmptyAglFromAka(std.StringPairListPair* a, std._One_then_variadic_args_t __unnamed000, std.StringPairAllocator* _Val1)
     {
-        *(std.AghHolder**)a = null;
-        *(std.afi**)((byte*)a + 4) = null;
+        *(std.StringPairListPair**)a = null;
+        *(std.AmountAdjustmentRefVectorPair**)((byte*)a + 4) = null;
         return a;
     }
 
-    internal static unsafe void DestroyDynamicCurrencyConversion(std.AkgHandle* __unnamed000, fenlezo.DynamicCurrencyConversion* _Ptr)
+    internal static unsafe void DestroyDynamicCurrencyConversion(std.DynamicCurrencyConversionAllocator* __unnamed000, fenlezo.DynamicCurrencyConversion* _Ptr)
     {
         bqc(_Ptr);
     }
@@ -1076,7 +1076,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal static unsafe void DestroyPaymentOperationHistory(std.AkeHandle* __unnamed000, fenlezo.PaymentOperationHistory* _Ptr)
+    internal static unsafe void DestroyPaymentOperationHistory(std.PaymentOperationHistoryAllocator* __unnamed000, fenlezo.PaymentOperationHistory* _Ptr)
     {
         bqh(_Ptr);
     }
@@ -1091,7 +1091,7 @@ internal partial class Module1
         return _Src;
     }
 
-    internal static unsafe fenlezo.DeliveryMethod* CopyDeliveryMethodRange(fenlezo.DeliveryMethod* _First, fenlezo.DeliveryMethod* _Last, fenlezo.DeliveryMethod* _Dest, std.DeliveryAllocator* __unnamed003, std._Really_trivial_ptr_iterator_tag __unnamed004, std.AllocatorTag __unnamed005)
+    internal static unsafe fenlezo.DeliveryMethod* CopyDeliveryMethodRange(fenlezo.DeliveryMethod* _First, fenlezo.DeliveryMethod* _Last, fenlezo.DeliveryMethod* _Dest, std.DeliveryMethodAllocator* __unnamed003, std._Really_trivial_ptr_iterator_tag __unnamed004, std.TrueType __unnamed005)
     {
         // Size is the byte distance between the pointers. memmove is used because the source and
         // destination ranges may overlap.
@@ -1116,7 +1116,7 @@ internal partial class Module1
         return _Src;
     }
 
-    internal static unsafe int* CopyIntRange(int* _First, int* _Last, int* _Dest, std.IntAllocator* __unnamed003, std._Really_trivial_ptr_iterator_tag __unnamed004, std.AllocatorTag __unnamed005)
+    internal static unsafe int* CopyIntRange(int* _First, int* _Last, int* _Dest, std.IntAllocator* __unnamed003, std._Really_trivial_ptr_iterator_tag __unnamed004, std.TrueType __unnamed005)
     {
         // Byte-wise overlapping copy, the same as CopyDeliveryMethodRange.
         var _Size = unchecked((uint)(((byte*)_Last) - ((byte*)_First)));
@@ -1129,17 +1129,17 @@ internal partial class Module1
         *_It = _UIt;
     }
 
-    internal static unsafe std.IntPair* IdentityOtPtr(std.IntPair* _Ptr)
+    internal static unsafe std.MenuEntryRef* IdentityOtPtr(std.MenuEntryRef* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.IntPair* IdentityOtSrc(std.IntPair* _Src, int __unnamed001)
+    internal static unsafe std.MenuEntryRef* IdentityOtSrc(std.MenuEntryRef* _Src, int __unnamed001)
     {
         return _Src;
     }
 
-    internal static unsafe void SetOtIterator(std.IntPair** _It, std.IntPair* _UIt)
+    internal static unsafe void SetOtIterator(std.MenuEntryRef** _It, std.MenuEntryRef* _UIt)
     {
         *_It = _UIt;
     }
@@ -1159,17 +1159,17 @@ internal partial class Module1
         *_It = _UIt;
     }
 
-    internal static unsafe std.BufferHandle* IdentityNzPtr(std.BufferHandle* _Ptr)
+    internal static unsafe std.LoyaltyIdentifierRef* IdentityNzPtr(std.LoyaltyIdentifierRef* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.BufferHandle* IdentityNzSrc(std.BufferHandle* _Src, int __unnamed001)
+    internal static unsafe std.LoyaltyIdentifierRef* IdentityNzSrc(std.LoyaltyIdentifierRef* _Src, int __unnamed001)
     {
         return _Src;
     }
 
-    internal static unsafe void SetNzIterator(std.BufferHandle** _It, std.BufferHandle* _UIt)
+    internal static unsafe void SetNzIterator(std.LoyaltyIdentifierRef** _It, std.LoyaltyIdentifierRef* _UIt)
     {
         *_It = _UIt;
     }
@@ -1229,7 +1229,7 @@ internal partial class Module1
         return _Src;
     }
 
-    internal static unsafe fenlezo.KeyedEntryPromptOption* CopyKeyedEntryPromptOptionRange(fenlezo.KeyedEntryPromptOption* _First, fenlezo.KeyedEntryPromptOption* _Last, fenlezo.KeyedEntryPromptOption* _Dest, std.KeyedPromptAllocator* __unnamed003, std._Really_trivial_ptr_iterator_tag __unnamed004, std.AllocatorTag __unnamed005)
+    internal static unsafe fenlezo.KeyedEntryPromptOption* CopyKeyedEntryPromptOptionRange(fenlezo.KeyedEntryPromptOption* _First, fenlezo.KeyedEntryPromptOption* _Last, fenlezo.KeyedEntryPromptOption* _Dest, std.KeyedEntryPromptOptionAllocator* __unnamed003, std._Really_trivial_ptr_iterator_tag __unnamed004, std.TrueType __unnamed005)
     {
         // Byte-wise overlapping copy, the same as CopyDeliveryMethodRange.
         var _Size = unchecked((uint)(((byte*)_Last) - ((byte*)_First)));
@@ -1257,7 +1257,7 @@ internal partial class Module1
         *_It = _UIt;
     }
 
-    internal static unsafe std.AkgHandle* IdentityAkgArg(std.AkgHandle* _Arg)
+    internal static unsafe std.DynamicCurrencyConversionAllocator* IdentityAkgArg(std.DynamicCurrencyConversionAllocator* _Arg)
     {
         return _Arg;
     }
@@ -1265,7 +1265,7 @@ internal partial class Module1
     /// <summary>
     /// Empty state: a zeroed first field, a null element pointer and a zero size.
     /// </summary>
-    internal static unsafe std.AkqSource* ConstructEmptyAkp(std.AkqSource* a, std._One_then_variadic_args_t __unnamed000, std.AkgHandle* _Val1)
+    internal static unsafe std.DynamicCurrencyConversionVectorPair* ConstructEmptyAkp(std.DynamicCurrencyConversionVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.DynamicCurrencyConversionAllocator* _Val1)
     {
         *(int*)a = 0;
         *(fenlezo.DynamicCurrencyConversion**)((byte*)a + 4) = null;

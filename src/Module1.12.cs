@@ -19,7 +19,7 @@ internal partial class Module1
     /// correct. The result is dest advanced by the same byte count, so an empty range returns dest
     /// unchanged.
     /// </summary>
-    internal static unsafe PresentationMethod* CopyRange(PresentationMethod* first, PresentationMethod* last, PresentationMethod* dest, std.PresentationAllocator* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.AllocatorTag allocatorTag)
+    internal static unsafe PresentationMethod* CopyRange(PresentationMethod* first, PresentationMethod* last, PresentationMethod* dest, std.PresentationMethodAllocator* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.TrueType allocatorTag)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(dest, first, byteCount);
@@ -31,7 +31,7 @@ internal partial class Module1
         *iterator = value;
     }
 
-    internal static unsafe std.LhAllocator* ForwardNode(std.LhAllocator* value)
+    internal static unsafe std.AmountAdjustmentRefAllocator* ForwardNode(std.AmountAdjustmentRefAllocator* value)
     {
         return value;
     }
@@ -40,7 +40,7 @@ internal partial class Module1
     /// Sets the first, last and end pointers to null, which gives an empty vector that owns no
     /// memory.
     /// </summary>
-    internal static unsafe std.LhVectorStorage* InitEmptyVector(std.LhVectorStorage* vector, std._One_then_variadic_args_t tag, std.LhAllocator* allocator)
+    internal static unsafe std.AmountAdjustmentRefVectorPair* InitEmptyVector(std.AmountAdjustmentRefVectorPair* vector, std._One_then_variadic_args_t tag, std.AmountAdjustmentRefAllocator* allocator)
     {
         int* slots = (int*)vector;
         slots[0] = 0;
@@ -49,14 +49,14 @@ internal partial class Module1
         return vector;
     }
 
-    internal static unsafe std.AejNode** ForwardPointerSlot(std.AejNode** slot)
+    internal static unsafe std.StringPairListNode** ForwardPointerSlot(std.StringPairListNode** slot)
     {
         return slot;
     }
 
-    internal static unsafe std.NativeString* CopyRangeAllocating(std.CoVectorBase* vector, std.NativeString* first, std.NativeString* last, std.NativeString* dest)
+    internal static unsafe std.NativeString* CopyRangeAllocating(std.StringVector* vector, std.NativeString* first, std.NativeString* last, std.NativeString* dest)
     {
-        return UninitializedCopyStrings(first, last, dest, (std.CoAllocator*)vector);
+        return UninitializedCopyStrings(first, last, dest, (std.StringAllocator*)vector);
     }
 
     /// <summary>
@@ -77,15 +77,15 @@ internal partial class Module1
         return count <= uint.MaxValue / 192u ? count * 192u : uint.MaxValue;
     }
 
-    internal static unsafe PresentationMethod* MoveRangeAllocating(std.DynamicBuffer* buffer, PresentationMethod* first, PresentationMethod* last, PresentationMethod* dest)
+    internal static unsafe PresentationMethod* MoveRangeAllocating(std.PresentationMethodVector* buffer, PresentationMethod* first, PresentationMethod* last, PresentationMethod* dest)
     {
-        return CopyRange(first, last, dest, (std.PresentationAllocator*)buffer, default, default);
+        return CopyRange(first, last, dest, (std.PresentationMethodAllocator*)buffer, default, default);
     }
 
     /// <summary>
     /// Shifting right by 3 divides by the 8-byte element size, so 40 bytes give 5.
     /// </summary>
-    internal static unsafe int CountNodePointers(std.LhElement** first, std.LhElement** last)
+    internal static unsafe int CountNodePointers(std.AmountAdjustmentRef** first, std.AmountAdjustmentRef** last)
     {
         return (int)((byte*)*last - (byte*)*first) >> 3;
     }
@@ -103,12 +103,12 @@ internal partial class Module1
         sourceSlots[1] = 0;
     }
 
-    internal static unsafe void CopyPointerValue(std.AgiNodeSet* nodeSet, std.AemNode** target, std.AemNode** source)
+    internal static unsafe void CopyPointerValue(std.StringPairListNodeAllocator* nodeSet, std.StringPairListNode** target, std.StringPairListNode** source)
     {
         *target = *source;
     }
 
-    internal static unsafe std.AghNode* ReturnSameHandle(std.AghNode* value)
+    internal static unsafe std.StringPairListStorage* ReturnSameHandle(std.StringPairListStorage* value)
     {
         return value;
     }
@@ -167,18 +167,18 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseBuffer(std.ItemBufferStorage* storage)
     {
-        ReleaseMlRange(*(std.BufferItemValue**)storage, *(std.BufferItemValue**)((byte*)storage + 4), *(std.DelegateAllocator**)((byte*)storage + 8));
+        ReleaseMlRange(*(std.BufferItemValue**)storage, *(std.BufferItemValue**)((byte*)storage + 4), *(std.PaymentRefAllocator**)((byte*)storage + 8));
     }
 
     /// <summary>
     /// Starts a guard over uninitialized memory: begin and end both point at dest, and the
     /// allocator sits at byte 8. An empty range means a release at this point destroys nothing.
     /// </summary>
-    internal static unsafe std.ItemBufferStorage* InitBuffer(std.ItemBufferStorage* storage, std.BufferItemValue* dest, std.DelegateAllocator* allocator)
+    internal static unsafe std.ItemBufferStorage* InitBuffer(std.ItemBufferStorage* storage, std.BufferItemValue* dest, std.PaymentRefAllocator* allocator)
     {
         *(std.BufferItemValue**)storage = dest;
         *(std.BufferItemValue**)((byte*)storage + 4) = dest;
-        *(std.DelegateAllocator**)((byte*)storage + 8) = allocator;
+        *(std.PaymentRefAllocator**)((byte*)storage + 8) = allocator;
         return storage;
     }
 
@@ -191,14 +191,14 @@ internal partial class Module1
 
     internal static unsafe void ReleaseMarkerBuffer(std.MarkerBufferStorage* storage)
     {
-        ReleaseMuRange(*(std.EntryPair**)storage, *(std.EntryPair**)((byte*)storage + 4), *(std.EntryAllocator**)((byte*)storage + 8));
+        ReleaseMuRange(*(std.EntryPair**)storage, *(std.EntryPair**)((byte*)storage + 4), *(std.MerchandiseRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.MarkerBufferStorage* InitMarkerBuffer(std.MarkerBufferStorage* storage, std.EntryPair* dest, std.EntryAllocator* allocator)
+    internal static unsafe std.MarkerBufferStorage* InitMarkerBuffer(std.MarkerBufferStorage* storage, std.EntryPair* dest, std.MerchandiseRefAllocator* allocator)
     {
         *(std.EntryPair**)storage = dest;
         *(std.EntryPair**)((byte*)storage + 4) = dest;
-        *(std.EntryAllocator**)((byte*)storage + 8) = allocator;
+        *(std.MerchandiseRefAllocator**)((byte*)storage + 8) = allocator;
         return storage;
     }
 
@@ -211,14 +211,14 @@ internal partial class Module1
 
     internal static unsafe void ReleaseSlotBuffer(std.SlotBufferStorage* storage)
     {
-        ReleaseMvRange(*(std.MvElement**)storage, *(std.MvElement**)((byte*)storage + 4), *(std.MvAllocator**)((byte*)storage + 8));
+        ReleaseMvRange(*(std.MvElement**)storage, *(std.MvElement**)((byte*)storage + 4), *(std.OfferRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.SlotBufferStorage* InitSlotBuffer(std.SlotBufferStorage* storage, std.MvElement* dest, std.MvAllocator* allocator)
+    internal static unsafe std.SlotBufferStorage* InitSlotBuffer(std.SlotBufferStorage* storage, std.MvElement* dest, std.OfferRefAllocator* allocator)
     {
         *(std.MvElement**)storage = dest;
         *(std.MvElement**)((byte*)storage + 4) = dest;
-        *(std.MvAllocator**)((byte*)storage + 8) = allocator;
+        *(std.OfferRefAllocator**)((byte*)storage + 8) = allocator;
         return storage;
     }
 
@@ -231,34 +231,34 @@ internal partial class Module1
 
     internal static unsafe void ReleaseTokenBuffer(std.TokenBufferStorage* storage)
     {
-        ReleaseMsRange(*(std.MsElement**)storage, *(std.MsElement**)((byte*)storage + 4), *(std.MsAllocator**)((byte*)storage + 8));
+        ReleaseMsRange(*(std.MsElement**)storage, *(std.MsElement**)((byte*)storage + 4), *(std.DonationRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.TokenBufferStorage* InitTokenBuffer(std.TokenBufferStorage* storage, std.MsElement* dest, std.MsAllocator* allocator)
+    internal static unsafe std.TokenBufferStorage* InitTokenBuffer(std.TokenBufferStorage* storage, std.MsElement* dest, std.DonationRefAllocator* allocator)
     {
         *(std.MsElement**)storage = dest;
         *(std.MsElement**)((byte*)storage + 4) = dest;
-        *(std.MsAllocator**)((byte*)storage + 8) = allocator;
+        *(std.DonationRefAllocator**)((byte*)storage + 8) = allocator;
         return storage;
     }
 
-    internal static unsafe std.BufferHandle* TakeEntryEnd(std.EntryBufferStorage* storage)
+    internal static unsafe std.LoyaltyIdentifierRef* TakeEntryEnd(std.EntryBufferStorage* storage)
     {
-        std.BufferHandle* end = *(std.BufferHandle**)((byte*)storage + 4);
-        *(std.BufferHandle**)storage = end;
+        std.LoyaltyIdentifierRef* end = *(std.LoyaltyIdentifierRef**)((byte*)storage + 4);
+        *(std.LoyaltyIdentifierRef**)storage = end;
         return end;
     }
 
     internal static unsafe void ReleaseEntryBuffer(std.EntryBufferStorage* storage)
     {
-        ReleaseNzRange(*(std.BufferHandle**)storage, *(std.BufferHandle**)((byte*)storage + 4), *(std.NzAllocator**)((byte*)storage + 8));
+        ReleaseNzRange(*(std.LoyaltyIdentifierRef**)storage, *(std.LoyaltyIdentifierRef**)((byte*)storage + 4), *(std.LoyaltyIdentifierRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.EntryBufferStorage* InitEntryBuffer(std.EntryBufferStorage* storage, std.BufferHandle* dest, std.NzAllocator* allocator)
+    internal static unsafe std.EntryBufferStorage* InitEntryBuffer(std.EntryBufferStorage* storage, std.LoyaltyIdentifierRef* dest, std.LoyaltyIdentifierRefAllocator* allocator)
     {
-        *(std.BufferHandle**)storage = dest;
-        *(std.BufferHandle**)((byte*)storage + 4) = dest;
-        *(std.NzAllocator**)((byte*)storage + 8) = allocator;
+        *(std.LoyaltyIdentifierRef**)storage = dest;
+        *(std.LoyaltyIdentifierRef**)((byte*)storage + 4) = dest;
+        *(std.LoyaltyIdentifierRefAllocator**)((byte*)storage + 8) = allocator;
         return storage;
     }
 
@@ -269,35 +269,35 @@ internal partial class Module1
         return end;
     }
 
-    internal static unsafe std.RecordBufferStorage* InitRecordBuffer(std.RecordBufferStorage* storage, std.NativeString* dest, std.CoAllocator* allocator)
+    internal static unsafe std.RecordBufferStorage* InitRecordBuffer(std.RecordBufferStorage* storage, std.NativeString* dest, std.StringAllocator* allocator)
     {
         *(std.NativeString**)storage = dest;
         *(std.NativeString**)((byte*)storage + 4) = dest;
-        *(std.CoAllocator**)((byte*)storage + 8) = allocator;
+        *(std.StringAllocator**)((byte*)storage + 8) = allocator;
         return storage;
     }
 
-    internal static unsafe std.IntPair* TakeItemEnd(std.ItemVectorStorage* storage)
+    internal static unsafe std.MenuEntryRef* TakeItemEnd(std.ItemVectorStorage* storage)
     {
-        std.IntPair* end = *(std.IntPair**)((byte*)storage + 4);
-        *(std.IntPair**)storage = end;
+        std.MenuEntryRef* end = *(std.MenuEntryRef**)((byte*)storage + 4);
+        *(std.MenuEntryRef**)storage = end;
         return end;
     }
 
     internal static unsafe void ReleaseItemBuffer(std.ItemVectorStorage* storage)
     {
-        ReleaseOtRange(*(std.IntPair**)storage, *(std.IntPair**)((byte*)storage + 4), *(std.OtAllocator**)((byte*)storage + 8));
+        ReleaseOtRange(*(std.MenuEntryRef**)storage, *(std.MenuEntryRef**)((byte*)storage + 4), *(std.MenuEntryRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.ItemVectorStorage* InitItemBuffer(std.ItemVectorStorage* storage, std.IntPair* dest, std.OtAllocator* allocator)
+    internal static unsafe std.ItemVectorStorage* InitItemBuffer(std.ItemVectorStorage* storage, std.MenuEntryRef* dest, std.MenuEntryRefAllocator* allocator)
     {
-        *(std.IntPair**)storage = dest;
-        *(std.IntPair**)((byte*)storage + 4) = dest;
-        *(std.OtAllocator**)((byte*)storage + 8) = allocator;
+        *(std.MenuEntryRef**)storage = dest;
+        *(std.MenuEntryRef**)((byte*)storage + 4) = dest;
+        *(std.MenuEntryRefAllocator**)((byte*)storage + 8) = allocator;
         return storage;
     }
 
-    internal static unsafe std.AghNode* ResetHandle(std.AghNode* node)
+    internal static unsafe std.StringPairListStorage* ResetHandle(std.StringPairListStorage* node)
     {
         // Clears both words so that the node holds nothing.
         int* slots = (int*)node;
@@ -344,29 +344,29 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.NodeIteratorRef* CopyQiToQg(std.NodeIteratorA* source, std.NodeIteratorRef* target)
+    internal static unsafe std.StringPairListUncheckedIterator* CopyQiToQg(std.StringPairListIterator* source, std.StringPairListUncheckedIterator* target)
     {
         *(void**)target = *(void**)source;
         return target;
     }
 
-    internal static unsafe std.QeNode* CopyQhToQe(std.NodeIteratorB* source, std.QeNode* target)
+    internal static unsafe std.StringPairListUncheckedIterator* CopyQhToQe(std.StringPairListIterator* source, std.StringPairListUncheckedIterator* target)
     {
         *(void**)target = *(void**)source;
         return target;
     }
 
-    internal static unsafe std.QeNode* ReturnQe(std.QeNode* node)
+    internal static unsafe std.StringPairListUncheckedIterator* ReturnQe(std.StringPairListUncheckedIterator* node)
     {
         return node;
     }
 
-    internal static unsafe std.NodeIteratorB* ReturnQh(std.NodeIteratorB* iterator)
+    internal static unsafe std.StringPairListIterator* ReturnQh(std.StringPairListIterator* iterator)
     {
         return iterator;
     }
 
-    internal static unsafe std.NodeIteratorA* ReturnQi(std.NodeIteratorA* iterator)
+    internal static unsafe std.StringPairListIterator* ReturnQi(std.StringPairListIterator* iterator)
     {
         return iterator;
     }
@@ -381,22 +381,22 @@ internal partial class Module1
         return acquirer;
     }
 
-    internal static unsafe std.PaymentNodeAllocator* ReturnBufferFrom(std.PaymentNodeAllocator* allocator, std.AhpHandle* handle)
+    internal static unsafe std.StringPairListNodeAllocator* ReturnBufferFrom(std.StringPairListNodeAllocator* allocator, std.StringPairAllocator* handle)
     {
         return allocator;
     }
 
-    internal static unsafe std.AgiNodeSet* ReturnAgiFrom(std.AgiNodeSet* nodeSet, std.AkaHandle* handle)
+    internal static unsafe std.StringPairListNodeAllocator* ReturnAgiFrom(std.StringPairListNodeAllocator* nodeSet, std.StringPairAllocator* handle)
     {
         return nodeSet;
     }
 
-    internal static unsafe std.QeNode* ReturnQeAgain(std.QeNode* node)
+    internal static unsafe std.StringPairListUncheckedIterator* ReturnQeAgain(std.StringPairListUncheckedIterator* node)
     {
         return node;
     }
 
-    internal static unsafe std.QeNode* ReturnQeOnce(std.QeNode* node)
+    internal static unsafe std.StringPairListUncheckedIterator* ReturnQeOnce(std.StringPairListUncheckedIterator* node)
     {
         return node;
     }
@@ -423,9 +423,9 @@ internal partial class Module1
     /// and then the source is zeroed. The source ends up empty, so destroying it later releases
     /// nothing twice.
     /// </summary>
-    internal static unsafe void PushItem(std.ItemVectorStorage* storage, std.IntPair* source)
+    internal static unsafe void PushItem(std.ItemVectorStorage* storage, std.MenuEntryRef* source)
     {
-        int* targetSlots = (int*)*(std.IntPair**)((byte*)storage + 4);
+        int* targetSlots = (int*)*(std.MenuEntryRef**)((byte*)storage + 4);
         int* sourceSlots = (int*)source;
         targetSlots[0] = 0;
         targetSlots[1] = 0;
@@ -445,9 +445,9 @@ internal partial class Module1
         *(byte**)((byte*)storage + 4) += 24;
     }
 
-    internal static unsafe void PushEntry(std.EntryBufferStorage* storage, std.BufferHandle* source)
+    internal static unsafe void PushEntry(std.EntryBufferStorage* storage, std.LoyaltyIdentifierRef* source)
     {
-        int* targetSlots = (int*)*(std.BufferHandle**)((byte*)storage + 4);
+        int* targetSlots = (int*)*(std.LoyaltyIdentifierRef**)((byte*)storage + 4);
         int* sourceSlots = (int*)source;
         targetSlots[0] = 0;
         targetSlots[1] = 0;
@@ -539,22 +539,22 @@ internal partial class Module1
         *iterator = value;
     }
 
-    internal static unsafe std.LhElement* ReturnNode(std.LhElement* node)
+    internal static unsafe std.AmountAdjustmentRef* ReturnNode(std.AmountAdjustmentRef* node)
     {
         return node;
     }
 
-    internal static unsafe std.LhElement* ReturnNodeSource(std.LhElement* source, int unused)
+    internal static unsafe std.AmountAdjustmentRef* ReturnNodeSource(std.AmountAdjustmentRef* source, int unused)
     {
         return source;
     }
 
-    internal static unsafe void AssignNodeIterator(std.LhElement** iterator, std.LhElement* value)
+    internal static unsafe void AssignNodeIterator(std.AmountAdjustmentRef** iterator, std.AmountAdjustmentRef* value)
     {
         *iterator = value;
     }
 
-    internal static unsafe std.AemNode** ReturnPointerSlot(std.AemNode** slot)
+    internal static unsafe std.StringPairListNode** ReturnPointerSlot(std.StringPairListNode** slot)
     {
         return slot;
     }
@@ -581,23 +581,23 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.LhElement* TakeNodeEnd(std.NodeBufferStorage* storage)
+    internal static unsafe std.AmountAdjustmentRef* TakeNodeEnd(std.NodeBufferStorage* storage)
     {
-        std.LhElement* end = *(std.LhElement**)((byte*)storage + 4);
-        *(std.LhElement**)storage = end;
+        std.AmountAdjustmentRef* end = *(std.AmountAdjustmentRef**)((byte*)storage + 4);
+        *(std.AmountAdjustmentRef**)storage = end;
         return end;
     }
 
     internal static unsafe void ReleaseNodeBuffer(std.NodeBufferStorage* storage)
     {
-        ReleaseLhRange(*(std.LhElement**)storage, *(std.LhElement**)((byte*)storage + 4), *(std.LhAllocator**)((byte*)storage + 8));
+        ReleaseLhRange(*(std.AmountAdjustmentRef**)storage, *(std.AmountAdjustmentRef**)((byte*)storage + 4), *(std.AmountAdjustmentRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.NodeBufferStorage* InitNodeBuffer(std.NodeBufferStorage* storage, std.LhElement* dest, std.LhAllocator* allocator)
+    internal static unsafe std.NodeBufferStorage* InitNodeBuffer(std.NodeBufferStorage* storage, std.AmountAdjustmentRef* dest, std.AmountAdjustmentRefAllocator* allocator)
     {
-        *(std.LhElement**)storage = dest;
-        *(std.LhElement**)((byte*)storage + 4) = dest;
-        *(std.LhAllocator**)((byte*)storage + 8) = allocator;
+        *(std.AmountAdjustmentRef**)storage = dest;
+        *(std.AmountAdjustmentRef**)((byte*)storage + 4) = dest;
+        *(std.AmountAdjustmentRefAllocator**)((byte*)storage + 8) = allocator;
         return storage;
     }
 
@@ -621,15 +621,15 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.ConversionBufferStorage* InitConversionBuffer(std.ConversionBufferStorage* storage, DynamicCurrencyConversion* dest, std.AkgHandle* allocator)
+    internal static unsafe std.ConversionBufferStorage* InitConversionBuffer(std.ConversionBufferStorage* storage, DynamicCurrencyConversion* dest, std.DynamicCurrencyConversionAllocator* allocator)
     {
         *(DynamicCurrencyConversion**)storage = dest;
         *(DynamicCurrencyConversion**)((byte*)storage + 4) = dest;
-        *(std.AkgHandle**)((byte*)storage + 8) = allocator;
+        *(std.DynamicCurrencyConversionAllocator**)((byte*)storage + 8) = allocator;
         return storage;
     }
 
-    internal static unsafe void CopyAgtRange(std.PaymentNodeAllocator* allocator, std.ProxyNodeRef* target, std.ProxyNodeRef* source)
+    internal static unsafe void CopyAgtRange(std.StringPairListNodeAllocator* allocator, std.StringPair* target, std.StringPair* source)
     {
         ConstructProxyNodeRef(target, source);
     }
@@ -644,16 +644,16 @@ internal partial class Module1
         *(byte**)((byte*)storage + 4) += 192;
     }
 
-    internal static unsafe PresentationMethod* MovePresentationMethodsAgain(PresentationMethod* first, PresentationMethod* last, PresentationMethod* dest, std.PresentationAllocator* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.AllocatorTag allocatorTag)
+    internal static unsafe PresentationMethod* MovePresentationMethodsAgain(PresentationMethod* first, PresentationMethod* last, PresentationMethod* dest, std.PresentationMethodAllocator* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.TrueType allocatorTag)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(dest, first, byteCount);
         return (PresentationMethod*)((byte*)dest + byteCount);
     }
 
-    internal static unsafe void PushNode(std.NodeBufferStorage* storage, std.LhElement* source)
+    internal static unsafe void PushNode(std.NodeBufferStorage* storage, std.AmountAdjustmentRef* source)
     {
-        int* targetSlots = (int*)*(std.LhElement**)((byte*)storage + 4);
+        int* targetSlots = (int*)*(std.AmountAdjustmentRef**)((byte*)storage + 4);
         int* sourceSlots = (int*)source;
         targetSlots[0] = 0;
         targetSlots[1] = 0;
@@ -678,7 +678,7 @@ internal partial class Module1
         return conversion;
     }
 
-    internal static unsafe void CopyConversion(std.AkgHandle* allocator, DynamicCurrencyConversion* target, DynamicCurrencyConversion* source)
+    internal static unsafe void CopyConversion(std.DynamicCurrencyConversionAllocator* allocator, DynamicCurrencyConversion* target, DynamicCurrencyConversion* source)
     {
         CopyConstructConversion(target, source);
     }

@@ -299,13 +299,13 @@ internal partial class Module1
         FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate transactionQuery=new FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate(converter.handleTransactionQueryEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+152);
         AssignTransactionQuery((msclr.TransactionQueryDelegateHolder*)slot,transactionQuery);
-        callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadTransactionQuery((EventHandle8*)slot));
+        callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadTransactionQuery((TransactionQueryDelegateHolder*)slot));
         *(IntPtr*)((byte*)a+156)=(IntPtr)callback.ToPointer();
 
         FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate userInput=new FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate(converter.handleUserInputEvent);
         slot=(FenleZo.CommerceListener2Adapter*)((byte*)a+160);
         AssignUserInput((msclr.UserInputDelegateHolder*)slot,userInput);
-        callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadUserInput((EventHandle7*)slot));
+        callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadUserInput((UserInputDelegateHolder*)slot));
         *(IntPtr*)((byte*)a+164)=(IntPtr)callback.ToPointer();
     }
     /// <summary>
@@ -333,13 +333,13 @@ internal partial class Module1
         FenleZo.ConnectionInterfaceConverterFinishedDelegate finished=new FenleZo.ConnectionInterfaceConverterFinishedDelegate(converter.finished);
         slot=(FenleZo.ConnectionInterfaceAdapter*)((byte*)a+16);
         AssignFinished((msclr.FinishedDelegateHolder*)slot,finished);
-        callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadFinished((EventHandle4*)slot));
+        callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadFinished((FinishedDelegateHolder*)slot));
         *(IntPtr*)((byte*)a+20)=(IntPtr)callback.ToPointer();
 
         FenleZo.ConnectionInterfaceConverterWriteDelegate write=new FenleZo.ConnectionInterfaceConverterWriteDelegate(converter.write);
         slot=(FenleZo.ConnectionInterfaceAdapter*)((byte*)a+24);
         AssignWrite((msclr.WriteDelegateHolder*)slot,write);
-        callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadWrite((EventHandle3*)slot));
+        callback=System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(LoadWrite((WriteDelegateHolder*)slot));
         *(IntPtr*)((byte*)a+28)=(IntPtr)callback.ToPointer();
 
         FenleZo.ConnectionInterfaceConverterConnectionIdDelegate connectionId=new FenleZo.ConnectionInterfaceConverterConnectionIdDelegate(converter.getConnectionId);
@@ -382,9 +382,9 @@ internal partial class Module1
     internal unsafe static msclr.CurrentStatusDelegateHolder * AssignCurrentStatusDelegate(msclr.CurrentStatusDelegateHolder * a, FenleZo.ConnectionInterfaceConverterCurrentStatusDelegate _right) { AssignCurrentStatus(a,_right); return a; }
     internal unsafe static FenleZo.ConnectionInterfaceConverterConnectionIdDelegate GetConnectionIdDelegate(msclr.ConnectionIdDelegateHolder * a) { return LoadConnectionId((ConnectionIdAdapter*)a); }
     internal unsafe static msclr.ConnectionIdDelegateHolder * AssignConnectionIdDelegate(msclr.ConnectionIdDelegateHolder * a, FenleZo.ConnectionInterfaceConverterConnectionIdDelegate _right) { AssignConnectionId(a,_right); return a; }
-    internal unsafe static FenleZo.ConnectionInterfaceConverterWriteDelegate GetWriteDelegate(msclr.WriteDelegateHolder * a) { return LoadWrite((EventHandle3*)a); }
+    internal unsafe static FenleZo.ConnectionInterfaceConverterWriteDelegate GetWriteDelegate(msclr.WriteDelegateHolder * a) { return LoadWrite((WriteDelegateHolder*)a); }
     internal unsafe static msclr.WriteDelegateHolder * AssignWriteDelegate(msclr.WriteDelegateHolder * a, FenleZo.ConnectionInterfaceConverterWriteDelegate _right) { AssignWrite(a,_right); return a; }
-    internal unsafe static FenleZo.ConnectionInterfaceConverterFinishedDelegate GetFinishedDelegate(msclr.FinishedDelegateHolder * a) { return LoadFinished((EventHandle4*)a); }
+    internal unsafe static FenleZo.ConnectionInterfaceConverterFinishedDelegate GetFinishedDelegate(msclr.FinishedDelegateHolder * a) { return LoadFinished((FinishedDelegateHolder*)a); }
     internal unsafe static msclr.FinishedDelegateHolder * AssignFinishedDelegate(msclr.FinishedDelegateHolder * a, FenleZo.ConnectionInterfaceConverterFinishedDelegate _right) { AssignFinished(a,_right); return a; }
     internal unsafe static FenleZo.ConnectionInterfaceConverterConnectionCallbackDelegate GetConnectionCallbackDelegate(msclr.ConnectionCallbackDelegateHolder * a) { return LoadConnectionCallback((ConnectionCallbackAdapter*)a); }
     internal unsafe static msclr.ConnectionCallbackDelegateHolder * AssignConnectionCallbackDelegate(msclr.ConnectionCallbackDelegateHolder * a, FenleZo.ConnectionInterfaceConverterConnectionCallbackDelegate _right) { AssignConnectionCallback(a,_right); return a; }
@@ -401,10 +401,10 @@ internal partial class Module1
     /// <summary>
     /// Reads the user-input delegate from the holder at the adapter's +160 slot layout.
     /// </summary>
-    internal unsafe static FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate GetUserInputDelegate(msclr.UserInputDelegateHolder * a) { return LoadUserInput((EventHandle7*)a); }
+    internal unsafe static FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate GetUserInputDelegate(msclr.UserInputDelegateHolder * a) { return LoadUserInput((UserInputDelegateHolder*)a); }
     internal unsafe static msclr.UserInputDelegateHolder * AssignUserInputDelegate(msclr.UserInputDelegateHolder * a, FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate _right) { AssignUserInput(a,_right); return a; }
     /// <summary>
     /// Reads the transaction-query delegate stored in the holder.
     /// </summary>
-    internal unsafe static FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate GetTransactionQueryDelegate(msclr.TransactionQueryDelegateHolder * a) { return LoadTransactionQuery((EventHandle8*)a); }
+    internal unsafe static FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate GetTransactionQueryDelegate(msclr.TransactionQueryDelegateHolder * a) { return LoadTransactionQuery((TransactionQueryDelegateHolder*)a); }
 }

@@ -16,7 +16,7 @@ internal partial class Module1
     {
         // A_0 is returned unchanged after the store, matching assignment-operator semantics so the
         // result can be used in a chained expression.
-        Module1.StoreTransactionQuery((EventHandle8*)A_0, A_1);
+        Module1.StoreTransactionQuery((TransactionQueryDelegateHolder*)A_0, A_1);
         return A_0;
     }
 
@@ -323,7 +323,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static FenleZo.ConnectionInterfaceConverterWriteDelegate LoadWrite(EventHandle3* A_0)
+    internal unsafe static FenleZo.ConnectionInterfaceConverterWriteDelegate LoadWrite(WriteDelegateHolder* A_0)
     {
         IntPtr intPtr = new IntPtr(*(int*)A_0);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -332,12 +332,12 @@ internal partial class Module1
 
     internal unsafe static msclr.WriteDelegateHolder* AssignWrite(msclr.WriteDelegateHolder* A_0, FenleZo.ConnectionInterfaceConverterWriteDelegate A_1)
     {
-        Module1.StoreWrite((EventHandle3*)A_0, A_1);
+        Module1.StoreWrite((WriteDelegateHolder*)A_0, A_1);
         return A_0;
     }
 
     [SecuritySafeCritical]
-    internal unsafe static FenleZo.ConnectionInterfaceConverterFinishedDelegate LoadFinished(EventHandle4* A_0)
+    internal unsafe static FenleZo.ConnectionInterfaceConverterFinishedDelegate LoadFinished(FinishedDelegateHolder* A_0)
     {
         IntPtr intPtr = new IntPtr(*(int*)A_0);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -346,7 +346,7 @@ internal partial class Module1
 
     internal unsafe static msclr.FinishedDelegateHolder* AssignFinished(msclr.FinishedDelegateHolder* A_0, FenleZo.ConnectionInterfaceConverterFinishedDelegate A_1)
     {
-        Module1.StoreFinished((EventHandle4*)A_0, A_1);
+        Module1.StoreFinished((FinishedDelegateHolder*)A_0, A_1);
         return A_0;
     }
 
@@ -397,7 +397,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate LoadUserInput(EventHandle7* A_0)
+    internal unsafe static FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate LoadUserInput(UserInputDelegateHolder* A_0)
     {
         IntPtr intPtr = new IntPtr(*(int*)A_0);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -406,12 +406,12 @@ internal partial class Module1
 
     internal unsafe static msclr.UserInputDelegateHolder* AssignUserInput(msclr.UserInputDelegateHolder* A_0, FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate A_1)
     {
-        Module1.StoreUserInput((EventHandle7*)A_0, A_1);
+        Module1.StoreUserInput((UserInputDelegateHolder*)A_0, A_1);
         return A_0;
     }
 
     [SecuritySafeCritical]
-    internal unsafe static FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate LoadTransactionQuery(EventHandle8* A_0)
+    internal unsafe static FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate LoadTransactionQuery(TransactionQueryDelegateHolder* A_0)
     {
         IntPtr intPtr = new IntPtr(*(int*)A_0);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -423,7 +423,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static msclr.TransactionQueryDelegateHolder* RebindTransactionQuery(msclr.TransactionQueryDelegateHolder* A_0, FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate A_1)
     {
-        Module1.StoreTransactionQuery((EventHandle8*)A_0, A_1);
+        Module1.StoreTransactionQuery((TransactionQueryDelegateHolder*)A_0, A_1);
         return A_0;
     }
 
@@ -777,7 +777,7 @@ internal partial class Module1
     /// </summary>
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static EventHandle3* StoreWrite(EventHandle3* A_0, FenleZo.ConnectionInterfaceConverterWriteDelegate A_1)
+    internal unsafe static WriteDelegateHolder* StoreWrite(WriteDelegateHolder* A_0, FenleZo.ConnectionInterfaceConverterWriteDelegate A_1)
     {
         IntPtr intPtr = new IntPtr(*(int*)A_0);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -788,7 +788,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool HasWrite(msclr.WriteDelegateHolder* A_0)
     {
-        return Module1.LoadWrite((EventHandle3*)A_0) != null;
+        return Module1.LoadWrite((WriteDelegateHolder*)A_0) != null;
     }
 
     /// <summary>
@@ -796,7 +796,7 @@ internal partial class Module1
     /// </summary>
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static EventHandle4* StoreFinished(EventHandle4* A_0, FenleZo.ConnectionInterfaceConverterFinishedDelegate A_1)
+    internal unsafe static FinishedDelegateHolder* StoreFinished(FinishedDelegateHolder* A_0, FenleZo.ConnectionInterfaceConverterFinishedDelegate A_1)
     {
         IntPtr intPtr = new IntPtr(*(int*)A_0);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -807,7 +807,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool HasFinished(msclr.FinishedDelegateHolder* A_0)
     {
-        return Module1.LoadFinished((EventHandle4*)A_0) != null;
+        return Module1.LoadFinished((FinishedDelegateHolder*)A_0) != null;
     }
 
     /// <summary>
@@ -870,7 +870,7 @@ internal partial class Module1
     /// </summary>
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static EventHandle7* StoreUserInput(EventHandle7* A_0, FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate A_1)
+    internal unsafe static UserInputDelegateHolder* StoreUserInput(UserInputDelegateHolder* A_0, FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate A_1)
     {
         IntPtr intPtr = new IntPtr(*(int*)A_0);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -881,7 +881,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool HasUserInput(msclr.UserInputDelegateHolder* A_0)
     {
-        return Module1.LoadUserInput((EventHandle7*)A_0) != null;
+        return Module1.LoadUserInput((UserInputDelegateHolder*)A_0) != null;
     }
 
     /// <summary>
@@ -890,7 +890,7 @@ internal partial class Module1
     /// </summary>
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static EventHandle8* StoreTransactionQuery(EventHandle8* A_0, FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate A_1)
+    internal unsafe static TransactionQueryDelegateHolder* StoreTransactionQuery(TransactionQueryDelegateHolder* A_0, FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate A_1)
     {
         IntPtr intPtr = new IntPtr(*(int*)A_0);
         GCHandle gchandle = (GCHandle)intPtr;
@@ -901,6 +901,6 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool HasTransactionQuery(msclr.TransactionQueryDelegateHolder* A_0)
     {
-        return Module1.LoadTransactionQuery((EventHandle8*)A_0) != null;
+        return Module1.LoadTransactionQuery((TransactionQueryDelegateHolder*)A_0) != null;
     }
 }

@@ -354,7 +354,7 @@ internal partial class Module1
   /// </summary>
   internal static fenlezo.PsdkLogLevel ToNativeLogLevel(PsdkLogLevel @managed) => (fenlezo.PsdkLogLevel) @managed;
 
-  internal static unsafe fenlezo.PaymentSdkInterface* GetPaymentSdkInterface(NativeBufferPy* pointer) => (fenlezo.PaymentSdkInterface*) *(int*) pointer;
+  internal static unsafe fenlezo.PaymentSdkInterface* GetPaymentSdkInterface(PaymentSdkInterfaceRef* pointer) => (fenlezo.PaymentSdkInterface*) *(int*) pointer;
 
   /// <summary>
   /// A zero first word means there is no native object, so the method returns null instead of a
@@ -365,7 +365,7 @@ internal partial class Module1
   /// <summary>
   /// Returns null when the first word is zero, matching HasTransactionManager.
   /// </summary>
-  internal static unsafe TransactionManager WrapTransactionManager(NativeBufferPk* native) => *(int*) native != 0 ? new TransactionManager(native) : (TransactionManager) null;
+  internal static unsafe TransactionManager WrapTransactionManager(TransactionManagerRef* native) => *(int*) native != 0 ? new TransactionManager(native) : (TransactionManager) null;
 
   /// <summary>
   /// The has-value flag lives in the byte at offset 216, right after the 216-byte payload that
@@ -429,7 +429,7 @@ internal partial class Module1
   internal static unsafe fenlezo.PaymentSdkInterface* GetPaymentSdkInterfaceFrom(ResettableBlock* pointer) => (fenlezo.PaymentSdkInterface*) *(int*) pointer;
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasTransactionManager(NativeBufferPk* pointer) => *(int*) pointer != 0;
+  internal static unsafe bool HasTransactionManager(TransactionManagerRef* pointer) => *(int*) pointer != 0;
 
   /// <summary>
   /// Reads the same has-value byte at offset 216 that WrapDeviceInformation checks.
@@ -565,7 +565,7 @@ internal partial class Module1
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static unsafe void FreeEventHandle3(EventHandle3* handle)
+  internal static unsafe void FreeEventHandle3(WriteDelegateHolder* handle)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
@@ -574,7 +574,7 @@ internal partial class Module1
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static unsafe void FreeEventHandle4(EventHandle4* handle)
+  internal static unsafe void FreeEventHandle4(FinishedDelegateHolder* handle)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
@@ -601,7 +601,7 @@ internal partial class Module1
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static unsafe void FreeEventHandle7(EventHandle7* handle)
+  internal static unsafe void FreeEventHandle7(UserInputDelegateHolder* handle)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
@@ -610,7 +610,7 @@ internal partial class Module1
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static unsafe void FreeEventHandle8(EventHandle8* handle)
+  internal static unsafe void FreeEventHandle8(TransactionQueryDelegateHolder* handle)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();

@@ -8,7 +8,7 @@ internal partial class Module1
 	/// The byte at offset 12 acts as a has-value flag. Release runs only when it is nonzero, so a
 	/// holder whose flag is zero is left untouched. ZeroInit* clears this flag.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedUf(NativeUfHandle* a)
+	unsafe internal static void ReleaseOwnedUf(OptionalIntVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
@@ -16,7 +16,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseOwnedUg(NativeUgHandle* a)
+	unsafe internal static void ReleaseOwnedUg(OptionalIntVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
@@ -24,7 +24,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseOwnedUh(NativeUhHandle* a)
+	unsafe internal static void ReleaseOwnedUh(OptionalIntVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
@@ -32,7 +32,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseOwnedUi(NativeUiHandle* a)
+	unsafe internal static void ReleaseOwnedUi(OptionalIntVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
@@ -40,7 +40,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseOwnedUj(NativeUjHandle* a)
+	unsafe internal static void ReleaseOwnedUj(OptionalIntVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
@@ -48,7 +48,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseOwnedUk(NativeUkHandle* a)
+	unsafe internal static void ReleaseOwnedUk(OptionalIntVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
@@ -60,7 +60,7 @@ internal partial class Module1
 	/// The second 32-bit word (offset 4) holds what is released. Zero means nothing is held, so bpa
 	/// is skipped and repeated calls on a cleared holder do nothing.
 	/// </summary>
-	unsafe internal static void FreeBufferPz(NativeBufferPz* a)
+	unsafe internal static void FreeBufferPz(DeviceScannerInterfaceRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -69,7 +69,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseOwnedUs(NativeUsHandle* a)
+	unsafe internal static void ReleaseOwnedUs(OptionalIntVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
@@ -79,28 +79,28 @@ internal partial class Module1
 
 	/// <summary>
 	/// Uses the same offset-12 flag as the ReleaseOwned* helpers, but releases through cee as a
-	/// CoVectorBase.
+	/// StringVector.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedUu(NativeUuHandle* a)
+	unsafe internal static void ReleaseOwnedUu(OptionalStringVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			cee((CoVectorBase*)a);
+			cee((StringVector*)a);
 		}
 	}
 
 	/// <summary>
-	/// Uses the offset-12 flag and releases through cgn as a DynamicBuffer.
+	/// Uses the offset-12 flag and releases through cgn as a PresentationMethodVector.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedUw(NativeUwHandle* a)
+	unsafe internal static void ReleaseOwnedUw(OptionalPresentationMethodVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			cgn((DynamicBuffer*)a);
+			cgn((PresentationMethodVector*)a);
 		}
 	}
 
-	unsafe internal static void FreeBufferPj(NativeBufferPj* a)
+	unsafe internal static void FreeBufferPj(ReportManagerRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -114,7 +114,7 @@ internal partial class Module1
 		cca(a);
 	}
 
-	unsafe internal static void FreeBufferPi(NativeBufferPi* a)
+	unsafe internal static void FreeBufferPi(OnlineAuthorizationResponseRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -123,7 +123,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void FreeBufferPh(NativeBufferPh* a)
+	unsafe internal static void FreeBufferPh(BasketManagerRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -132,7 +132,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void FreeBufferPf(NativeBufferPf* a)
+	unsafe internal static void FreeBufferPf(AdeEncryptionRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -141,7 +141,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void FreeBufferPc(NativeBufferPc* a)
+	unsafe internal static void FreeBufferPc(LoginCredentialsRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -150,7 +150,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void CleanupUz(NativeUzHandle* a)
+	unsafe internal static void CleanupUz(RolesVector* a)
 	{
 		ccm(a);
 	}
@@ -214,7 +214,7 @@ internal partial class Module1
 	/// <summary>
 	/// Uses the offset-12 flag and releases the contents as a ByteBuffer through cix.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedVi(NativeViHandle* a)
+	unsafe internal static void ReleaseOwnedVi(OptionalByteVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
@@ -227,7 +227,7 @@ internal partial class Module1
 		cdl(a);
 	}
 
-	unsafe internal static void CleanupWi(NativeWiHandle* a)
+	unsafe internal static void CleanupWi(MenuEntryRefVector* a)
 	{
 		cdo(a);
 	}
@@ -236,7 +236,7 @@ internal partial class Module1
 	/// Frees the word at offset 4 only when it is nonzero. The object itself is not freed here;
 	/// that is what DeleteOt is for.
 	/// </summary>
-	unsafe internal static void FreeBufferOt(IntPair* a)
+	unsafe internal static void FreeBufferOt(MenuEntryRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -245,7 +245,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void FreeBufferOy(NativeBufferOy* a)
+	unsafe internal static void FreeBufferOy(UserInputEventResponseRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -254,7 +254,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void FreeBufferOx(NativeBufferOx* a)
+	unsafe internal static void FreeBufferOx(ValuesRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -263,7 +263,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void FreeBufferOu(NativeBufferOu* a)
+	unsafe internal static void FreeBufferOu(RequestParametersRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -272,7 +272,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void FreeBufferOp(NativeBufferOp* a)
+	unsafe internal static void FreeBufferOp(TransactionQueryRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -281,7 +281,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void CleanupWj(NativeWjHandle* a)
+	unsafe internal static void CleanupWj(ReconciliationRefVector* a)
 	{
 		cdw(a);
 	}
@@ -289,25 +289,25 @@ internal partial class Module1
 	/// <summary>
 	/// Uses the offset-12 flag and releases through egr.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedWk(NativeWkHandle* a)
+	unsafe internal static void ReleaseOwnedWk(OptionalReconciliationTotalRefVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			egr((NativeAgnHandle*)a);
+			egr((ReconciliationTotalRefVector*)a);
 		}
 	}
 
-	unsafe internal static void CleanupWm(CoVectorBase* a)
+	unsafe internal static void CleanupWm(StringVector* a)
 	{
 		cee(a);
 	}
 
-	unsafe internal static void CleanupWn(NzVectorBase* a)
+	unsafe internal static void CleanupWn(LoyaltyIdentifierRefVector* a)
 	{
 		cef(a);
 	}
 
-	unsafe internal static void FreeBufferNz(BufferHandle* a)
+	unsafe internal static void FreeBufferNz(LoyaltyIdentifierRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -316,7 +316,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void FreeBufferOb(NativeBufferOb* a)
+	unsafe internal static void FreeBufferOb(LoyaltyReceivedEventResponseRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -325,12 +325,12 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void CleanupWo(NativeWoHandle* a)
+	unsafe internal static void CleanupWo(LoyaltyAdjustmentRefVector* a)
 	{
 		cei(a);
 	}
 
-	unsafe internal static void FreeBufferOa(NativeBufferOa* a)
+	unsafe internal static void FreeBufferOa(LoyaltyAdjustmentRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -343,7 +343,7 @@ internal partial class Module1
 	/// The has-value flag is at byte offset 372, past the stored transaction data. Disposal happens
 	/// only when that flag is nonzero.
 	/// </summary>
-	unsafe internal static void DisposeHostTransaction(HostTransactionBlock* a)
+	unsafe internal static void DisposeHostTransaction(OptionalHostTransaction* a)
 	{
 		if (*((sbyte*)a + 372) != 0)
 		{
@@ -355,7 +355,7 @@ internal partial class Module1
 	/// The has-value flag is at byte offset 204. The sales data is disposed only when the flag is
 	/// nonzero.
 	/// </summary>
-	unsafe internal static void DisposeHostSalesData(HostSalesDataBlock* a)
+	unsafe internal static void DisposeHostSalesData(OptionalHostSalesData* a)
 	{
 		if (*((sbyte*)a + 204) != 0)
 		{
@@ -367,7 +367,7 @@ internal partial class Module1
 	/// The has-value flag is at byte offset 584. The payment data is disposed only when the flag is
 	/// nonzero.
 	/// </summary>
-	unsafe internal static void DisposeHostPaymentData(HostPaymentDataBlock* a)
+	unsafe internal static void DisposeHostPaymentData(OptionalHostPaymentData* a)
 	{
 		if (*((sbyte*)a + 584) != 0)
 		{
@@ -379,7 +379,7 @@ internal partial class Module1
 	/// The has-value flag is at byte offset 72. The context is disposed only when the flag is
 	/// nonzero.
 	/// </summary>
-	unsafe internal static void DisposeHostPaymentContext(HostPaymentContextBlock* a)
+	unsafe internal static void DisposeHostPaymentContext(OptionalHostPaymentContext* a)
 	{
 		if (*((sbyte*)a + 72) != 0)
 		{
@@ -391,15 +391,15 @@ internal partial class Module1
 	/// For this holder the has-value flag sits at offset 32, not 12, which implies a larger stored
 	/// value. dqk receives 0u as its second argument.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedWx(NativeWxHandle* a)
+	unsafe internal static void ReleaseOwnedWx(OptionalStringMap* a)
 	{
 		if (*((sbyte*)a + 32) != 0)
 		{
-			dqk((NativeDictionary*)a, 0u);
+			dqk((StringMap*)a, 0u);
 		}
 	}
 
-	unsafe internal static void CleanupWz(ItemPointerPair* a)
+	unsafe internal static void CleanupWz(BasketItemRefVector* a)
 	{
 		cen(a);
 	}
@@ -432,17 +432,17 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Uses the offset-12 flag and releases through cgv as an LhVector.
+	/// Uses the offset-12 flag and releases through cgv as an AmountAdjustmentRefVector.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedXa(NativeXaHandle* a)
+	unsafe internal static void ReleaseOwnedXa(OptionalAmountAdjustmentRefVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			cgv((LhVector*)a);
+			cgv((AmountAdjustmentRefVector*)a);
 		}
 	}
 
-	unsafe internal static void CleanupXc(MtPointerPair* a)
+	unsafe internal static void CleanupXc(ModifierRefVector* a)
 	{
 		cfa(a);
 	}
@@ -456,7 +456,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void CleanupXd(MsVectorBase* a)
+	unsafe internal static void CleanupXd(DonationRefVector* a)
 	{
 		cfd(a);
 	}
@@ -470,7 +470,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void CleanupXe(MvVectorBase* a)
+	unsafe internal static void CleanupXe(OfferRefVector* a)
 	{
 		cff(a);
 	}
@@ -484,7 +484,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void CleanupXf(MuVectorBase* a)
+	unsafe internal static void CleanupXf(MerchandiseRefVector* a)
 	{
 		cfh(a);
 	}
@@ -507,12 +507,12 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void CleanupXg(KeyedPromptVectorBase* a)
+	unsafe internal static void CleanupXg(KeyedEntryPromptOptionVector* a)
 	{
 		cfk(a);
 	}
 
-	unsafe internal static void CleanupXh(MlVectorBase* a)
+	unsafe internal static void CleanupXh(PaymentRefVector* a)
 	{
 		cfl(a);
 	}
@@ -525,52 +525,52 @@ internal partial class Module1
 	/// <summary>
 	/// Uses the offset-12 flag and releases through ekk.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedXk(NativeXkHandle* a)
+	unsafe internal static void ReleaseOwnedXk(OptionalPaymentOperationHistoryVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			ekk((AgoHandle*)a);
+			ekk((PaymentOperationHistoryVector*)a);
 		}
 	}
 
 	/// <summary>
 	/// Uses the offset-12 flag and releases through ekj.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedXm(NativeXmHandle* a)
+	unsafe internal static void ReleaseOwnedXm(OptionalDynamicCurrencyConversionVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			ekj((AgpHandle*)a);
+			ekj((DynamicCurrencyConversionVector*)a);
 		}
 	}
 
 	/// <summary>
 	/// Uses the offset-12 flag and releases through ekl.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedXo(NativeXoHandle* a)
+	unsafe internal static void ReleaseOwnedXo(OptionalPaymentOperationVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			ekl((AgqHandle*)a);
+			ekl((PaymentOperationVector*)a);
 		}
 	}
 
-	unsafe internal static void CleanupXq(NativeXqHandle* a)
+	unsafe internal static void CleanupXq(StringPairListUncheckedIteratorVector* a)
 	{
 		cfv(a);
 	}
 
 	/// <summary>
-	/// Hands the move to cga with both holders reinterpreted as FloatHandle, then returns a so
+	/// Hands the move to cga with both holders reinterpreted as StringMapHash, then returns a so
 	/// calls can be chained.
 	/// </summary>
-	unsafe internal static NativeDictionary* MoveAssignQz(NativeDictionary* a, NativeDictionary* _Right)
+	unsafe internal static StringMap* MoveAssignQz(StringMap* a, StringMap* _Right)
 	{
-		cga((FloatHandle*)a, (FloatHandle*)_Right);
+		cga((StringMapHash*)a, (StringMapHash*)_Right);
 		return a;
 	}
 
-	unsafe internal static void CleanupXs(IntVector* a)
+	unsafe internal static void CleanupXs(StringPairListUncheckedIteratorVector* a)
 	{
 		cgc(a);
 	}
@@ -638,12 +638,12 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void DestroyXu(DynamicBuffer* a)
+	unsafe internal static void DestroyXu(PresentationMethodVector* a)
 	{
 		cgn(a);
 	}
 
-	unsafe internal static void FreeBufferLi(NativeBufferLi* a)
+	unsafe internal static void FreeBufferLi(CommerceResponseRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -679,12 +679,12 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void DestroyXw(LhVector* a)
+	unsafe internal static void DestroyXw(AmountAdjustmentRefVector* a)
 	{
 		cgv(a);
 	}
 
-	unsafe internal static void FreeBufferLh(LhElement* a)
+	unsafe internal static void FreeBufferLh(AmountAdjustmentRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -702,7 +702,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void FreeBufferOl(NativeBufferOl* a)
+	unsafe internal static void FreeBufferOl(StatusRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -711,7 +711,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void FreeBufferNj(NativeBufferNj* a)
+	unsafe internal static void FreeBufferNj(BasketEventRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -724,7 +724,7 @@ internal partial class Module1
 	/// Uses the same offset-4 release as the other FreeBuffer* helpers, applied to a listener
 	/// holder.
 	/// </summary>
-	unsafe internal static void FreeBufferXx(ListenerHolderBase* a)
+	unsafe internal static void FreeBufferXx(AccessibilityListenerAdapterRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -754,9 +754,9 @@ internal partial class Module1
 	/// <summary>
 	/// Returns a after SetAccessibilityListenerConverter has stored _right, which allows chaining.
 	/// </summary>
-	unsafe internal static ListenerConverterHolder2* SetAccessibilityListener(ListenerConverterHolder2* a, FenleZo.AccessibilityListenerConverter _right)
+	unsafe internal static AccessibilityListenerConverterHolder* SetAccessibilityListener(AccessibilityListenerConverterHolder* a, FenleZo.AccessibilityListenerConverter _right)
 	{
-		SetAccessibilityListenerConverter((GCHandleWrapper*)a, _right);
+		SetAccessibilityListenerConverter((AccessibilityListenerConverterHolder*)a, _right);
 		return a;
 	}
 
@@ -816,7 +816,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns its argument unchanged.
 	/// </summary>
-	unsafe internal static NativeDnValue* ReturnSelfDn(NativeDnValue* a)
+	unsafe internal static ByteAllocator* ReturnSelfDn(ByteAllocator* a)
 	{
 		return a;
 	}
@@ -836,7 +836,7 @@ internal partial class Module1
 	/// obtained from the heap. The return value is always a, even after it has been freed, so the
 	/// caller must not dereference it in that case.
 	/// </summary>
-	unsafe internal static void* DeletePz(NativeBufferPz* a, uint A_0)
+	unsafe internal static void* DeletePz(DeviceScannerInterfaceRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -854,7 +854,7 @@ internal partial class Module1
 	/// Same release as DeletePz: the word at offset 4 is freed when nonzero, and the 8-byte object
 	/// is freed only when bit 0 of A_0 is set.
 	/// </summary>
-	unsafe internal static void* DeletePy(NativeBufferPy* a, uint A_0)
+	unsafe internal static void* DeletePy(PaymentSdkInterfaceRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -868,7 +868,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePk(NativeBufferPk* a, uint A_0)
+	unsafe internal static void* DeletePk(TransactionManagerRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -882,7 +882,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePj(NativeBufferPj* a, uint A_0)
+	unsafe internal static void* DeletePj(ReportManagerRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -900,35 +900,35 @@ internal partial class Module1
 	/// Clears byte 0 and the has-value flag at offset 12, so a later ReleaseOwned* call on this
 	/// storage skips the release. The rest of the bytes are left as they are.
 	/// </summary>
-	unsafe internal static NativeUdValue* ZeroInitUd(NativeUdValue* a)
+	unsafe internal static OptionalStringVector* ZeroInitUd(OptionalStringVector* a)
 	{
 		*(sbyte*)a = 0;
 		*((sbyte*)a + 12) = 0;
 		return a;
 	}
 
-	unsafe internal static NativeUbValue* ZeroInitUb(NativeUbValue* a)
+	unsafe internal static OptionalStringVector* ZeroInitUb(OptionalStringVector* a)
 	{
 		*(sbyte*)a = 0;
 		*((sbyte*)a + 12) = 0;
 		return a;
 	}
 
-	unsafe internal static NativeUeValue* ZeroInitUe(NativeUeValue* a)
+	unsafe internal static OptionalPresentationMethodVector* ZeroInitUe(OptionalPresentationMethodVector* a)
 	{
 		*(sbyte*)a = 0;
 		*((sbyte*)a + 12) = 0;
 		return a;
 	}
 
-	unsafe internal static NativeUcValue* ZeroInitUc(NativeUcValue* a)
+	unsafe internal static OptionalPresentationMethodVector* ZeroInitUc(OptionalPresentationMethodVector* a)
 	{
 		*(sbyte*)a = 0;
 		*((sbyte*)a + 12) = 0;
 		return a;
 	}
 
-	unsafe internal static void* DeletePi(NativeBufferPi* a, uint A_0)
+	unsafe internal static void* DeletePi(OnlineAuthorizationResponseRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -942,7 +942,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePh(NativeBufferPh* a, uint A_0)
+	unsafe internal static void* DeletePh(BasketManagerRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -956,7 +956,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePf(NativeBufferPf* a, uint A_0)
+	unsafe internal static void* DeletePf(AdeEncryptionRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -970,7 +970,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePe(NativeBufferPe* a, uint A_0)
+	unsafe internal static void* DeletePe(ScannerConfigurationRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -984,7 +984,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePc(NativeBufferPc* a, uint A_0)
+	unsafe internal static void* DeletePc(LoginCredentialsRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1012,7 +1012,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePa(NativeBufferPa* a, uint A_0)
+	unsafe internal static void* DeletePa(ConnectionCallbackRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1026,7 +1026,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOz(NativeBufferOz* a, uint A_0)
+	unsafe internal static void* DeleteOz(UserInputEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1040,7 +1040,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOy(NativeBufferOy* a, uint A_0)
+	unsafe internal static void* DeleteOy(UserInputEventResponseRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1054,7 +1054,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOx(NativeBufferOx* a, uint A_0)
+	unsafe internal static void* DeleteOx(ValuesRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1068,7 +1068,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOu(NativeBufferOu* a, uint A_0)
+	unsafe internal static void* DeleteOu(RequestParametersRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1082,7 +1082,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOt(IntPair* a, uint A_0)
+	unsafe internal static void* DeleteOt(MenuEntryRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1096,7 +1096,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOs(NativeBufferOs* a, uint A_0)
+	unsafe internal static void* DeleteOs(TransactionQueryEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1110,7 +1110,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOp(NativeBufferOp* a, uint A_0)
+	unsafe internal static void* DeleteOp(TransactionQueryRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1124,7 +1124,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOo(NativeBufferOo* a, uint A_0)
+	unsafe internal static void* DeleteOo(TransactionEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1138,7 +1138,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOm(NativeBufferOm* a, uint A_0)
+	unsafe internal static void* DeleteOm(StoredValueCardEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1152,7 +1152,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOl(NativeBufferOl* a, uint A_0)
+	unsafe internal static void* DeleteOl(StatusRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1166,7 +1166,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOk(NativeBufferOk* a, uint A_0)
+	unsafe internal static void* DeleteOk(ReconciliationsListEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1180,7 +1180,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOj(NativeBufferOj* a, uint A_0)
+	unsafe internal static void* DeleteOj(ReconciliationRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1194,7 +1194,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOi(NativeBufferOi* a, uint A_0)
+	unsafe internal static void* DeleteOi(ReconciliationEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1208,7 +1208,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOh(BoolFlag* a, uint A_0)
+	unsafe internal static void* DeleteOh(ReconciliationTotalRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1222,7 +1222,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOg(NativeBufferOg* a, uint A_0)
+	unsafe internal static void* DeleteOg(ReceiptDeliveryMethodEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1236,7 +1236,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOf(NativeBufferOf* a, uint A_0)
+	unsafe internal static void* DeleteOf(PrintEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1250,7 +1250,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOe(NativeBufferOe* a, uint A_0)
+	unsafe internal static void* DeleteOe(PaymentCompletedEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1264,7 +1264,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOd(NativeBufferOd* a, uint A_0)
+	unsafe internal static void* DeleteOd(NotificationEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1278,7 +1278,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOc(NativeBufferOc* a, uint A_0)
+	unsafe internal static void* DeleteOc(LoyaltyReceivedEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1292,7 +1292,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOb(NativeBufferOb* a, uint A_0)
+	unsafe internal static void* DeleteOb(LoyaltyReceivedEventResponseRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1306,7 +1306,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOa(NativeBufferOa* a, uint A_0)
+	unsafe internal static void* DeleteOa(LoyaltyAdjustmentRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1320,7 +1320,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNz(BufferHandle* a, uint A_0)
+	unsafe internal static void* DeleteNz(LoyaltyIdentifierRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1334,7 +1334,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNy(NativeBufferNy* a, uint A_0)
+	unsafe internal static void* DeleteNy(HostFinalizeTransactionEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1348,7 +1348,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNx(NativeAuthorizationEvent* a, uint A_0)
+	unsafe internal static void* DeleteNx(HostAuthorizationEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1366,7 +1366,7 @@ internal partial class Module1
 	/// Clears byte 0 and the flag at offset 32. This layout keeps its flag at 32, not 12. The other
 	/// bytes are not touched.
 	/// </summary>
-	unsafe internal static NativeSgValue* ZeroInitSg(NativeSgValue* a)
+	unsafe internal static OptionalStringMap* ZeroInitSg(OptionalStringMap* a)
 	{
 		*(sbyte*)a = 0;
 		*((sbyte*)a + 32) = 0;
@@ -1376,14 +1376,14 @@ internal partial class Module1
 	/// <summary>
 	/// Clears byte 0 and the flag at offset 32, in the same layout as ZeroInitSg.
 	/// </summary>
-	unsafe internal static NativeSfValue* ZeroInitSf(NativeSfValue* a)
+	unsafe internal static OptionalStringMap* ZeroInitSf(OptionalStringMap* a)
 	{
 		*(sbyte*)a = 0;
 		*((sbyte*)a + 32) = 0;
 		return a;
 	}
 
-	unsafe internal static void* DeleteNm(NativeBufferNm* a, uint A_0)
+	unsafe internal static void* DeleteNm(DeviceManagementEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1397,7 +1397,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNl(NativeBufferNl* a, uint A_0)
+	unsafe internal static void* DeleteNl(CommerceEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1411,7 +1411,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNk(NativeBufferNk* a, uint A_0)
+	unsafe internal static void* DeleteNk(CardInformationReceivedEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1425,7 +1425,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNj(NativeBufferNj* a, uint A_0)
+	unsafe internal static void* DeleteNj(BasketEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1453,7 +1453,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNg(std.ng* a, uint A_0)
+	unsafe internal static void* DeleteNg(std.BasketAdjustedEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1495,7 +1495,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNd(NativeBufferNd* a, uint A_0)
+	unsafe internal static void* DeleteNd(AmountAdjustedEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1622,11 +1622,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Forwards to FreeTwentyByteBlock with a reinterpreted as AaxHandle.
+	/// Forwards to FreeTwentyByteBlock with a reinterpreted as KeyedRefListAlloc.
 	/// </summary>
-	unsafe internal static void DestroyYd(NativeYdHandle* a)
+	unsafe internal static void DestroyYd(KeyedRefListBuy* a)
 	{
-		FreeTwentyByteBlock((AaxHandle*)a);
+		FreeTwentyByteBlock((KeyedRefListAlloc*)a);
 	}
 
 	unsafe internal static void* DeleteMl(BufferItemValue* a, uint A_0)

@@ -95,9 +95,9 @@ internal partial class Module1
     /// itself.
     /// </summary>
     internal unsafe static void DestroyYeContainer(
-        std.ye* target)
+        std.StringPairListBuy* target)
     {
-        FreeFiftySixByteBlock((std.AejHolder*)target);
+        FreeFiftySixByteBlock((std.StringPairListAlloc*)target);
     }
     internal unsafe static void* DestroyLqContainer(
         std.LqHandle* target,
@@ -119,9 +119,9 @@ internal partial class Module1
     /// allocated.
     /// </summary>
     internal unsafe static void DestroyYfContainer(
-        std.yf* target)
+        std.StringPairListBuy* target)
     {
-        FreeFiftySixByteBuffer((std.AemHolder*)target);
+        FreeFiftySixByteBuffer((std.StringPairListAlloc*)target);
     }
     internal unsafe static void* DestroyLlContainer(
         std.LlHandle* target,
@@ -139,7 +139,7 @@ internal partial class Module1
         return target;
     }
     internal unsafe static void* DestroyLiContainer(
-        std.NativeBufferLi* target,
+        std.CommerceResponseRef* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
@@ -156,22 +156,22 @@ internal partial class Module1
     /// <summary>
     /// Only byte 0 and byte 24 are zeroed. Other bytes keep their old contents.
     /// </summary>
-    internal unsafe static std.DecimalHolder* ClearDecimalHolder(
-        std.DecimalHolder* target)
+    internal unsafe static std.OptionalDecimal* ClearDecimalHolder(
+        std.OptionalDecimal* target)
     {
         *(sbyte*)target = 0;
         *((sbyte*)target + 24) = 0;
         return target;
     }
-    internal unsafe static std.di* ClearDiValue(
-        std.di* target)
+    internal unsafe static std.OptionalDecimal* ClearDiValue(
+        std.OptionalDecimal* target)
     {
         *(sbyte*)target = 0;
         *((sbyte*)target + 24) = 0;
         return target;
     }
     internal unsafe static void* DestroyLhContainer(
-        std.LhElement* target,
+        std.AmountAdjustmentRef* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
@@ -200,22 +200,22 @@ internal partial class Module1
         }
         return target;
     }
-    internal unsafe static std.QuHandle* ClearQuHandle(
-        std.QuHandle* target)
+    internal unsafe static std.NativeOptionalString* ClearQuHandle(
+        std.NativeOptionalString* target)
     {
         *(sbyte*)target = 0;
         *((sbyte*)target + 24) = 0;
         return target;
     }
-    internal unsafe static std.qt* ClearQtValue(
-        std.qt* target)
+    internal unsafe static std.NativeOptionalString* ClearQtValue(
+        std.NativeOptionalString* target)
     {
         *(sbyte*)target = 0;
         *((sbyte*)target + 24) = 0;
         return target;
     }
     internal unsafe static void* DestroyAccessibilityModeContainer(
-        std.NativeAccessibilityMode* target,
+        std.AccessibilityModeStatusRef* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
@@ -255,15 +255,15 @@ internal partial class Module1
     /// <summary>
     /// This layout uses bytes 0 and 12 instead of 0 and 24.
     /// </summary>
-    internal unsafe static std.NativeUuHandle* ClearNativeUuHandle(
-        std.NativeUuHandle* target)
+    internal unsafe static std.OptionalStringVector* ClearNativeUuHandle(
+        std.OptionalStringVector* target)
     {
         *(sbyte*)target = 0;
         *((sbyte*)target + 12) = 0;
         return target;
     }
-    internal unsafe static std.NativeUwHandle* ClearNativeUwHandle(
-        std.NativeUwHandle* target)
+    internal unsafe static std.OptionalPresentationMethodVector* ClearNativeUwHandle(
+        std.OptionalPresentationMethodVector* target)
     {
         *(sbyte*)target = 0;
         *((sbyte*)target + 12) = 0;
@@ -297,7 +297,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferPe(
-        std.NativeBufferPe* target)
+        std.ScannerConfigurationRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -336,22 +336,22 @@ internal partial class Module1
     /// last is the second 32-bit word of the three-word list, and first is at offset 0.
     /// </summary>
     internal unsafe static fenlezo.Merchant** GetMerchantStorageLast(
-        std.yv* target)
+        std.MerchantVectorAlloc* target)
     {
         return (fenlezo.Merchant**)((byte*)target + 4);
     }
     internal unsafe static fenlezo.Merchant** GetMerchantStorageLastConst(
-        std.yv* target)
+        std.MerchantVectorAlloc* target)
     {
         return (fenlezo.Merchant**)((byte*)target + 4);
     }
     internal unsafe static fenlezo.Merchant** GetMerchantStorageFirst(
-        std.yv* target)
+        std.MerchantVectorAlloc* target)
     {
         return (fenlezo.Merchant**)target;
     }
     internal unsafe static fenlezo.Merchant** GetMerchantStorageFirstConst(
-        std.yv* target)
+        std.MerchantVectorAlloc* target)
     {
         return (fenlezo.Merchant**)target;
     }
@@ -359,12 +359,12 @@ internal partial class Module1
     /// The allocator shares its address with the list itself. It occupies no separate storage.
     /// </summary>
     internal unsafe static std.MerchantAllocator* GetMerchantStorageAllocator(
-        std.yv* target)
+        std.MerchantVectorAlloc* target)
     {
         return (std.MerchantAllocator*)target;
     }
     internal unsafe static std.MerchantAllocator* GetMerchantStorageAllocatorConst(
-        std.yv* target)
+        std.MerchantVectorAlloc* target)
     {
         return (std.MerchantAllocator*)target;
     }
@@ -416,7 +416,7 @@ internal partial class Module1
     internal unsafe static void MoveMerchantVector(
         std.MerchantList* target,
         std.MerchantList* _Right,
-        std.AllocatorTag tag)
+        std.TrueType tag)
     {
         *(int*)target = *(int*)_Right;
         *((int*)target + 1) = *((int*)_Right + 1);
@@ -432,32 +432,32 @@ internal partial class Module1
         return target;
     }
     internal unsafe static fenlezo.Acquirer** GetAcquirerStorageLast(
-        std.yy* target)
+        std.AcquirerVectorAlloc* target)
     {
         return (fenlezo.Acquirer**)((byte*)target + 4);
     }
     internal unsafe static fenlezo.Acquirer** GetAcquirerStorageLastConst(
-        std.yy* target)
+        std.AcquirerVectorAlloc* target)
     {
         return (fenlezo.Acquirer**)((byte*)target + 4);
     }
     internal unsafe static fenlezo.Acquirer** GetAcquirerStorageFirst(
-        std.yy* target)
+        std.AcquirerVectorAlloc* target)
     {
         return (fenlezo.Acquirer**)target;
     }
     internal unsafe static fenlezo.Acquirer** GetAcquirerStorageFirstConst(
-        std.yy* target)
+        std.AcquirerVectorAlloc* target)
     {
         return (fenlezo.Acquirer**)target;
     }
     internal unsafe static std.AcquirerAllocator* GetAcquirerStorageAllocator(
-        std.yy* target)
+        std.AcquirerVectorAlloc* target)
     {
         return (std.AcquirerAllocator*)target;
     }
     internal unsafe static std.AcquirerAllocator* GetAcquirerStorageAllocatorConst(
-        std.yy* target)
+        std.AcquirerVectorAlloc* target)
     {
         return (std.AcquirerAllocator*)target;
     }
@@ -507,7 +507,7 @@ internal partial class Module1
     internal unsafe static void MoveAcquirerVector(
         std.AcquirerList* target,
         std.AcquirerList* _Right,
-        std.AllocatorTag tag)
+        std.TrueType tag)
     {
         *(int*)target = *(int*)_Right;
         *((int*)target + 1) = *((int*)_Right + 1);
@@ -517,7 +517,7 @@ internal partial class Module1
         *((int*)_Right + 2) = 0;
     }
     internal unsafe static void ReleaseNativeBufferPk(
-        std.NativeBufferPk* target)
+        std.TransactionManagerRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -526,7 +526,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferPy(
-        std.NativeBufferPy* target)
+        std.PaymentSdkInterfaceRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -535,7 +535,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferPa(
-        std.NativeBufferPa* target)
+        std.ConnectionCallbackRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -598,7 +598,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferOj(
-        std.NativeBufferOj* target)
+        std.ReconciliationRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -607,7 +607,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseBoolFlag(
-        std.BoolFlag* target)
+        std.ReconciliationTotalRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -645,8 +645,8 @@ internal partial class Module1
     /// <summary>
     /// This layout zeroes bytes 0 and 32.
     /// </summary>
-    internal unsafe static std.NativeWxHandle* ClearNativeWxHandle(
-        std.NativeWxHandle* target)
+    internal unsafe static std.OptionalStringMap* ClearNativeWxHandle(
+        std.OptionalStringMap* target)
     {
         *(sbyte*)target = 0;
         *((sbyte*)target + 32) = 0;
@@ -765,14 +765,14 @@ internal partial class Module1
     /// is not freed.
     /// </summary>
     internal unsafe static void FreeTwentyByteBlock(
-        std.AaxHandle* target)
+        std.KeyedRefListAlloc* target)
     {
         uint num = 20u;
         delete(*(void**)target, num);
     }
 
     internal unsafe static void ReleaseSourceNode(
-        std.SourceNodeHandle* target)
+        std.KeyedRefList* target)
     {
         csp(target);
     }
@@ -831,32 +831,32 @@ internal partial class Module1
             bpa(num);
         }
     }
-    internal unsafe static std.PaymentNodeAllocator* CopyPaymentNodeAllocator(
-        std.PaymentNodeAllocator* target,
-        std.PaymentNodeAllocator* _Al)
+    internal unsafe static std.StringPairListNodeAllocator* CopyPaymentNodeAllocator(
+        std.StringPairListNodeAllocator* target,
+        std.StringPairListNodeAllocator* _Al)
     {
         return target;
     }
     /// <summary>
     /// The allocator is the holder's own address, with no separate storage.
     /// </summary>
-    internal unsafe static std.PaymentNodeAllocator* GetPaymentNodeAllocator(
-        std.AejHolder* target)
+    internal unsafe static std.StringPairListNodeAllocator* GetPaymentNodeAllocator(
+        std.StringPairListAlloc* target)
     {
-        return (std.PaymentNodeAllocator*)target;
+        return (std.StringPairListNodeAllocator*)target;
     }
     /// <summary>
     /// The block the first word points to is deleted with a size of 56. That size must match the
     /// size the block was allocated with.
     /// </summary>
     internal unsafe static void FreeFiftySixByteBlock(
-        std.AejHolder* target)
+        std.StringPairListAlloc* target)
     {
         uint num = 56u;
         delete(*(void**)target, num);
     }
     internal unsafe static void ReleaseXrHandle(
-        std.XrHandle* target)
+        std.StringPairList* target)
     {
         ctc(target);
     }
@@ -870,13 +870,13 @@ internal partial class Module1
         }
     }
     internal unsafe static void FreeFiftySixByteBuffer(
-        std.AemHolder* target)
+        std.StringPairListAlloc* target)
     {
         uint num = 56u;
         delete(*(void**)target, num);
     }
     internal unsafe static void ReleaseXtList(
-        std.XtList* target)
+        std.StringPairList* target)
     {
         ctp(target);
     }
@@ -898,8 +898,8 @@ internal partial class Module1
             bpa(num);
         }
     }
-    internal unsafe static std.dk* ClearDkValue(
-        std.dk* target)
+    internal unsafe static std.OptionalDecimal* ClearDkValue(
+        std.OptionalDecimal* target)
     {
         *(sbyte*)target = 0;
         *((sbyte*)target + 24) = 0;
@@ -915,7 +915,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferOf(
-        std.NativeBufferOf* target)
+        std.PrintEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -924,7 +924,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferOd(
-        std.NativeBufferOd* target)
+        std.NotificationEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -933,7 +933,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferNy(
-        std.NativeBufferNy* target)
+        std.HostFinalizeTransactionEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -942,7 +942,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeAuthorizationEvent(
-        std.NativeAuthorizationEvent* target)
+        std.HostAuthorizationEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -951,7 +951,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferOs(
-        std.NativeBufferOs* target)
+        std.TransactionQueryEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -960,7 +960,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferOk(
-        std.NativeBufferOk* target)
+        std.ReconciliationsListEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -969,7 +969,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferOi(
-        std.NativeBufferOi* target)
+        std.ReconciliationEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -978,7 +978,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferOz(
-        std.NativeBufferOz* target)
+        std.UserInputEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -987,7 +987,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferOm(
-        std.NativeBufferOm* target)
+        std.StoredValueCardEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -996,7 +996,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferOg(
-        std.NativeBufferOg* target)
+        std.ReceiptDeliveryMethodEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -1005,7 +1005,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferOe(
-        std.NativeBufferOe* target)
+        std.PaymentCompletedEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -1014,7 +1014,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferOc(
-        std.NativeBufferOc* target)
+        std.LoyaltyReceivedEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -1023,7 +1023,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferNm(
-        std.NativeBufferNm* target)
+        std.DeviceManagementEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -1032,7 +1032,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferNk(
-        std.NativeBufferNk* target)
+        std.CardInformationReceivedEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -1041,7 +1041,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNgRef(
-        std.ng* target)
+        std.BasketAdjustedEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -1050,7 +1050,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferNd(
-        std.NativeBufferNd* target)
+        std.AmountAdjustedEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -1059,7 +1059,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferOo(
-        std.NativeBufferOo* target)
+        std.TransactionEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -1068,7 +1068,7 @@ internal partial class Module1
         }
     }
     internal unsafe static void ReleaseNativeBufferNl(
-        std.NativeBufferNl* target)
+        std.CommerceEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -1133,11 +1133,11 @@ internal partial class Module1
     /// The converter is stored through SetAccessibilityListenerConverter, and target is returned for
     /// chaining.
     /// </summary>
-    internal unsafe static msclr.ListenerConverterHolder2* InitListenerConverterHolder(
-        msclr.ListenerConverterHolder2* target,
+    internal unsafe static msclr.AccessibilityListenerConverterHolder* InitListenerConverterHolder(
+        msclr.AccessibilityListenerConverterHolder* target,
         FenleZo.AccessibilityListenerConverter _right)
     {
-        SetAccessibilityListenerConverter((GCHandleWrapper*)target, _right);
+        SetAccessibilityListenerConverter((AccessibilityListenerConverterHolder*)target, _right);
         return target;
     }
     internal unsafe static std.ya* ClearYaValue(
@@ -1148,7 +1148,7 @@ internal partial class Module1
         return target;
     }
     internal unsafe static void ReleaseNativeAccessibilityMode(
-        std.NativeAccessibilityMode* target)
+        std.AccessibilityModeStatusRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
@@ -1160,32 +1160,32 @@ internal partial class Module1
     /// Byte list layout: first pointer at offset 0, last at offset 4.
     /// </summary>
     internal unsafe static byte** GetByteStorageLast(
-        std.fa* target)
+        std.ByteVectorAlloc* target)
     {
         return (byte**)((byte*)target + 4);
     }
     internal unsafe static byte** GetByteStorageLastConst(
-        std.fa* target)
+        std.ByteVectorAlloc* target)
     {
         return (byte**)((byte*)target + 4);
     }
     internal unsafe static byte** GetByteStorageFirst(
-        std.fa* target)
+        std.ByteVectorAlloc* target)
     {
         return (byte**)target;
     }
     internal unsafe static byte** GetByteStorageFirstConst(
-        std.fa* target)
+        std.ByteVectorAlloc* target)
     {
         return (byte**)target;
     }
     /// <summary>
     /// The allocator aliases the list's own address.
     /// </summary>
-    internal unsafe static std.NativeDnValue* GetByteStorageAllocator(
-        std.fa* target)
+    internal unsafe static std.ByteAllocator* GetByteStorageAllocator(
+        std.ByteVectorAlloc* target)
     {
-        return (std.NativeDnValue*)target;
+        return (std.ByteAllocator*)target;
     }
 
     /// <summary>
@@ -1233,7 +1233,7 @@ internal partial class Module1
     internal unsafe static void MoveByteBuffer(
         std.ByteBuffer* target,
         std.ByteBuffer* _Right,
-        std.AllocatorTag tag)
+        std.TrueType tag)
     {
         *(int*)target = *(int*)_Right;
         *((int*)target + 1) = *((int*)_Right + 1);

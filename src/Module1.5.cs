@@ -8,7 +8,7 @@ internal partial class Module1
     /// byte at offset 4; a zero flag yields null without reading the int. The other Read...OrNull
     /// enum readers in this class repeat this layout.
     /// </summary>
-    internal unsafe static AuthorizationResult? ReadAuthorizationResultOrNull(std.AuthorizationResultHolder* native)
+    internal unsafe static AuthorizationResult? ReadAuthorizationResultOrNull(std.OptionalAuthorizationResult* native)
     {
         // Only the flag byte decides presence, so a stored 0 with the flag set comes back as the
         // enum member whose value is 0, not null.
@@ -20,7 +20,7 @@ internal partial class Module1
         return (AuthorizationResult)(*(int*)native);
     }
 
-    internal unsafe static AuthorizationMethod? ReadAuthorizationMethodOrNull(std.AuthorizationMethodHolder* native)
+    internal unsafe static AuthorizationMethod? ReadAuthorizationMethodOrNull(std.OptionalAuthorizationMethod* native)
     {
         if (*((byte*)native + 4) == 0)
             return null;
@@ -32,23 +32,23 @@ internal partial class Module1
     /// This holder's has-value flag is the byte at offset 12, after the 12-byte contained list; the
     /// same holder pointer is then read as the list itself.
     /// </summary>
-    internal unsafe static IList<DynamicCurrencyConversion> ReadDynamicCurrencyConversions(std.RcHolder* native)
+    internal unsafe static IList<DynamicCurrencyConversion> ReadDynamicCurrencyConversions(std.OptionalDynamicCurrencyConversionVector* native)
     {
         // Returns null, not an empty list, when the flag is clear, so callers can tell an absent
         // list from an empty one.
         if (*((byte*)native + 12) == 0)
             return null;
-        return ToManagedCurrencyConversions((std.AgpHandle*)native);
+        return ToManagedCurrencyConversions((std.DynamicCurrencyConversionVector*)native);
     }
 
-    internal unsafe static IList<PaymentOperationHistory> ReadPaymentOperationHistories(std.RdHolder* native)
+    internal unsafe static IList<PaymentOperationHistory> ReadPaymentOperationHistories(std.OptionalPaymentOperationHistoryVector* native)
     {
         if (*((byte*)native + 12) == 0)
             return null;
-        return ToManagedOperationHistories((std.AgoHandle*)native);
+        return ToManagedOperationHistories((std.PaymentOperationHistoryVector*)native);
     }
 
-    internal unsafe static OrderType? ReadOrderTypeOrNull(std.OrderTypeHolder* native)
+    internal unsafe static OrderType? ReadOrderTypeOrNull(std.OptionalOrderType* native)
     {
         if (*((byte*)native + 4) == 0)
             return null;
@@ -56,7 +56,7 @@ internal partial class Module1
         return (OrderType)(*(int*)native);
     }
 
-    internal unsafe static PaymentType? ReadPaymentTypeOrNull(std.PaymentTypeHolder* native)
+    internal unsafe static PaymentType? ReadPaymentTypeOrNull(std.OptionalPaymentType* native)
     {
         if (*((byte*)native + 4) == 0)
             return null;
@@ -69,7 +69,7 @@ internal partial class Module1
     /// offset 4, which assumes 32-bit pointers. An empty range (first == last) gives an empty list,
     /// never null.
     /// </summary>
-    internal unsafe static IList<PresentationMethod> ReadPresentationMethods(std.DynamicBuffer* list)
+    internal unsafe static IList<PresentationMethod> ReadPresentationMethods(std.PresentationMethodVector* list)
     {
         var resultList = new List<PresentationMethod>();
         fenlezo.PresentationMethod* currentFirst = *(fenlezo.PresentationMethod**)list;
@@ -88,7 +88,7 @@ internal partial class Module1
         return resultList;
     }
 
-    internal unsafe static StoredValueAction? ReadStoredValueActionOrNull(std.StoredValueActionHolder* native)
+    internal unsafe static StoredValueAction? ReadStoredValueActionOrNull(std.OptionalStoredValueAction* native)
     {
         if (*((byte*)native + 4) == 0)
             return null;
@@ -96,7 +96,7 @@ internal partial class Module1
         return (StoredValueAction)(*(int*)native);
     }
 
-    internal unsafe static TransactionType? ReadTransactionTypeOrNull(std.TransactionTypeHolder* native)
+    internal unsafe static TransactionType? ReadTransactionTypeOrNull(std.OptionalTransactionType* native)
     {
         if (*((byte*)native + 4) == 0)
             return null;
@@ -154,7 +154,7 @@ internal partial class Module1
     /// cursor moves by 8 bytes, not by the size of a pointer. The other handle-list readers step
     /// the same way.
     /// </summary>
-    internal unsafe static IList<Modifier> ReadModifierList(std.MtPointerPair* list)
+    internal unsafe static IList<Modifier> ReadModifierList(std.ModifierRefVector* list)
     {
         var resultList = new List<Modifier>();
         std.MtHandle* currentFirst = *(std.MtHandle**)list;
@@ -186,7 +186,7 @@ internal partial class Module1
         return *(fenlezo.Offer**)a;
     }
 
-    internal unsafe static OfferType? ReadOfferTypeOrNull(std.FlagHolder* native)
+    internal unsafe static OfferType? ReadOfferTypeOrNull(std.OptionalOfferType* native)
     {
         if (*((byte*)native + 4) == 0)
             return null;
@@ -206,7 +206,7 @@ internal partial class Module1
         return *(fenlezo.Basket**)a;
     }
 
-    internal unsafe static IList<Donation> ReadDonationList(std.MsVectorBase* list)
+    internal unsafe static IList<Donation> ReadDonationList(std.DonationRefVector* list)
     {
         var resultList = new List<Donation>();
         std.MsElement* currentFirst = *(std.MsElement**)list;
@@ -222,7 +222,7 @@ internal partial class Module1
         return resultList;
     }
 
-    internal unsafe static IList<Merchandise> ReadMerchandiseList(std.MuVectorBase* list)
+    internal unsafe static IList<Merchandise> ReadMerchandiseList(std.MerchandiseRefVector* list)
     {
         var resultList = new List<Merchandise>();
         std.EntryPair* currentFirst = *(std.EntryPair**)list;
@@ -238,7 +238,7 @@ internal partial class Module1
         return resultList;
     }
 
-    internal unsafe static IList<Offer> ReadOfferList(std.MvVectorBase* list)
+    internal unsafe static IList<Offer> ReadOfferList(std.OfferRefVector* list)
     {
         var resultList = new List<Offer>();
         std.MvElement* currentFirst = *(std.MvElement**)list;
@@ -266,7 +266,7 @@ internal partial class Module1
         return *(fenlezo.Transaction**)a;
     }
 
-    internal unsafe static IList<KeyedEntryPromptOption> ReadKeyedEntryPromptOptions(std.KeyedPromptVectorBase* list)
+    internal unsafe static IList<KeyedEntryPromptOption> ReadKeyedEntryPromptOptions(std.KeyedEntryPromptOptionVector* list)
     {
         var resultList = new List<KeyedEntryPromptOption>();
         fenlezo.KeyedEntryPromptOption* currentFirst = *(fenlezo.KeyedEntryPromptOption**)list;
@@ -282,7 +282,7 @@ internal partial class Module1
         return resultList;
     }
 
-    internal unsafe static OriginatorType? ReadOriginatorTypeOrNull(std.OriginatorTypeHolder* native)
+    internal unsafe static OriginatorType? ReadOriginatorTypeOrNull(std.OptionalOriginatorType* native)
     {
         if (*((byte*)native + 4) == 0)
             return null;
@@ -290,7 +290,7 @@ internal partial class Module1
         return (OriginatorType)(*(int*)native);
     }
 
-    internal unsafe static IList<Payment> ReadPaymentList(std.MlVectorBase* list)
+    internal unsafe static IList<Payment> ReadPaymentList(std.PaymentRefVector* list)
     {
         var resultList = new List<Payment>();
         std.BufferItemValue* currentFirst = *(std.BufferItemValue**)list;
@@ -308,7 +308,7 @@ internal partial class Module1
         return resultList;
     }
 
-    internal unsafe static CommerceResponse ReadCommerceResponse(std.NativeBufferLi* native)
+    internal unsafe static CommerceResponse ReadCommerceResponse(std.CommerceResponseRef* native)
     {
         if (*(int*)native == 0)
             return null;
@@ -332,7 +332,7 @@ internal partial class Module1
         return *(fenlezo.AmountAdjustedEventResponse**)a;
     }
 
-    internal unsafe static fenlezo.AmountAdjustedEvent* AmountAdjustedEventNative(std.NativeBufferNd* a)
+    internal unsafe static fenlezo.AmountAdjustedEvent* AmountAdjustedEventNative(std.AmountAdjustedEventRef* a)
     {
         return *(fenlezo.AmountAdjustedEvent**)a;
     }
@@ -344,17 +344,17 @@ internal partial class Module1
         return new AmountAdjustedEventResponse(native);
     }
 
-    internal unsafe static IList<AmountAdjustment> ReadAmountAdjustments(std.LhVector* list)
+    internal unsafe static IList<AmountAdjustment> ReadAmountAdjustments(std.AmountAdjustmentRefVector* list)
     {
         var resultList = new List<AmountAdjustment>();
-        std.LhElement* currentFirst = *(std.LhElement**)list;
-        std.LhElement* currentLast = *(std.LhElement**)((byte*)list + 4);
+        std.AmountAdjustmentRef* currentFirst = *(std.AmountAdjustmentRef**)list;
+        std.AmountAdjustmentRef* currentLast = *(std.AmountAdjustmentRef**)((byte*)list + 4);
         if (currentFirst != currentLast)
         {
             do
             {
                 resultList.Add(*(int*)currentFirst == 0 ? null : new AmountAdjustment(currentFirst));
-                currentFirst = (std.LhElement*)((byte*)currentFirst + 8);
+                currentFirst = (std.AmountAdjustmentRef*)((byte*)currentFirst + 8);
             } while (currentFirst != currentLast);
         }
         return resultList;
@@ -377,7 +377,7 @@ internal partial class Module1
         return *(fenlezo.BasketAdjustedEventResponse**)a;
     }
 
-    internal unsafe static fenlezo.BasketAdjustedEvent* BasketAdjustedEventNative(std.BasketAdjustedEventHandle* a)
+    internal unsafe static fenlezo.BasketAdjustedEvent* BasketAdjustedEventNative(std.BasketAdjustedEventRef* a)
     {
         return *(fenlezo.BasketAdjustedEvent**)a;
     }
@@ -401,7 +401,7 @@ internal partial class Module1
         return *(fenlezo.BasketItem**)a;
     }
 
-    internal unsafe static fenlezo.BasketEvent* BasketEventNative(std.NativeBufferNj* a)
+    internal unsafe static fenlezo.BasketEvent* BasketEventNative(std.BasketEventRef* a)
     {
         return *(fenlezo.BasketEvent**)a;
     }
@@ -415,7 +415,7 @@ internal partial class Module1
         return (BasketAction)managed;
     }
 
-    internal unsafe static IList<BasketItem> ReadBasketItemList(std.ItemPointerPair* list)
+    internal unsafe static IList<BasketItem> ReadBasketItemList(std.BasketItemRefVector* list)
     {
         var resultList = new List<BasketItem>();
         std.ItemPointer* currentFirst = *(std.ItemPointer**)list;
@@ -436,17 +436,17 @@ internal partial class Module1
         return (ItemType)managed;
     }
 
-    internal unsafe static fenlezo.CardInformationReceivedEvent* CardInformationReceivedEventNative(std.NativeBufferNk* a)
+    internal unsafe static fenlezo.CardInformationReceivedEvent* CardInformationReceivedEventNative(std.CardInformationReceivedEventRef* a)
     {
         return *(fenlezo.CardInformationReceivedEvent**)a;
     }
 
-    internal unsafe static fenlezo.CommerceEvent* CommerceEventNative(std.NativeBufferNl* a)
+    internal unsafe static fenlezo.CommerceEvent* CommerceEventNative(std.CommerceEventRef* a)
     {
         return *(fenlezo.CommerceEvent**)a;
     }
 
-    internal unsafe static fenlezo.DeviceManagementEvent* DeviceManagementEventNative(std.NativeBufferNm* a)
+    internal unsafe static fenlezo.DeviceManagementEvent* DeviceManagementEventNative(std.DeviceManagementEventRef* a)
     {
         return *(fenlezo.DeviceManagementEvent**)a;
     }
@@ -460,17 +460,17 @@ internal partial class Module1
     /// Identity pass-through that only changes nothing; it lets callers hand the same holder
     /// pointer to the matching Read...OrNull method.
     /// </summary>
-    internal unsafe static std.MerchantPresentHolder* ForwardMerchantPresentPointer(std.MerchantPresentHolder* _Arg)
+    internal unsafe static std.OptionalMerchantPresent* ForwardMerchantPresentPointer(std.OptionalMerchantPresent* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.CmvAuthenticationHolder* ForwardCmvAuthenticationPointer(std.CmvAuthenticationHolder* _Arg)
+    internal unsafe static std.OptionalCmvAuthenticationMethod* ForwardCmvAuthenticationPointer(std.OptionalCmvAuthenticationMethod* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.PresentationHolder* ForwardLtPointer(std.PresentationHolder* _Arg)
+    internal unsafe static std.OptionalPresentationMethod* ForwardLtPointer(std.OptionalPresentationMethod* _Arg)
     {
         return _Arg;
     }
@@ -480,12 +480,12 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static std.FallbackCodeHolder* ForwardNsPointer(std.FallbackCodeHolder* _Arg)
+    internal unsafe static std.OptionalFallbackCode* ForwardNsPointer(std.OptionalFallbackCode* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static MerchantPresent? ReadMerchantPresentOrNull(std.MerchantPresentHolder* native)
+    internal unsafe static MerchantPresent? ReadMerchantPresentOrNull(std.OptionalMerchantPresent* native)
     {
         if (*((byte*)native + 4) == 0)
             return null;
@@ -493,7 +493,7 @@ internal partial class Module1
         return (MerchantPresent)(*(int*)native);
     }
 
-    internal unsafe static CmvAuthenticationMethod? ReadCmvAuthenticationMethodOrNull(std.CmvAuthenticationHolder* native)
+    internal unsafe static CmvAuthenticationMethod? ReadCmvAuthenticationMethodOrNull(std.OptionalCmvAuthenticationMethod* native)
     {
         if (*((byte*)native + 4) == 0)
             return null;
@@ -501,7 +501,7 @@ internal partial class Module1
         return (CmvAuthenticationMethod)(*(int*)native);
     }
 
-    internal unsafe static FallbackCode? ReadFallbackCodeOrNull(std.FallbackCodeHolder* native)
+    internal unsafe static FallbackCode? ReadFallbackCodeOrNull(std.OptionalFallbackCode* native)
     {
         if (*((byte*)native + 4) == 0)
             return null;
@@ -509,17 +509,17 @@ internal partial class Module1
         return (FallbackCode)(*(int*)native);
     }
 
-    internal unsafe static std.InstrumentTypeHolder* ForwardInstrumentPointer(std.InstrumentTypeHolder* _Arg)
+    internal unsafe static std.OptionalInstrumentType* ForwardInstrumentPointer(std.OptionalInstrumentType* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.NativeDeviceCommand* ForwardDictionaryPointer(std.NativeDeviceCommand* _Arg)
+    internal unsafe static std.OptionalStringMap* ForwardDictionaryPointer(std.OptionalStringMap* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.CardEncryptionTypeHolder* ForwardCardEncryptionPointer(std.CardEncryptionTypeHolder* _Arg)
+    internal unsafe static std.OptionalCardEncryptionType* ForwardCardEncryptionPointer(std.OptionalCardEncryptionType* _Arg)
     {
         return _Arg;
     }
@@ -528,19 +528,19 @@ internal partial class Module1
     /// Copies only when the source's has-value flag at offset 32 is set; when it is clear the
     /// target, including its own flag, stays as it was.
     /// </summary>
-    internal unsafe static void CopyFromSource(std.NativeSgValue* native, std.NativeSgValue* _Right)
+    internal unsafe static void CopyFromSource(std.OptionalStringMap* native, std.OptionalStringMap* _Right)
     {
         if (*((byte*)_Right + 32) != 0)
         {
-            std.FloatHandle* _Target = (std.FloatHandle*)(native);
+            std.StringMapHash* _Target = (std.StringMapHash*)(native);
             // The payload is copied before the target flag is set, so the target is never flagged
             // as holding a value it does not yet contain.
-            CopyDictionary(_Target, (std.FloatHandle*)(_Right));
+            CopyDictionary(_Target, (std.StringMapHash*)(_Right));
             *((byte*)native + 32) = 1;
         }
     }
 
-    internal unsafe static InstrumentType? ReadInstrumentTypeOrNull(std.InstrumentTypeHolder* native)
+    internal unsafe static InstrumentType? ReadInstrumentTypeOrNull(std.OptionalInstrumentType* native)
     {
         if (*((byte*)native + 4) == 0)
             return null;
@@ -552,14 +552,14 @@ internal partial class Module1
     /// The has-value flag sits at offset 32, after the 32-byte dictionary; when set, the same
     /// pointer is read as the dictionary.
     /// </summary>
-    internal unsafe static IDictionary<string, string> ReadStringDictionary(std.NativeDeviceCommand* native)
+    internal unsafe static IDictionary<string, string> ReadStringDictionary(std.OptionalStringMap* native)
     {
         if (*((byte*)native + 32) == 0)
             return null;
-        return ToManagedDictionary((std.NativeDictionary*)native);
+        return ToManagedDictionary((std.StringMap*)native);
     }
 
-    internal unsafe static CardEncryptionType? ReadCardEncryptionTypeOrNull(std.CardEncryptionTypeHolder* native)
+    internal unsafe static CardEncryptionType? ReadCardEncryptionTypeOrNull(std.OptionalCardEncryptionType* native)
     {
         if (*((byte*)native + 4) == 0)
             return null;
@@ -567,17 +567,17 @@ internal partial class Module1
         return (CardEncryptionType)(*(int*)native);
     }
 
-    internal unsafe static std.MaHolder* ForwardMaPointer(std.MaHolder* _Arg)
+    internal unsafe static std.OptionalInt* ForwardMaPointer(std.OptionalInt* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.TransactionTypeHolder* ForwardTransactionTypePointer(std.TransactionTypeHolder* _Arg)
+    internal unsafe static std.OptionalTransactionType* ForwardTransactionTypePointer(std.OptionalTransactionType* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static fenlezo.HostAuthorizationEvent* HostAuthorizationEventNative(std.NativeAuthorizationEvent* a)
+    internal unsafe static fenlezo.HostAuthorizationEvent* HostAuthorizationEventNative(std.HostAuthorizationEventRef* a)
     {
         return *(fenlezo.HostAuthorizationEvent**)a;
     }
@@ -586,7 +586,7 @@ internal partial class Module1
     /// Host structures are larger inline values, so each holder keeps its flag right after the
     /// payload: offset 72 here, 584 for payment data, 204 for sales data and 372 for transactions.
     /// </summary>
-    internal unsafe static HostPaymentContext? ReadHostPaymentContextOrNull(std.HostPaymentContextHolder* native)
+    internal unsafe static HostPaymentContext? ReadHostPaymentContextOrNull(std.OptionalHostPaymentContext* native)
     {
         if (*((byte*)native + 72) == 0)
             return null;
@@ -595,40 +595,40 @@ internal partial class Module1
         return HostPaymentContext.op_Implicit((fenlezo.HostPaymentContext*)native);
     }
 
-    internal unsafe static HostPaymentData? ReadHostPaymentDataOrNull(std.HostPaymentDataHolder* native)
+    internal unsafe static HostPaymentData? ReadHostPaymentDataOrNull(std.OptionalHostPaymentData* native)
     {
         if (*((byte*)native + 584) == 0)
             return null;
         return HostPaymentData.op_Implicit((fenlezo.HostPaymentData*)native);
     }
 
-    internal unsafe static HostSalesData? ReadHostSalesDataOrNull(std.HostSalesDataHolder* native)
+    internal unsafe static HostSalesData? ReadHostSalesDataOrNull(std.OptionalHostSalesData* native)
     {
         if (*((byte*)native + 204) == 0)
             return null;
         return HostSalesData.op_Implicit((fenlezo.HostSalesData*)native);
     }
 
-    internal unsafe static HostTransaction? ReadHostTransactionOrNull(std.HostTransactionHolder* native)
+    internal unsafe static HostTransaction? ReadHostTransactionOrNull(std.OptionalHostTransaction* native)
     {
         if (*((byte*)native + 372) == 0)
             return null;
         return HostTransaction.op_Implicit((fenlezo.HostTransaction*)native);
     }
 
-    internal unsafe static fenlezo.HostFinalizeTransactionEvent* HostFinalizeTransactionEventNative(std.NativeBufferNy* a)
+    internal unsafe static fenlezo.HostFinalizeTransactionEvent* HostFinalizeTransactionEventNative(std.HostFinalizeTransactionEventRef* a)
     {
         return *(fenlezo.HostFinalizeTransactionEvent**)a;
     }
 
-    internal unsafe static LoyaltyIdentifier ReadLoyaltyIdentifier(std.BufferHandle* native)
+    internal unsafe static LoyaltyIdentifier ReadLoyaltyIdentifier(std.LoyaltyIdentifierRef* native)
     {
         if (*(int*)native == 0)
             return null;
         return new LoyaltyIdentifier(native);
     }
 
-    internal unsafe static fenlezo.LoyaltyIdentifier* LoyaltyIdentifierNative(std.BufferHandle* a)
+    internal unsafe static fenlezo.LoyaltyIdentifier* LoyaltyIdentifierNative(std.LoyaltyIdentifierRef* a)
     {
         return *(fenlezo.LoyaltyIdentifier**)a;
     }
@@ -637,7 +637,7 @@ internal partial class Module1
     /// Each native string element takes 24 bytes, so the cursor moves by 24 rather than by 8 as in
     /// the handle lists.
     /// </summary>
-    internal unsafe static IList<string> ReadStringList(std.CoVectorBase* list)
+    internal unsafe static IList<string> ReadStringList(std.StringVector* list)
     {
         var resultList = new List<string>();
         std.NativeString* currentFirst = *(std.NativeString**)list;
@@ -656,68 +656,68 @@ internal partial class Module1
         return resultList;
     }
 
-    internal unsafe static LoyaltyAdjustment ReadLoyaltyAdjustment(std.NativeBufferOa* native)
+    internal unsafe static LoyaltyAdjustment ReadLoyaltyAdjustment(std.LoyaltyAdjustmentRef* native)
     {
         if (*(int*)native == 0)
             return null;
         return new LoyaltyAdjustment(native);
     }
 
-    internal unsafe static fenlezo.LoyaltyAdjustment* LoyaltyAdjustmentNative(std.NativeBufferOa* a)
+    internal unsafe static fenlezo.LoyaltyAdjustment* LoyaltyAdjustmentNative(std.LoyaltyAdjustmentRef* a)
     {
         return *(fenlezo.LoyaltyAdjustment**)a;
     }
 
-    internal unsafe static IList<LoyaltyIdentifier> ReadLoyaltyIdentifiers(std.NzVectorBase* list)
+    internal unsafe static IList<LoyaltyIdentifier> ReadLoyaltyIdentifiers(std.LoyaltyIdentifierRefVector* list)
     {
         var resultList = new List<LoyaltyIdentifier>();
-        std.BufferHandle* currentFirst = *(std.BufferHandle**)list;
-        std.BufferHandle* currentLast = *(std.BufferHandle**)((byte*)list + 4);
+        std.LoyaltyIdentifierRef* currentFirst = *(std.LoyaltyIdentifierRef**)list;
+        std.LoyaltyIdentifierRef* currentLast = *(std.LoyaltyIdentifierRef**)((byte*)list + 4);
         if (currentFirst != currentLast)
         {
             do
             {
                 resultList.Add(ReadLoyaltyIdentifier(currentFirst));
-                currentFirst = (std.BufferHandle*)((byte*)currentFirst + 8);
+                currentFirst = (std.LoyaltyIdentifierRef*)((byte*)currentFirst + 8);
             } while (currentFirst != currentLast);
         }
         return resultList;
     }
 
-    internal unsafe static fenlezo.LoyaltyReceivedEventResponse* LoyaltyReceivedEventResponseNative(std.NativeBufferOb* a)
+    internal unsafe static fenlezo.LoyaltyReceivedEventResponse* LoyaltyReceivedEventResponseNative(std.LoyaltyReceivedEventResponseRef* a)
     {
         return *(fenlezo.LoyaltyReceivedEventResponse**)a;
     }
 
-    internal unsafe static fenlezo.LoyaltyReceivedEvent* LoyaltyReceivedEventNative(std.NativeBufferOc* a)
+    internal unsafe static fenlezo.LoyaltyReceivedEvent* LoyaltyReceivedEventNative(std.LoyaltyReceivedEventRef* a)
     {
         return *(fenlezo.LoyaltyReceivedEvent**)a;
     }
 
-    internal unsafe static LoyaltyReceivedEventResponse ReadLoyaltyReceivedEventResponse(std.NativeBufferOb* native)
+    internal unsafe static LoyaltyReceivedEventResponse ReadLoyaltyReceivedEventResponse(std.LoyaltyReceivedEventResponseRef* native)
     {
         if (*(int*)native == 0)
             return null;
         return new LoyaltyReceivedEventResponse(native);
     }
 
-    internal unsafe static IList<LoyaltyAdjustment> ReadLoyaltyAdjustments(std.NativeWoHandle* list)
+    internal unsafe static IList<LoyaltyAdjustment> ReadLoyaltyAdjustments(std.LoyaltyAdjustmentRefVector* list)
     {
         var resultList = new List<LoyaltyAdjustment>();
-        std.NativeBufferOa* currentFirst = *(std.NativeBufferOa**)list;
-        std.NativeBufferOa* currentLast = *(std.NativeBufferOa**)((byte*)list + 4);
+        std.LoyaltyAdjustmentRef* currentFirst = *(std.LoyaltyAdjustmentRef**)list;
+        std.LoyaltyAdjustmentRef* currentLast = *(std.LoyaltyAdjustmentRef**)((byte*)list + 4);
         if (currentFirst != currentLast)
         {
             do
             {
                 resultList.Add(ReadLoyaltyAdjustment(currentFirst));
-                currentFirst = (std.NativeBufferOa*)((byte*)currentFirst + 8);
+                currentFirst = (std.LoyaltyAdjustmentRef*)((byte*)currentFirst + 8);
             } while (currentFirst != currentLast);
         }
         return resultList;
     }
 
-    internal unsafe static fenlezo.NotificationEvent* NotificationEventNative(std.NativeBufferOd* a)
+    internal unsafe static fenlezo.NotificationEvent* NotificationEventNative(std.NotificationEventRef* a)
     {
         return *(fenlezo.NotificationEvent**)a;
     }
@@ -727,17 +727,17 @@ internal partial class Module1
         return (NotificationType)managed;
     }
 
-    internal unsafe static fenlezo.PaymentCompletedEvent* PaymentCompletedEventNative(std.NativeBufferOe* a)
+    internal unsafe static fenlezo.PaymentCompletedEvent* PaymentCompletedEventNative(std.PaymentCompletedEventRef* a)
     {
         return *(fenlezo.PaymentCompletedEvent**)a;
     }
 
-    internal unsafe static fenlezo.PrintEvent* PrintEventNative(std.NativeBufferOf* a)
+    internal unsafe static fenlezo.PrintEvent* PrintEventNative(std.PrintEventRef* a)
     {
         return *(fenlezo.PrintEvent**)a;
     }
 
-    internal unsafe static fenlezo.ReceiptDeliveryMethodEvent* ReceiptDeliveryMethodEventNative(std.NativeBufferOg* a)
+    internal unsafe static fenlezo.ReceiptDeliveryMethodEvent* ReceiptDeliveryMethodEventNative(std.ReceiptDeliveryMethodEventRef* a)
     {
         return *(fenlezo.ReceiptDeliveryMethodEvent**)a;
     }
@@ -747,72 +747,72 @@ internal partial class Module1
         return (DeliveryMethod)managed;
     }
 
-    internal unsafe static fenlezo.ReconciliationTotal* ReconciliationTotalNative(std.BoolFlag* a)
+    internal unsafe static fenlezo.ReconciliationTotal* ReconciliationTotalNative(std.ReconciliationTotalRef* a)
     {
         return *(fenlezo.ReconciliationTotal**)a;
     }
 
-    internal unsafe static fenlezo.ReconciliationEvent* ReconciliationEventNative(std.NativeBufferOi* a)
+    internal unsafe static fenlezo.ReconciliationEvent* ReconciliationEventNative(std.ReconciliationEventRef* a)
     {
         return *(fenlezo.ReconciliationEvent**)a;
     }
 
-    internal unsafe static IList<ReconciliationTotal> ReadReconciliationTotals(std.ReconciliationTotalsHolder* native)
+    internal unsafe static IList<ReconciliationTotal> ReadReconciliationTotals(std.OptionalReconciliationTotalRefVector* native)
     {
         if (*((byte*)native + 12) == 0)
             return null;
-        return ToManagedReconciliationTotals((std.NativeAgnHandle*)native);
+        return ToManagedReconciliationTotals((std.ReconciliationTotalRefVector*)native);
     }
 
-    internal unsafe static fenlezo.Reconciliation* ReconciliationNative(std.NativeBufferOj* a)
+    internal unsafe static fenlezo.Reconciliation* ReconciliationNative(std.ReconciliationRef* a)
     {
         return *(fenlezo.Reconciliation**)a;
     }
 
-    internal unsafe static fenlezo.ReconciliationsListEvent* ReconciliationsListEventNative(std.NativeBufferOk* a)
+    internal unsafe static fenlezo.ReconciliationsListEvent* ReconciliationsListEventNative(std.ReconciliationsListEventRef* a)
     {
         return *(fenlezo.ReconciliationsListEvent**)a;
     }
 
-    internal unsafe static IList<Reconciliation> ReadReconciliations(std.NativeWjHandle* list)
+    internal unsafe static IList<Reconciliation> ReadReconciliations(std.ReconciliationRefVector* list)
     {
         var resultList = new List<Reconciliation>();
-        std.NativeBufferOj* currentFirst = *(std.NativeBufferOj**)list;
-        std.NativeBufferOj* currentLast = *(std.NativeBufferOj**)((byte*)list + 4);
+        std.ReconciliationRef* currentFirst = *(std.ReconciliationRef**)list;
+        std.ReconciliationRef* currentLast = *(std.ReconciliationRef**)((byte*)list + 4);
         if (currentFirst != currentLast)
         {
             do
             {
                 resultList.Add(*(int*)currentFirst == 0 ? null : new Reconciliation(currentFirst));
-                currentFirst = (std.NativeBufferOj*)((byte*)currentFirst + 8);
+                currentFirst = (std.ReconciliationRef*)((byte*)currentFirst + 8);
             } while (currentFirst != currentLast);
         }
         return resultList;
     }
 
-    internal unsafe static fenlezo.Status* StatusNative(std.NativeBufferOl* a)
+    internal unsafe static fenlezo.Status* StatusNative(std.StatusRef* a)
     {
         return *(fenlezo.Status**)a;
     }
 
-    internal unsafe static fenlezo.StoredValueCardEvent* StoredValueCardEventNative(std.NativeBufferOm* a)
+    internal unsafe static fenlezo.StoredValueCardEvent* StoredValueCardEventNative(std.StoredValueCardEventRef* a)
     {
         return *(fenlezo.StoredValueCardEvent**)a;
     }
 
-    internal unsafe static fenlezo.TransactionEvent* TransactionEventNative(std.NativeBufferOo* a)
+    internal unsafe static fenlezo.TransactionEvent* TransactionEventNative(std.TransactionEventRef* a)
     {
         return *(fenlezo.TransactionEvent**)a;
     }
 
-    internal unsafe static TransactionQuery ReadTransactionQuery(std.NativeBufferOp* native)
+    internal unsafe static TransactionQuery ReadTransactionQuery(std.TransactionQueryRef* native)
     {
         if (*(int*)native == 0)
             return null;
         return new TransactionQuery(native);
     }
 
-    internal unsafe static fenlezo.TransactionQuery* TransactionQueryNative(std.NativeBufferOp* a)
+    internal unsafe static fenlezo.TransactionQuery* TransactionQueryNative(std.TransactionQueryRef* a)
     {
         return *(fenlezo.TransactionQuery**)a;
     }
@@ -820,7 +820,7 @@ internal partial class Module1
     /// <summary>
     /// A 64-bit value takes 8 bytes, so this holder's has-value flag is at offset 8 instead of 4.
     /// </summary>
-    internal unsafe static long? ReadInt64OrNull(std.Int64Holder* native)
+    internal unsafe static long? ReadInt64OrNull(std.OptionalLong* native)
     {
         if (*((byte*)native + 8) == 0)
             return null;
@@ -829,19 +829,19 @@ internal partial class Module1
         return *(long*)native;
     }
 
-    internal unsafe static fenlezo.TransactionQueryEvent* TransactionQueryEventNative(std.NativeBufferOs* a)
+    internal unsafe static fenlezo.TransactionQueryEvent* TransactionQueryEventNative(std.TransactionQueryEventRef* a)
     {
         return *(fenlezo.TransactionQueryEvent**)a;
     }
 
-    internal unsafe static MenuEntry ReadMenuEntry(std.IntPair* native)
+    internal unsafe static MenuEntry ReadMenuEntry(std.MenuEntryRef* native)
     {
         if (*(int*)native == 0)
             return null;
         return new MenuEntry(native);
     }
 
-    internal unsafe static fenlezo.MenuEntry* MenuEntryNative(std.IntPair* a)
+    internal unsafe static fenlezo.MenuEntry* MenuEntryNative(std.MenuEntryRef* a)
     {
         return *(fenlezo.MenuEntry**)a;
     }

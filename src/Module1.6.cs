@@ -19,7 +19,7 @@ internal partial class Module1
     /// Wrap helper returns null for an empty native holder rather than a managed object around
     /// nothing.
     /// </summary>
-    internal unsafe static global::FenleZo.RequestParameters WrapRequestParameters(global::std.NativeBufferOu* native)
+    internal unsafe static global::FenleZo.RequestParameters WrapRequestParameters(global::std.RequestParametersRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.RequestParameters(native);
     }
@@ -28,7 +28,7 @@ internal partial class Module1
     /// Reads the raw native pointer out of the first word without checking it, so the result may be
     /// null.
     /// </summary>
-    internal unsafe static global::fenlezo.RequestParameters* GetRequestParametersPointer(global::std.NativeBufferOu* native)
+    internal unsafe static global::fenlezo.RequestParameters* GetRequestParametersPointer(global::std.RequestParametersRef* native)
     {
         return *(global::fenlezo.RequestParameters**)native;
     }
@@ -37,7 +37,7 @@ internal partial class Module1
     /// The optional holds its value at offset 0 and a has-value flag in the byte at offset 4. A
     /// zero flag returns null, and the stored value is not read.
     /// </summary>
-    internal unsafe static global::FenleZo.InputSubcommand? ReadInputSubcommand(global::std.ov* native)
+    internal unsafe static global::FenleZo.InputSubcommand? ReadInputSubcommand(global::std.OptionalInputSubcommand* native)
     {
         return (*((byte*)native + 4) == 0) ? new global::FenleZo.InputSubcommand?() : new global::FenleZo.InputSubcommand?(*(global::FenleZo.InputSubcommand*)native);
     }
@@ -46,7 +46,7 @@ internal partial class Module1
     /// Same layout as ReadInputSubcommand: the value at offset 0 and the has-value flag at offset
     /// 4.
     /// </summary>
-    internal unsafe static global::FenleZo.InputType? ReadInputType(global::std.ow* native)
+    internal unsafe static global::FenleZo.InputType? ReadInputType(global::std.OptionalInputType* native)
     {
         return (*((byte*)native + 4) == 0) ? new global::FenleZo.InputType?() : new global::FenleZo.InputType?(*(global::FenleZo.InputType*)native);
     }
@@ -57,11 +57,11 @@ internal partial class Module1
     /// becomes a null entry rather than being dropped, so the managed list keeps the same count and
     /// order as the native one.
     /// </summary>
-    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.MenuEntry> ReadMenuEntries(global::std.NativeWiHandle* list)
+    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.MenuEntry> ReadMenuEntries(global::std.MenuEntryRefVector* list)
     {
         global::System.Collections.Generic.IList<global::FenleZo.MenuEntry> result = new global::System.Collections.Generic.List<global::FenleZo.MenuEntry>();
-        global::std.IntPair* ptr = *(global::std.IntPair**)list;
-        global::std.IntPair* ptr2 = *(global::std.IntPair**)((byte*)list + 4);
+        global::std.MenuEntryRef* ptr = *(global::std.MenuEntryRef**)list;
+        global::std.MenuEntryRef* ptr2 = *(global::std.MenuEntryRef**)((byte*)list + 4);
         // An empty native list (begin == end) yields an empty managed list, never null.
         if (ptr != ptr2)
         {
@@ -69,19 +69,19 @@ internal partial class Module1
             {
                 global::FenleZo.MenuEntry item = ((*(int*)ptr == 0) ? null : new global::FenleZo.MenuEntry(ptr));
                 result.Add(item);
-                ptr = (global::std.IntPair*)((byte*)ptr + 8);
+                ptr = (global::std.MenuEntryRef*)((byte*)ptr + 8);
             }
             while (ptr != ptr2);
         }
         return result;
     }
 
-    internal unsafe static global::FenleZo.Values WrapValues(global::std.NativeBufferOx* native)
+    internal unsafe static global::FenleZo.Values WrapValues(global::std.ValuesRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.Values(native);
     }
 
-    internal unsafe static global::fenlezo.Values* GetValuesPointer(global::std.NativeBufferOx* native)
+    internal unsafe static global::fenlezo.Values* GetValuesPointer(global::std.ValuesRef* native)
     {
         return *(global::fenlezo.Values**)native;
     }
@@ -112,122 +112,122 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static global::fenlezo.UserInputEventResponse* GetUserInputEventResponsePointer(global::std.NativeBufferOy* native)
+    internal unsafe static global::fenlezo.UserInputEventResponse* GetUserInputEventResponsePointer(global::std.UserInputEventResponseRef* native)
     {
         return *(global::fenlezo.UserInputEventResponse**)native;
     }
 
-    internal unsafe static global::fenlezo.UserInputEvent* GetUserInputEventPointer(global::std.NativeBufferOz* native)
+    internal unsafe static global::fenlezo.UserInputEvent* GetUserInputEventPointer(global::std.UserInputEventRef* native)
     {
         return *(global::fenlezo.UserInputEvent**)native;
     }
 
-    internal unsafe static global::FenleZo.UserInputEventResponse WrapUserInputEventResponse(global::std.NativeBufferOy* native)
+    internal unsafe static global::FenleZo.UserInputEventResponse WrapUserInputEventResponse(global::std.UserInputEventResponseRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.UserInputEventResponse(native);
     }
 
-    internal unsafe static global::FenleZo.AmountAdjustedEvent WrapAmountAdjustedEvent(global::std.NativeBufferNd* native)
+    internal unsafe static global::FenleZo.AmountAdjustedEvent WrapAmountAdjustedEvent(global::std.AmountAdjustedEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.AmountAdjustedEvent(native);
     }
 
-    internal unsafe static global::FenleZo.BasketAdjustedEvent WrapBasketAdjustedEvent(global::std.ng* native)
+    internal unsafe static global::FenleZo.BasketAdjustedEvent WrapBasketAdjustedEvent(global::std.BasketAdjustedEventRef* native)
     {
-        return (!(*(int*)native != 0)) ? null : new global::FenleZo.BasketAdjustedEvent((global::std.NativeBufferNg*)native);
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.BasketAdjustedEvent((global::std.BasketAdjustedEventRef*)native);
     }
 
-    internal unsafe static global::FenleZo.BasketEvent WrapBasketEvent(global::std.NativeBufferNj* native)
+    internal unsafe static global::FenleZo.BasketEvent WrapBasketEvent(global::std.BasketEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.BasketEvent(native);
     }
 
-    internal unsafe static global::FenleZo.CardInformationReceivedEvent WrapCardInformationReceivedEvent(global::std.NativeBufferNk* native)
+    internal unsafe static global::FenleZo.CardInformationReceivedEvent WrapCardInformationReceivedEvent(global::std.CardInformationReceivedEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.CardInformationReceivedEvent(native);
     }
 
-    internal unsafe static global::FenleZo.CommerceEvent WrapCommerceEvent(global::std.NativeBufferNl* native)
+    internal unsafe static global::FenleZo.CommerceEvent WrapCommerceEvent(global::std.CommerceEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.CommerceEvent(native);
     }
 
-    internal unsafe static global::FenleZo.DeviceManagementEvent WrapDeviceManagementEvent(global::std.NativeBufferNm* native)
+    internal unsafe static global::FenleZo.DeviceManagementEvent WrapDeviceManagementEvent(global::std.DeviceManagementEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.DeviceManagementEvent(native);
     }
 
-    internal unsafe static global::FenleZo.HostAuthorizationEvent WrapHostAuthorizationEvent(global::std.NativeAuthorizationEvent* native)
+    internal unsafe static global::FenleZo.HostAuthorizationEvent WrapHostAuthorizationEvent(global::std.HostAuthorizationEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.HostAuthorizationEvent(native);
     }
 
-    internal unsafe static global::FenleZo.HostFinalizeTransactionEvent WrapHostFinalizeTransactionEvent(global::std.NativeBufferNy* native)
+    internal unsafe static global::FenleZo.HostFinalizeTransactionEvent WrapHostFinalizeTransactionEvent(global::std.HostFinalizeTransactionEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.HostFinalizeTransactionEvent(native);
     }
 
-    internal unsafe static global::FenleZo.LoyaltyReceivedEvent WrapLoyaltyReceivedEvent(global::std.NativeBufferOc* native)
+    internal unsafe static global::FenleZo.LoyaltyReceivedEvent WrapLoyaltyReceivedEvent(global::std.LoyaltyReceivedEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.LoyaltyReceivedEvent(native);
     }
 
-    internal unsafe static global::FenleZo.NotificationEvent WrapNotificationEvent(global::std.NativeBufferOd* native)
+    internal unsafe static global::FenleZo.NotificationEvent WrapNotificationEvent(global::std.NotificationEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.NotificationEvent(native);
     }
 
-    internal unsafe static global::FenleZo.PaymentCompletedEvent WrapPaymentCompletedEvent(global::std.NativeBufferOe* native)
+    internal unsafe static global::FenleZo.PaymentCompletedEvent WrapPaymentCompletedEvent(global::std.PaymentCompletedEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.PaymentCompletedEvent(native);
     }
 
-    internal unsafe static global::FenleZo.PrintEvent WrapPrintEvent(global::std.NativeBufferOf* native)
+    internal unsafe static global::FenleZo.PrintEvent WrapPrintEvent(global::std.PrintEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.PrintEvent(native);
     }
 
-    internal unsafe static global::FenleZo.ReceiptDeliveryMethodEvent WrapReceiptDeliveryMethodEvent(global::std.NativeBufferOg* native)
+    internal unsafe static global::FenleZo.ReceiptDeliveryMethodEvent WrapReceiptDeliveryMethodEvent(global::std.ReceiptDeliveryMethodEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.ReceiptDeliveryMethodEvent(native);
     }
 
-    internal unsafe static global::FenleZo.ReconciliationEvent WrapReconciliationEvent(global::std.NativeBufferOi* native)
+    internal unsafe static global::FenleZo.ReconciliationEvent WrapReconciliationEvent(global::std.ReconciliationEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.ReconciliationEvent(native);
     }
 
-    internal unsafe static global::FenleZo.ReconciliationsListEvent WrapReconciliationsListEvent(global::std.NativeBufferOk* native)
+    internal unsafe static global::FenleZo.ReconciliationsListEvent WrapReconciliationsListEvent(global::std.ReconciliationsListEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.ReconciliationsListEvent(native);
     }
 
-    internal unsafe static global::FenleZo.Status WrapStatus(global::std.NativeBufferOl* native)
+    internal unsafe static global::FenleZo.Status WrapStatus(global::std.StatusRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.Status(native);
     }
 
-    internal unsafe static global::FenleZo.StoredValueCardEvent WrapStoredValueCardEvent(global::std.NativeBufferOm* native)
+    internal unsafe static global::FenleZo.StoredValueCardEvent WrapStoredValueCardEvent(global::std.StoredValueCardEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.StoredValueCardEvent(native);
     }
 
-    internal unsafe static global::FenleZo.TransactionEvent WrapTransactionEvent(global::std.NativeBufferOo* native)
+    internal unsafe static global::FenleZo.TransactionEvent WrapTransactionEvent(global::std.TransactionEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.TransactionEvent(native);
     }
 
-    internal unsafe static global::FenleZo.TransactionQueryEvent WrapTransactionQueryEvent(global::std.NativeBufferOs* native)
+    internal unsafe static global::FenleZo.TransactionQueryEvent WrapTransactionQueryEvent(global::std.TransactionQueryEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.TransactionQueryEvent(native);
     }
 
-    internal unsafe static global::FenleZo.UserInputEvent WrapUserInputEvent(global::std.NativeBufferOz* native)
+    internal unsafe static global::FenleZo.UserInputEvent WrapUserInputEvent(global::std.UserInputEventRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.UserInputEvent(native);
     }
 
-    internal unsafe static global::fenlezo.ConnectionCallback* GetConnectionCallbackPointer(global::std.NativeBufferPa* native)
+    internal unsafe static global::fenlezo.ConnectionCallback* GetConnectionCallbackPointer(global::std.ConnectionCallbackRef* native)
     {
         return *(global::fenlezo.ConnectionCallback**)native;
     }
@@ -237,7 +237,7 @@ internal partial class Module1
         return (global::fenlezo.ConnectionStatus)managed;
     }
 
-    internal unsafe static global::FenleZo.ConnectionCallback WrapConnectionCallback(global::std.NativeBufferPa* native)
+    internal unsafe static global::FenleZo.ConnectionCallback WrapConnectionCallback(global::std.ConnectionCallbackRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.ConnectionCallback(native);
     }
@@ -247,7 +247,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static global::std.NativeDictionary* PassQzPointer(global::std.NativeDictionary* _Arg)
+    internal unsafe static global::std.StringMap* PassQzPointer(global::std.StringMap* _Arg)
     {
         return _Arg;
     }
@@ -336,7 +336,7 @@ internal partial class Module1
     /// Each Roles entry is 4 bytes and is reinterpreted directly as the managed Roles enum, so both
     /// enums must share the same numeric values.
     /// </summary>
-    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.Roles> ReadRolesList(global::std.NativeUzHandle* list)
+    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.Roles> ReadRolesList(global::std.RolesVector* list)
     {
         global::System.Collections.Generic.IList<global::FenleZo.Roles> result = new global::System.Collections.Generic.List<global::FenleZo.Roles>();
         global::fenlezo.Roles* ptr = *(global::fenlezo.Roles**)list;
@@ -353,22 +353,22 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static global::FenleZo.LoginCredentials WrapLoginCredentials(global::std.NativeBufferPc* native)
+    internal unsafe static global::FenleZo.LoginCredentials WrapLoginCredentials(global::std.LoginCredentialsRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.LoginCredentials(native);
     }
 
-    internal unsafe static global::fenlezo.LoginCredentials* GetLoginCredentialsPointer(global::std.NativeBufferPc* native)
+    internal unsafe static global::fenlezo.LoginCredentials* GetLoginCredentialsPointer(global::std.LoginCredentialsRef* native)
     {
         return *(global::fenlezo.LoginCredentials**)native;
     }
 
-    internal unsafe static global::FenleZo.AdeEncryption WrapAdeEncryption(global::std.NativeBufferPf* native)
+    internal unsafe static global::FenleZo.AdeEncryption WrapAdeEncryption(global::std.AdeEncryptionRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.AdeEncryption(native);
     }
 
-    internal unsafe static global::fenlezo.AdeEncryption* GetAdeEncryptionPointer(global::std.NativeBufferPf* native)
+    internal unsafe static global::fenlezo.AdeEncryption* GetAdeEncryptionPointer(global::std.AdeEncryptionRef* native)
     {
         return *(global::fenlezo.AdeEncryption**)native;
     }
@@ -388,22 +388,22 @@ internal partial class Module1
         return (global::fenlezo.DeviceManagementAction)managed;
     }
 
-    internal unsafe static global::fenlezo.BasketManager* GetBasketManagerPointer(global::std.NativeBufferPh* native)
+    internal unsafe static global::fenlezo.BasketManager* GetBasketManagerPointer(global::std.BasketManagerRef* native)
     {
         return *(global::fenlezo.BasketManager**)native;
     }
 
-    internal unsafe static global::fenlezo.OnlineAuthorizationResponse* GetOnlineAuthorizationResponsePointer(global::std.NativeBufferPi* native)
+    internal unsafe static global::fenlezo.OnlineAuthorizationResponse* GetOnlineAuthorizationResponsePointer(global::std.OnlineAuthorizationResponseRef* native)
     {
         return *(global::fenlezo.OnlineAuthorizationResponse**)native;
     }
 
-    internal unsafe static global::std.tt* PassStdTtPointer(global::std.tt* _Arg)
+    internal unsafe static global::std.OptionalPresentationMethodVector* PassStdTtPointer(global::std.OptionalPresentationMethodVector* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static global::std.tu* PassStdTuPointer(global::std.tu* _Arg)
+    internal unsafe static global::std.OptionalStringVector* PassStdTuPointer(global::std.OptionalStringVector* _Arg)
     {
         return _Arg;
     }
@@ -413,11 +413,11 @@ internal partial class Module1
     /// source is empty, nothing changes, so a destination that already holds a value keeps it. The
     /// flag is set only after the contents are moved.
     /// </summary>
-    internal unsafe static void CopyAssignPresentationMethodsOptional(global::std.NativeUeValue* _Left, global::std.NativeUeValue* _Right)
+    internal unsafe static void CopyAssignPresentationMethodsOptional(global::std.OptionalPresentationMethodVector* _Left, global::std.OptionalPresentationMethodVector* _Right)
     {
         if (*((byte*)_Right + 12) != 0)
         {
-            MoveXuFrom((global::std.DynamicBuffer*)_Left, (global::std.DynamicBuffer*)_Right);
+            MoveXuFrom((global::std.PresentationMethodVector*)_Left, (global::std.PresentationMethodVector*)_Right);
             *((sbyte*)_Left + 12) = 1;
         }
     }
@@ -426,11 +426,11 @@ internal partial class Module1
     /// Same flag-at-offset-12 rule as CopyAssignPresentationMethodsOptional, applied to the string
     /// container.
     /// </summary>
-    internal unsafe static void CopyAssignStringsOptional(global::std.NativeUdValue* _Left, global::std.NativeUdValue* _Right)
+    internal unsafe static void CopyAssignStringsOptional(global::std.OptionalStringVector* _Left, global::std.OptionalStringVector* _Right)
     {
         if (*((byte*)_Right + 12) != 0)
         {
-            MoveXuFrom((global::std.DynamicBuffer*)_Left, (global::std.DynamicBuffer*)_Right);
+            MoveXuFrom((global::std.PresentationMethodVector*)_Left, (global::std.PresentationMethodVector*)_Right);
             *((sbyte*)_Left + 12) = 1;
         }
     }
@@ -439,29 +439,29 @@ internal partial class Module1
     /// Returns null when the flag at offset 12 is clear. Otherwise the contents are copied into a
     /// new managed list.
     /// </summary>
-    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.PresentationMethod> ReadPresentationMethods(global::std.tt* native)
+    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.PresentationMethod> ReadPresentationMethods(global::std.OptionalPresentationMethodVector* native)
     {
-        return (*((byte*)native + 12) == 0) ? null : ReadPresentationMethods((global::std.DynamicBuffer*)native);
+        return (*((byte*)native + 12) == 0) ? null : ReadPresentationMethods((global::std.PresentationMethodVector*)native);
     }
 
     /// <summary>
     /// Returns null when the flag at offset 12 is clear, so callers must tell null (absent) apart
     /// from an empty list.
     /// </summary>
-    internal unsafe static global::System.Collections.Generic.IList<string> ReadStrings(global::std.tu* native)
+    internal unsafe static global::System.Collections.Generic.IList<string> ReadStrings(global::std.OptionalStringVector* native)
     {
-        return (*((byte*)native + 12) == 0) ? null : ReadStringList((global::std.CoVectorBase*)native);
+        return (*((byte*)native + 12) == 0) ? null : ReadStringList((global::std.StringVector*)native);
     }
 
     /// <summary>
     /// Like CopyAssignPresentationMethodsOptional but goes through CopyDynamicBuffer. An empty source again
     /// leaves the destination untouched.
     /// </summary>
-    internal unsafe static void CopyAssignPresentationMethodsFrom(global::std.NativeUeValue* _Left, global::std.NativeUeValue* _Right)
+    internal unsafe static void CopyAssignPresentationMethodsFrom(global::std.OptionalPresentationMethodVector* _Left, global::std.OptionalPresentationMethodVector* _Right)
     {
         if (*((byte*)_Right + 12) != 0)
         {
-            CopyDynamicBuffer((global::std.DynamicBuffer*)_Left, (global::std.DynamicBuffer*)_Right);
+            CopyDynamicBuffer((global::std.PresentationMethodVector*)_Left, (global::std.PresentationMethodVector*)_Right);
             *((sbyte*)_Left + 12) = 1;
         }
     }
@@ -470,21 +470,21 @@ internal partial class Module1
     /// Like CopyAssignStringsOptional but goes through CopyCoVector. An empty source leaves the destination
     /// untouched.
     /// </summary>
-    internal unsafe static void CopyAssignStringsFrom(global::std.NativeUdValue* _Left, global::std.NativeUdValue* _Right)
+    internal unsafe static void CopyAssignStringsFrom(global::std.OptionalStringVector* _Left, global::std.OptionalStringVector* _Right)
     {
         if (*((byte*)_Right + 12) != 0)
         {
-            CopyCoVector((global::std.CoVectorBase*)_Left, (global::std.CoVectorBase*)_Right);
+            CopyCoVector((global::std.StringVector*)_Left, (global::std.StringVector*)_Right);
             *((sbyte*)_Left + 12) = 1;
         }
     }
 
-    internal unsafe static global::fenlezo.ReportManager* GetReportManagerPointer(global::std.NativeBufferPj* native)
+    internal unsafe static global::fenlezo.ReportManager* GetReportManagerPointer(global::std.ReportManagerRef* native)
     {
         return *(global::fenlezo.ReportManager**)native;
     }
 
-    internal unsafe static global::fenlezo.TransactionManager* GetTransactionManagerPointer(global::std.NativeBufferPk* native)
+    internal unsafe static global::fenlezo.TransactionManager* GetTransactionManagerPointer(global::std.TransactionManagerRef* native)
     {
         return *(global::fenlezo.TransactionManager**)native;
     }
@@ -509,12 +509,12 @@ internal partial class Module1
         return (global::fenlezo.HostDecisionType)managed;
     }
 
-    internal unsafe static global::FenleZo.BasketManager WrapBasketManager(global::std.NativeBufferPh* native)
+    internal unsafe static global::FenleZo.BasketManager WrapBasketManager(global::std.BasketManagerRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.BasketManager(native);
     }
 
-    internal unsafe static global::FenleZo.ReportManager WrapReportManager(global::std.NativeBufferPj* native)
+    internal unsafe static global::FenleZo.ReportManager WrapReportManager(global::std.ReportManagerRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.ReportManager(native);
     }
@@ -524,7 +524,7 @@ internal partial class Module1
         return (global::FenleZo.TransactionManagerState)managed;
     }
 
-    internal unsafe static global::fenlezo.DeviceScannerInterface* GetDeviceScannerInterfacePointer(global::std.NativeBufferPz* native)
+    internal unsafe static global::fenlezo.DeviceScannerInterface* GetDeviceScannerInterfacePointer(global::std.DeviceScannerInterfaceRef* native)
     {
         return *(global::fenlezo.DeviceScannerInterface**)native;
     }
@@ -534,12 +534,12 @@ internal partial class Module1
         cdl(_Obj);
     }
 
-    internal unsafe static void ReleaseStringList(global::std.CoVectorBase* _Obj)
+    internal unsafe static void ReleaseStringList(global::std.StringVector* _Obj)
     {
         cee(_Obj);
     }
 
-    internal unsafe static void ReleasePresentationMethodList(global::std.DynamicBuffer* _Obj)
+    internal unsafe static void ReleasePresentationMethodList(global::std.PresentationMethodVector* _Obj)
     {
         cgn(_Obj);
     }
@@ -553,7 +553,7 @@ internal partial class Module1
     /// Zeroes the three words (begin, end, capacity end) of an empty container. The allocator
     /// argument is not used.
     /// </summary>
-    internal unsafe static global::std.yv* InitializeYv(global::std.yv* _Filled, global::std.MerchantAllocator* _Al)
+    internal unsafe static global::std.MerchantVectorAlloc* InitializeYv(global::std.MerchantVectorAlloc* _Filled, global::std.MerchantAllocator* _Al)
     {
         *(int*)_Filled = 0;
         *(int*)((byte*)_Filled + 4) = 0;
@@ -571,7 +571,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static global::std.yy* InitializeYy(global::std.yy* _Filled, global::std.AcquirerAllocator* _Al)
+    internal unsafe static global::std.AcquirerVectorAlloc* InitializeYy(global::std.AcquirerVectorAlloc* _Filled, global::std.AcquirerAllocator* _Al)
     {
         *(int*)_Filled = 0;
         *(int*)((byte*)_Filled + 4) = 0;
@@ -589,7 +589,7 @@ internal partial class Module1
         cix(_Obj);
     }
 
-    internal unsafe static void ReleaseAgn(global::std.NativeAgnHandle* _Obj)
+    internal unsafe static void ReleaseAgn(global::std.ReconciliationTotalRefVector* _Obj)
     {
         egr(_Obj);
     }
@@ -617,37 +617,37 @@ internal partial class Module1
     /// <summary>
     /// Passes 0 as the second argument to dqk.
     /// </summary>
-    internal unsafe static void ClearQzBuffer(global::std.NativeDictionary* _Obj)
+    internal unsafe static void ClearQzBuffer(global::std.StringMap* _Obj)
     {
         dqk(_Obj, 0u);
     }
 
-    internal unsafe static void ReleaseXw(global::std.LhVector* _Obj)
+    internal unsafe static void ReleaseXw(global::std.AmountAdjustmentRefVector* _Obj)
     {
         cgv(_Obj);
     }
 
-    internal unsafe static void ReleaseAgo(global::std.AgoHandle* _Obj)
+    internal unsafe static void ReleaseAgo(global::std.PaymentOperationHistoryVector* _Obj)
     {
         ekk(_Obj);
     }
 
-    internal unsafe static void ReleaseAgp(global::std.AgpHandle* _Obj)
+    internal unsafe static void ReleaseAgp(global::std.DynamicCurrencyConversionVector* _Obj)
     {
         ekj(_Obj);
     }
 
-    internal unsafe static void ReleaseAgq(global::std.AgqHandle* _Obj)
+    internal unsafe static void ReleaseAgq(global::std.PaymentOperationVector* _Obj)
     {
         ekl(_Obj);
     }
 
-    internal unsafe static global::std.NativeDnValue* PassDnPointer(global::std.NativeDnValue* _Arg)
+    internal unsafe static global::std.ByteAllocator* PassDnPointer(global::std.ByteAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static global::std.fa* InitializeFaEmpty(global::std.fa* _Filled, global::std.NativeDnValue* _Al)
+    internal unsafe static global::std.ByteVectorAlloc* InitializeFaEmpty(global::std.ByteVectorAlloc* _Filled, global::std.ByteAllocator* _Al)
     {
         *(int*)_Filled = 0;
         *(int*)((byte*)_Filled + 4) = 0;
@@ -660,7 +660,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static global::std.fa* InitializeFaFromDn(global::std.fa* _Filled, global::std.NativeDnValue* _Al)
+    internal unsafe static global::std.ByteVectorAlloc* InitializeFaFromDn(global::std.ByteVectorAlloc* _Filled, global::std.ByteAllocator* _Al)
     {
         *(int*)_Filled = 0;
         *(int*)((byte*)_Filled + 4) = 0;
@@ -668,12 +668,12 @@ internal partial class Module1
         return _Filled;
     }
 
-    internal unsafe static global::std.XrHandle* PassXrPointer(global::std.XrHandle* _Arg)
+    internal unsafe static global::std.StringPairList* PassXrPointer(global::std.StringPairList* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static global::std.NativeXqHandle* PassXqPointer(global::std.NativeXqHandle* _Arg)
+    internal unsafe static global::std.StringPairListUncheckedIteratorVector* PassXqPointer(global::std.StringPairListUncheckedIteratorVector* _Arg)
     {
         return _Arg;
     }
@@ -681,11 +681,11 @@ internal partial class Module1
     /// <summary>
     /// Delivery methods need no per-element cleanup, so the range is left as is.
     /// </summary>
-    internal unsafe static void DestroyDeliveryMethodRange(global::fenlezo.DeliveryMethod* _First, global::fenlezo.DeliveryMethod* _Last, global::std.DeliveryAllocator* _Al)
+    internal unsafe static void DestroyDeliveryMethodRange(global::fenlezo.DeliveryMethod* _First, global::fenlezo.DeliveryMethod* _Last, global::std.DeliveryMethodAllocator* _Al)
     {
     }
 
-    internal unsafe static void DestroyRolesRange(global::fenlezo.Roles* _First, global::fenlezo.Roles* _Last, global::std.acs* _Al)
+    internal unsafe static void DestroyRolesRange(global::fenlezo.Roles* _First, global::fenlezo.Roles* _Last, global::std.RolesAllocator* _Al)
     {
     }
 
@@ -722,7 +722,7 @@ internal partial class Module1
     /// non-zero. A zero word is skipped, so elements that were never filled are left alone. An
     /// empty range (_First == _Last) does nothing.
     /// </summary>
-    internal unsafe static void ReleaseOtRange(global::std.IntPair* _First, global::std.IntPair* _Last, global::std.OtAllocator* _Al)
+    internal unsafe static void ReleaseOtRange(global::std.MenuEntryRef* _First, global::std.MenuEntryRef* _Last, global::std.MenuEntryRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -745,7 +745,7 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
     /// </summary>
-    internal unsafe static void ReleaseOjRange(global::std.NativeBufferOj* _First, global::std.NativeBufferOj* _Last, global::std.adc* _Al)
+    internal unsafe static void ReleaseOjRange(global::std.ReconciliationRef* _First, global::std.ReconciliationRef* _Last, global::std.ReconciliationRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -766,7 +766,7 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
     /// </summary>
-    internal unsafe static void ReleaseNzRange(global::std.BufferHandle* _First, global::std.BufferHandle* _Last, global::std.NzAllocator* _Al)
+    internal unsafe static void ReleaseNzRange(global::std.LoyaltyIdentifierRef* _First, global::std.LoyaltyIdentifierRef* _Last, global::std.LoyaltyIdentifierRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -787,7 +787,7 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
     /// </summary>
-    internal unsafe static void ReleaseOaRange(global::std.NativeBufferOa* _First, global::std.NativeBufferOa* _Last, global::std.adf* _Al)
+    internal unsafe static void ReleaseOaRange(global::std.LoyaltyAdjustmentRef* _First, global::std.LoyaltyAdjustmentRef* _Last, global::std.LoyaltyAdjustmentRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -808,7 +808,7 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
     /// </summary>
-    internal unsafe static void ReleaseNiRange(global::std.ItemPointer* _First, global::std.ItemPointer* _Last, global::std.adl* _Al)
+    internal unsafe static void ReleaseNiRange(global::std.ItemPointer* _First, global::std.ItemPointer* _Last, global::std.BasketItemRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -829,7 +829,7 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
     /// </summary>
-    internal unsafe static void ReleaseMtRange(global::std.MtHandle* _First, global::std.MtHandle* _Last, global::std.adz* _Al)
+    internal unsafe static void ReleaseMtRange(global::std.MtHandle* _First, global::std.MtHandle* _Last, global::std.ModifierRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -850,7 +850,7 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
     /// </summary>
-    internal unsafe static void ReleaseMsRange(global::std.MsElement* _First, global::std.MsElement* _Last, global::std.MsAllocator* _Al)
+    internal unsafe static void ReleaseMsRange(global::std.MsElement* _First, global::std.MsElement* _Last, global::std.DonationRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -871,7 +871,7 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
     /// </summary>
-    internal unsafe static void ReleaseMvRange(global::std.MvElement* _First, global::std.MvElement* _Last, global::std.MvAllocator* _Al)
+    internal unsafe static void ReleaseMvRange(global::std.MvElement* _First, global::std.MvElement* _Last, global::std.OfferRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -892,7 +892,7 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
     /// </summary>
-    internal unsafe static void ReleaseMuRange(global::std.EntryPair* _First, global::std.EntryPair* _Last, global::std.EntryAllocator* _Al)
+    internal unsafe static void ReleaseMuRange(global::std.EntryPair* _First, global::std.EntryPair* _Last, global::std.MerchandiseRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -910,14 +910,14 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void DestroyKeyedEntryPromptOptionRange(global::fenlezo.KeyedEntryPromptOption* _First, global::fenlezo.KeyedEntryPromptOption* _Last, global::std.KeyedPromptAllocator* _Al)
+    internal unsafe static void DestroyKeyedEntryPromptOptionRange(global::fenlezo.KeyedEntryPromptOption* _First, global::fenlezo.KeyedEntryPromptOption* _Last, global::std.KeyedEntryPromptOptionAllocator* _Al)
     {
     }
 
     /// <summary>
     /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
     /// </summary>
-    internal unsafe static void ReleaseMlRange(global::std.BufferItemValue* _First, global::std.BufferItemValue* _Last, global::std.DelegateAllocator* _Al)
+    internal unsafe static void ReleaseMlRange(global::std.BufferItemValue* _First, global::std.BufferItemValue* _Last, global::std.PaymentRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -935,29 +935,29 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void DestroyAedRange(global::std.aed* _First, global::std.aed* _Last, global::std.aee* _Al)
+    internal unsafe static void DestroyAedRange(global::std.KeyedRefListUncheckedIterator* _First, global::std.KeyedRefListUncheckedIterator* _Last, global::std.KeyedRefListUncheckedIteratorAllocator* _Al)
     {
     }
 
     /// <summary>
     /// Frees a 20-byte node. The size must match the one the node was allocated with.
     /// </summary>
-    internal unsafe static void ReleaseAgbNode(global::std.agb* _Al, global::std.AefNode* _Ptr)
+    internal unsafe static void ReleaseAgbNode(global::std.KeyedRefListNodeAllocator* _Al, global::std.KeyedRefListNode* _Ptr)
     {
         void* p = _Ptr;
         delete(p, 20u);
     }
 
-    internal unsafe static void DestroyQgRange(global::std.NodeIteratorRef* _First, global::std.NodeIteratorRef* _Last, global::std.XqAllocator* _Al)
+    internal unsafe static void DestroyQgRange(global::std.StringPairListUncheckedIterator* _First, global::std.StringPairListUncheckedIterator* _Last, global::std.StringPairListUncheckedIteratorAllocator* _Al)
     {
     }
 
-    internal unsafe static global::std.XqAllocator* PassAehPointer(global::std.XqAllocator* _Arg)
+    internal unsafe static global::std.StringPairListUncheckedIteratorAllocator* PassAehPointer(global::std.StringPairListUncheckedIteratorAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static global::std.aeg* InitializeAeg(global::std.aeg* _Filled, global::std.XqAllocator* _Al)
+    internal unsafe static global::std.StringPairListUncheckedIteratorVectorAlloc* InitializeAeg(global::std.StringPairListUncheckedIteratorVectorAlloc* _Filled, global::std.StringPairListUncheckedIteratorAllocator* _Al)
     {
         *(int*)_Filled = 0;
         *(int*)((byte*)_Filled + 4) = 0;
@@ -968,13 +968,13 @@ internal partial class Module1
     /// <summary>
     /// Frees a 56-byte node through the sized delete.
     /// </summary>
-    internal unsafe static void ReleaseAbfNode(global::std.PaymentNodeAllocator* _Al, global::std.AejNode* _Ptr)
+    internal unsafe static void ReleaseAbfNode(global::std.StringPairListNodeAllocator* _Al, global::std.StringPairListNode* _Ptr)
     {
         void* p = _Ptr;
         delete(p, 56u);
     }
 
-    internal unsafe static global::std.PaymentNodeAllocator* PassAbfPointer(global::std.PaymentNodeAllocator* _Arg)
+    internal unsafe static global::std.StringPairListNodeAllocator* PassAbfPointer(global::std.StringPairListNodeAllocator* _Arg)
     {
         return _Arg;
     }
@@ -983,35 +983,35 @@ internal partial class Module1
     /// Clears the first two words, then stores in the first word the result of AllocateHeadNode called on this
     /// same object. The order matters because AllocateHeadNode sees the cleared state.
     /// </summary>
-    internal unsafe static global::std.ye* InitializeYe(global::std.ye* _Filled, global::std.PaymentNodeAllocator* _Al)
+    internal unsafe static global::std.StringPairListBuy* InitializeYe(global::std.StringPairListBuy* _Filled, global::std.StringPairListNodeAllocator* _Al)
     {
         *(int*)_Filled = 0;
         *(int*)((byte*)_Filled + 4) = 0;
-        *(int*)_Filled = (int)AllocateHeadNode((global::std.AejHolder*)_Filled, null, null);
+        *(int*)_Filled = (int)AllocateHeadNode((global::std.StringPairListAlloc*)_Filled, null, null);
         return _Filled;
     }
 
-    internal unsafe static void DestroyQeRange(global::std.QeNode* _First, global::std.QeNode* _Last, global::std.AelAllocator* _Al)
+    internal unsafe static void DestroyQeRange(global::std.StringPairListUncheckedIterator* _First, global::std.StringPairListUncheckedIterator* _Last, global::std.StringPairListUncheckedIteratorAllocator* _Al)
     {
     }
 
     /// <summary>
     /// Frees a 56-byte node through the sized delete.
     /// </summary>
-    internal unsafe static void ReleaseAgiNode(global::std.AgiNodeSet* _Al, global::std.AemNode* _Ptr)
+    internal unsafe static void ReleaseAgiNode(global::std.StringPairListNodeAllocator* _Al, global::std.StringPairListNode* _Ptr)
     {
         void* p = _Ptr;
         delete(p, 56u);
     }
 
-    internal unsafe static void DestroyPresentationMethodRange(global::fenlezo.PresentationMethod* _First, global::fenlezo.PresentationMethod* _Last, global::std.PresentationAllocator* _Al)
+    internal unsafe static void DestroyPresentationMethodRange(global::fenlezo.PresentationMethod* _First, global::fenlezo.PresentationMethod* _Last, global::std.PresentationMethodAllocator* _Al)
     {
     }
 
     /// <summary>
     /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
     /// </summary>
-    internal unsafe static void ReleaseLhRange(global::std.LhElement* _First, global::std.LhElement* _Last, global::std.LhAllocator* _Al)
+    internal unsafe static void ReleaseLhRange(global::std.AmountAdjustmentRef* _First, global::std.AmountAdjustmentRef* _Last, global::std.AmountAdjustmentRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -1029,7 +1029,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void DestroyByteRange(byte* _First, byte* _Last, global::std.NativeDnValue* _Al)
+    internal unsafe static void DestroyByteRange(byte* _First, byte* _Last, global::std.ByteAllocator* _Al)
     {
     }
 
@@ -1038,7 +1038,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal unsafe static global::std.KeyNextAddress* PassAgrPointer(global::std.KeyNextAddress* _Val)
+    internal unsafe static global::std.KeyedRef* PassAgrPointer(global::std.KeyedRef* _Val)
     {
         return _Val;
     }
@@ -1047,7 +1047,7 @@ internal partial class Module1
     /// Only the word at offset 8 of _Ptr is passed on, and only when it is non-zero. _Ptr itself is
     /// not released here.
     /// </summary>
-    internal unsafe static void ReleaseAgrBuffer(global::std.agb* _Al, global::std.KeyNextAddress* _Ptr)
+    internal unsafe static void ReleaseAgrBuffer(global::std.KeyedRefListNodeAllocator* _Al, global::std.KeyedRef* _Ptr)
     {
         uint num = (uint)(*(int*)((byte*)_Ptr + 8));
         if (num != 0)
@@ -1056,14 +1056,14 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static global::std.ProxyNodeRef* PassAgtPointer(global::std.ProxyNodeRef* _Val)
+    internal unsafe static global::std.StringPair* PassAgtPointer(global::std.StringPair* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static void SwapPointers(global::std.AejNode** _Left, global::std.AejNode** _Right)
+    internal unsafe static void SwapPointers(global::std.StringPairListNode** _Left, global::std.StringPairListNode** _Right)
     {
-        global::std.AejNode* ptr = *_Left;
+        global::std.StringPairListNode* ptr = *_Left;
         *_Left = *_Right;
         *_Right = ptr;
     }
@@ -1079,7 +1079,7 @@ internal partial class Module1
         *_Right = num;
     }
 
-    internal unsafe static global::std.ProxyListRef* PassAguPointer(global::std.ProxyListRef* _Val)
+    internal unsafe static global::std.StringPair* PassAguPointer(global::std.StringPair* _Val)
     {
         return _Val;
     }
@@ -1099,7 +1099,7 @@ internal partial class Module1
     /// pointers between them. For example, a gap of 12 bytes gives 3. _Last must not come before
     /// _First, or the result is negative.
     /// </summary>
-    internal unsafe static int CountPointerRange(global::std.NodeIteratorRef** _First, global::std.NodeIteratorRef** _Last)
+    internal unsafe static int CountPointerRange(global::std.StringPairListUncheckedIterator** _First, global::std.StringPairListUncheckedIterator** _Last)
     {
         return *(int*)_Last - *(int*)_First >> 2;
     }

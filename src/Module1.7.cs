@@ -13,8 +13,8 @@ internal partial class Module1 {
     /// <summary>
     /// In a pointer pair the second word is read at byte offset 4, right after the first word.
     /// </summary>
-    internal static unsafe std.ItemPointer* ReadSecondPointer(std.ItemPointerPair* self) { return (std.ItemPointer*)((int*)self)[1]; }
-    internal static unsafe std.ItemPointer* ReadFirstPointer(std.ItemPointerPair* self) { return (std.ItemPointer*)*(int*)self; }
+    internal static unsafe std.ItemPointer* ReadSecondPointer(std.BasketItemRefVector* self) { return (std.ItemPointer*)((int*)self)[1]; }
+    internal static unsafe std.ItemPointer* ReadFirstPointer(std.BasketItemRefVector* self) { return (std.ItemPointer*)*(int*)self; }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsPointerSet(std.ItemPointer* self) { return *(int*)self != 0; }
     internal static unsafe fenlezo.BasketAdjustedEvent* ReadBasketAdjustedEvent(std.BasketAdjustedEventRef* self) { return (fenlezo.BasketAdjustedEvent*)*(int*)self; }
@@ -37,21 +37,21 @@ internal partial class Module1 {
     internal static unsafe fenlezo.Basket* ReadBasket(std.BasketRef* self) { return (fenlezo.Basket*)*(int*)self; }
     internal static unsafe fenlezo.Offer* ReadOffer(std.OfferRef* self) { return (fenlezo.Offer*)*(int*)self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsFlagSet(std.FlagHolder* self) { return ((byte*)self)[4] != 0; }
+    internal static unsafe bool IsFlagSet(std.OptionalOfferType* self) { return ((byte*)self)[4] != 0; }
     /// <summary>
     /// This returns the address of the stored value without checking the presence byte. Call
     /// IsFlagSet first.
     /// </summary>
-    internal static unsafe fenlezo.OfferType* ReadOfferType(std.FlagHolder* self) { return (fenlezo.OfferType*)self; }
+    internal static unsafe fenlezo.OfferType* ReadOfferType(std.OptionalOfferType* self) { return (fenlezo.OfferType*)self; }
     /// <summary>
     /// Only the low byte of the value and the presence byte are cleared. The cleared presence byte
     /// is what marks the holder as empty, and the rest of the value's bytes are left as they were.
     /// </summary>
-    internal static unsafe std.FlagPair* ClearFlagPair(std.FlagPair* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
+    internal static unsafe std.OptionalOfferType* ClearFlagPair(std.OptionalOfferType* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
     internal static unsafe fenlezo.Merchandise* ReadMerchandise(std.MerchandiseRef* self) { return (fenlezo.Merchandise*)*(int*)self; }
     internal static unsafe fenlezo.Modifier* ReadModifier(std.ModifierRef* self) { return (fenlezo.Modifier*)*(int*)self; }
-    internal static unsafe std.MtHandle* ReadSecondMtPointer(std.MtPointerPair* self) { return (std.MtHandle*)((int*)self)[1]; }
-    internal static unsafe std.MtHandle* ReadFirstMtPointer(std.MtPointerPair* self) { return (std.MtHandle*)*(int*)self; }
+    internal static unsafe std.MtHandle* ReadSecondMtPointer(std.ModifierRefVector* self) { return (std.MtHandle*)((int*)self)[1]; }
+    internal static unsafe std.MtHandle* ReadFirstMtPointer(std.ModifierRefVector* self) { return (std.MtHandle*)*(int*)self; }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsMtPointerSet(std.MtHandle* self) { return *(int*)self != 0; }
     internal static unsafe std.MtHandle* InitEmptyMt(std.MtHandle* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
@@ -59,19 +59,19 @@ internal partial class Module1 {
     /// <summary>
     /// The second word is the end of the used part. The element count is (end - start) / 8.
     /// </summary>
-    internal static unsafe std.MsElement* ReadSecondXdPointer(std.MsVectorBase* self) { return (std.MsElement*)((int*)self)[1]; }
-    internal static unsafe std.MsElement* ReadFirstXdPointer(std.MsVectorBase* self) { return (std.MsElement*)*(int*)self; }
+    internal static unsafe std.MsElement* ReadSecondXdPointer(std.DonationRefVector* self) { return (std.MsElement*)((int*)self)[1]; }
+    internal static unsafe std.MsElement* ReadFirstXdPointer(std.DonationRefVector* self) { return (std.MsElement*)*(int*)self; }
     /// <summary>
     /// The address returned by the insert is discarded.
     /// </summary>
-    internal static unsafe void PushXdValue(std.MsVectorBase* self, std.MsElement* value) { InsertXdValue(self, value); }
+    internal static unsafe void PushXdValue(std.DonationRefVector* self, std.MsElement* value) { InsertXdValue(self, value); }
     /// <summary>
     /// Buffers of this kind hold three 32-bit words: word 0 is the start of the storage, word 1 is
     /// the end of the used part and word 2 is the end of the allocated storage. When word 1 differs
     /// from word 2 there is spare room, so the value is added in place. When they are equal the
     /// buffer is full and the work goes to exa, which receives the current end address.
     /// </summary>
-    internal static unsafe std.MsElement* InsertXdValue(std.MsVectorBase* self, std.MsElement* value) {
+    internal static unsafe std.MsElement* InsertXdValue(std.DonationRefVector* self, std.MsElement* value) {
         uint temp = (uint)(((int*)self)[1]);
         if (((int*)self)[2] != (int)temp) return AppendXdValue(self, value);
         int temp2 = (int)temp;
@@ -82,7 +82,7 @@ internal partial class Module1 {
     /// capacity. Each element is two 32-bit words (8 bytes), so the end moves forward by 8. For
     /// example, an end of 0x1000 becomes 0x1008 and the new element sits at 0x1000.
     /// </summary>
-    internal static unsafe std.MsElement* AppendXdValue(std.MsVectorBase* self, std.MsElement* value) {
+    internal static unsafe std.MsElement* AppendXdValue(std.DonationRefVector* self, std.MsElement* value) {
         std.MsElement* temp = (std.MsElement*)((int*)self)[1];
         *(int*)temp = 0; ((int*)temp)[1] = 0;
         *(int*)temp = *(int*)value; ((int*)temp)[1] = ((int*)value)[1];
@@ -99,33 +99,33 @@ internal partial class Module1 {
     /// is reset to empty (all zero). Whatever self held before is overwritten, not released, so
     /// self should already be empty when this is called.
     /// </summary>
-    internal static unsafe std.MsVectorBase* MoveXdFrom(std.MsVectorBase* self, std.MsVectorBase* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
+    internal static unsafe std.DonationRefVector* MoveXdFrom(std.DonationRefVector* self, std.DonationRefVector* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
     /// <summary>
     /// All three words set to zero is the empty state: start, end and capacity are equal, so the
     /// next insert takes the full-buffer path.
     /// </summary>
-    internal static unsafe std.MsVectorBase* ResetXd(std.MsVectorBase* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
+    internal static unsafe std.DonationRefVector* ResetXd(std.DonationRefVector* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsMsSet(std.MsElement* self) { return *(int*)self != 0; }
     internal static unsafe std.MsElement* InitEmptyMs(std.MsElement* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
-    internal static unsafe std.MvElement* ReadSecondXePointer(std.MvVectorBase* self) { return (std.MvElement*)((int*)self)[1]; }
-    internal static unsafe std.MvElement* ReadFirstXePointer(std.MvVectorBase* self) { return (std.MvElement*)*(int*)self; }
-    internal static unsafe void PushXeValue(std.MvVectorBase* self, std.MvElement* value) { InsertXeValue(self, value); }
+    internal static unsafe std.MvElement* ReadSecondXePointer(std.OfferRefVector* self) { return (std.MvElement*)((int*)self)[1]; }
+    internal static unsafe std.MvElement* ReadFirstXePointer(std.OfferRefVector* self) { return (std.MvElement*)*(int*)self; }
+    internal static unsafe void PushXeValue(std.OfferRefVector* self, std.MvElement* value) { InsertXeValue(self, value); }
     /// <summary>
     /// This is the same three-word layout and room check as InsertXdValue. A full buffer is handled
     /// by exa.
     /// </summary>
-    internal static unsafe std.MvElement* InsertXeValue(std.MvVectorBase* self, std.MvElement* value) {
+    internal static unsafe std.MvElement* InsertXeValue(std.OfferRefVector* self, std.MvElement* value) {
         uint temp = (uint)(((int*)self)[1]);
         if (((int*)self)[2] != (int)temp) return AppendXeValue(self, value);
         int temp2 = (int)temp;
-        return (std.MvElement*)exa((std.MsVectorBase*)self, temp2, (std.MsElement*)value);
+        return (std.MvElement*)exa((std.DonationRefVector*)self, temp2, (std.MsElement*)value);
     }
     /// <summary>
     /// This is the same in-place move as AppendXdValue, using 8-byte elements. The caller must make
     /// sure there is room first.
     /// </summary>
-    internal static unsafe std.MvElement* AppendXeValue(std.MvVectorBase* self, std.MvElement* value) {
+    internal static unsafe std.MvElement* AppendXeValue(std.OfferRefVector* self, std.MvElement* value) {
         std.MvElement* temp = (std.MvElement*)((int*)self)[1];
         *(int*)temp = 0; ((int*)temp)[1] = 0;
         *(int*)temp = *(int*)value; ((int*)temp)[1] = ((int*)value)[1];
@@ -135,29 +135,29 @@ internal partial class Module1 {
         ((int*)self)[1] = temp2 + 8;
         return temp3;
     }
-    internal static unsafe std.MvVectorBase* MoveXeFrom(std.MvVectorBase* self, std.MvVectorBase* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
-    internal static unsafe std.MvVectorBase* ResetXe(std.MvVectorBase* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
+    internal static unsafe std.OfferRefVector* MoveXeFrom(std.OfferRefVector* self, std.OfferRefVector* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
+    internal static unsafe std.OfferRefVector* ResetXe(std.OfferRefVector* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsMvSet(std.MvElement* self) { return *(int*)self != 0; }
     internal static unsafe std.MvElement* InitEmptyMv(std.MvElement* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
-    internal static unsafe std.EntryPair* ReadSecondXfPointer(std.MuVectorBase* self) { return (std.EntryPair*)((int*)self)[1]; }
-    internal static unsafe std.EntryPair* ReadFirstXfPointer(std.MuVectorBase* self) { return (std.EntryPair*)*(int*)self; }
-    internal static unsafe void PushXfValue(std.MuVectorBase* self, std.EntryPair* value) { InsertXfValue(self, value); }
+    internal static unsafe std.EntryPair* ReadSecondXfPointer(std.MerchandiseRefVector* self) { return (std.EntryPair*)((int*)self)[1]; }
+    internal static unsafe std.EntryPair* ReadFirstXfPointer(std.MerchandiseRefVector* self) { return (std.EntryPair*)*(int*)self; }
+    internal static unsafe void PushXfValue(std.MerchandiseRefVector* self, std.EntryPair* value) { InsertXfValue(self, value); }
     /// <summary>
     /// This is the same three-word layout and room check as InsertXdValue. A full buffer is handled
     /// by exa.
     /// </summary>
-    internal static unsafe std.EntryPair* InsertXfValue(std.MuVectorBase* self, std.EntryPair* value) {
+    internal static unsafe std.EntryPair* InsertXfValue(std.MerchandiseRefVector* self, std.EntryPair* value) {
         uint temp = (uint)(((int*)self)[1]);
         if (((int*)self)[2] != (int)temp) return AppendXfValue(self, value);
         int temp2 = (int)temp;
-        return (std.EntryPair*)exa((std.MsVectorBase*)self, temp2, (std.MsElement*)value);
+        return (std.EntryPair*)exa((std.DonationRefVector*)self, temp2, (std.MsElement*)value);
     }
     /// <summary>
     /// This is the same in-place move as AppendXdValue, using 8-byte elements. The caller must make
     /// sure there is room first.
     /// </summary>
-    internal static unsafe std.EntryPair* AppendXfValue(std.MuVectorBase* self, std.EntryPair* value) {
+    internal static unsafe std.EntryPair* AppendXfValue(std.MerchandiseRefVector* self, std.EntryPair* value) {
         std.EntryPair* temp = (std.EntryPair*)((int*)self)[1];
         *(int*)temp = 0; ((int*)temp)[1] = 0;
         *(int*)temp = *(int*)value; ((int*)temp)[1] = ((int*)value)[1];
@@ -167,47 +167,47 @@ internal partial class Module1 {
         ((int*)self)[1] = temp2 + 8;
         return temp3;
     }
-    internal static unsafe std.MuVectorBase* MoveXfFrom(std.MuVectorBase* self, std.MuVectorBase* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
-    internal static unsafe std.MuVectorBase* ResetXf(std.MuVectorBase* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
+    internal static unsafe std.MerchandiseRefVector* MoveXfFrom(std.MerchandiseRefVector* self, std.MerchandiseRefVector* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
+    internal static unsafe std.MerchandiseRefVector* ResetXf(std.MerchandiseRefVector* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsMuSet(std.EntryPair* self) { return *(int*)self != 0; }
     internal static unsafe std.EntryPair* InitEmptyMu(std.EntryPair* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsMxSet(std.MxHandle* self) { return *(int*)self != 0; }
     internal static unsafe std.MxHandle* InitEmptyMx(std.MxHandle* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
-    internal static unsafe fenlezo.KeyedEntryPromptOption* ReadSecondXgPointer(std.KeyedPromptVectorBase* self) { return (fenlezo.KeyedEntryPromptOption*)((int*)self)[1]; }
-    internal static unsafe fenlezo.KeyedEntryPromptOption* ReadFirstXgPointer(std.KeyedPromptVectorBase* self) { return (fenlezo.KeyedEntryPromptOption*)*(int*)self; }
-    internal static unsafe void PushXgValue(std.KeyedPromptVectorBase* self, fenlezo.KeyedEntryPromptOption* value) { InsertXgValue(self, value); }
+    internal static unsafe fenlezo.KeyedEntryPromptOption* ReadSecondXgPointer(std.KeyedEntryPromptOptionVector* self) { return (fenlezo.KeyedEntryPromptOption*)((int*)self)[1]; }
+    internal static unsafe fenlezo.KeyedEntryPromptOption* ReadFirstXgPointer(std.KeyedEntryPromptOptionVector* self) { return (fenlezo.KeyedEntryPromptOption*)*(int*)self; }
+    internal static unsafe void PushXgValue(std.KeyedEntryPromptOptionVector* self, fenlezo.KeyedEntryPromptOption* value) { InsertXgValue(self, value); }
     /// <summary>
     /// This buffer uses the same room check, but when there is room the add goes through eci
     /// instead of an in-place two-word copy. When full it goes through eyt.
     /// </summary>
-    internal static unsafe fenlezo.KeyedEntryPromptOption* InsertXgValue(std.KeyedPromptVectorBase* self, fenlezo.KeyedEntryPromptOption* value) {
+    internal static unsafe fenlezo.KeyedEntryPromptOption* InsertXgValue(std.KeyedEntryPromptOptionVector* self, fenlezo.KeyedEntryPromptOption* value) {
         uint temp = (uint)(((int*)self)[1]);
-        if (((int*)self)[2] != (int)temp) return (fenlezo.KeyedEntryPromptOption*)eci((std.DynamicBuffer*)self, (fenlezo.PresentationMethod*)value);
+        if (((int*)self)[2] != (int)temp) return (fenlezo.KeyedEntryPromptOption*)eci((std.PresentationMethodVector*)self, (fenlezo.PresentationMethod*)value);
         int temp2 = (int)temp;
-        return (fenlezo.KeyedEntryPromptOption*)eyt((std.DynamicBuffer*)self, temp2, (fenlezo.PresentationMethod*)value);
+        return (fenlezo.KeyedEntryPromptOption*)eyt((std.PresentationMethodVector*)self, temp2, (fenlezo.PresentationMethod*)value);
     }
-    internal static unsafe std.KeyedPromptVectorBase* MoveXgFrom(std.KeyedPromptVectorBase* self, std.KeyedPromptVectorBase* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
-    internal static unsafe std.KeyedPromptVectorBase* ResetXg(std.KeyedPromptVectorBase* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
-    internal static unsafe std.BufferItemValue* ReadSecondXhPointer(std.MlVectorBase* self) { return (std.BufferItemValue*)((int*)self)[1]; }
-    internal static unsafe std.BufferItemValue* ReadFirstXhPointer(std.MlVectorBase* self) { return (std.BufferItemValue*)*(int*)self; }
-    internal static unsafe void PushXhValue(std.MlVectorBase* self, std.BufferItemValue* value) { InsertXhValue(self, value); }
+    internal static unsafe std.KeyedEntryPromptOptionVector* MoveXgFrom(std.KeyedEntryPromptOptionVector* self, std.KeyedEntryPromptOptionVector* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
+    internal static unsafe std.KeyedEntryPromptOptionVector* ResetXg(std.KeyedEntryPromptOptionVector* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
+    internal static unsafe std.BufferItemValue* ReadSecondXhPointer(std.PaymentRefVector* self) { return (std.BufferItemValue*)((int*)self)[1]; }
+    internal static unsafe std.BufferItemValue* ReadFirstXhPointer(std.PaymentRefVector* self) { return (std.BufferItemValue*)*(int*)self; }
+    internal static unsafe void PushXhValue(std.PaymentRefVector* self, std.BufferItemValue* value) { InsertXhValue(self, value); }
     /// <summary>
     /// This is the same three-word layout and room check as InsertXdValue. A full buffer is handled
     /// by exa.
     /// </summary>
-    internal static unsafe std.BufferItemValue* InsertXhValue(std.MlVectorBase* self, std.BufferItemValue* value) {
+    internal static unsafe std.BufferItemValue* InsertXhValue(std.PaymentRefVector* self, std.BufferItemValue* value) {
         uint temp = (uint)(((int*)self)[1]);
         if (((int*)self)[2] != (int)temp) return AppendXhValue(self, value);
         int temp2 = (int)temp;
-        return (std.BufferItemValue*)exa((std.MsVectorBase*)self, temp2, (std.MsElement*)value);
+        return (std.BufferItemValue*)exa((std.DonationRefVector*)self, temp2, (std.MsElement*)value);
     }
     /// <summary>
     /// This is the same in-place move as AppendXdValue, using 8-byte elements. The caller must make
     /// sure there is room first.
     /// </summary>
-    internal static unsafe std.BufferItemValue* AppendXhValue(std.MlVectorBase* self, std.BufferItemValue* value) {
+    internal static unsafe std.BufferItemValue* AppendXhValue(std.PaymentRefVector* self, std.BufferItemValue* value) {
         std.BufferItemValue* temp = (std.BufferItemValue*)((int*)self)[1];
         *(int*)temp = 0; ((int*)temp)[1] = 0;
         *(int*)temp = *(int*)value; ((int*)temp)[1] = ((int*)value)[1];
@@ -217,132 +217,132 @@ internal partial class Module1 {
         ((int*)self)[1] = temp2 + 8;
         return temp3;
     }
-    internal static unsafe std.MlVectorBase* MoveXhFrom(std.MlVectorBase* self, std.MlVectorBase* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
-    internal static unsafe std.MlVectorBase* ResetXh(std.MlVectorBase* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
+    internal static unsafe std.PaymentRefVector* MoveXhFrom(std.PaymentRefVector* self, std.PaymentRefVector* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
+    internal static unsafe std.PaymentRefVector* ResetXh(std.PaymentRefVector* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasOriginatorFlag(std.na* self) { return ((byte*)self)[4] != 0; }
-    internal static unsafe fenlezo.OriginatorType* ReadOriginatorType(std.na* self) { return (fenlezo.OriginatorType*)self; }
-    internal static unsafe std.ClearablePairJ* ClearPairJ(std.ClearablePairJ* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
+    internal static unsafe bool HasOriginatorFlag(std.OptionalOriginatorType* self) { return ((byte*)self)[4] != 0; }
+    internal static unsafe fenlezo.OriginatorType* ReadOriginatorType(std.OptionalOriginatorType* self) { return (fenlezo.OriginatorType*)self; }
+    internal static unsafe std.OptionalOriginatorType* ClearPairJ(std.OptionalOriginatorType* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsDifferentKey(std.IteratorHandle* self, std.IteratorHandle* other) { return ((*(int*)self == *(int*)other ? 1 : 0) == 0 ? 1 : 0) != 0; }
+    internal static unsafe bool IsDifferentKey(std.KeyedRefListConstIterator* self, std.KeyedRefListConstIterator* other) { return ((*(int*)self == *(int*)other ? 1 : 0) == 0 ? 1 : 0) != 0; }
     /// <summary>
     /// The result is the address 8 bytes past the node the iterator points at. For example, a node
     /// at 0x2000 gives 0x2008.
     /// </summary>
-    internal static unsafe std.KeyNextAddress* GetNextKeyAddress(std.IteratorHandle* self) { return (std.KeyNextAddress*)(*(int*)self + 8); }
+    internal static unsafe std.KeyedRef* GetNextKeyAddress(std.KeyedRefListConstIterator* self) { return (std.KeyedRef*)(*(int*)self + 8); }
     /// <summary>
     /// The iterator is taken from the second word of the source, at byte offset 4, not the first.
     /// </summary>
-    internal static unsafe std.IteratorHandle* CopyRiOffsetToKey(std.KeyOffsetSource* self, std.IteratorHandle* target) { *(int*)target = ((int*)self)[1]; return target; }
+    internal static unsafe std.KeyedRefListConstIterator* CopyRiOffsetToKey(std.KeyOffsetSource* self, std.KeyedRefListConstIterator* target) { *(int*)target = ((int*)self)[1]; return target; }
     internal static unsafe fenlezo.Payment* ReadPayment(std.PaymentRef* self) { return (fenlezo.Payment*)*(int*)self; }
     internal static unsafe fenlezo.StoredValueCardInformation* ReadStoredValueCardInformation(std.StoredValueCardInformationRef* self) { return (fenlezo.StoredValueCardInformation*)*(int*)self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasCardTypeFlag(std.CardTypeHolder* self) { return ((byte*)self)[4] != 0; }
-    internal static unsafe fenlezo.CardType* ReadCardType(std.CardTypeHolder* self) { return (fenlezo.CardType*)self; }
-    internal static unsafe std.CardTypeHandle* ClearPairL(std.CardTypeHandle* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
+    internal static unsafe bool HasCardTypeFlag(std.OptionalCardType* self) { return ((byte*)self)[4] != 0; }
+    internal static unsafe fenlezo.CardType* ReadCardType(std.OptionalCardType* self) { return (fenlezo.CardType*)self; }
+    internal static unsafe std.OptionalCardType* ClearPairL(std.OptionalCardType* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
     internal static unsafe fenlezo.Receipt* ReadReceipt(std.ReceiptRef* self) { return (fenlezo.Receipt*)*(int*)self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasReceiptTypeFlag(std.ReceiptTypeHolder* self) { return ((byte*)self)[4] != 0; }
-    internal static unsafe fenlezo.ReceiptType* ReadReceiptType(std.ReceiptTypeHolder* self) { return (fenlezo.ReceiptType*)self; }
-    internal static unsafe std.ClearablePairM* ClearPairM(std.ClearablePairM* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
+    internal static unsafe bool HasReceiptTypeFlag(std.OptionalReceiptType* self) { return ((byte*)self)[4] != 0; }
+    internal static unsafe fenlezo.ReceiptType* ReadReceiptType(std.OptionalReceiptType* self) { return (fenlezo.ReceiptType*)self; }
+    internal static unsafe std.OptionalReceiptType* ClearPairM(std.OptionalReceiptType* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
     internal static unsafe fenlezo.MerchantAccount* ReadMerchantAccount(std.MerchantAccountRef* self) { return (fenlezo.MerchantAccount*)*(int*)self; }
     internal static unsafe fenlezo.Installment* ReadInstallment(std.InstallmentRef* self) { return (fenlezo.Installment*)*(int*)self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasInstallmentTypeFlag(std.InstallmentTypeHolder* self) { return ((byte*)self)[4] != 0; }
-    internal static unsafe fenlezo.InstallmentType* ReadInstallmentType(std.InstallmentTypeHolder* self) { return (fenlezo.InstallmentType*)self; }
-    internal static unsafe std.ClearablePairN* ClearPairN(std.ClearablePairN* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
+    internal static unsafe bool HasInstallmentTypeFlag(std.OptionalInstallmentType* self) { return ((byte*)self)[4] != 0; }
+    internal static unsafe fenlezo.InstallmentType* ReadInstallmentType(std.OptionalInstallmentType* self) { return (fenlezo.InstallmentType*)self; }
+    internal static unsafe std.OptionalInstallmentType* ClearPairN(std.OptionalInstallmentType* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasMaFlag(std.MaHolder* self) { return ((byte*)self)[4] != 0; }
+    internal static unsafe bool HasMaFlag(std.OptionalInt* self) { return ((byte*)self)[4] != 0; }
     /// <summary>
     /// This returns the raw value address and does not check the presence byte at offset 4.
     /// </summary>
-    internal static unsafe int* ReadMaPointer(std.MaHolder* self) { return (int*)self; }
-    internal static unsafe std.ClearablePairO* ClearPairO(std.ClearablePairO* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
+    internal static unsafe int* ReadMaPointer(std.OptionalInt* self) { return (int*)self; }
+    internal static unsafe std.OptionalInt* ClearPairO(std.OptionalInt* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
     internal static unsafe fenlezo.Image* ReadImage(std.ImageRef* self) { return (fenlezo.Image*)*(int*)self; }
     /// <summary>
     /// The allocator argument is ignored. All three words are zeroed, leaving an empty buffer.
     /// </summary>
-    internal static unsafe std.NativeXqHandle* InitEmptyXq(std.NativeXqHandle* self, std.XqAllocator* allocator) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
+    internal static unsafe std.StringPairListUncheckedIteratorVector* InitEmptyXq(std.StringPairListUncheckedIteratorVector* self, std.StringPairListUncheckedIteratorAllocator* allocator) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsQfDifferent(std.QfHandle* self, std.QfHandle* other) { return ((*(int*)self == *(int*)other ? 1 : 0) == 0 ? 1 : 0) != 0; }
+    internal static unsafe bool IsQfDifferent(std.StringPairListConstIterator* self, std.StringPairListConstIterator* other) { return ((*(int*)self == *(int*)other ? 1 : 0) == 0 ? 1 : 0) != 0; }
     /// <summary>
     /// The result is the address 8 bytes past the node the handle points at.
     /// </summary>
-    internal static unsafe std.ProxyNodeRef* ReadQfNextAddress(std.QfHandle* self) { return (std.ProxyNodeRef*)(*(int*)self + 8); }
+    internal static unsafe std.StringPair* ReadQfNextAddress(std.StringPairListConstIterator* self) { return (std.StringPair*)(*(int*)self + 8); }
     /// <summary>
     /// The allocator argument is ignored. Both words are cleared first so that the second word ends
     /// up zero, and only the first word receives the result of AllocateHeadNode.
     /// </summary>
-    internal static unsafe std.XrHandle* InitXrFromHash(std.XrHandle* self, std.AhpHandle* allocator) {
+    internal static unsafe std.StringPairList* InitXrFromHash(std.StringPairList* self, std.StringPairAllocator* allocator) {
         *(int*)self = 0;
         ((int*)self)[1] = 0;
-        *(int*)self = (int)AllocateHeadNode((std.AejHolder*)self, null, null);
+        *(int*)self = (int)AllocateHeadNode((std.StringPairListAlloc*)self, null, null);
         return self;
     }
     /// <summary>
     /// The target gets the second word of the source.
     /// </summary>
-    internal static unsafe std.QfHandle* CopyRaToQf(std.FloatHandle* self, std.QfHandle* target) { *(int*)target = ((int*)self)[1]; return target; }
+    internal static unsafe std.StringPairListConstIterator* CopyRaToQf(std.StringMapHash* self, std.StringPairListConstIterator* target) { *(int*)target = ((int*)self)[1]; return target; }
     internal static unsafe fenlezo.CardInformation* ReadCardInformation(std.CardInformationRef* self) { return (fenlezo.CardInformation*)*(int*)self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasPresentationFlag(std.PresentationHolder* self) { return ((byte*)self)[4] != 0; }
-    internal static unsafe fenlezo.PresentationMethod* ReadPresentationMethod(std.PresentationHolder* self) { return (fenlezo.PresentationMethod*)self; }
-    internal static unsafe std.ClearablePairQ* ClearPairQ(std.ClearablePairQ* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
+    internal static unsafe bool HasPresentationFlag(std.OptionalPresentationMethod* self) { return ((byte*)self)[4] != 0; }
+    internal static unsafe fenlezo.PresentationMethod* ReadPresentationMethod(std.OptionalPresentationMethod* self) { return (fenlezo.PresentationMethod*)self; }
+    internal static unsafe std.OptionalPresentationMethod* ClearPairQ(std.OptionalPresentationMethod* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsQdDifferent(std.QdHandle* self, std.QdHandle* other) { return ((*(int*)self == *(int*)other ? 1 : 0) == 0 ? 1 : 0) != 0; }
+    internal static unsafe bool IsQdDifferent(std.StringPairListConstIterator* self, std.StringPairListConstIterator* other) { return ((*(int*)self == *(int*)other ? 1 : 0) == 0 ? 1 : 0) != 0; }
     /// <summary>
     /// The result is the address 8 bytes past the node the handle points at.
     /// </summary>
-    internal static unsafe std.ProxyListRef* ReadQdNextAddress(std.QdHandle* self) { return (std.ProxyListRef*)(*(int*)self + 8); }
+    internal static unsafe std.StringPair* ReadQdNextAddress(std.StringPairListConstIterator* self) { return (std.StringPair*)(*(int*)self + 8); }
     /// <summary>
     /// The target gets the second word of the source.
     /// </summary>
-    internal static unsafe std.QdHandle* CopyQyToQd(std.FloatVector* self, std.QdHandle* target) { *(int*)target = ((int*)self)[1]; return target; }
+    internal static unsafe std.StringPairListConstIterator* CopyQyToQd(std.StringMapHash* self, std.StringPairListConstIterator* target) { *(int*)target = ((int*)self)[1]; return target; }
     internal static unsafe fenlezo.AmountTotals* ReadAmountTotals(std.AmountTotalsRef* self) { return (fenlezo.AmountTotals*)*(int*)self; }
     /// <summary>
-    /// Both handles are reinterpreted as FloatVector and the copy is done by CopyDictionary. Self is returned
+    /// Both handles are reinterpreted as StringMapHash and the copy is done by CopyDictionary. Self is returned
     /// so calls can be chained.
     /// </summary>
-    internal static unsafe std.QxHandle* CopyQxFrom(std.QxHandle* self, std.QxHandle* other) { std.FloatVector* temp1 = (std.FloatVector*)self; std.FloatVector* temp2 = (std.FloatVector*)other; CopyDictionary((std.FloatHandle*)temp1, (std.FloatHandle*)temp2); return self; }
+    internal static unsafe std.StringMap* CopyQxFrom(std.StringMap* self, std.StringMap* other) { std.StringMapHash* temp1 = (std.StringMapHash*)self; std.StringMapHash* temp2 = (std.StringMapHash*)other; CopyDictionary((std.StringMapHash*)temp1, (std.StringMapHash*)temp2); return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasTokenizationFlag(std.TokenizationHolder* self) { return ((byte*)self)[4] != 0; }
-    internal static unsafe fenlezo.TokenizationMethod* ReadTokenizationMethod(std.TokenizationHolder* self) { return (fenlezo.TokenizationMethod*)self; }
-    internal static unsafe std.ClearablePairR* ClearPairR(std.ClearablePairR* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
+    internal static unsafe bool HasTokenizationFlag(std.OptionalTokenizationMethod* self) { return ((byte*)self)[4] != 0; }
+    internal static unsafe fenlezo.TokenizationMethod* ReadTokenizationMethod(std.OptionalTokenizationMethod* self) { return (fenlezo.TokenizationMethod*)self; }
+    internal static unsafe std.OptionalTokenizationMethod* ClearPairR(std.OptionalTokenizationMethod* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasRcFlag(std.RcHolder* self) { return ((byte*)self)[12] != 0; }
+    internal static unsafe bool HasRcFlag(std.OptionalDynamicCurrencyConversionVector* self) { return ((byte*)self)[12] != 0; }
     /// <summary>
     /// This returns the payload address without checking the presence byte. Call HasRcFlag first.
     /// </summary>
-    internal static unsafe std.AgpHandle* AsAgpHandle(std.RcHolder* self) { return (std.AgpHandle*)self; }
-    internal static unsafe void ReleaseAgp2(std.AgpHandle* self) { ekj(self); }
+    internal static unsafe std.DynamicCurrencyConversionVector* AsAgpHandle(std.OptionalDynamicCurrencyConversionVector* self) { return (std.DynamicCurrencyConversionVector*)self; }
+    internal static unsafe void ReleaseAgp2(std.DynamicCurrencyConversionVector* self) { ekj(self); }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasMqFlag(std.StoredValueActionHolder* self) { return ((byte*)self)[4] != 0; }
-    internal static unsafe fenlezo.StoredValueAction* ReadStoredValueAction(std.StoredValueActionHolder* self) { return (fenlezo.StoredValueAction*)self; }
-    internal static unsafe std.ClearablePairS* ClearPairS(std.ClearablePairS* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
+    internal static unsafe bool HasMqFlag(std.OptionalStoredValueAction* self) { return ((byte*)self)[4] != 0; }
+    internal static unsafe fenlezo.StoredValueAction* ReadStoredValueAction(std.OptionalStoredValueAction* self) { return (fenlezo.StoredValueAction*)self; }
+    internal static unsafe std.OptionalStoredValueAction* ClearPairS(std.OptionalStoredValueAction* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasLuFlag(std.BoolHolder* self) { return ((byte*)self)[1] != 0; }
-    internal static unsafe bool* AsBoolPointer(std.BoolHolder* self) { return (bool*)self; }
+    internal static unsafe bool HasLuFlag(std.OptionalBool* self) { return ((byte*)self)[1] != 0; }
+    internal static unsafe bool* AsBoolPointer(std.OptionalBool* self) { return (bool*)self; }
     /// <summary>
     /// Both the value byte and the presence byte are cleared, which leaves the holder empty and
     /// false.
     /// </summary>
-    internal static unsafe std.BoolHandle* ClearPairT(std.BoolHandle* self) { *(sbyte*)self = 0; ((sbyte*)self)[1] = 0; return self; }
+    internal static unsafe std.OptionalBoolBase* ClearPairT(std.OptionalBoolBase* self) { *(sbyte*)self = 0; ((sbyte*)self)[1] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasMoFlag(std.OrderTypeHolder* self) { return ((byte*)self)[4] != 0; }
-    internal static unsafe fenlezo.OrderType* ReadOrderType(std.OrderTypeHolder* self) { return (fenlezo.OrderType*)self; }
-    internal static unsafe std.ClearablePairU* ClearPairU(std.ClearablePairU* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
+    internal static unsafe bool HasMoFlag(std.OptionalOrderType* self) { return ((byte*)self)[4] != 0; }
+    internal static unsafe fenlezo.OrderType* ReadOrderType(std.OptionalOrderType* self) { return (fenlezo.OrderType*)self; }
+    internal static unsafe std.OptionalOrderType* ClearPairU(std.OptionalOrderType* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasRdFlag(std.RdHolder* self) { return ((byte*)self)[12] != 0; }
-    internal static unsafe std.AgoHandle* AsAgoHandle(std.RdHolder* self) { return (std.AgoHandle*)self; }
-    internal static unsafe void ReleaseAgo2(std.AgoHandle* self) { ekk(self); }
+    internal static unsafe bool HasRdFlag(std.OptionalPaymentOperationHistoryVector* self) { return ((byte*)self)[12] != 0; }
+    internal static unsafe std.PaymentOperationHistoryVector* AsAgoHandle(std.OptionalPaymentOperationHistoryVector* self) { return (std.PaymentOperationHistoryVector*)self; }
+    internal static unsafe void ReleaseAgo2(std.PaymentOperationHistoryVector* self) { ekk(self); }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasRbFlag(std.RbHolder* self) { return ((byte*)self)[12] != 0; }
-    internal static unsafe std.AgqHandle* AsAgqHandle(std.RbHolder* self) { return (std.AgqHandle*)self; }
-    internal static unsafe void ReleaseAgq2(std.AgqHandle* self) { ekl(self); }
+    internal static unsafe bool HasRbFlag(std.OptionalPaymentOperationVector* self) { return ((byte*)self)[12] != 0; }
+    internal static unsafe std.PaymentOperationVector* AsAgqHandle(std.OptionalPaymentOperationVector* self) { return (std.PaymentOperationVector*)self; }
+    internal static unsafe void ReleaseAgq2(std.PaymentOperationVector* self) { ekl(self); }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasMrFlag(std.TransactionTypeHolder* self) { return ((byte*)self)[4] != 0; }
-    internal static unsafe fenlezo.TransactionType* ReadTransactionType(std.TransactionTypeHolder* self) { return (fenlezo.TransactionType*)self; }
-    internal static unsafe std.ClearablePairV* ClearPairV(std.ClearablePairV* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
+    internal static unsafe bool HasMrFlag(std.OptionalTransactionType* self) { return ((byte*)self)[4] != 0; }
+    internal static unsafe fenlezo.TransactionType* ReadTransactionType(std.OptionalTransactionType* self) { return (fenlezo.TransactionType*)self; }
+    internal static unsafe std.OptionalTransactionType* ClearPairV(std.OptionalTransactionType* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsMbSet(std.MbHandle* self) { return *(int*)self != 0; }
     internal static unsafe std.MbHandle* InitEmptyMb(std.MbHandle* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
@@ -367,18 +367,18 @@ internal partial class Module1 {
     /// <summary>
     /// The second word is the end of the used part of the buffer.
     /// </summary>
-    internal static unsafe fenlezo.PresentationMethod* ReadSecondXuPresentation(std.DynamicBuffer* self) { return (fenlezo.PresentationMethod*)((int*)self)[1]; }
-    internal static unsafe fenlezo.PresentationMethod* ReadFirstXuPresentation(std.DynamicBuffer* self) { return (fenlezo.PresentationMethod*)*(int*)self; }
-    internal static unsafe void PushXuValue(std.DynamicBuffer* self, fenlezo.PresentationMethod* value) { InsertXuValue(self, value); }
+    internal static unsafe fenlezo.PresentationMethod* ReadSecondXuPresentation(std.PresentationMethodVector* self) { return (fenlezo.PresentationMethod*)((int*)self)[1]; }
+    internal static unsafe fenlezo.PresentationMethod* ReadFirstXuPresentation(std.PresentationMethodVector* self) { return (fenlezo.PresentationMethod*)*(int*)self; }
+    internal static unsafe void PushXuValue(std.PresentationMethodVector* self, fenlezo.PresentationMethod* value) { InsertXuValue(self, value); }
     /// <summary>
     /// This is the same room check as the other buffers. When there is room the add goes through
     /// eci, and when full it goes through eyt.
     /// </summary>
-    internal static unsafe fenlezo.PresentationMethod* InsertXuValue(std.DynamicBuffer* self, fenlezo.PresentationMethod* value) {
+    internal static unsafe fenlezo.PresentationMethod* InsertXuValue(std.PresentationMethodVector* self, fenlezo.PresentationMethod* value) {
         uint temp = (uint)(((int*)self)[1]);
         if (((int*)self)[2] != (int)temp) return eci(self, value);
         int temp2 = (int)temp;
         return eyt(self, temp2, value);
     }
-    internal static unsafe std.DynamicBuffer* MoveXuFrom(std.DynamicBuffer* self, std.DynamicBuffer* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
+    internal static unsafe std.PresentationMethodVector* MoveXuFrom(std.PresentationMethodVector* self, std.PresentationMethodVector* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
 }

@@ -8,7 +8,7 @@ internal partial class Module1
 	/// <summary>
 	/// This only reinterprets the pointer; no data is copied, and the caller keeps ownership.
 	/// </summary>
-	internal static unsafe fenlezo.MerchantPresent* AsMerchantPresent(std.MerchantPresentHandle* handle)
+	internal static unsafe fenlezo.MerchantPresent* AsMerchantPresent(std.OptionalMerchantPresent* handle)
 	{
 		return (fenlezo.MerchantPresent*)handle;
 	}
@@ -17,7 +17,7 @@ internal partial class Module1
 	/// Returns the address of the pointer field at offset 4, so writes through it change the holder
 	/// itself.
 	/// </summary>
-	internal static unsafe std.ItemPointer** GetNiPointerAtOffset4(std.NiHolder* holder)
+	internal static unsafe std.ItemPointer** GetNiPointerAtOffset4(std.BasketItemRefVectorAlloc* holder)
 	{
 		return (std.ItemPointer**)((byte*)holder + 4);
 	}
@@ -25,19 +25,19 @@ internal partial class Module1
 	/// <summary>
 	/// Clears the bytes at offsets 0 and 12 and leaves every other byte as it was.
 	/// </summary>
-	internal static unsafe std.NativeXaHandle* ResetXaFlags(std.NativeXaHandle* handle)
+	internal static unsafe std.OptionalAmountAdjustmentRefVector* ResetXaFlags(std.OptionalAmountAdjustmentRefVector* handle)
 	{
 		*(sbyte*)handle = 0;
 		*(sbyte*)((byte*)handle + 12) = 0;
 		return handle;
 	}
 
-	internal static unsafe std.LhElement** GetLhPointerAtOffset4(std.LhHolder* holder)
+	internal static unsafe std.AmountAdjustmentRef** GetLhPointerAtOffset4(std.AmountAdjustmentRefVectorAlloc* holder)
 	{
-		return (std.LhElement**)((byte*)holder + 4);
+		return (std.AmountAdjustmentRef**)((byte*)holder + 4);
 	}
 
-	internal static unsafe std.BufferItemValue** GetMlPointerAtOffset4(std.AdoPointers* pointers)
+	internal static unsafe std.BufferItemValue** GetMlPointerAtOffset4(std.PaymentRefVectorAlloc* pointers)
 	{
 		return (std.BufferItemValue**)((byte*)pointers + 4);
 	}
@@ -46,7 +46,7 @@ internal partial class Module1
 	/// Zeroes all three pointer words, which leaves the record in its empty state with no storage
 	/// owned. Any old buffer is not released here.
 	/// </summary>
-	internal static unsafe std.AdoPointers* ResetAdoPointers(std.AdoPointers* pointers)
+	internal static unsafe std.PaymentRefVectorAlloc* ResetAdoPointers(std.PaymentRefVectorAlloc* pointers)
 	{
 		*(int*)pointers = 0;
 		*(int*)((byte*)pointers + 4) = 0;
@@ -54,24 +54,24 @@ internal partial class Module1
 		return pointers;
 	}
 
-	internal static unsafe std.AitFlags* ResetAitFlags(std.AitFlags* flags)
+	internal static unsafe std.OptionalOriginatorType* ResetAitFlags(std.OptionalOriginatorType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe fenlezo.OriginatorType* AsOriginatorType(std.ClearablePairJ* pair)
+	internal static unsafe fenlezo.OriginatorType* AsOriginatorType(std.OptionalOriginatorType* pair)
 	{
 		return (fenlezo.OriginatorType*)pair;
 	}
 
-	internal static unsafe fenlezo.KeyedEntryPromptOption** GetKeyedEntryPromptOptionPointerAtOffset4(std.AdqPointers* pointers)
+	internal static unsafe fenlezo.KeyedEntryPromptOption** GetKeyedEntryPromptOptionPointerAtOffset4(std.KeyedEntryPromptOptionVectorAlloc* pointers)
 	{
 		return (fenlezo.KeyedEntryPromptOption**)((byte*)pointers + 4);
 	}
 
-	internal static unsafe std.AdqPointers* ResetAdqPointers(std.AdqPointers* pointers)
+	internal static unsafe std.KeyedEntryPromptOptionVectorAlloc* ResetAdqPointers(std.KeyedEntryPromptOptionVectorAlloc* pointers)
 	{
 		*(int*)pointers = 0;
 		*(int*)((byte*)pointers + 4) = 0;
@@ -79,12 +79,12 @@ internal partial class Module1
 		return pointers;
 	}
 
-	internal static unsafe std.MvElement** GetMvPointerAtOffset4(std.AdsPointers* pointers)
+	internal static unsafe std.MvElement** GetMvPointerAtOffset4(std.OfferRefVectorAlloc* pointers)
 	{
 		return (std.MvElement**)((byte*)pointers + 4);
 	}
 
-	internal static unsafe std.AdsPointers* ResetAdsPointers(std.AdsPointers* pointers)
+	internal static unsafe std.OfferRefVectorAlloc* ResetAdsPointers(std.OfferRefVectorAlloc* pointers)
 	{
 		*(int*)pointers = 0;
 		*(int*)((byte*)pointers + 4) = 0;
@@ -92,12 +92,12 @@ internal partial class Module1
 		return pointers;
 	}
 
-	internal static unsafe std.EntryPair** GetMuPointerAtOffset4(std.AduPointers* pointers)
+	internal static unsafe std.EntryPair** GetMuPointerAtOffset4(std.MerchandiseRefVectorAlloc* pointers)
 	{
 		return (std.EntryPair**)((byte*)pointers + 4);
 	}
 
-	internal static unsafe std.AduPointers* ResetAduPointers(std.AduPointers* pointers)
+	internal static unsafe std.MerchandiseRefVectorAlloc* ResetAduPointers(std.MerchandiseRefVectorAlloc* pointers)
 	{
 		*(int*)pointers = 0;
 		*(int*)((byte*)pointers + 4) = 0;
@@ -105,12 +105,12 @@ internal partial class Module1
 		return pointers;
 	}
 
-	internal static unsafe std.MsElement** GetMsPointerAtOffset4(std.AdwPointers* pointers)
+	internal static unsafe std.MsElement** GetMsPointerAtOffset4(std.DonationRefVectorAlloc* pointers)
 	{
 		return (std.MsElement**)((byte*)pointers + 4);
 	}
 
-	internal static unsafe std.AdwPointers* ResetAdwPointers(std.AdwPointers* pointers)
+	internal static unsafe std.DonationRefVectorAlloc* ResetAdwPointers(std.DonationRefVectorAlloc* pointers)
 	{
 		*(int*)pointers = 0;
 		*(int*)((byte*)pointers + 4) = 0;
@@ -118,19 +118,19 @@ internal partial class Module1
 		return pointers;
 	}
 
-	internal static unsafe std.AivFlags* ResetAivFlags(std.AivFlags* flags)
+	internal static unsafe std.OptionalOfferType* ResetAivFlags(std.OptionalOfferType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe fenlezo.OfferType* AsOfferType(std.FlagPair* pair)
+	internal static unsafe fenlezo.OfferType* AsOfferType(std.OptionalOfferType* pair)
 	{
 		return (fenlezo.OfferType*)pair;
 	}
 
-	internal static unsafe std.MtHandle** GetMtPointerAtOffset4(std.MtHolder* holder)
+	internal static unsafe std.MtHandle** GetMtPointerAtOffset4(std.ModifierRefVectorAlloc* holder)
 	{
 		return (std.MtHandle**)((byte*)holder + 4);
 	}
@@ -138,7 +138,7 @@ internal partial class Module1
 	/// <summary>
 	/// A range assign for this element type needs no extra work, so the body is empty on purpose.
 	/// </summary>
-	internal static unsafe void NoOpRangeAssignHook(std.MsVectorBase* vector, std.MsElement* first, std.MsElement* last)
+	internal static unsafe void NoOpRangeAssignHook(std.DonationRefVector* vector, std.MsElement* first, std.MsElement* last)
 	{
 	}
 
@@ -146,7 +146,7 @@ internal partial class Module1
 	/// This compares the words at offsets 8 and 4, and returns true when they differ.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasElementsXd(std.MsVectorBase* vector)
+	internal static unsafe bool HasElementsXd(std.DonationRefVector* vector)
 	{
 		return *(int*)((byte*)vector + 8) != *(int*)((byte*)vector + 4);
 	}
@@ -155,7 +155,7 @@ internal partial class Module1
 	/// Moves the three words (first, last, end) from _Right and then zeroes _Right. This way, only
 	/// one vector owns the buffer afterwards. The tag is not read.
 	/// </summary>
-	internal static unsafe void MoveAssignXd(std.MsVectorBase* vector, std.MsVectorBase* _Right, std.AllocatorTag tag)
+	internal static unsafe void MoveAssignXd(std.DonationRefVector* vector, std.DonationRefVector* _Right, std.TrueType tag)
 	{
 		*(int*)vector = *(int*)_Right;
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)_Right + 4);
@@ -165,17 +165,17 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe void NoOpRangeAssignHookE(std.MvVectorBase* vector, std.MvElement* first, std.MvElement* last)
+	internal static unsafe void NoOpRangeAssignHookE(std.OfferRefVector* vector, std.MvElement* first, std.MvElement* last)
 	{
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasElementsXe(std.MvVectorBase* vector)
+	internal static unsafe bool HasElementsXe(std.OfferRefVector* vector)
 	{
 		return *(int*)((byte*)vector + 8) != *(int*)((byte*)vector + 4);
 	}
 
-	internal static unsafe void MoveAssignXe(std.MvVectorBase* vector, std.MvVectorBase* _Right, std.AllocatorTag tag)
+	internal static unsafe void MoveAssignXe(std.OfferRefVector* vector, std.OfferRefVector* _Right, std.TrueType tag)
 	{
 		*(int*)vector = *(int*)_Right;
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)_Right + 4);
@@ -185,17 +185,17 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe void NoOpRangeAssignHookF(std.MuVectorBase* vector, std.EntryPair* first, std.EntryPair* last)
+	internal static unsafe void NoOpRangeAssignHookF(std.MerchandiseRefVector* vector, std.EntryPair* first, std.EntryPair* last)
 	{
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasElementsXf(std.MuVectorBase* vector)
+	internal static unsafe bool HasElementsXf(std.MerchandiseRefVector* vector)
 	{
 		return *(int*)((byte*)vector + 8) != *(int*)((byte*)vector + 4);
 	}
 
-	internal static unsafe void MoveAssignXf(std.MuVectorBase* vector, std.MuVectorBase* _Right, std.AllocatorTag tag)
+	internal static unsafe void MoveAssignXf(std.MerchandiseRefVector* vector, std.MerchandiseRefVector* _Right, std.TrueType tag)
 	{
 		*(int*)vector = *(int*)_Right;
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)_Right + 4);
@@ -205,17 +205,17 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe void NoOpRangeAssignHookG(std.KeyedPromptVectorBase* vector, fenlezo.KeyedEntryPromptOption* first, fenlezo.KeyedEntryPromptOption* last)
+	internal static unsafe void NoOpRangeAssignHookG(std.KeyedEntryPromptOptionVector* vector, fenlezo.KeyedEntryPromptOption* first, fenlezo.KeyedEntryPromptOption* last)
 	{
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasElementsXg(std.KeyedPromptVectorBase* vector)
+	internal static unsafe bool HasElementsXg(std.KeyedEntryPromptOptionVector* vector)
 	{
 		return *(int*)((byte*)vector + 8) != *(int*)((byte*)vector + 4);
 	}
 
-	internal static unsafe void MoveAssignXg(std.KeyedPromptVectorBase* vector, std.KeyedPromptVectorBase* _Right, std.AllocatorTag tag)
+	internal static unsafe void MoveAssignXg(std.KeyedEntryPromptOptionVector* vector, std.KeyedEntryPromptOptionVector* _Right, std.TrueType tag)
 	{
 		*(int*)vector = *(int*)_Right;
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)_Right + 4);
@@ -225,17 +225,17 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe void NoOpRangeAssignHookH(std.MlVectorBase* vector, std.BufferItemValue* first, std.BufferItemValue* last)
+	internal static unsafe void NoOpRangeAssignHookH(std.PaymentRefVector* vector, std.BufferItemValue* first, std.BufferItemValue* last)
 	{
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasElementsXh(std.MlVectorBase* vector)
+	internal static unsafe bool HasElementsXh(std.PaymentRefVector* vector)
 	{
 		return *(int*)((byte*)vector + 8) != *(int*)((byte*)vector + 4);
 	}
 
-	internal static unsafe void MoveAssignXh(std.MlVectorBase* vector, std.MlVectorBase* _Right, std.AllocatorTag tag)
+	internal static unsafe void MoveAssignXh(std.PaymentRefVector* vector, std.PaymentRefVector* _Right, std.TrueType tag)
 	{
 		*(int*)vector = *(int*)_Right;
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)_Right + 4);
@@ -245,36 +245,36 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe std.AixFlags* ResetAixFlags(std.AixFlags* flags)
+	internal static unsafe std.OptionalTransactionType* ResetAixFlags(std.OptionalTransactionType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe fenlezo.TransactionType* AsTransactionType(std.ClearablePairV* pair)
+	internal static unsafe fenlezo.TransactionType* AsTransactionType(std.OptionalTransactionType* pair)
 	{
 		return (fenlezo.TransactionType*)pair;
 	}
 
-	internal static unsafe std.AizFlags* ResetAizFlags(std.AizFlags* flags)
+	internal static unsafe std.OptionalStoredValueAction* ResetAizFlags(std.OptionalStoredValueAction* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe fenlezo.StoredValueAction* AsStoredValueAction(std.ClearablePairS* pair)
+	internal static unsafe fenlezo.StoredValueAction* AsStoredValueAction(std.OptionalStoredValueAction* pair)
 	{
 		return (fenlezo.StoredValueAction*)pair;
 	}
 
-	internal static unsafe fenlezo.PresentationMethod** GetPresentationMethodPointerAtOffset4(std.AeaPointers* pointers)
+	internal static unsafe fenlezo.PresentationMethod** GetPresentationMethodPointerAtOffset4(std.PresentationMethodVectorAlloc* pointers)
 	{
 		return (fenlezo.PresentationMethod**)((byte*)pointers + 4);
 	}
 
-	internal static unsafe std.AeaPointers* ResetAeaPointers(std.AeaPointers* pointers)
+	internal static unsafe std.PresentationMethodVectorAlloc* ResetAeaPointers(std.PresentationMethodVectorAlloc* pointers)
 	{
 		*(int*)pointers = 0;
 		*(int*)((byte*)pointers + 4) = 0;
@@ -283,132 +283,132 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AreEqualAhk(std.IteratorHandle* iterator, std.IteratorHandle* _Right)
+	internal static unsafe bool AreEqualAhk(std.KeyedRefListConstIterator* iterator, std.KeyedRefListConstIterator* _Right)
 	{
 		// Two iterators are equal only when they hold the same node address.
 		return *(int*)iterator == *(int*)_Right;
 	}
 
-	internal static unsafe std.IteratorHandle* CopyXjToAhk(std.SourceNodeHandle* source, std.IteratorHandle* result)
+	internal static unsafe std.KeyedRefListConstIterator* CopyXjToAhk(std.KeyedRefList* source, std.KeyedRefListConstIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe std.AjbFlags* ResetAjbFlags(std.AjbFlags* flags)
+	internal static unsafe std.OptionalPaymentType* ResetAjbFlags(std.OptionalPaymentType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe fenlezo.PaymentType* AsPaymentType(std.PaymentTypeHandle* handle)
+	internal static unsafe fenlezo.PaymentType* AsPaymentType(std.OptionalPaymentType* handle)
 	{
 		return (fenlezo.PaymentType*)handle;
 	}
 
-	internal static unsafe std.AjdFlags* ResetAjdFlags(std.AjdFlags* flags)
+	internal static unsafe std.OptionalOrderType* ResetAjdFlags(std.OptionalOrderType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe fenlezo.OrderType* AsOrderType(std.ClearablePairU* pair)
+	internal static unsafe fenlezo.OrderType* AsOrderType(std.OptionalOrderType* pair)
 	{
 		return (fenlezo.OrderType*)pair;
 	}
 
-	internal static unsafe std.AgoHandle* AsAgoPointer(std.RuHandle* handle)
+	internal static unsafe std.PaymentOperationHistoryVector* AsAgoPointer(std.OptionalPaymentOperationHistoryVector* handle)
 	{
-		return (std.AgoHandle*)handle;
+		return (std.PaymentOperationHistoryVector*)handle;
 	}
 
-	internal static unsafe std.NativeXmHandle* ResetXmFlags(std.NativeXmHandle* handle)
+	internal static unsafe std.OptionalDynamicCurrencyConversionVector* ResetXmFlags(std.OptionalDynamicCurrencyConversionVector* handle)
 	{
 		*(sbyte*)handle = 0;
 		*(sbyte*)((byte*)handle + 12) = 0;
 		return handle;
 	}
 
-	internal static unsafe std.AgpHandle* AsAgpPointer(std.RtHandle* handle)
+	internal static unsafe std.DynamicCurrencyConversionVector* AsAgpPointer(std.OptionalDynamicCurrencyConversionVector* handle)
 	{
-		return (std.AgpHandle*)handle;
+		return (std.DynamicCurrencyConversionVector*)handle;
 	}
 
-	internal static unsafe std.AjfFlags* ResetAjfFlags(std.AjfFlags* flags)
+	internal static unsafe std.OptionalAuthorizationMethod* ResetAjfFlags(std.OptionalAuthorizationMethod* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe fenlezo.AuthorizationMethod* AsAuthorizationMethod(std.AuthorizationMethodHandle* handle)
+	internal static unsafe fenlezo.AuthorizationMethod* AsAuthorizationMethod(std.OptionalAuthorizationMethod* handle)
 	{
 		return (fenlezo.AuthorizationMethod*)handle;
 	}
 
-	internal static unsafe std.AjhFlags* ResetAjhFlags(std.AjhFlags* flags)
+	internal static unsafe std.OptionalAuthorizationResult* ResetAjhFlags(std.OptionalAuthorizationResult* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe fenlezo.AuthorizationResult* AsAuthorizationResult(std.AuthorizationResultHandle* handle)
+	internal static unsafe fenlezo.AuthorizationResult* AsAuthorizationResult(std.OptionalAuthorizationResult* handle)
 	{
 		return (fenlezo.AuthorizationResult*)handle;
 	}
 
-	internal static unsafe std.AgqHandle* AsAgqPointer(std.RsHandle* handle)
+	internal static unsafe std.PaymentOperationVector* AsAgqPointer(std.OptionalPaymentOperationVector* handle)
 	{
-		return (std.AgqHandle*)handle;
+		return (std.PaymentOperationVector*)handle;
 	}
 
-	internal static unsafe std.AjjFlags* ResetAjjFlags(std.AjjFlags* flags)
+	internal static unsafe std.OptionalCardType* ResetAjjFlags(std.OptionalCardType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe fenlezo.CardType* AsCardType(std.CardTypeHandle* handle)
+	internal static unsafe fenlezo.CardType* AsCardType(std.OptionalCardType* handle)
 	{
 		return (fenlezo.CardType*)handle;
 	}
 
-	internal static unsafe std.AjlFlags* ResetAjlFlags(std.AjlFlags* flags)
+	internal static unsafe std.OptionalReceiptType* ResetAjlFlags(std.OptionalReceiptType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe fenlezo.ReceiptType* AsReceiptType(std.ClearablePairM* pair)
+	internal static unsafe fenlezo.ReceiptType* AsReceiptType(std.OptionalReceiptType* pair)
 	{
 		return (fenlezo.ReceiptType*)pair;
 	}
 
-	internal static unsafe std.AjnFlags* ResetAjnFlags(std.AjnFlags* flags)
+	internal static unsafe std.OptionalInt* ResetAjnFlags(std.OptionalInt* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe int* AsIntPointer(std.ClearablePairO* pair)
+	internal static unsafe int* AsIntPointer(std.OptionalInt* pair)
 	{
 		return (int*)pair;
 	}
 
-	internal static unsafe std.AjpFlags* ResetAjpFlags(std.AjpFlags* flags)
+	internal static unsafe std.OptionalInstallmentType* ResetAjpFlags(std.OptionalInstallmentType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe fenlezo.InstallmentType* AsInstallmentType(std.ClearablePairN* pair)
+	internal static unsafe fenlezo.InstallmentType* AsInstallmentType(std.OptionalInstallmentType* pair)
 	{
 		return (fenlezo.InstallmentType*)pair;
 	}
@@ -416,37 +416,37 @@ internal partial class Module1
 	/// <summary>
 	/// Unlike the other flag resets, the second byte cleared here is at offset 1, not offset 4.
 	/// </summary>
-	internal static unsafe std.AjrFlags* ResetAjrFlags(std.AjrFlags* flags)
+	internal static unsafe std.OptionalBool* ResetAjrFlags(std.OptionalBool* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 1) = 0;
 		return flags;
 	}
 
-	internal static unsafe bool* AsBoolPointer(std.BoolHandle* handle)
+	internal static unsafe bool* AsBoolPointer(std.OptionalBoolBase* handle)
 	{
 		return (bool*)handle;
 	}
 
-	internal static unsafe std.AjtFlags* ResetAjtFlags(std.AjtFlags* flags)
+	internal static unsafe std.OptionalPresentationMethod* ResetAjtFlags(std.OptionalPresentationMethod* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe fenlezo.PresentationMethod* AsPresentationMethod(std.ClearablePairQ* pair)
+	internal static unsafe fenlezo.PresentationMethod* AsPresentationMethod(std.OptionalPresentationMethod* pair)
 	{
 		return (fenlezo.PresentationMethod*)pair;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AreEqualQf(std.QfHandle* handle, std.QfHandle* _Right)
+	internal static unsafe bool AreEqualQf(std.StringPairListConstIterator* handle, std.StringPairListConstIterator* _Right)
 	{
 		return *(int*)handle == *(int*)_Right;
 	}
 
-	internal static unsafe std.QfHandle* CopyXrToQf(std.XrHandle* source, std.QfHandle* result)
+	internal static unsafe std.StringPairListConstIterator* CopyXrToQf(std.StringPairList* source, std.StringPairListConstIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
@@ -455,48 +455,48 @@ internal partial class Module1
 	/// <summary>
 	/// Reads the word at offset 4 of the source, not offset 0, unlike CopyXrToQa.
 	/// </summary>
-	internal static unsafe std.ProxySource* CopyRaToQa(std.FloatHandle* source, std.ProxySource* result)
+	internal static unsafe std.StringPairListUncheckedConstIterator* CopyRaToQa(std.StringMapHash* source, std.StringPairListUncheckedConstIterator* result)
 	{
 		*(int*)result = *(int*)((byte*)source + 4);
 		return result;
 	}
 
-	internal static unsafe std.AjwFlags* ResetAjwFlags(std.AjwFlags* flags)
+	internal static unsafe std.OptionalTokenizationMethod* ResetAjwFlags(std.OptionalTokenizationMethod* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe fenlezo.TokenizationMethod* AsTokenizationMethod(std.ClearablePairR* pair)
+	internal static unsafe fenlezo.TokenizationMethod* AsTokenizationMethod(std.OptionalTokenizationMethod* pair)
 	{
 		return (fenlezo.TokenizationMethod*)pair;
 	}
 
-	internal static unsafe std.AjyFlags* ResetAjyFlags(std.AjyFlags* flags)
+	internal static unsafe std.OptionalAccountType* ResetAjyFlags(std.OptionalAccountType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
 		return flags;
 	}
 
-	internal static unsafe fenlezo.AccountType* AsAccountType(std.AccountTypeHandle* handle)
+	internal static unsafe fenlezo.AccountType* AsAccountType(std.OptionalAccountType* handle)
 	{
 		return (fenlezo.AccountType*)handle;
 	}
 
-	internal static unsafe std.AhpHandle* AsAhpPointer(std.AhpHandle* handle)
+	internal static unsafe std.StringPairAllocator* AsAhpPointer(std.StringPairAllocator* handle)
 	{
 		return handle;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AreEqualQd(std.QdHandle* handle, std.QdHandle* _Right)
+	internal static unsafe bool AreEqualQd(std.StringPairListConstIterator* handle, std.StringPairListConstIterator* _Right)
 	{
 		return *(int*)handle == *(int*)_Right;
 	}
 
-	internal static unsafe std.QdHandle* CopyXtToQd(std.XtList* list, std.QdHandle* result)
+	internal static unsafe std.StringPairListConstIterator* CopyXtToQd(std.StringPairList* list, std.StringPairListConstIterator* result)
 	{
 		*(int*)result = *(int*)list;
 		return result;
@@ -511,22 +511,22 @@ internal partial class Module1
 		return value;
 	}
 
-	internal static unsafe std.AkaHandle* AsAkaPointer(std.AkaHandle* handle)
+	internal static unsafe std.StringPairAllocator* AsAkaPointer(std.StringPairAllocator* handle)
 	{
 		return handle;
 	}
 
-	internal static unsafe void NoOpRangeAssignHookU(std.DynamicBuffer* buffer, fenlezo.PresentationMethod* first, fenlezo.PresentationMethod* last)
+	internal static unsafe void NoOpRangeAssignHookU(std.PresentationMethodVector* buffer, fenlezo.PresentationMethod* first, fenlezo.PresentationMethod* last)
 	{
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasElementsXu(std.DynamicBuffer* buffer)
+	internal static unsafe bool HasElementsXu(std.PresentationMethodVector* buffer)
 	{
 		return *(int*)((byte*)buffer + 8) != *(int*)((byte*)buffer + 4);
 	}
 
-	internal static unsafe void MoveAssignXu(std.DynamicBuffer* buffer, std.DynamicBuffer* _Right, std.AllocatorTag tag)
+	internal static unsafe void MoveAssignXu(std.PresentationMethodVector* buffer, std.PresentationMethodVector* _Right, std.TrueType tag)
 	{
 		*(int*)buffer = *(int*)_Right;
 		*(int*)((byte*)buffer + 4) = *(int*)((byte*)_Right + 4);
@@ -536,12 +536,12 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe std.NativeString* AsCoPointer(std.QuHandle* handle)
+	internal static unsafe std.NativeString* AsCoPointer(std.NativeOptionalString* handle)
 	{
 		return (std.NativeString*)handle;
 	}
 
-	internal static unsafe fenlezo.DeliveryMethod** GetDeliveryMethodPointerAtOffset4(std.AcpHandle* handle)
+	internal static unsafe fenlezo.DeliveryMethod** GetDeliveryMethodPointerAtOffset4(std.DeliveryMethodVectorAlloc* handle)
 	{
 		return (fenlezo.DeliveryMethod**)((byte*)handle + 4);
 	}
@@ -549,15 +549,15 @@ internal partial class Module1
 	/// <summary>
 	/// Assigning between these handle types copies nothing.
 	/// </summary>
-	internal static unsafe void NoOpAssignAcp(std.AcpHandle* handle, std.AcpHandle* _Right)
+	internal static unsafe void NoOpAssignAcp(std.DeliveryMethodVectorAlloc* handle, std.DeliveryMethodVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAcx(std.AcxHandle* handle, std.AcxHandle* _Right)
+	internal static unsafe void NoOpAssignAcx(std.IntVectorAlloc* handle, std.IntVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAcz(std.AczHandle* handle, std.AczHandle* _Right)
+	internal static unsafe void NoOpAssignAcz(std.MenuEntryRefVectorAlloc* handle, std.MenuEntryRefVectorAlloc* _Right)
 	{
 	}
 
@@ -565,174 +565,174 @@ internal partial class Module1
 	/// The pointer words sit at offsets 0, 4 and 8. The getters that follow each return the address
 	/// of one of those fields.
 	/// </summary>
-	internal static unsafe std.BoolFlag** GetOhPointerAtOffset8(std.OhPointerHolder* holder)
+	internal static unsafe std.ReconciliationTotalRef** GetOhPointerAtOffset8(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
-		return (std.BoolFlag**)((byte*)holder + 8);
+		return (std.ReconciliationTotalRef**)((byte*)holder + 8);
 	}
 
-	internal static unsafe std.BoolFlag** GetOhPointerAtOffset4(std.OhPointerHolder* holder)
+	internal static unsafe std.ReconciliationTotalRef** GetOhPointerAtOffset4(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
-		return (std.BoolFlag**)((byte*)holder + 4);
+		return (std.ReconciliationTotalRef**)((byte*)holder + 4);
 	}
 
-	internal static unsafe std.BoolFlag** GetOhPointerAtOffset0(std.OhPointerHolder* holder)
+	internal static unsafe std.ReconciliationTotalRef** GetOhPointerAtOffset0(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
-		return (std.BoolFlag**)holder;
+		return (std.ReconciliationTotalRef**)holder;
 	}
 
-	internal static unsafe std.AkcHandle* AsAkcPointer(std.OhPointerHolder* holder)
+	internal static unsafe std.ReconciliationTotalRefAllocator* AsAkcPointer(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
-		return (std.AkcHandle*)holder;
+		return (std.ReconciliationTotalRefAllocator*)holder;
 	}
 
-	internal static unsafe void NoOpResetAkb(std.OhPointerHolder* holder)
+	internal static unsafe void NoOpResetAkb(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
 	}
 
 	/// <summary>
 	/// Passes the range and the holder, viewed as the allocator, on to ReleaseOhRange.
 	/// </summary>
-	internal static unsafe void AssignRangeAgn(std.NativeAgnHandle* handle, std.BoolFlag* _First, std.BoolFlag* _Last)
+	internal static unsafe void AssignRangeAgn(std.ReconciliationTotalRefVector* handle, std.ReconciliationTotalRef* _First, std.ReconciliationTotalRef* _Last)
 	{
-		ReleaseOhRange(_First, _Last, (std.AkcHandle*)handle, default);
+		ReleaseOhRange(_First, _Last, (std.ReconciliationTotalRefAllocator*)handle, default);
 	}
 
 	/// <summary>
 	/// The shift by 3 counts eight-byte elements between the words at offsets 0 and 8. A 64-byte
 	/// span gives 8.
 	/// </summary>
-	internal static unsafe uint CountAgn(std.NativeAgnHandle* handle)
+	internal static unsafe uint CountAgn(std.ReconciliationTotalRefVector* handle)
 	{
 		return (uint)(*(int*)((byte*)handle + 8) - *(int*)handle >> 3);
 	}
 
-	internal static unsafe void NoOpAssignAdg(std.AdgHandle* handle, std.AdgHandle* _Right)
+	internal static unsafe void NoOpAssignAdg(std.LoyaltyIdentifierRefVectorAlloc* handle, std.LoyaltyIdentifierRefVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAdi(std.AdiHandle* handle, std.AdiHandle* _Right)
+	internal static unsafe void NoOpAssignAdi(std.StringVectorAlloc* handle, std.StringVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAdo(std.AdoPointers* pointers, std.AdoPointers* _Right)
+	internal static unsafe void NoOpAssignAdo(std.PaymentRefVectorAlloc* pointers, std.PaymentRefVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAdq(std.AdqPointers* pointers, std.AdqPointers* _Right)
+	internal static unsafe void NoOpAssignAdq(std.KeyedEntryPromptOptionVectorAlloc* pointers, std.KeyedEntryPromptOptionVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAds(std.AdsPointers* pointers, std.AdsPointers* _Right)
+	internal static unsafe void NoOpAssignAds(std.OfferRefVectorAlloc* pointers, std.OfferRefVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAdu(std.AduPointers* pointers, std.AduPointers* _Right)
+	internal static unsafe void NoOpAssignAdu(std.MerchandiseRefVectorAlloc* pointers, std.MerchandiseRefVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAdw(std.AdwPointers* pointers, std.AdwPointers* _Right)
+	internal static unsafe void NoOpAssignAdw(std.DonationRefVectorAlloc* pointers, std.DonationRefVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAea(std.AeaPointers* pointers, std.AeaPointers* _Right)
+	internal static unsafe void NoOpAssignAea(std.PresentationMethodVectorAlloc* pointers, std.PresentationMethodVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe std.IteratorHandle* InitAhkFromNode(std.IteratorHandle* iterator, std.AefNode* _Pnode, std.AgaNode* _Plist)
+	internal static unsafe std.KeyedRefListConstIterator* InitAhkFromNode(std.KeyedRefListConstIterator* iterator, std.KeyedRefListNode* _Pnode, std.KeyedRefListStorage* _Plist)
 	{
 		*(int*)iterator = (int)_Pnode;
 		return iterator;
 	}
 
-	internal static unsafe std.AefNode** AsAefPointerPointer(std.AaxHandle* handle)
+	internal static unsafe std.KeyedRefListNode** AsAefPointerPointer(std.KeyedRefListAlloc* handle)
 	{
-		return (std.AefNode**)handle;
+		return (std.KeyedRefListNode**)handle;
 	}
 
-	internal static unsafe fenlezo.PaymentOperationHistory** GetPaymentOperationHistoryPointerAtOffset8(std.HistoryPointerHolder* holder)
+	internal static unsafe fenlezo.PaymentOperationHistory** GetPaymentOperationHistoryPointerAtOffset8(std.PaymentOperationHistoryVectorAlloc* holder)
 	{
 		return (fenlezo.PaymentOperationHistory**)((byte*)holder + 8);
 	}
 
-	internal static unsafe fenlezo.PaymentOperationHistory** GetPaymentOperationHistoryPointerAtOffset4(std.HistoryPointerHolder* holder)
+	internal static unsafe fenlezo.PaymentOperationHistory** GetPaymentOperationHistoryPointerAtOffset4(std.PaymentOperationHistoryVectorAlloc* holder)
 	{
 		return (fenlezo.PaymentOperationHistory**)((byte*)holder + 4);
 	}
 
-	internal static unsafe fenlezo.PaymentOperationHistory** GetPaymentOperationHistoryPointerAtOffset0(std.HistoryPointerHolder* holder)
+	internal static unsafe fenlezo.PaymentOperationHistory** GetPaymentOperationHistoryPointerAtOffset0(std.PaymentOperationHistoryVectorAlloc* holder)
 	{
 		return (fenlezo.PaymentOperationHistory**)holder;
 	}
 
-	internal static unsafe std.AkeHandle* AsAkePointer(std.HistoryPointerHolder* holder)
+	internal static unsafe std.PaymentOperationHistoryAllocator* AsAkePointer(std.PaymentOperationHistoryVectorAlloc* holder)
 	{
-		return (std.AkeHandle*)holder;
+		return (std.PaymentOperationHistoryAllocator*)holder;
 	}
 
-	internal static unsafe void NoOpResetAkd(std.HistoryPointerHolder* holder)
+	internal static unsafe void NoOpResetAkd(std.PaymentOperationHistoryVectorAlloc* holder)
 	{
 	}
 
-	internal static unsafe fenlezo.DynamicCurrencyConversion** GetDynamicCurrencyConversionPointerAtOffset8(std.CurrencyPointerHolder* holder)
+	internal static unsafe fenlezo.DynamicCurrencyConversion** GetDynamicCurrencyConversionPointerAtOffset8(std.DynamicCurrencyConversionVectorAlloc* holder)
 	{
 		return (fenlezo.DynamicCurrencyConversion**)((byte*)holder + 8);
 	}
 
-	internal static unsafe fenlezo.DynamicCurrencyConversion** GetDynamicCurrencyConversionPointerAtOffset4(std.CurrencyPointerHolder* holder)
+	internal static unsafe fenlezo.DynamicCurrencyConversion** GetDynamicCurrencyConversionPointerAtOffset4(std.DynamicCurrencyConversionVectorAlloc* holder)
 	{
 		return (fenlezo.DynamicCurrencyConversion**)((byte*)holder + 4);
 	}
 
-	internal static unsafe fenlezo.DynamicCurrencyConversion** GetDynamicCurrencyConversionPointerAtOffset0(std.CurrencyPointerHolder* holder)
+	internal static unsafe fenlezo.DynamicCurrencyConversion** GetDynamicCurrencyConversionPointerAtOffset0(std.DynamicCurrencyConversionVectorAlloc* holder)
 	{
 		return (fenlezo.DynamicCurrencyConversion**)holder;
 	}
 
-	internal static unsafe std.AkgHandle* AsAkgPointer(std.CurrencyPointerHolder* holder)
+	internal static unsafe std.DynamicCurrencyConversionAllocator* AsAkgPointer(std.DynamicCurrencyConversionVectorAlloc* holder)
 	{
-		return (std.AkgHandle*)holder;
+		return (std.DynamicCurrencyConversionAllocator*)holder;
 	}
 
-	internal static unsafe void NoOpResetAkf(std.CurrencyPointerHolder* holder)
+	internal static unsafe void NoOpResetAkf(std.DynamicCurrencyConversionVectorAlloc* holder)
 	{
 	}
 
-	internal static unsafe fenlezo.PaymentOperation** GetPaymentOperationPointerAtOffset8(std.OperationPointerHolder* holder)
+	internal static unsafe fenlezo.PaymentOperation** GetPaymentOperationPointerAtOffset8(std.PaymentOperationVectorAlloc* holder)
 	{
 		return (fenlezo.PaymentOperation**)((byte*)holder + 8);
 	}
 
-	internal static unsafe fenlezo.PaymentOperation** GetPaymentOperationPointerAtOffset4(std.OperationPointerHolder* holder)
+	internal static unsafe fenlezo.PaymentOperation** GetPaymentOperationPointerAtOffset4(std.PaymentOperationVectorAlloc* holder)
 	{
 		return (fenlezo.PaymentOperation**)((byte*)holder + 4);
 	}
 
-	internal static unsafe fenlezo.PaymentOperation** GetPaymentOperationPointerAtOffset0(std.OperationPointerHolder* holder)
+	internal static unsafe fenlezo.PaymentOperation** GetPaymentOperationPointerAtOffset0(std.PaymentOperationVectorAlloc* holder)
 	{
 		return (fenlezo.PaymentOperation**)holder;
 	}
 
-	internal static unsafe std.AkiHandle* AsAkiPointer(std.OperationPointerHolder* holder)
+	internal static unsafe std.PaymentOperationAllocator* AsAkiPointer(std.PaymentOperationVectorAlloc* holder)
 	{
-		return (std.AkiHandle*)holder;
+		return (std.PaymentOperationAllocator*)holder;
 	}
 
-	internal static unsafe void NoOpResetAkh(std.OperationPointerHolder* holder)
+	internal static unsafe void NoOpResetAkh(std.PaymentOperationVectorAlloc* holder)
 	{
 	}
 
-	internal static unsafe std.AejNode** AsAejPointerPointer(std.AejHolder* holder)
+	internal static unsafe std.StringPairListNode** AsAejPointerPointer(std.StringPairListAlloc* holder)
 	{
-		return (std.AejNode**)holder;
+		return (std.StringPairListNode**)holder;
 	}
 
-	internal static unsafe std.ProxySource* CopyXrToQa(std.XrHandle* source, std.ProxySource* result)
+	internal static unsafe std.StringPairListUncheckedConstIterator* CopyXrToQa(std.StringPairList* source, std.StringPairListUncheckedConstIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe float* AsFloatPointer(std.FloatHandle* handle)
+	internal static unsafe float* AsFloatPointer(std.StringMapHash* handle)
 	{
 		return (float*)handle;
 	}
@@ -741,7 +741,7 @@ internal partial class Module1
 	/// The first three stores are overwritten at once by the copy. The result is the same as a
 	/// plain move: the target takes the three words, and _Right is left empty.
 	/// </summary>
-	internal static unsafe std.IntVector* MoveAssignXs(std.IntVector* vector, std.IntVector* _Right)
+	internal static unsafe std.StringPairListUncheckedIteratorVector* MoveAssignXs(std.StringPairListUncheckedIteratorVector* vector, std.StringPairListUncheckedIteratorVector* _Right)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -755,7 +755,7 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal static unsafe std.IntVector* InitEmptyXs(std.IntVector* vector, std.AelAllocator* _Al)
+	internal static unsafe std.StringPairListUncheckedIteratorVector* InitEmptyXs(std.StringPairListUncheckedIteratorVector* vector, std.StringPairListUncheckedIteratorAllocator* _Al)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -763,30 +763,30 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal static unsafe std.QdHandle* InitQdFromNode(std.QdHandle* handle, std.AemNode* _Pnode, std.AghNode* _Plist)
+	internal static unsafe std.StringPairListConstIterator* InitQdFromNode(std.StringPairListConstIterator* handle, std.StringPairListNode* _Pnode, std.StringPairListStorage* _Plist)
 	{
 		*(int*)handle = (int)_Pnode;
 		return handle;
 	}
 
-	internal static unsafe std.AemNode** AsAemPointerPointer(std.AemHolder* holder)
+	internal static unsafe std.StringPairListNode** AsAemPointerPointer(std.StringPairListAlloc* holder)
 	{
-		return (std.AemNode**)holder;
+		return (std.StringPairListNode**)holder;
 	}
 
 	/// <summary>
 	/// Zeroes both words first, so AllocateHeadNode sees a cleared list. Then the head word is replaced with the
 	/// value AllocateHeadNode returns.
 	/// </summary>
-	internal static unsafe std.XtList* InitXtWithHeadLink(std.XtList* list, std.AkaHandle* _Al)
+	internal static unsafe std.StringPairList* InitXtWithHeadLink(std.StringPairList* list, std.StringPairAllocator* _Al)
 	{
 		*(int*)list = 0;
 		*(int*)((byte*)list + 4) = 0;
-		*(int*)list = (int)AllocateHeadNode((std.AejHolder*)list, null, null);
+		*(int*)list = (int)AllocateHeadNode((std.StringPairListAlloc*)list, null, null);
 		return list;
 	}
 
-	internal static unsafe float* AsFloatPointerQy(std.FloatVector* vector)
+	internal static unsafe float* AsFloatPointerQy(std.StringMapHash* vector)
 	{
 		return (float*)vector;
 	}
@@ -795,10 +795,10 @@ internal partial class Module1
 	/// Calls ctp on the list embedded at offset 4 first, and only then passes the whole object to
 	/// cwl with size 8. Reversing these would touch memory after it is handed over.
 	/// </summary>
-	internal static unsafe void ClearQyAndFree(std.FloatVector* vector)
+	internal static unsafe void ClearQyAndFree(std.StringMapHash* vector)
 	{
-		ctp((std.XtList*)((byte*)vector + 4));
-		cwl((std.FloatHandle*)vector, 8u);
+		ctp((std.StringPairList*)((byte*)vector + 4));
+		cwl((std.StringMapHash*)vector, 8u);
 	}
 
 	/// <summary>
@@ -806,7 +806,7 @@ internal partial class Module1
 	/// _Last, nothing is called. _Last must lie a whole number of strides from _First, or the loop
 	/// never stops.
 	/// </summary>
-	internal static unsafe void DestroyDccRange(std.AgpHandle* handle, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last)
+	internal static unsafe void DestroyDccRange(std.DynamicCurrencyConversionVector* handle, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last)
 	{
 		fenlezo.DynamicCurrencyConversion* current = _First;
 		while (current != _Last)
@@ -820,7 +820,7 @@ internal partial class Module1
 	/// Each currency-conversion record here takes 192 bytes. A span of 384 bytes counts as 2, and
 	/// this must match the stride used in DestroyDccRange.
 	/// </summary>
-	internal static unsafe uint CountAgp(std.AgpHandle* handle)
+	internal static unsafe uint CountAgp(std.DynamicCurrencyConversionVector* handle)
 	{
 		return (uint)((*(int*)((byte*)handle + 8) - *(int*)handle) / 192);
 	}
@@ -829,7 +829,7 @@ internal partial class Module1
 	/// Walks [_First, _Last) with a 64-byte stride and calls bqh on each history record. The stride
 	/// must stay in step with the shift by 6 in CountAgo.
 	/// </summary>
-	internal static unsafe void DestroyHistoryRange(std.AgoHandle* handle, fenlezo.PaymentOperationHistory* _First, fenlezo.PaymentOperationHistory* _Last)
+	internal static unsafe void DestroyHistoryRange(std.PaymentOperationHistoryVector* handle, fenlezo.PaymentOperationHistory* _First, fenlezo.PaymentOperationHistory* _Last)
 	{
 		fenlezo.PaymentOperationHistory* current = _First;
 		while (current != _Last)
@@ -842,7 +842,7 @@ internal partial class Module1
 	/// <summary>
 	/// The shift by 6 divides by the 64-byte history record size. A 128-byte span counts as 2.
 	/// </summary>
-	internal static unsafe uint CountAgo(std.AgoHandle* handle)
+	internal static unsafe uint CountAgo(std.PaymentOperationHistoryVector* handle)
 	{
 		return (uint)(*(int*)((byte*)handle + 8) - *(int*)handle >> 6);
 	}
@@ -850,11 +850,11 @@ internal partial class Module1
 	/// <summary>
 	/// Operation entries need no per-item work here, so the range is left as is.
 	/// </summary>
-	internal static unsafe void NoOpDestroyAgqRange(std.AgqHandle* handle, fenlezo.PaymentOperation* _First, fenlezo.PaymentOperation* _Last)
+	internal static unsafe void NoOpDestroyAgqRange(std.PaymentOperationVector* handle, fenlezo.PaymentOperation* _First, fenlezo.PaymentOperation* _Last)
 	{
 	}
 
-	internal static unsafe uint CountAgq(std.AgqHandle* handle)
+	internal static unsafe uint CountAgq(std.PaymentOperationVector* handle)
 	{
 		// The shift by 2 counts four-byte entries, one pointer per operation in this 32-bit
 		// layout.
@@ -874,7 +874,7 @@ internal partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void FreeGCHandleAgj(GCHandleWrapper* wrapper)
+	internal static unsafe void FreeGCHandleAgj(AccessibilityListenerConverterHolder* wrapper)
 	{
 		// The same pattern as FreeGCHandleAbo: rebuild the handle, free it, then zero the slot.
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)wrapper));
@@ -882,107 +882,107 @@ internal partial class Module1
 		*(int*)wrapper = 0;
 	}
 
-	internal static unsafe std.AkcHandle* AsAkcFromAkl(std.AkmSource* source)
+	internal static unsafe std.ReconciliationTotalRefAllocator* AsAkcFromAkl(std.ReconciliationTotalRefVectorPair* source)
 	{
-		return (std.AkcHandle*)source;
+		return (std.ReconciliationTotalRefAllocator*)source;
 	}
 
-	internal static unsafe std.BoolFlag** GetOhPointerAtOffset8Alt(std.OhPointerHolder* holder)
+	internal static unsafe std.ReconciliationTotalRef** GetOhPointerAtOffset8Alt(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
-		return (std.BoolFlag**)((byte*)holder + 8);
+		return (std.ReconciliationTotalRef**)((byte*)holder + 8);
 	}
 
-	internal static unsafe std.BoolFlag** GetOhPointerAtOffset0Alt(std.OhPointerHolder* holder)
+	internal static unsafe std.ReconciliationTotalRef** GetOhPointerAtOffset0Alt(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
-		return (std.BoolFlag**)holder;
+		return (std.ReconciliationTotalRef**)holder;
 	}
 
-	internal static unsafe std.AkmHandle* AsAkmPointer(std.OhPointerHolder* holder)
+	internal static unsafe std.ReconciliationTotalRefVectorStorage* AsAkmPointer(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
-		return (std.AkmHandle*)holder;
+		return (std.ReconciliationTotalRefVectorStorage*)holder;
 	}
 
-	internal static unsafe std.AgaNode* AsAgaPointer(std.AaxHandle* handle)
+	internal static unsafe std.KeyedRefListStorage* AsAgaPointer(std.KeyedRefListAlloc* handle)
 	{
-		return (std.AgaNode*)handle;
+		return (std.KeyedRefListStorage*)handle;
 	}
 
-	internal static unsafe std.AkeHandle* AsAkePointerFromAkn(std.AkoSource* source)
+	internal static unsafe std.PaymentOperationHistoryAllocator* AsAkePointerFromAkn(std.PaymentOperationHistoryVectorPair* source)
 	{
-		return (std.AkeHandle*)source;
+		return (std.PaymentOperationHistoryAllocator*)source;
 	}
 
-	internal static unsafe fenlezo.PaymentOperationHistory** GetPaymentOperationHistoryPointerAtOffset8Alt(std.HistoryPointerHolder* holder)
+	internal static unsafe fenlezo.PaymentOperationHistory** GetPaymentOperationHistoryPointerAtOffset8Alt(std.PaymentOperationHistoryVectorAlloc* holder)
 	{
 		return (fenlezo.PaymentOperationHistory**)((byte*)holder + 8);
 	}
 
-	internal static unsafe fenlezo.PaymentOperationHistory** GetPaymentOperationHistoryPointerAtOffset0Alt(std.HistoryPointerHolder* holder)
+	internal static unsafe fenlezo.PaymentOperationHistory** GetPaymentOperationHistoryPointerAtOffset0Alt(std.PaymentOperationHistoryVectorAlloc* holder)
 	{
 		return (fenlezo.PaymentOperationHistory**)holder;
 	}
 
-	internal static unsafe std.AkoHandle* AsAkoPointer(std.HistoryPointerHolder* holder)
+	internal static unsafe std.PaymentOperationHistoryVectorStorage* AsAkoPointer(std.PaymentOperationHistoryVectorAlloc* holder)
 	{
-		return (std.AkoHandle*)holder;
+		return (std.PaymentOperationHistoryVectorStorage*)holder;
 	}
 
-	internal static unsafe std.AkgHandle* AsAkgPointerFromAkp(std.AkqSource* source)
+	internal static unsafe std.DynamicCurrencyConversionAllocator* AsAkgPointerFromAkp(std.DynamicCurrencyConversionVectorPair* source)
 	{
-		return (std.AkgHandle*)source;
+		return (std.DynamicCurrencyConversionAllocator*)source;
 	}
 
-	internal static unsafe fenlezo.DynamicCurrencyConversion** GetDynamicCurrencyConversionPointerAtOffset8Alt(std.CurrencyPointerHolder* holder)
+	internal static unsafe fenlezo.DynamicCurrencyConversion** GetDynamicCurrencyConversionPointerAtOffset8Alt(std.DynamicCurrencyConversionVectorAlloc* holder)
 	{
 		return (fenlezo.DynamicCurrencyConversion**)((byte*)holder + 8);
 	}
 
-	internal static unsafe fenlezo.DynamicCurrencyConversion** GetDynamicCurrencyConversionPointerAtOffset0Alt(std.CurrencyPointerHolder* holder)
+	internal static unsafe fenlezo.DynamicCurrencyConversion** GetDynamicCurrencyConversionPointerAtOffset0Alt(std.DynamicCurrencyConversionVectorAlloc* holder)
 	{
 		return (fenlezo.DynamicCurrencyConversion**)holder;
 	}
 
-	internal static unsafe std.AkqHandle* AsAkqPointer(std.CurrencyPointerHolder* holder)
+	internal static unsafe std.DynamicCurrencyConversionVectorStorage* AsAkqPointer(std.DynamicCurrencyConversionVectorAlloc* holder)
 	{
-		return (std.AkqHandle*)holder;
+		return (std.DynamicCurrencyConversionVectorStorage*)holder;
 	}
 
-	internal static unsafe std.AkiHandle* AsAkiPointerFromAkr(std.AksSource* source)
+	internal static unsafe std.PaymentOperationAllocator* AsAkiPointerFromAkr(std.PaymentOperationVectorPair* source)
 	{
-		return (std.AkiHandle*)source;
+		return (std.PaymentOperationAllocator*)source;
 	}
 
-	internal static unsafe fenlezo.PaymentOperation** GetPaymentOperationPointerAtOffset8Alt(std.OperationPointerHolder* holder)
+	internal static unsafe fenlezo.PaymentOperation** GetPaymentOperationPointerAtOffset8Alt(std.PaymentOperationVectorAlloc* holder)
 	{
 		return (fenlezo.PaymentOperation**)((byte*)holder + 8);
 	}
 
-	internal static unsafe fenlezo.PaymentOperation** GetPaymentOperationPointerAtOffset0Alt(std.OperationPointerHolder* holder)
+	internal static unsafe fenlezo.PaymentOperation** GetPaymentOperationPointerAtOffset0Alt(std.PaymentOperationVectorAlloc* holder)
 	{
 		return (fenlezo.PaymentOperation**)holder;
 	}
 
-	internal static unsafe std.AksHandle* AsAksPointer(std.OperationPointerHolder* holder)
+	internal static unsafe std.PaymentOperationVectorStorage* AsAksPointer(std.PaymentOperationVectorAlloc* holder)
 	{
-		return (std.AksHandle*)holder;
+		return (std.PaymentOperationVectorStorage*)holder;
 	}
 
-	internal static unsafe std.ProxySource* InitQaFromNode(std.ProxySource* source, std.AejNode* _Pnode, std.NodeListB* _Plist)
+	internal static unsafe std.StringPairListUncheckedConstIterator* InitQaFromNode(std.StringPairListUncheckedConstIterator* source, std.StringPairListNode* _Pnode, std.StringPairListStorage* _Plist)
 	{
 		*(int*)source = (int)_Pnode;
 		return source;
 	}
 
-	internal static unsafe std.NodeListB* AsAgePointer(std.AejHolder* holder)
+	internal static unsafe std.StringPairListStorage* AsAgePointer(std.StringPairListAlloc* holder)
 	{
-		return (std.NodeListB*)holder;
+		return (std.StringPairListStorage*)holder;
 	}
 
 	/// <summary>
 	/// Only a request larger than the current capacity does anything; a smaller or equal one leaves
 	/// the vector unchanged. The capacity is computed as (word8 - word0) / 4.
 	/// </summary>
-	internal static unsafe void ReserveXs(std.IntVector* vector, uint _Newcapacity)
+	internal static unsafe void ReserveXs(std.StringPairListUncheckedIteratorVector* vector, uint _Newcapacity)
 	{
 		if (_Newcapacity > (uint)(*(int*)((byte*)vector + 8) - *(int*)vector >> 2))
 		{
@@ -992,14 +992,14 @@ internal partial class Module1
 			{
 				ThrowVectorLengthError();
 			}
-			ReallocateVector((std.NativeXqHandle*)vector, _Newcapacity);
+			ReallocateVector((std.StringPairListUncheckedIteratorVector*)vector, _Newcapacity);
 		}
 	}
 
 	/// <summary>
 	/// The same steal-and-zero move as MoveAssignXd, applied to the int vector.
 	/// </summary>
-	internal static unsafe void MoveAssignXsFromRight(std.IntVector* vector, std.IntVector* _Right, std.AllocatorTag tag)
+	internal static unsafe void MoveAssignXsFromRight(std.StringPairListUncheckedIteratorVector* vector, std.StringPairListUncheckedIteratorVector* _Right, std.TrueType tag)
 	{
 		*(int*)vector = *(int*)_Right;
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)_Right + 4);
@@ -1009,18 +1009,18 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe std.AghNode* AsAghPointer(std.AemHolder* holder)
+	internal static unsafe std.StringPairListStorage* AsAghPointer(std.StringPairListAlloc* holder)
 	{
-		return (std.AghNode*)holder;
+		return (std.StringPairListStorage*)holder;
 	}
 
 	/// <summary>
 	/// Swaps the head pointer (offset 0) and the size (offset 4) of two lists. No nodes are copied
 	/// or allocated, and the tag is not used.
 	/// </summary>
-	internal static unsafe void SwapXt(std.XtList* list, std.XtList* _Right, std.AllocatorTag tag)
+	internal static unsafe void SwapXt(std.StringPairList* list, std.StringPairList* _Right, std.TrueType tag)
 	{
-		std.AemNode* head = *(std.AemNode**)list;
+		std.StringPairListNode* head = *(std.StringPairListNode**)list;
 		*(int*)list = *(int*)_Right;
 		*(int*)_Right = (int)head;
 		uint size = (uint)(*(int*)((byte*)list + 4));
@@ -1031,7 +1031,7 @@ internal partial class Module1
 	/// <summary>
 	/// Copies the word at offset 4, where the embedded list starts inside the float vector.
 	/// </summary>
-	internal static unsafe std.QeNode* CopyQyToQe(std.FloatVector* vector, std.QeNode* result)
+	internal static unsafe std.StringPairListUncheckedIterator* CopyQyToQe(std.StringMapHash* vector, std.StringPairListUncheckedIterator* result)
 	{
 		*(int*)result = *(int*)((byte*)vector + 4);
 		return result;
@@ -1042,57 +1042,57 @@ internal partial class Module1
 		return (float*)value;
 	}
 
-	internal static unsafe std.AkmHandle* AsAkmFromAkl(std.AkmSource* source)
+	internal static unsafe std.ReconciliationTotalRefVectorStorage* AsAkmFromAkl(std.ReconciliationTotalRefVectorPair* source)
 	{
-		return (std.AkmHandle*)source;
+		return (std.ReconciliationTotalRefVectorStorage*)source;
 	}
 
-	internal static unsafe std.AkmHandle* AsAkmFromAkb(std.OhPointerHolder* holder)
+	internal static unsafe std.ReconciliationTotalRefVectorStorage* AsAkmFromAkb(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
-		return (std.AkmHandle*)holder;
+		return (std.ReconciliationTotalRefVectorStorage*)holder;
 	}
 
-	internal static unsafe std.AgaNode* AsAgaFromAgk(std.AgkHandle* handle)
+	internal static unsafe std.KeyedRefListStorage* AsAgaFromAgk(std.KeyedRefListPair* handle)
 	{
-		return (std.AgaNode*)handle;
+		return (std.KeyedRefListStorage*)handle;
 	}
 
-	internal static unsafe std.AkoHandle* AsAkoFromAkn(std.AkoSource* source)
+	internal static unsafe std.PaymentOperationHistoryVectorStorage* AsAkoFromAkn(std.PaymentOperationHistoryVectorPair* source)
 	{
-		return (std.AkoHandle*)source;
+		return (std.PaymentOperationHistoryVectorStorage*)source;
 	}
 
-	internal static unsafe std.AkoHandle* AsAkoFromAkd(std.HistoryPointerHolder* holder)
+	internal static unsafe std.PaymentOperationHistoryVectorStorage* AsAkoFromAkd(std.PaymentOperationHistoryVectorAlloc* holder)
 	{
-		return (std.AkoHandle*)holder;
+		return (std.PaymentOperationHistoryVectorStorage*)holder;
 	}
 
-	internal static unsafe std.AkqHandle* AsAkqFromAkp(std.AkqSource* source)
+	internal static unsafe std.DynamicCurrencyConversionVectorStorage* AsAkqFromAkp(std.DynamicCurrencyConversionVectorPair* source)
 	{
-		return (std.AkqHandle*)source;
+		return (std.DynamicCurrencyConversionVectorStorage*)source;
 	}
 
-	internal static unsafe std.AkqHandle* AsAkqFromAkf(std.CurrencyPointerHolder* holder)
+	internal static unsafe std.DynamicCurrencyConversionVectorStorage* AsAkqFromAkf(std.DynamicCurrencyConversionVectorAlloc* holder)
 	{
-		return (std.AkqHandle*)holder;
+		return (std.DynamicCurrencyConversionVectorStorage*)holder;
 	}
 
-	internal static unsafe std.AksHandle* AsAksFromAkr(std.AksSource* source)
+	internal static unsafe std.PaymentOperationVectorStorage* AsAksFromAkr(std.PaymentOperationVectorPair* source)
 	{
-		return (std.AksHandle*)source;
+		return (std.PaymentOperationVectorStorage*)source;
 	}
 
-	internal static unsafe std.AksHandle* AsAksFromAkh(std.OperationPointerHolder* holder)
+	internal static unsafe std.PaymentOperationVectorStorage* AsAksFromAkh(std.PaymentOperationVectorAlloc* holder)
 	{
-		return (std.AksHandle*)holder;
+		return (std.PaymentOperationVectorStorage*)holder;
 	}
 
-	internal static unsafe std.NodeListB* AsAgePointerFromAei(std.AeiHandle* handle)
+	internal static unsafe std.StringPairListStorage* AsAgePointerFromAei(std.StringPairListPair* handle)
 	{
-		return (std.NodeListB*)handle;
+		return (std.StringPairListStorage*)handle;
 	}
 
-	internal static unsafe void NoOpAssignAek(std.AekHandle* handle, std.AekHandle* _Right)
+	internal static unsafe void NoOpAssignAek(std.StringPairListUncheckedIteratorVectorAlloc* handle, std.StringPairListUncheckedIteratorVectorAlloc* _Right)
 	{
 	}
 
@@ -1101,7 +1101,7 @@ internal partial class Module1
 	/// for a zero request, and then the three words stay zero.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AllocateXs(std.IntVector* vector, uint _Newcapacity)
+	internal static unsafe bool AllocateXs(std.StringPairListUncheckedIteratorVector* vector, uint _Newcapacity)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -1118,7 +1118,7 @@ internal partial class Module1
 		}
 		// After this call, first and last both point at the start of the buffer, so the size is 0.
 		// The end of capacity is set _Newcapacity * 4 bytes further on.
-		std.QeNode* buffer = AllocateNodes((std.AelAllocator*)vector, _Newcapacity);
+		std.StringPairListUncheckedIterator* buffer = AllocateNodes((std.StringPairListUncheckedIteratorAllocator*)vector, _Newcapacity);
 		*(int*)vector = (int)buffer;
 		*(int*)((byte*)vector + 4) = (int)buffer;
 		*(int*)((byte*)vector + 8) = (int)_Newcapacity * 4 + (int)buffer;
@@ -1129,7 +1129,7 @@ internal partial class Module1
 	/// Picks the new capacity for a vector that must hold _Newsize ints. It grows by half the
 	/// current capacity, or jumps to _Newsize when that is larger.
 	/// </summary>
-	internal static unsafe uint GrowCapacityXs(std.IntVector* vector, uint _Newsize)
+	internal static unsafe uint GrowCapacityXs(std.StringPairListUncheckedIteratorVector* vector, uint _Newsize)
 	{
 		// The capacity is counted in four-byte slots, from the word at offset 8 less the word at
 		// offset 0.
@@ -1155,7 +1155,7 @@ internal partial class Module1
 	/// <summary>
 	/// This is the largest int count whose byte size, count * 4, fits in 32 bits.
 	/// </summary>
-	internal static unsafe uint MaxSizeXs(std.IntVector* vector)
+	internal static unsafe uint MaxSizeXs(std.StringPairListUncheckedIteratorVector* vector)
 	{
 		return 1073741823u;
 	}
@@ -1163,75 +1163,75 @@ internal partial class Module1
 	/// <summary>
 	/// The element count is (word4 - word0) / 4. For example, words 0x1000 and 0x1010 give 4 ints.
 	/// </summary>
-	internal static unsafe uint CountXs(std.IntVector* vector)
+	internal static unsafe uint CountXs(std.StringPairListUncheckedIteratorVector* vector)
 	{
 		return (uint)(*(int*)((byte*)vector + 4) - *(int*)vector >> 2);
 	}
 
-	internal static unsafe std.AghNode* AsAghFromAgl(std.AghHolder* holder)
+	internal static unsafe std.StringPairListStorage* AsAghFromAgl(std.StringPairListPair* holder)
 	{
-		return (std.AghNode*)holder;
+		return (std.StringPairListStorage*)holder;
 	}
 
-	internal static unsafe void NoOpAssignAbi(std.AemHolder* holder, std.AemHolder* _Right)
+	internal static unsafe void NoOpAssignAbi(std.StringPairListAlloc* holder, std.StringPairListAlloc* _Right)
 	{
 	}
 
-	internal static unsafe std.QeNode* CopyXtToQe(std.XtList* list, std.QeNode* result)
+	internal static unsafe std.StringPairListUncheckedIterator* CopyXtToQe(std.StringPairList* list, std.StringPairListUncheckedIterator* result)
 	{
 		*(int*)result = *(int*)list;
 		return result;
 	}
 
-	internal static unsafe std.AkuHandle* AsAkuPointer(std.AkuSource* source)
+	internal static unsafe std.StringKeyEqualPair* AsAkuPointer(std.StringHasherPair* source)
 	{
-		return (std.AkuHandle*)source;
+		return (std.StringKeyEqualPair*)source;
 	}
 
-	internal static unsafe float* AsFloatPointerAku(std.AkuHandle* handle)
+	internal static unsafe float* AsFloatPointerAku(std.StringKeyEqualPair* handle)
 	{
 		return (float*)handle;
 	}
 
-	internal static unsafe std.AkmHandle* AsAkmFromAklAlt(std.AkmSource* source)
+	internal static unsafe std.ReconciliationTotalRefVectorStorage* AsAkmFromAklAlt(std.ReconciliationTotalRefVectorPair* source)
 	{
-		return (std.AkmHandle*)source;
+		return (std.ReconciliationTotalRefVectorStorage*)source;
 	}
 
-	internal static unsafe std.AkoHandle* AsAkoFromAknAlt(std.AkoSource* source)
+	internal static unsafe std.PaymentOperationHistoryVectorStorage* AsAkoFromAknAlt(std.PaymentOperationHistoryVectorPair* source)
 	{
-		return (std.AkoHandle*)source;
+		return (std.PaymentOperationHistoryVectorStorage*)source;
 	}
 
-	internal static unsafe std.AkqHandle* AsAkqFromAkpAlt(std.AkqSource* source)
+	internal static unsafe std.DynamicCurrencyConversionVectorStorage* AsAkqFromAkpAlt(std.DynamicCurrencyConversionVectorPair* source)
 	{
-		return (std.AkqHandle*)source;
+		return (std.DynamicCurrencyConversionVectorStorage*)source;
 	}
 
-	internal static unsafe std.AksHandle* AsAksFromAkrAlt(std.AksSource* source)
+	internal static unsafe std.PaymentOperationVectorStorage* AsAksFromAkrAlt(std.PaymentOperationVectorPair* source)
 	{
-		return (std.AksHandle*)source;
+		return (std.PaymentOperationVectorStorage*)source;
 	}
 
-	internal static unsafe uint MaxSizeAel(std.AelAllocator* allocator)
+	internal static unsafe uint MaxSizeAel(std.StringPairListUncheckedIteratorAllocator* allocator)
 	{
 		return 1073741823u;
 	}
 
-	internal static unsafe std.QeNode** GetQePointerAtOffset4(std.AekHandle* handle)
+	internal static unsafe std.StringPairListUncheckedIterator** GetQePointerAtOffset4(std.StringPairListUncheckedIteratorVectorAlloc* handle)
 	{
-		return (std.QeNode**)((byte*)handle + 4);
+		return (std.StringPairListUncheckedIterator**)((byte*)handle + 4);
 	}
 
-	internal static unsafe std.AelAllocator* AsAelPointer(std.AekHandle* handle)
+	internal static unsafe std.StringPairListUncheckedIteratorAllocator* AsAelPointer(std.StringPairListUncheckedIteratorVectorAlloc* handle)
 	{
-		return (std.AelAllocator*)handle;
+		return (std.StringPairListUncheckedIteratorAllocator*)handle;
 	}
 
 	/// <summary>
 	/// Hands the range and destination to memmove, with the vector viewed as its allocator.
 	/// </summary>
-	internal static unsafe void MoveRangeXs(std.IntVector* vector, std.QeNode* _First, std.QeNode* _Last, std.QeNode* _Dest)
+	internal static unsafe void MoveRangeXs(std.StringPairListUncheckedIteratorVector* vector, std.StringPairListUncheckedIterator* _First, std.StringPairListUncheckedIterator* _Last, std.StringPairListUncheckedIterator* _Dest)
 	{
 		memmove(_Dest, _First, (uint)((byte*)_Last - (byte*)_First));
 	}
@@ -1240,7 +1240,7 @@ internal partial class Module1
 	/// Allocates raw storage for _Count four-byte slots. The size is never rounded up; a count of 3
 	/// asks for 12 bytes. The result is null only when the count is zero.
 	/// </summary>
-	internal static unsafe std.QeNode* AllocateNodes(std.AelAllocator* allocator, uint _Count)
+	internal static unsafe std.StringPairListUncheckedIterator* AllocateNodes(std.StringPairListUncheckedIteratorAllocator* allocator, uint _Count)
 	{
 		// The shift wraps for counts above 1073741823. For example, 1073741824 << 2 is 0 in 32
 		// bits, so the check below must replace that value.
@@ -1268,6 +1268,6 @@ internal partial class Module1
 			// A zero count allocates nothing, so callers can get null back for an empty request.
 			block = null;
 		}
-		return (std.QeNode*)block;
+		return (std.StringPairListUncheckedIterator*)block;
 	}
 }

@@ -8,57 +8,57 @@ internal partial class Module1 {
     /// <summary>
     /// Only the node pointer is stored; _Plist is not used by this iterator.
     /// </summary>
-    internal static unsafe QeNode* InitNodeIterator(QeNode* self, AemNode* _Pnode, AghNode* _Plist) {
+    internal static unsafe StringPairListUncheckedIterator* InitNodeIterator(StringPairListUncheckedIterator* self, StringPairListNode* _Pnode, StringPairListStorage* _Plist) {
         *(int*)self = (int)_Pnode;
         return self;
     }
 
-    internal static unsafe AelAllocator* ReinterpretAsNode(NodeAllocatorBase* self) {
-        return (AelAllocator*)self;
+    internal static unsafe StringPairListUncheckedIteratorAllocator* ReinterpretAsNode(NodeAllocatorBase* self) {
+        return (StringPairListUncheckedIteratorAllocator*)self;
     }
 
-    internal static unsafe void CopyRangeToAllocator(IntVector* self, QeNode* _First, QeNode* _Last, QeNode* _Dest, AllocatorTag tag) {
-        // The IntVector is passed as the allocator itself, and the tag argument is not used.
+    internal static unsafe void CopyRangeToAllocator(StringPairListUncheckedIteratorVector* self, StringPairListUncheckedIterator* _First, StringPairListUncheckedIterator* _Last, StringPairListUncheckedIterator* _Dest, TrueType tag) {
+        // The StringPairListUncheckedIteratorVector is passed as the allocator itself, and the tag argument is not used.
         memmove(_Dest, _First, (uint)((byte*)_Last - (byte*)_First));
     }
 
-    internal static unsafe DecimalHolder* ForwardDecimalPointer(DecimalHolder* _Arg) {
+    internal static unsafe OptionalDecimal* ForwardDecimalPointer(OptionalDecimal* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe QuHandle* ForwardQuPointer(QuHandle* _Arg) {
+    internal static unsafe NativeOptionalString* ForwardQuPointer(NativeOptionalString* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe DecimalHolder* ForwardDecimalPointerAlt(DecimalHolder* _Arg) {
+    internal static unsafe OptionalDecimal* ForwardDecimalPointerAlt(OptionalDecimal* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe QuHandle* ForwardQuPointerAlt(QuHandle* _Arg) {
+    internal static unsafe NativeOptionalString* ForwardQuPointerAlt(NativeOptionalString* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe NativeSgValue* ForwardSgPointer(NativeSgValue* _Arg) {
+    internal static unsafe OptionalStringMap* ForwardSgPointer(OptionalStringMap* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe NativeSgValue* ForwardSgPointerAlt(NativeSgValue* _Arg) {
+    internal static unsafe OptionalStringMap* ForwardSgPointerAlt(OptionalStringMap* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe NativeUeValue* ForwardUePointer(NativeUeValue* _Arg) {
+    internal static unsafe OptionalPresentationMethodVector* ForwardUePointer(OptionalPresentationMethodVector* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe NativeUdValue* ForwardUdPointer(NativeUdValue* _Arg) {
+    internal static unsafe OptionalStringVector* ForwardUdPointer(OptionalStringVector* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe NativeUeValue* ForwardUePointerAlt(NativeUeValue* _Arg) {
+    internal static unsafe OptionalPresentationMethodVector* ForwardUePointerAlt(OptionalPresentationMethodVector* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe NativeUdValue* ForwardUdPointerAlt(NativeUdValue* _Arg) {
+    internal static unsafe OptionalStringVector* ForwardUdPointerAlt(OptionalStringVector* _Arg) {
         return _Arg;
     }
 
@@ -66,8 +66,8 @@ internal partial class Module1 {
     /// The swap goes through 4-byte words, which matches the 32-bit pointer layout used throughout
     /// this class.
     /// </summary>
-    internal static unsafe void SwapPointers2(AejNode** _Left, AejNode** _Right) {
-        AejNode* ptr = (AejNode*)(*(int*)_Left);
+    internal static unsafe void SwapPointers2(StringPairListNode** _Left, StringPairListNode** _Right) {
+        StringPairListNode* ptr = (StringPairListNode*)(*(int*)_Left);
         *(int*)_Left = *(int*)_Right;
         *(int*)_Right = (int)ptr;
     }
@@ -76,12 +76,12 @@ internal partial class Module1 {
     /// The object pointer goes in word 0 and the reference-count block in word 4. Other code reads
     /// the pair in this order.
     /// </summary>
-    internal static unsafe void AssignSharedAccessibility(ListenerHolderBase* self, AccessibilityListenerAdapter* _Px, _Ref_count_base* _Rx) {
+    internal static unsafe void AssignSharedAccessibility(AccessibilityListenerAdapterRef* self, AccessibilityListenerAdapter* _Px, _Ref_count_base* _Rx) {
         *(int*)self = (int)_Px;
         *(int*)((long)self + 4L) = (int)_Rx;
     }
 
-    internal static unsafe ListenerHolderBase* ForwardSharedPointer(ListenerHolderBase* _Arg) {
+    internal static unsafe AccessibilityListenerAdapterRef* ForwardSharedPointer(AccessibilityListenerAdapterRef* _Arg) {
         return _Arg;
     }
 
@@ -114,7 +114,7 @@ internal partial class Module1 {
     /// Setting the flag to 1 marks it engaged. Every WrapX method for 4-byte values follows this
     /// layout.
     /// </summary>
-    internal static unsafe AccountTypeHolder* WrapAccountType(AccountTypeHolder* self, fenlezo.AccountType* _Right) {
+    internal static unsafe OptionalAccountType* WrapAccountType(OptionalAccountType* self, fenlezo.AccountType* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -128,7 +128,7 @@ internal partial class Module1 {
         return (fenlezo.TokenizationMethod)@managed;
     }
 
-    internal static unsafe TokenizationHolder* WrapTokenizationMethod(TokenizationHolder* self, fenlezo.TokenizationMethod* _Right) {
+    internal static unsafe OptionalTokenizationMethod* WrapTokenizationMethod(OptionalTokenizationMethod* self, fenlezo.TokenizationMethod* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -142,13 +142,13 @@ internal partial class Module1 {
         return (fenlezo.PresentationMethod)@managed;
     }
 
-    internal static unsafe PresentationHolder* WrapPresentationMethod(PresentationHolder* self, fenlezo.PresentationMethod* _Right) {
+    internal static unsafe OptionalPresentationMethod* WrapPresentationMethod(OptionalPresentationMethod* self, fenlezo.PresentationMethod* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
     }
 
-    internal static unsafe fenlezo.Decimal* AssignDecimalValue(DecimalHolder* self, fenlezo.Decimal* source) {
+    internal static unsafe fenlezo.Decimal* AssignDecimalValue(OptionalDecimal* self, fenlezo.Decimal* source) {
         // The decimal occupies the first 24 bytes, and its "has value" flag lives at offset 24.
         // The flag is set only after the copy finishes.
         CopyDecimal2((fenlezo.Decimal*)self, source);
@@ -156,7 +156,7 @@ internal partial class Module1 {
         return (fenlezo.Decimal*)self;
     }
 
-    internal static unsafe NativeString* AssignCoValue(QuHandle* self, NativeString* source) {
+    internal static unsafe NativeString* AssignCoValue(NativeOptionalString* self, NativeString* source) {
         // The string occupies the first 24 bytes, and its "has value" flag lives at offset 24.
         CopyNativeString((NativeString*)self, source);
         *(sbyte*)((long)self + 24L) = 1;
@@ -175,13 +175,13 @@ internal partial class Module1 {
     /// <summary>
     /// A bool holder is one value byte followed by the flag byte at offset 1.
     /// </summary>
-    internal static unsafe BoolHolder* WrapBool(BoolHolder* self, bool* _Right) {
+    internal static unsafe OptionalBool* WrapBool(OptionalBool* self, bool* _Right) {
         *(sbyte*)self = *(sbyte*)_Right;
         *(sbyte*)((long)self + 1L) = 1;
         return self;
     }
 
-    internal static unsafe fenlezo.Decimal* AssignDecimalCopy(DecimalHolder* self, fenlezo.Decimal* source) {
+    internal static unsafe fenlezo.Decimal* AssignDecimalCopy(OptionalDecimal* self, fenlezo.Decimal* source) {
         CopyDecimal2((fenlezo.Decimal*)self, source);
         *(sbyte*)((long)self + 24L) = 1;
         return (fenlezo.Decimal*)self;
@@ -195,7 +195,7 @@ internal partial class Module1 {
         return (fenlezo.InstallmentType)@managed;
     }
 
-    internal static unsafe InstallmentTypeHolder* WrapInstallmentType(InstallmentTypeHolder* self, fenlezo.InstallmentType* _Right) {
+    internal static unsafe OptionalInstallmentType* WrapInstallmentType(OptionalInstallmentType* self, fenlezo.InstallmentType* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -205,7 +205,7 @@ internal partial class Module1 {
         return value;
     }
 
-    internal static unsafe MaHolder* WrapInt(MaHolder* self, int* _Right) {
+    internal static unsafe OptionalInt* WrapInt(OptionalInt* self, int* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -223,7 +223,7 @@ internal partial class Module1 {
         return (fenlezo.CardType)@managed;
     }
 
-    internal static unsafe CardTypeHolder* WrapCardType(CardTypeHolder* self, fenlezo.CardType* _Right) {
+    internal static unsafe OptionalCardType* WrapCardType(OptionalCardType* self, fenlezo.CardType* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -233,7 +233,7 @@ internal partial class Module1 {
     /// A native list is read as two 4-byte words, begin at offset 0 and end at offset 4. Because
     /// pointers fit in an int here, every list converter assumes a 32-bit process.
     /// </summary>
-    internal static unsafe IList<PaymentOperation> ToManagedPaymentOperations(AgqHandle* list) {
+    internal static unsafe IList<PaymentOperation> ToManagedPaymentOperations(PaymentOperationVector* list) {
         fenlezo.PaymentOperation* ptr = (fenlezo.PaymentOperation*)(*(int*)list);
         fenlezo.PaymentOperation* ptr2 = (fenlezo.PaymentOperation*)(*(int*)((long)list + 4L));
         IList<PaymentOperation> list2 = new List<PaymentOperation>();
@@ -255,7 +255,7 @@ internal partial class Module1 {
         return (fenlezo.AuthorizationResult)@managed;
     }
 
-    internal static unsafe AuthorizationResultHolder* WrapAuthorizationResult(AuthorizationResultHolder* self, fenlezo.AuthorizationResult* _Right) {
+    internal static unsafe OptionalAuthorizationResult* WrapAuthorizationResult(OptionalAuthorizationResult* self, fenlezo.AuthorizationResult* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -269,13 +269,13 @@ internal partial class Module1 {
         return (fenlezo.AuthorizationMethod)@managed;
     }
 
-    internal static unsafe AuthorizationMethodHolder* WrapAuthorizationMethod(AuthorizationMethodHolder* self, fenlezo.AuthorizationMethod* _Right) {
+    internal static unsafe OptionalAuthorizationMethod* WrapAuthorizationMethod(OptionalAuthorizationMethod* self, fenlezo.AuthorizationMethod* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
     }
 
-    internal static unsafe IList<DynamicCurrencyConversion> ToManagedCurrencyConversions(AgpHandle* list) {
+    internal static unsafe IList<DynamicCurrencyConversion> ToManagedCurrencyConversions(DynamicCurrencyConversionVector* list) {
         fenlezo.DynamicCurrencyConversion* src = (fenlezo.DynamicCurrencyConversion*)(*(int*)list);
         fenlezo.DynamicCurrencyConversion* ptr = (fenlezo.DynamicCurrencyConversion*)(*(int*)((long)list + 4L));
         IList<DynamicCurrencyConversion> list2 = new List<DynamicCurrencyConversion>();
@@ -291,7 +291,7 @@ internal partial class Module1 {
         return list2;
     }
 
-    internal static unsafe IList<PaymentOperationHistory> ToManagedOperationHistories(AgoHandle* list) {
+    internal static unsafe IList<PaymentOperationHistory> ToManagedOperationHistories(PaymentOperationHistoryVector* list) {
         fenlezo.PaymentOperationHistory* src = (fenlezo.PaymentOperationHistory*)(*(int*)list);
         fenlezo.PaymentOperationHistory* ptr = (fenlezo.PaymentOperationHistory*)(*(int*)((long)list + 4L));
         IList<PaymentOperationHistory> list2 = new List<PaymentOperationHistory>();
@@ -314,7 +314,7 @@ internal partial class Module1 {
         return (fenlezo.OrderType)@managed;
     }
 
-    internal static unsafe OrderTypeHolder* WrapOrderType(OrderTypeHolder* self, fenlezo.OrderType* _Right) {
+    internal static unsafe OptionalOrderType* WrapOrderType(OptionalOrderType* self, fenlezo.OrderType* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -328,7 +328,7 @@ internal partial class Module1 {
         return (fenlezo.PaymentType)@managed;
     }
 
-    internal static unsafe PaymentTypeHolder* WrapPaymentType(PaymentTypeHolder* self, fenlezo.PaymentType* _Right) {
+    internal static unsafe OptionalPaymentType* WrapPaymentType(OptionalPaymentType* self, fenlezo.PaymentType* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -342,7 +342,7 @@ internal partial class Module1 {
         return (fenlezo.StoredValueAction)@managed;
     }
 
-    internal static unsafe StoredValueActionHolder* WrapStoredValueAction(StoredValueActionHolder* self, fenlezo.StoredValueAction* _Right) {
+    internal static unsafe OptionalStoredValueAction* WrapStoredValueAction(OptionalStoredValueAction* self, fenlezo.StoredValueAction* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -356,7 +356,7 @@ internal partial class Module1 {
         return (fenlezo.TransactionType)@managed;
     }
 
-    internal static unsafe TransactionTypeHolder* WrapTransactionType(TransactionTypeHolder* self, fenlezo.TransactionType* _Right) {
+    internal static unsafe OptionalTransactionType* WrapTransactionType(OptionalTransactionType* self, fenlezo.TransactionType* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -370,7 +370,7 @@ internal partial class Module1 {
         return (fenlezo.OfferType)@managed;
     }
 
-    internal static unsafe FlagHolder* WrapOfferType(FlagHolder* self, fenlezo.OfferType* _Right) {
+    internal static unsafe OptionalOfferType* WrapOfferType(OptionalOfferType* self, fenlezo.OfferType* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -392,7 +392,7 @@ internal partial class Module1 {
         return (fenlezo.OriginatorType)@managed;
     }
 
-    internal static unsafe OriginatorTypeHolder* WrapOriginatorType(OriginatorTypeHolder* self, fenlezo.OriginatorType* _Right) {
+    internal static unsafe OptionalOriginatorType* WrapOriginatorType(OptionalOriginatorType* self, fenlezo.OriginatorType* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -414,7 +414,7 @@ internal partial class Module1 {
         return (fenlezo.MerchantPresent)@managed;
     }
 
-    internal static unsafe MerchantPresentHolder* WrapMerchantPresent(MerchantPresentHolder* self, fenlezo.MerchantPresent* _Right) {
+    internal static unsafe OptionalMerchantPresent* WrapMerchantPresent(OptionalMerchantPresent* self, fenlezo.MerchantPresent* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -424,7 +424,7 @@ internal partial class Module1 {
         return (fenlezo.CmvAuthenticationMethod)@managed;
     }
 
-    internal static unsafe CmvAuthenticationMethodHolder* WrapCmvAuthenticationMethod(CmvAuthenticationMethodHolder* self, fenlezo.CmvAuthenticationMethod* _Right) {
+    internal static unsafe OptionalCmvAuthenticationMethod* WrapCmvAuthenticationMethod(OptionalCmvAuthenticationMethod* self, fenlezo.CmvAuthenticationMethod* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -434,19 +434,19 @@ internal partial class Module1 {
         return (fenlezo.FallbackCode)@managed;
     }
 
-    internal static unsafe FallbackCodeHolder* WrapFallbackCode(FallbackCodeHolder* self, fenlezo.FallbackCode* _Right) {
+    internal static unsafe OptionalFallbackCode* WrapFallbackCode(OptionalFallbackCode* self, fenlezo.FallbackCode* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
     }
 
-    internal static unsafe NativeDictionary* AssignSgFromQz(NativeSgValue* self, NativeDictionary* source) {
-        NativeDictionary* result = (NativeDictionary*)self;
+    internal static unsafe StringMap* AssignSgFromQz(OptionalStringMap* self, StringMap* source) {
+        StringMap* result = (StringMap*)self;
         // The dictionary occupies 32 bytes, and its flag is at offset 32. The result local is not
         // used further.
-        CopyDictionary((FloatHandle*)self, (FloatHandle*)source);
+        CopyDictionary((StringMapHash*)self, (StringMapHash*)source);
         *(sbyte*)((long)self + 32L) = 1;
-        return (NativeDictionary*)self;
+        return (StringMap*)self;
     }
 
     internal static InstrumentType ToManagedInstrumentType(fenlezo.InstrumentType @managed) {
@@ -461,7 +461,7 @@ internal partial class Module1 {
         return (fenlezo.InstrumentType)@managed;
     }
 
-    internal static unsafe InstrumentTypeHolder* WrapInstrumentType(InstrumentTypeHolder* self, fenlezo.InstrumentType* _Right) {
+    internal static unsafe OptionalInstrumentType* WrapInstrumentType(OptionalInstrumentType* self, fenlezo.InstrumentType* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -471,15 +471,15 @@ internal partial class Module1 {
         return (fenlezo.CardEncryptionType)@managed;
     }
 
-    internal static unsafe CardEncryptionTypeHolder* WrapCardEncryptionType(CardEncryptionTypeHolder* self, fenlezo.CardEncryptionType* _Right) {
+    internal static unsafe OptionalCardEncryptionType* WrapCardEncryptionType(OptionalCardEncryptionType* self, fenlezo.CardEncryptionType* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
     }
 
-    internal static unsafe IList<ReconciliationTotal> ToManagedReconciliationTotals(NativeAgnHandle* list) {
-        BoolFlag* ptr = (BoolFlag*)(*(int*)list);
-        BoolFlag* ptr2 = (BoolFlag*)(*(int*)((long)list + 4L));
+    internal static unsafe IList<ReconciliationTotal> ToManagedReconciliationTotals(ReconciliationTotalRefVector* list) {
+        ReconciliationTotalRef* ptr = (ReconciliationTotalRef*)(*(int*)list);
+        ReconciliationTotalRef* ptr2 = (ReconciliationTotalRef*)(*(int*)((long)list + 4L));
         IList<ReconciliationTotal> list2 = new List<ReconciliationTotal>();
         while (ptr != ptr2) {
             // An entry whose first word is zero becomes null and is still added. This keeps
@@ -487,13 +487,13 @@ internal partial class Module1 {
             ReconciliationTotal obj = ((*(int*)ptr != 0) ? new ReconciliationTotal(ptr) : null);
             list2.Add(obj);
             // Each reconciliation entry occupies 8 bytes.
-            ptr = (BoolFlag*)((long)ptr + 8L);
+            ptr = (ReconciliationTotalRef*)((long)ptr + 8L);
         }
 
         return list2;
     }
 
-    internal static unsafe Reconciliation ToManagedReconciliation(NativeBufferOj* native) {
+    internal static unsafe Reconciliation ToManagedReconciliation(ReconciliationRef* native) {
         // A zero first word means there is no native reconciliation, and null is returned instead
         // of a wrapper.
         return (*(int*)native != 0) ? new Reconciliation(native) : ((Reconciliation)null);
@@ -507,7 +507,7 @@ internal partial class Module1 {
     /// The 64-bit value is copied as two 32-bit halves in place, and the flag at offset 8 marks the
     /// holder as set.
     /// </summary>
-    internal static unsafe LongHolder* WrapLong(LongHolder* self, long* _Right) {
+    internal static unsafe OptionalLong* WrapLong(OptionalLong* self, long* _Right) {
         *(int*)self = (int)(*(uint*)_Right);
         *(int*)((long)self + 4L) = (int)(*(uint*)((long)_Right + 4L));
         *(sbyte*)((long)self + 8L) = 1;
@@ -522,7 +522,7 @@ internal partial class Module1 {
         return (fenlezo.InputSubcommand)@managed;
     }
 
-    internal static unsafe InputSubcommandHolder* WrapInputSubcommand(InputSubcommandHolder* self, fenlezo.InputSubcommand* _Right) {
+    internal static unsafe OptionalInputSubcommand* WrapInputSubcommand(OptionalInputSubcommand* self, fenlezo.InputSubcommand* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -532,7 +532,7 @@ internal partial class Module1 {
         return (InputType)@managed;
     }
 
-    internal static unsafe InputTypeHolder* WrapInputType(InputTypeHolder* self, fenlezo.InputType* _Right) {
+    internal static unsafe OptionalInputType* WrapInputType(OptionalInputType* self, fenlezo.InputType* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -542,42 +542,42 @@ internal partial class Module1 {
         return (Roles)@managed;
     }
 
-    internal static unsafe DynamicBuffer* AssignXuFromUe(NativeUeValue* self, DynamicBuffer* source) {
+    internal static unsafe PresentationMethodVector* AssignXuFromUe(OptionalPresentationMethodVector* self, PresentationMethodVector* source) {
         // This moves the buffer rather than copying it, so source gives up its contents. The flag
         // follows the 12-byte buffer.
-        MoveXuFrom((DynamicBuffer*)self, source);
+        MoveXuFrom((PresentationMethodVector*)self, source);
         *(sbyte*)((long)self + 12L) = 1;
-        return (DynamicBuffer*)self;
+        return (PresentationMethodVector*)self;
     }
 
-    internal static unsafe CoVectorBase* AssignWmFromUd(NativeUdValue* self, CoVectorBase* source) {
+    internal static unsafe StringVector* AssignWmFromUd(OptionalStringVector* self, StringVector* source) {
         // This moves the vector, so source gives up its contents. The flag is at offset 12.
-        MoveXuFrom((DynamicBuffer*)self, (DynamicBuffer*)source);
+        MoveXuFrom((PresentationMethodVector*)self, (PresentationMethodVector*)source);
         *(sbyte*)((long)self + 12L) = 1;
-        return (CoVectorBase*)self;
+        return (StringVector*)self;
     }
 
-    internal static unsafe DynamicBuffer* AssignXuFromUeCopy(NativeUeValue* self, DynamicBuffer* source) {
+    internal static unsafe PresentationMethodVector* AssignXuFromUeCopy(OptionalPresentationMethodVector* self, PresentationMethodVector* source) {
         // This variant copies, so source keeps its contents. The flag is at offset 12.
-        CopyDynamicBuffer((DynamicBuffer*)self, source);
+        CopyDynamicBuffer((PresentationMethodVector*)self, source);
         *(sbyte*)((long)self + 12L) = 1;
-        return (DynamicBuffer*)self;
+        return (PresentationMethodVector*)self;
     }
 
-    internal static unsafe CoVectorBase* AssignWmFromUdCopy(NativeUdValue* self, CoVectorBase* source) {
+    internal static unsafe StringVector* AssignWmFromUdCopy(OptionalStringVector* self, StringVector* source) {
         // This variant copies, so source keeps its contents. The flag is at offset 12.
-        CopyCoVector((CoVectorBase*)self, source);
+        CopyCoVector((StringVector*)self, source);
         *(sbyte*)((long)self + 12L) = 1;
-        return (CoVectorBase*)self;
+        return (StringVector*)self;
     }
 
-    internal static unsafe ReceiptTypeHolder* WrapReceiptType(ReceiptTypeHolder* self, fenlezo.ReceiptType* _Right) {
+    internal static unsafe OptionalReceiptType* WrapReceiptType(OptionalReceiptType* self, fenlezo.ReceiptType* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
     }
 
-    internal static unsafe DeliveryMethodHolder* WrapDeliveryMethod(DeliveryMethodHolder* self, fenlezo.DeliveryMethod* _Right) {
+    internal static unsafe OptionalDeliveryMethod* WrapDeliveryMethod(OptionalDeliveryMethod* self, fenlezo.DeliveryMethod* _Right) {
         *(int*)self = *(int*)_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
@@ -591,7 +591,7 @@ internal partial class Module1 {
     /// A vector is three words: begin, end and capacity end. Zeroing all three gives a valid empty
     /// vector. The allocator argument is not stored.
     /// </summary>
-    internal static unsafe MerchantVector* ClearVectorPointers(MerchantVector* self, _One_then_variadic_args_t tag, MerchantAllocator* _Val1) {
+    internal static unsafe MerchantVectorPair* ClearVectorPointers(MerchantVectorPair* self, _One_then_variadic_args_t tag, MerchantAllocator* _Val1) {
         *(int*)self = 0;
         *(int*)((long)self + 4L) = 0;
         *(int*)((long)self + 8L) = 0;
@@ -612,7 +612,7 @@ internal partial class Module1 {
     /// <summary>
     /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
     /// </summary>
-    internal static unsafe AcquirerVector* ClearVectorPointersAlt(AcquirerVector* self, _One_then_variadic_args_t tag, AcquirerAllocator* _Val1) {
+    internal static unsafe AcquirerVectorPair* ClearVectorPointersAlt(AcquirerVectorPair* self, _One_then_variadic_args_t tag, AcquirerAllocator* _Val1) {
         *(int*)self = 0;
         *(int*)((long)self + 4L) = 0;
         *(int*)((long)self + 8L) = 0;
@@ -625,58 +625,58 @@ internal partial class Module1 {
         return (*(int*)_Last - *(int*)_First) / 116;
     }
 
-    internal static unsafe AhpHandle* PassThroughAllocatorA(AhpHandle* self, PaymentNodeAllocator* allocator) {
+    internal static unsafe StringPairAllocator* PassThroughAllocatorA(StringPairAllocator* self, StringPairListNodeAllocator* allocator) {
         return self;
     }
 
-    internal static unsafe XqAllocator* PassThroughAllocatorB(XqAllocator* self, PaymentNodeAllocator* allocator) {
+    internal static unsafe StringPairListUncheckedIteratorAllocator* PassThroughAllocatorB(StringPairListUncheckedIteratorAllocator* self, StringPairListNodeAllocator* allocator) {
         return self;
     }
 
-    internal static unsafe NativeDnValue* ForwardDnPointer(NativeDnValue* _Arg) {
+    internal static unsafe ByteAllocator* ForwardDnPointer(ByteAllocator* _Arg) {
         return _Arg;
     }
 
     /// <summary>
     /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
     /// </summary>
-    internal static unsafe DnVector* InitDnVector(DnVector* self, _One_then_variadic_args_t tag, NativeDnValue* _Val1) {
+    internal static unsafe ByteVectorPair* InitDnVector(ByteVectorPair* self, _One_then_variadic_args_t tag, ByteAllocator* _Val1) {
         *(int*)self = 0;
         *(int*)((long)self + 4L) = 0;
         *(int*)((long)self + 8L) = 0;
         return self;
     }
 
-    internal static unsafe NativeDnValue* ForwardDnPointerAlt(NativeDnValue* _Arg) {
+    internal static unsafe ByteAllocator* ForwardDnPointerAlt(ByteAllocator* _Arg) {
         return _Arg;
     }
 
     /// <summary>
     /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
     /// </summary>
-    internal static unsafe DnVector* InitDnVectorAlt(DnVector* self, _One_then_variadic_args_t tag, NativeDnValue* _Val1) {
+    internal static unsafe ByteVectorPair* InitDnVectorAlt(ByteVectorPair* self, _One_then_variadic_args_t tag, ByteAllocator* _Val1) {
         *(int*)self = 0;
         *(int*)((long)self + 4L) = 0;
         *(int*)((long)self + 8L) = 0;
         return self;
     }
 
-    internal static unsafe void NoOpCopyDeliveryMethod(fenlezo.DeliveryMethod* first, fenlezo.DeliveryMethod* last, DeliveryAllocator* allocator, AllocatorTag tag) {
+    internal static unsafe void NoOpCopyDeliveryMethod(fenlezo.DeliveryMethod* first, fenlezo.DeliveryMethod* last, DeliveryMethodAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe void NoOpCopyRoles(fenlezo.Roles* first, fenlezo.Roles* last, RolesAllocator* allocator, AllocatorTag tag) {
+    internal static unsafe void NoOpCopyRoles(fenlezo.Roles* first, fenlezo.Roles* last, RolesAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe void NoOpCopyInt(int* first, int* last, IntAllocator* allocator, AllocatorTag tag) {
+    internal static unsafe void NoOpCopyInt(int* first, int* last, IntAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe void DestroyOtRange(IntPair* _First, IntPair* _Last, OtAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyOtRange(MenuEntryRef* _First, MenuEntryRef* _Last, MenuEntryRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Each element in this range is 8 bytes, and its owned pointer sits in the second
             // 4-byte word. The cursor therefore starts at _First + 4 and steps by 8, and it stops
             // when cursor - 4 reaches _Last. _Last must lie a whole number of 8-byte steps past
             // _First, or the loop never meets it.
-            for (IntPair* ptr = (IntPair*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (IntPair*)((long)ptr + 8L)) {
+            for (MenuEntryRef* ptr = (MenuEntryRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (MenuEntryRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 // A zero second word means this element owns nothing, so only non-null pointers
                 // are freed. An empty range (_First == _Last) is rejected by the check above
@@ -688,11 +688,11 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void DestroyOjRange(NativeBufferOj* _First, NativeBufferOj* _Last, OjAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyOjRange(ReconciliationRef* _First, ReconciliationRef* _Last, ReconciliationRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
             // each element and skips null ones.
-            for (NativeBufferOj* ptr = (NativeBufferOj*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (NativeBufferOj*)((long)ptr + 8L)) {
+            for (ReconciliationRef* ptr = (ReconciliationRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (ReconciliationRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
                     bpa((uint)ptr2);
@@ -701,11 +701,11 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void DestroyNzRange(BufferHandle* _First, BufferHandle* _Last, NzAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyNzRange(LoyaltyIdentifierRef* _First, LoyaltyIdentifierRef* _Last, LoyaltyIdentifierRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
             // each element and skips null ones.
-            for (BufferHandle* ptr = (BufferHandle*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (BufferHandle*)((long)ptr + 8L)) {
+            for (LoyaltyIdentifierRef* ptr = (LoyaltyIdentifierRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (LoyaltyIdentifierRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
                     bpa((uint)ptr2);
@@ -714,11 +714,11 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void DestroyOaRange(NativeBufferOa* _First, NativeBufferOa* _Last, OaAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyOaRange(LoyaltyAdjustmentRef* _First, LoyaltyAdjustmentRef* _Last, LoyaltyAdjustmentRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
             // each element and skips null ones.
-            for (NativeBufferOa* ptr = (NativeBufferOa*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (NativeBufferOa*)((long)ptr + 8L)) {
+            for (LoyaltyAdjustmentRef* ptr = (LoyaltyAdjustmentRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (LoyaltyAdjustmentRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
                     bpa((uint)ptr2);
@@ -727,7 +727,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void DestroyNiRange(ItemPointer* _First, ItemPointer* _Last, ItemPointerAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyNiRange(ItemPointer* _First, ItemPointer* _Last, BasketItemRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
             // each element and skips null ones.
@@ -740,7 +740,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void DestroyMtRange(MtHandle* _First, MtHandle* _Last, MtAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyMtRange(MtHandle* _First, MtHandle* _Last, ModifierRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
             // each element and skips null ones.
@@ -753,7 +753,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void DestroyMsRange(MsElement* _First, MsElement* _Last, MsAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyMsRange(MsElement* _First, MsElement* _Last, DonationRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
             // each element and skips null ones.
@@ -766,7 +766,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void DestroyMvRange(MvElement* _First, MvElement* _Last, MvAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyMvRange(MvElement* _First, MvElement* _Last, OfferRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
             // each element and skips null ones.
@@ -779,7 +779,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void DestroyMuRange(EntryPair* _First, EntryPair* _Last, EntryAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyMuRange(EntryPair* _First, EntryPair* _Last, MerchandiseRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
             // each element and skips null ones.
@@ -792,10 +792,10 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void NoOpCopyKeyedEntryPromptOption(fenlezo.KeyedEntryPromptOption* first, fenlezo.KeyedEntryPromptOption* last, KeyedPromptAllocator* allocator, AllocatorTag tag) {
+    internal static unsafe void NoOpCopyKeyedEntryPromptOption(fenlezo.KeyedEntryPromptOption* first, fenlezo.KeyedEntryPromptOption* last, KeyedEntryPromptOptionAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe void DestroyMlRange(BufferItemValue* _First, BufferItemValue* _Last, DelegateAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyMlRange(BufferItemValue* _First, BufferItemValue* _Last, PaymentRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
             // each element and skips null ones.
@@ -808,41 +808,41 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void NoOpCopyAed(AedElement* first, AedElement* last, AedAllocator* allocator, AllocatorTag tag) {
+    internal static unsafe void NoOpCopyAed(KeyedRefListUncheckedIterator* first, KeyedRefListUncheckedIterator* last, KeyedRefListUncheckedIteratorAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe AefNode** PassThroughPointerSlot(AefNode** _Val) {
+    internal static unsafe KeyedRefListNode** PassThroughPointerSlot(KeyedRefListNode** _Val) {
         return _Val;
     }
 
-    internal static unsafe void NoOpSetPointer(AefNodeSet* owner, AefNode** _Ptr) {
+    internal static unsafe void NoOpSetPointer(KeyedRefListNodeAllocator* owner, KeyedRefListNode** _Ptr) {
     }
 
-    internal static unsafe void NoOpCopyQg(NodeIteratorRef* first, NodeIteratorRef* last, XqAllocator* allocator, AllocatorTag tag) {
+    internal static unsafe void NoOpCopyQg(StringPairListUncheckedIterator* first, StringPairListUncheckedIterator* last, StringPairListUncheckedIteratorAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe XqAllocator* ForwardAehPointer(XqAllocator* _Arg) {
+    internal static unsafe StringPairListUncheckedIteratorAllocator* ForwardAehPointer(StringPairListUncheckedIteratorAllocator* _Arg) {
         return _Arg;
     }
 
     /// <summary>
     /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
     /// </summary>
-    internal static unsafe AgcVector* InitAgcVector(AgcVector* self, _One_then_variadic_args_t tag, XqAllocator* _Val1) {
+    internal static unsafe StringPairListUncheckedIteratorVectorPair* InitAgcVector(StringPairListUncheckedIteratorVectorPair* self, _One_then_variadic_args_t tag, StringPairListUncheckedIteratorAllocator* _Val1) {
         *(int*)self = 0;
         *(int*)((long)self + 4L) = 0;
         *(int*)((long)self + 8L) = 0;
         return self;
     }
 
-    internal static unsafe AejNode** PassThroughPointerSlotAlt(AejNode** _Val) {
+    internal static unsafe StringPairListNode** PassThroughPointerSlotAlt(StringPairListNode** _Val) {
         return _Val;
     }
 
-    internal static unsafe void NoOpSetPointerAlt(PaymentNodeAllocator* owner, AejNode** _Ptr) {
+    internal static unsafe void NoOpSetPointerAlt(StringPairListNodeAllocator* owner, StringPairListNode** _Ptr) {
     }
 
-    internal static unsafe PaymentNodeAllocator* ForwardAbfPointer(PaymentNodeAllocator* _Arg) {
+    internal static unsafe StringPairListNodeAllocator* ForwardAbfPointer(StringPairListNodeAllocator* _Arg) {
         return _Arg;
     }
 
@@ -850,31 +850,31 @@ internal partial class Module1 {
     /// Both words are cleared before the head node is allocated. If allocation throws, the holder
     /// is left empty rather than holding stale words.
     /// </summary>
-    internal static unsafe AejHolder* InitWithHashResult(AejHolder* self, PaymentNodeAllocator* _Al) {
+    internal static unsafe StringPairListAlloc* InitWithHashResult(StringPairListAlloc* self, StringPairListNodeAllocator* _Al) {
         *(int*)self = 0;
         *(int*)((long)self + 4L) = 0;
         *(int*)self = (int)AllocateHeadNode(self, null, null);
         return self;
     }
 
-    internal static unsafe void NoOpCopyQe(QeNode* first, QeNode* last, AelAllocator* allocator, AllocatorTag tag) {
+    internal static unsafe void NoOpCopyQe(StringPairListUncheckedIterator* first, StringPairListUncheckedIterator* last, StringPairListUncheckedIteratorAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe AemNode** PassThroughAemSlot(AemNode** _Val) {
+    internal static unsafe StringPairListNode** PassThroughAemSlot(StringPairListNode** _Val) {
         return _Val;
     }
 
-    internal static unsafe void NoOpSetAemPointer(AgiNodeSet* owner, AemNode** _Ptr) {
+    internal static unsafe void NoOpSetAemPointer(StringPairListNodeAllocator* owner, StringPairListNode** _Ptr) {
     }
 
-    internal static unsafe void NoOpCopyPresentationMethod(fenlezo.PresentationMethod* first, fenlezo.PresentationMethod* last, PresentationAllocator* allocator, AllocatorTag tag) {
+    internal static unsafe void NoOpCopyPresentationMethod(fenlezo.PresentationMethod* first, fenlezo.PresentationMethod* last, PresentationMethodAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe void DestroyLhRange(LhElement* _First, LhElement* _Last, LhAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyLhRange(AmountAdjustmentRef* _First, AmountAdjustmentRef* _Last, AmountAdjustmentRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
             // each element and skips null ones.
-            for (LhElement* ptr = (LhElement*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (LhElement*)((long)ptr + 8L)) {
+            for (AmountAdjustmentRef* ptr = (AmountAdjustmentRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (AmountAdjustmentRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
                     bpa((uint)ptr2);
@@ -883,26 +883,26 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void NoOpCopyBytes(byte* first, byte* last, NativeDnValue* allocator, AllocatorTag tag) {
+    internal static unsafe void NoOpCopyBytes(byte* first, byte* last, ByteAllocator* allocator, TrueType tag) {
     }
 
     internal static unsafe uint* ForwardUintPointer(uint* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe NodeIteratorRef* ForwardQgPointer(NodeIteratorRef* _Ptr) {
+    internal static unsafe StringPairListUncheckedIterator* ForwardQgPointer(StringPairListUncheckedIterator* _Ptr) {
         return _Ptr;
     }
 
-    internal static unsafe NodeIteratorRef* ForwardQgPointerAlt(NodeIteratorRef* _Src, int ignored) {
+    internal static unsafe StringPairListUncheckedIterator* ForwardQgPointerAlt(StringPairListUncheckedIterator* _Src, int ignored) {
         return _Src;
     }
 
-    internal static unsafe _Unused_parameter* ForwardUnusedParameter(_Unused_parameter* self, AllocatorTag* tag) {
+    internal static unsafe _Unused_parameter* ForwardUnusedParameter(_Unused_parameter* self, TrueType* tag) {
         return self;
     }
 
-    internal static unsafe void AssignIteratorPointer(NodeIteratorRef** _It, NodeIteratorRef* _UIt) {
+    internal static unsafe void AssignIteratorPointer(StringPairListUncheckedIterator** _It, StringPairListUncheckedIterator* _UIt) {
         *(int*)_It = (int)_UIt;
     }
 
@@ -921,18 +921,18 @@ internal partial class Module1 {
     /// <summary>
     /// Delivery methods are 4-byte values, so assignment is a single word copy.
     /// </summary>
-    internal static unsafe void AssignDeliveryMethod(DeliveryAllocator* allocator, fenlezo.DeliveryMethod* _Ptr, fenlezo.DeliveryMethod* value) {
+    internal static unsafe void AssignDeliveryMethod(DeliveryMethodAllocator* allocator, fenlezo.DeliveryMethod* _Ptr, fenlezo.DeliveryMethod* value) {
         *(int*)_Ptr = *(int*)value;
     }
 
-    internal static unsafe DeliveryAllocator* ForwardAcqPointer(DeliveryAllocator* _Arg) {
+    internal static unsafe DeliveryMethodAllocator* ForwardAcqPointer(DeliveryMethodAllocator* _Arg) {
         return _Arg;
     }
 
     /// <summary>
     /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
     /// </summary>
-    internal static unsafe AcpHandle* InitAcpVector(AcpHandle* self, DeliveryAllocator* _Al) {
+    internal static unsafe DeliveryMethodVectorAlloc* InitAcpVector(DeliveryMethodVectorAlloc* self, DeliveryMethodAllocator* _Al) {
         *(int*)self = 0;
         *(int*)((long)self + 4L) = 0;
         *(int*)((long)self + 8L) = 0;

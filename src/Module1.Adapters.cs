@@ -10,8 +10,8 @@ internal partial class Module1
     internal static unsafe void DestroyCommerceListenerAdapter(FenleZo.CommerceListener2Adapter* adapter)
     {
         byte* a = (byte*)adapter;
-        FreeEventHandle7((EventHandle7*)(a + 160));
-        FreeEventHandle8((EventHandle8*)(a + 152));
+        FreeEventHandle7((UserInputDelegateHolder*)(a + 160));
+        FreeEventHandle8((TransactionQueryDelegateHolder*)(a + 152));
         FreeTransactionEventHandle((TransactionAdapter*)(a + 144));
         FreeStoredValueCardEventHandle((StoredValueCardAdapter*)(a + 136));
         FreeStatusEventHandle((StatusAdapter*)(a + 128));
@@ -41,8 +41,8 @@ internal partial class Module1
         byte* a = (byte*)adapter;
         FreeEventHandle1((CurrentStatusAdapter*)(a + 40));
         FreeEventHandle2((ConnectionIdAdapter*)(a + 32));
-        FreeEventHandle3((EventHandle3*)(a + 24));
-        FreeEventHandle4((EventHandle4*)(a + 16));
+        FreeEventHandle3((WriteDelegateHolder*)(a + 24));
+        FreeEventHandle4((FinishedDelegateHolder*)(a + 16));
         FreeEventHandle5((ConnectionCallbackAdapter*)(a + 8));
         FreeEventHandle6((ConnectionInterfaceSlot*)(a + 4));
     }
@@ -75,7 +75,7 @@ internal partial class Module1
     internal static unsafe void ReleaseAccessibilityListenerAdapter(void* block)
     {
         FreeGCHandleAbo((GCHandleHolder*)((byte*)block + 20));
-        FreeGCHandleAgj((GCHandleWrapper*)((byte*)block + 16));
+        FreeGCHandleAgj((AccessibilityListenerConverterHolder*)((byte*)block + 16));
     }
 
     /// <summary>

@@ -28,11 +28,11 @@ internal partial class Module1
     /// Moves a vector of 4-byte elements into a new block of exactly _Newcapacity slots and frees
     /// the old block; the size is kept.
     /// </summary>
-    internal static unsafe void ReallocateVector(std.NativeXqHandle* a, uint _Newcapacity)
+    internal static unsafe void ReallocateVector(std.StringPairListUncheckedIteratorVector* a, uint _Newcapacity)
     {
         byte* first = *(byte**)a;
         uint used = (uint)(*(byte**)((byte*)a + 4) - first);
-        byte* block = (byte*)AllocateNativeBuffer((std.XqAllocator*)a, _Newcapacity);
+        byte* block = (byte*)AllocateNativeBuffer((std.StringPairListUncheckedIteratorAllocator*)a, _Newcapacity);
         memmove(block, first, used);
         if (first != null)
         {
@@ -47,16 +47,16 @@ internal partial class Module1
     /// Buys a 56-byte list node and sets its links (next +0, prev +4); with a null _Next the node
     /// links to itself, which makes it the head (end) node of an empty list.
     /// </summary>
-    internal static unsafe std.AejNode* AllocateHeadNode(std.AejHolder* list, std.AejNode* _Next, std.AejNode* _Prev)
+    internal static unsafe std.StringPairListNode* AllocateHeadNode(std.StringPairListAlloc* list, std.StringPairListNode* _Next, std.StringPairListNode* _Prev)
     {
-        std.AejNode* node = (std.AejNode*)@new(56u);
+        std.StringPairListNode* node = (std.StringPairListNode*)@new(56u);
         if (_Next == null)
         {
             _Next = node;
             _Prev = node;
         }
-        *(std.AejNode**)node = _Next;
-        *(std.AejNode**)((byte*)node + 4) = _Prev;
+        *(std.StringPairListNode**)node = _Next;
+        *(std.StringPairListNode**)((byte*)node + 4) = _Prev;
         return node;
     }
 
@@ -65,9 +65,9 @@ internal partial class Module1
     /// slots that all hold the list head, the mask at +24 becomes _Buckets - 1 and the bucket count
     /// at +28 becomes _Buckets. The element list at +4 is left alone.
     /// </summary>
-    internal static unsafe void cwl(std.FloatHandle* a, uint _Buckets)
+    internal static unsafe void cwl(std.StringMapHash* a, uint _Buckets)
     {
-        std.NativeXqHandle* vec = (std.NativeXqHandle*)((byte*)a + 12);
+        std.StringPairListUncheckedIteratorVector* vec = (std.StringPairListUncheckedIteratorVector*)((byte*)a + 12);
         uint slots = _Buckets * 2u;
         ReserveVectorCapacity(vec, slots);
         int head = *(int*)((byte*)a + 4);
@@ -87,7 +87,7 @@ internal partial class Module1
     /// front of its bucket's first node (the list end for an empty bucket) and becomes that
     /// bucket's low entry. Nodes are next +0, prev +4, key string +8.
     /// </summary>
-    internal static unsafe void ftt(std.FloatHandle* a)
+    internal static unsafe void ftt(std.StringMapHash* a)
     {
         byte* head = *(byte**)((byte*)a + 4);
         if (*(byte**)head == head)
@@ -127,7 +127,7 @@ internal partial class Module1
     /// <summary>
     /// Copy-constructs 24-byte strings into raw memory at _Dest and returns the end of the copies.
     /// </summary>
-    internal static unsafe std.NativeString* UninitializedCopyStrings(std.NativeString* _First, std.NativeString* _Last, std.NativeString* _Dest, std.CoAllocator* _Al)
+    internal static unsafe std.NativeString* UninitializedCopyStrings(std.NativeString* _First, std.NativeString* _Last, std.NativeString* _Dest, std.StringAllocator* _Al)
     {
         for (; _First != _Last; _First = (std.NativeString*)((byte*)_First + 24), _Dest = (std.NativeString*)((byte*)_Dest + 24))
         {
@@ -139,7 +139,7 @@ internal partial class Module1
     /// <summary>
     /// Copy-constructs 192-byte conversion records into raw memory and returns the end of the copies.
     /// </summary>
-    internal static unsafe fenlezo.DynamicCurrencyConversion* gay(fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest, std.AkgHandle* _Al)
+    internal static unsafe fenlezo.DynamicCurrencyConversion* gay(fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest, std.DynamicCurrencyConversionAllocator* _Al)
     {
         for (; _First != _Last; _First = (fenlezo.DynamicCurrencyConversion*)((byte*)_First + 192), _Dest = (fenlezo.DynamicCurrencyConversion*)((byte*)_Dest + 192))
         {
@@ -152,9 +152,9 @@ internal partial class Module1
     /// Copy-constructs 8-byte shared pointers into raw memory: both words are copied and a non-null
     /// control block gains one use at +4. Returns the end of the copies.
     /// </summary>
-    internal static unsafe std.LhElement* gas(std.LhElement* _First, std.LhElement* _Last, std.LhElement* _Dest, std.LhAllocator* _Al)
+    internal static unsafe std.AmountAdjustmentRef* gas(std.AmountAdjustmentRef* _First, std.AmountAdjustmentRef* _Last, std.AmountAdjustmentRef* _Dest, std.AmountAdjustmentRefAllocator* _Al)
     {
-        for (; _First != _Last; _First = (std.LhElement*)((byte*)_First + 8), _Dest = (std.LhElement*)((byte*)_Dest + 8))
+        for (; _First != _Last; _First = (std.AmountAdjustmentRef*)((byte*)_First + 8), _Dest = (std.AmountAdjustmentRef*)((byte*)_Dest + 8))
         {
             int* target = (int*)_Dest;
             target[0] = *(int*)_First;
@@ -175,7 +175,7 @@ internal partial class Module1
         target[24] = 0;
         if (source[24] != 0)
         {
-            AssignCoValue((std.QuHandle*)target, (std.NativeString*)source);
+            AssignCoValue((std.NativeOptionalString*)target, (std.NativeString*)source);
         }
     }
 
@@ -215,11 +215,11 @@ internal partial class Module1
             }
             *(int*)(target + 148) = *(int*)(source + 148);
             target[176] = 0;
-            CopyOptionalDecimal((std.DecimalHolder*)(target + 152), (std.DecimalHolder*)(source + 152));
+            CopyOptionalDecimal((std.OptionalDecimal*)(target + 152), (std.OptionalDecimal*)(source + 152));
             *(long*)(target + 184) = *(long*)(source + 184);
             *(long*)(target + 192) = *(long*)(source + 192);
             target[224] = 0;
-            CopyOptionalDecimal((std.DecimalHolder*)(target + 200), (std.DecimalHolder*)(source + 200));
+            CopyOptionalDecimal((std.OptionalDecimal*)(target + 200), (std.OptionalDecimal*)(source + 200));
             *(int*)(target + 232) = *(int*)(source + 232);
             CopyConstructOptionalString(target + 236, source + 236);
             *(long*)(target + 264) = *(long*)(source + 264);
@@ -230,7 +230,7 @@ internal partial class Module1
             {
                 *((int*)acquirers + 1) = (int)UninitializedCopyAcquirers(acquirers, *(fenlezo.Acquirer**)sourceAcquirers, *((fenlezo.Acquirer**)sourceAcquirers + 1), *(fenlezo.Acquirer**)acquirers);
             }
-            CopyDictionary((std.FloatHandle*)(target + 288), (std.FloatHandle*)(source + 288));
+            CopyDictionary((std.StringMapHash*)(target + 288), (std.StringMapHash*)(source + 288));
         }
         return _Dest;
     }

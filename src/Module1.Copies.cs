@@ -94,7 +94,7 @@ internal partial class Module1
     /// optional&lt;string&gt; copy assignment (has-value byte at +24): assigns, constructs or
     /// resets the left string to match the right one.
     /// </summary>
-    internal static unsafe void byt(std.qt* a, std.qt* _Right)
+    internal static unsafe void byt(std.NativeOptionalString* a, std.NativeOptionalString* _Right)
     {
         if (*((byte*)_Right + 24) != 0)
         {
@@ -128,7 +128,7 @@ internal partial class Module1
     /// <summary>
     /// The key and value strings of a map node (pair&lt;const string, string&gt;, 48 bytes).
     /// </summary>
-    internal static unsafe void ConstructProxyNodeRef(std.ProxyNodeRef* target, std.ProxyNodeRef* source)
+    internal static unsafe void ConstructProxyNodeRef(std.StringPair* target, std.StringPair* source)
     {
         CopyNativeString((std.NativeString*)target, (std.NativeString*)source);
         CopyNativeString((std.NativeString*)((byte*)target + 24), (std.NativeString*)((byte*)source + 24));
@@ -138,13 +138,13 @@ internal partial class Module1
     /// vector&lt;PresentationMethod&gt; copy constructor: room for the source's count, then the
     /// 4-byte values copied over.
     /// </summary>
-    internal static unsafe void CopyDynamicBuffer(std.DynamicBuffer* a, std.DynamicBuffer* _Right)
+    internal static unsafe void CopyDynamicBuffer(std.PresentationMethodVector* a, std.PresentationMethodVector* _Right)
     {
         var first = (fenlezo.PresentationMethod*)*(int*)_Right;
         var last = (fenlezo.PresentationMethod*)*(int*)((byte*)_Right + 4);
         if (ReserveDynamicBuffer(a, (uint)((byte*)last - (byte*)first) >> 2))
         {
-            *(int*)((byte*)a + 4) = (int)CopyRange(first, last, (fenlezo.PresentationMethod*)*(int*)a, (std.PresentationAllocator*)a, default, default);
+            *(int*)((byte*)a + 4) = (int)CopyRange(first, last, (fenlezo.PresentationMethod*)*(int*)a, (std.PresentationMethodAllocator*)a, default, default);
         }
     }
 
@@ -152,7 +152,7 @@ internal partial class Module1
     /// vector&lt;string&gt; copy constructor: room for the source's count, then each 24-byte string
     /// copy-constructed.
     /// </summary>
-    internal static unsafe void CopyCoVector(std.CoVectorBase* a, std.CoVectorBase* _Right)
+    internal static unsafe void CopyCoVector(std.StringVector* a, std.StringVector* _Right)
     {
         var first = (std.NativeString*)*(int*)_Right;
         var last = (std.NativeString*)*(int*)((byte*)_Right + 4);
@@ -167,18 +167,18 @@ internal partial class Module1
     /// bucket count, the nodes copied in list order, each bucket's low and high entries pointing at
     /// its first and last node.
     /// </summary>
-    internal static unsafe void CopyDictionary(std.FloatHandle* a, std.FloatHandle* _Right)
+    internal static unsafe void CopyDictionary(std.StringMapHash* a, std.StringMapHash* _Right)
     {
         *(float*)a = *(float*)_Right;
-        InitXrFromHash((std.XrHandle*)((byte*)a + 4), null);
-        InitEmptyXq((std.NativeXqHandle*)((byte*)a + 12), null);
+        InitXrFromHash((std.StringPairList*)((byte*)a + 4), null);
+        InitEmptyXq((std.StringPairListUncheckedIteratorVector*)((byte*)a + 12), null);
         cwl(a, *(uint*)((byte*)_Right + 28));
         byte* head = (byte*)*(int*)((byte*)a + 4);
         byte* sourceHead = (byte*)*(int*)((byte*)_Right + 4);
         for (byte* from = (byte*)*(int*)sourceHead; from != sourceHead; from = (byte*)*(int*)from)
         {
-            byte* node = (byte*)AllocateHeadNode((std.AejHolder*)((byte*)a + 4), (std.AejNode*)head, (std.AejNode*)*(int*)(head + 4));
-            ConstructProxyNodeRef((std.ProxyNodeRef*)(node + 8), (std.ProxyNodeRef*)(from + 8));
+            byte* node = (byte*)AllocateHeadNode((std.StringPairListAlloc*)((byte*)a + 4), (std.StringPairListNode*)head, (std.StringPairListNode*)*(int*)(head + 4));
+            ConstructProxyNodeRef((std.StringPair*)(node + 8), (std.StringPair*)(from + 8));
             *(int*)*(int*)(head + 4) = (int)node;
             *(int*)(head + 4) = (int)node;
             *(int*)((byte*)a + 8) += 1;
@@ -195,18 +195,18 @@ internal partial class Module1
     /// Move-constructs the unordered_map: a takes all 32 bytes, and _Right is left a valid empty map
     /// with a new head node and 8 empty buckets.
     /// </summary>
-    internal static unsafe void cga(std.FloatHandle* a, std.FloatHandle* _Right)
+    internal static unsafe void cga(std.StringMapHash* a, std.StringMapHash* _Right)
     {
         Buffer.MemoryCopy(_Right, a, 32, 32);
-        InitXrFromHash((std.XrHandle*)((byte*)_Right + 4), null);
-        InitEmptyXq((std.NativeXqHandle*)((byte*)_Right + 12), null);
+        InitXrFromHash((std.StringPairList*)((byte*)_Right + 4), null);
+        InitEmptyXq((std.StringPairListUncheckedIteratorVector*)((byte*)_Right + 12), null);
         cwl(_Right, 8u);
     }
 
     /// <summary>
     /// Reads the map's nodes in list order (key string at +8, value at +32).
     /// </summary>
-    internal static unsafe IDictionary<string, string> ToManagedDictionary(std.NativeDictionary* native)
+    internal static unsafe IDictionary<string, string> ToManagedDictionary(std.StringMap* native)
     {
         var result = new Dictionary<string, string>();
         byte* head = (byte*)*(int*)((byte*)native + 4);
@@ -227,7 +227,7 @@ internal partial class Module1
         for (int offset = 8; offset < 136; offset += 32)
         {
             *((byte*)target + offset + 24) = 0;
-            CopyOptionalDecimal((std.DecimalHolder*)((byte*)target + offset), (std.DecimalHolder*)((byte*)source + offset));
+            CopyOptionalDecimal((std.OptionalDecimal*)((byte*)target + offset), (std.OptionalDecimal*)((byte*)source + offset));
         }
         for (int offset = 136; offset < 192; offset += 28)
         {
@@ -274,7 +274,7 @@ internal partial class Module1
     /// vector::_Emplace_reallocate for the 8-byte two-word elements: grows by half, moves value into
     /// slot _Whereptr (zeroing the source) and returns the new element.
     /// </summary>
-    internal static unsafe std.MsElement* exa(std.MsVectorBase* a, int _Whereptr, std.MsElement* value)
+    internal static unsafe std.MsElement* exa(std.DonationRefVector* a, int _Whereptr, std.MsElement* value)
     {
         int* v = (int*)a;
         uint size = (uint)(v[1] - v[0]) >> 3;
@@ -282,8 +282,8 @@ internal partial class Module1
         {
             ThrowVectorLengthError();
         }
-        uint newCapacity = CalculateGrowCapacityLh((std.LhVector*)a, size + 1u);
-        byte* newVec = (byte*)AllocateLhBuffer((std.LhAllocator*)a, newCapacity);
+        uint newCapacity = CalculateGrowCapacityLh((std.AmountAdjustmentRefVector*)a, size + 1u);
+        byte* newVec = (byte*)AllocateLhBuffer((std.AmountAdjustmentRefAllocator*)a, newCapacity);
         int* slot = (int*)(newVec + (_Whereptr - v[0]));
         slot[0] = ((int*)value)[0];
         slot[1] = ((int*)value)[1];
@@ -296,7 +296,7 @@ internal partial class Module1
     /// <summary>
     /// vector::_Emplace_reallocate for 4-byte enum elements.
     /// </summary>
-    internal static unsafe fenlezo.PresentationMethod* eyt(std.DynamicBuffer* a, int _Whereptr, fenlezo.PresentationMethod* value)
+    internal static unsafe fenlezo.PresentationMethod* eyt(std.PresentationMethodVector* a, int _Whereptr, fenlezo.PresentationMethod* value)
     {
         int* v = (int*)a;
         uint size = (uint)(v[1] - v[0]) >> 2;
@@ -304,8 +304,8 @@ internal partial class Module1
         {
             ThrowVectorLengthError();
         }
-        uint newCapacity = GrowVectorCapacity((std.NativeXqHandle*)a, size + 1u);
-        byte* newVec = (byte*)AllocateNativeBuffer((std.XqAllocator*)a, newCapacity);
+        uint newCapacity = GrowVectorCapacity((std.StringPairListUncheckedIteratorVector*)a, size + 1u);
+        byte* newVec = (byte*)AllocateNativeBuffer((std.StringPairListUncheckedIteratorAllocator*)a, newCapacity);
         int* slot = (int*)(newVec + (_Whereptr - v[0]));
         *slot = *(int*)value;
         MoveAroundGap(v, _Whereptr, newVec, 4u, newCapacity);
@@ -315,7 +315,7 @@ internal partial class Module1
     /// <summary>
     /// emplace_back with spare room: the 4-byte value goes at the end, which moves up by 4.
     /// </summary>
-    internal static unsafe fenlezo.PresentationMethod* eci(std.DynamicBuffer* a, fenlezo.PresentationMethod* value)
+    internal static unsafe fenlezo.PresentationMethod* eci(std.PresentationMethodVector* a, fenlezo.PresentationMethod* value)
     {
         var last = (fenlezo.PresentationMethod*)((int*)a)[1];
         *(int*)last = *(int*)value;
@@ -326,13 +326,13 @@ internal partial class Module1
     /// <summary>
     /// _Make_iter: the iterator takes the node pointer of the unchecked one.
     /// </summary>
-    internal static unsafe std.NodeIteratorB* gby(std.FloatVector* a, std.NodeIteratorB* e, std.NodeIteratorC _Where)
+    internal static unsafe std.StringPairListIterator* gby(std.StringMapHash* a, std.StringPairListIterator* e, std.StringPairListUncheckedConstIterator _Where)
     {
         *(int*)e = *(int*)&_Where;
         return e;
     }
 
-    internal static unsafe std.NodeIteratorA* gbw(std.FloatHandle* a, std.NodeIteratorA* e, std.ProxySource _Where)
+    internal static unsafe std.StringPairListIterator* gbw(std.StringMapHash* a, std.StringPairListIterator* e, std.StringPairListUncheckedConstIterator _Where)
     {
         *(int*)e = *(int*)&_Where;
         return e;

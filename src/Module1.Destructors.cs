@@ -72,35 +72,35 @@ internal partial class Module1
 
     // Vectors whose elements need no destruction.
     internal static unsafe void cdl(std.IntList* a) => FreeVectorStorage(a);
-    internal static unsafe void cgc(std.IntVector* a) => FreeVectorStorage(a);
+    internal static unsafe void cgc(std.StringPairListUncheckedIteratorVector* a) => FreeVectorStorage(a);
     internal static unsafe void cca(DeliveryMethodList* a) => FreeVectorStorage(a);
-    internal static unsafe void ccm(std.NativeUzHandle* a) => FreeVectorStorage(a);
-    internal static unsafe void cfk(std.KeyedPromptVectorBase* a) => FreeVectorStorage(a);
-    internal static unsafe void cgn(std.DynamicBuffer* a) => FreeVectorStorage(a);
+    internal static unsafe void ccm(std.RolesVector* a) => FreeVectorStorage(a);
+    internal static unsafe void cfk(std.KeyedEntryPromptOptionVector* a) => FreeVectorStorage(a);
+    internal static unsafe void cgn(std.PresentationMethodVector* a) => FreeVectorStorage(a);
     internal static unsafe void cix(std.ByteBuffer* a) => FreeVectorStorage(a);
-    internal static unsafe void ekl(std.AgqHandle* a) => FreeVectorStorage(a);
-    internal static unsafe void cfv(std.NativeXqHandle* a) => FreeVectorStorage(a);
+    internal static unsafe void ekl(std.PaymentOperationVector* a) => FreeVectorStorage(a);
+    internal static unsafe void cfv(std.StringPairListUncheckedIteratorVector* a) => FreeVectorStorage(a);
     internal static unsafe void cfm(NativeXiHandle* a) => FreeVectorStorage(a);
 
     // Vectors of shared pointers (8-byte elements, control block at +4).
-    internal static unsafe void cdo(std.NativeWiHandle* a) { ReleaseOtRange(*(std.IntPair**)a, *(std.IntPair**)((byte*)a + 4), (std.OtAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cdw(std.NativeWjHandle* a) { ReleaseOjRange(*(std.NativeBufferOj**)a, *(std.NativeBufferOj**)((byte*)a + 4), (std.adc*)a); FreeVectorStorage(a); }
-    internal static unsafe void cef(std.NzVectorBase* a) { ReleaseNzRange(*(std.BufferHandle**)a, *(std.BufferHandle**)((byte*)a + 4), (std.NzAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cei(std.NativeWoHandle* a) { ReleaseOaRange(*(std.NativeBufferOa**)a, *(std.NativeBufferOa**)((byte*)a + 4), (std.adf*)a); FreeVectorStorage(a); }
-    internal static unsafe void cen(std.ItemPointerPair* a) { ReleaseNiRange(*(std.ItemPointer**)a, *(std.ItemPointer**)((byte*)a + 4), (std.adl*)a); FreeVectorStorage(a); }
-    internal static unsafe void cfa(std.MtPointerPair* a) { ReleaseMtRange(*(std.MtHandle**)a, *(std.MtHandle**)((byte*)a + 4), (std.adz*)a); FreeVectorStorage(a); }
-    internal static unsafe void cfd(std.MsVectorBase* a) { ReleaseMsRange(*(std.MsElement**)a, *(std.MsElement**)((byte*)a + 4), (std.MsAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cff(std.MvVectorBase* a) { ReleaseMvRange(*(std.MvElement**)a, *(std.MvElement**)((byte*)a + 4), (std.MvAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cfh(std.MuVectorBase* a) { ReleaseMuRange(*(std.EntryPair**)a, *(std.EntryPair**)((byte*)a + 4), (std.EntryAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cfl(std.MlVectorBase* a) { ReleaseMlRange(*(std.BufferItemValue**)a, *(std.BufferItemValue**)((byte*)a + 4), (std.DelegateAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cgv(std.LhVector* a) { ReleaseLhRange(*(std.LhElement**)a, *(std.LhElement**)((byte*)a + 4), (std.LhAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void egr(std.NativeAgnHandle* a) { AssignRangeAgn(a, *(std.BoolFlag**)a, *(std.BoolFlag**)((byte*)a + 4)); FreeVectorStorage(a); }
+    internal static unsafe void cdo(std.MenuEntryRefVector* a) { ReleaseOtRange(*(std.MenuEntryRef**)a, *(std.MenuEntryRef**)((byte*)a + 4), (std.MenuEntryRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cdw(std.ReconciliationRefVector* a) { ReleaseOjRange(*(std.ReconciliationRef**)a, *(std.ReconciliationRef**)((byte*)a + 4), (std.ReconciliationRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cef(std.LoyaltyIdentifierRefVector* a) { ReleaseNzRange(*(std.LoyaltyIdentifierRef**)a, *(std.LoyaltyIdentifierRef**)((byte*)a + 4), (std.LoyaltyIdentifierRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cei(std.LoyaltyAdjustmentRefVector* a) { ReleaseOaRange(*(std.LoyaltyAdjustmentRef**)a, *(std.LoyaltyAdjustmentRef**)((byte*)a + 4), (std.LoyaltyAdjustmentRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cen(std.BasketItemRefVector* a) { ReleaseNiRange(*(std.ItemPointer**)a, *(std.ItemPointer**)((byte*)a + 4), (std.BasketItemRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cfa(std.ModifierRefVector* a) { ReleaseMtRange(*(std.MtHandle**)a, *(std.MtHandle**)((byte*)a + 4), (std.ModifierRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cfd(std.DonationRefVector* a) { ReleaseMsRange(*(std.MsElement**)a, *(std.MsElement**)((byte*)a + 4), (std.DonationRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cff(std.OfferRefVector* a) { ReleaseMvRange(*(std.MvElement**)a, *(std.MvElement**)((byte*)a + 4), (std.OfferRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cfh(std.MerchandiseRefVector* a) { ReleaseMuRange(*(std.EntryPair**)a, *(std.EntryPair**)((byte*)a + 4), (std.MerchandiseRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cfl(std.PaymentRefVector* a) { ReleaseMlRange(*(std.BufferItemValue**)a, *(std.BufferItemValue**)((byte*)a + 4), (std.PaymentRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void cgv(std.AmountAdjustmentRefVector* a) { ReleaseLhRange(*(std.AmountAdjustmentRef**)a, *(std.AmountAdjustmentRef**)((byte*)a + 4), (std.AmountAdjustmentRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void egr(std.ReconciliationTotalRefVector* a) { AssignRangeAgn(a, *(std.ReconciliationTotalRef**)a, *(std.ReconciliationTotalRef**)((byte*)a + 4)); FreeVectorStorage(a); }
 
     // Vectors of records.
-    internal static unsafe void ekk(std.AgoHandle* a) { DestroyHistoryRange(a, *(fenlezo.PaymentOperationHistory**)a, *(fenlezo.PaymentOperationHistory**)((byte*)a + 4)); FreeVectorStorage(a); }
-    internal static unsafe void ekj(std.AgpHandle* a) { DestroyDccRange(a, *(fenlezo.DynamicCurrencyConversion**)a, *(fenlezo.DynamicCurrencyConversion**)((byte*)a + 4)); FreeVectorStorage(a); }
+    internal static unsafe void ekk(std.PaymentOperationHistoryVector* a) { DestroyHistoryRange(a, *(fenlezo.PaymentOperationHistory**)a, *(fenlezo.PaymentOperationHistory**)((byte*)a + 4)); FreeVectorStorage(a); }
+    internal static unsafe void ekj(std.DynamicCurrencyConversionVector* a) { DestroyDccRange(a, *(fenlezo.DynamicCurrencyConversion**)a, *(fenlezo.DynamicCurrencyConversion**)((byte*)a + 4)); FreeVectorStorage(a); }
 
-    internal static unsafe void cee(std.CoVectorBase* a)
+    internal static unsafe void cee(std.StringVector* a)
     {
         for (byte* text = *(byte**)a; text != *(byte**)((byte*)a + 4); text += 24)
         {
@@ -128,16 +128,16 @@ internal partial class Module1
     }
 
     // list::clear: frees every node and keeps the head node.
-    internal static unsafe void ctc(std.XrHandle* a) => ClearStringPairList(a);
-    internal static unsafe void ctp(std.XtList* a) => ClearStringPairList(a);
+    internal static unsafe void ctc(std.StringPairList* a) => ClearStringPairList(a);
+    internal static unsafe void ctp(std.StringPairList* a) => ClearStringPairList(a);
 
-    internal static unsafe void csp(std.SourceNodeHandle* a)
+    internal static unsafe void csp(std.KeyedRefList* a)
     {
         byte* head = *(byte**)a;
         for (byte* node = DetachListNodes(a); node != head;)
         {
             byte* next = *(byte**)node;
-            ReleaseListNode((std.NativeYdHandle*)a, (std.AefNode*)node);
+            ReleaseListNode((std.KeyedRefListBuy*)a, (std.KeyedRefListNode*)node);
             node = next;
         }
     }
@@ -146,11 +146,11 @@ internal partial class Module1
     /// Destroys the 32-byte unordered_map of strings: the bucket vector at +12, then the node list at
     /// +4 with its head node. Bit 0 of flags also frees the map itself.
     /// </summary>
-    internal static unsafe void dqk(std.NativeDictionary* a, uint flags)
+    internal static unsafe void dqk(std.StringMap* a, uint flags)
     {
-        cfv((std.NativeXqHandle*)((byte*)a + 12));
-        ctc((std.XrHandle*)((byte*)a + 4));
-        FreeFiftySixByteBlock((std.AejHolder*)((byte*)a + 4));
+        cfv((std.StringPairListUncheckedIteratorVector*)((byte*)a + 12));
+        ctc((std.StringPairList*)((byte*)a + 4));
+        FreeFiftySixByteBlock((std.StringPairListAlloc*)((byte*)a + 4));
         if ((flags & 1u) != 0u)
         {
             delete(a, 32u);
@@ -173,7 +173,7 @@ internal partial class Module1
         var raw = (byte*)a;
         DestroyOptionalStrings(raw + 304, 10);
         DestroyOptionalStrings(raw + 268, 1);
-        ReleaseFlaggedSbQz((std.NativeDeviceCommand*)(raw + 232));
+        ReleaseFlaggedSbQz((std.OptionalStringMap*)(raw + 232));
         DestroyOptionalStrings(raw + 204, 1);
         DestroyOptionalStrings(raw, 7);
     }
@@ -189,7 +189,7 @@ internal partial class Module1
     internal static unsafe void bts(fenlezo.MerchantBase* a)
     {
         var raw = (byte*)a;
-        dqk((std.NativeDictionary*)(raw + 288), 0u);
+        dqk((std.StringMap*)(raw + 288), 0u);
         cda((std.AcquirerList*)(raw + 276));
         DestroyOptionalStrings(raw + 236, 1);
         DestroyOptionalStrings(raw + 8, 5);

@@ -299,11 +299,11 @@ internal partial class Module1
 		return result + _Off;
 	}
 
-	internal unsafe static void ReleaseEr(StringView* a)
+	internal unsafe static void ReleaseEr(NativeStringPair* a)
 	{
 	}
 
-	internal unsafe static void ReleaseEv(StringViewAlt* a)
+	internal unsafe static void ReleaseEv(NativeStringPair* a)
 	{
 	}
 
@@ -348,27 +348,27 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static StringBuffer* AsEz(StringView* a)
+	internal unsafe static StringBuffer* AsEz(NativeStringPair* a)
 	{
 		return (StringBuffer*)a;
 	}
 
-	internal unsafe static StringBuffer* AsEzView(StringView* a)
+	internal unsafe static StringBuffer* AsEzView(NativeStringPair* a)
 	{
 		return (StringBuffer*)a;
 	}
 
-	internal unsafe static Allocator* AsFe(StringView* a)
+	internal unsafe static Allocator* AsFe(NativeStringPair* a)
 	{
 		return (Allocator*)a;
 	}
 
-	internal unsafe static Allocator* AsFeView(StringView* a)
+	internal unsafe static Allocator* AsFeView(NativeStringPair* a)
 	{
 		return (Allocator*)a;
 	}
 
-	internal unsafe static void DestroyEr(StringView* a)
+	internal unsafe static void DestroyEr(NativeStringPair* a)
 	{
 	}
 
@@ -444,22 +444,22 @@ internal partial class Module1
 		return (sbyte*)result;
 	}
 
-	internal unsafe static StringBuffer* AsEzFromEv(StringViewAlt* a)
+	internal unsafe static StringBuffer* AsEzFromEv(NativeStringPair* a)
 	{
 		return (StringBuffer*)a;
 	}
 
-	internal unsafe static StringBuffer* AsStringView(StringViewAlt* a)
+	internal unsafe static StringBuffer* AsStringView(NativeStringPair* a)
 	{
 		return (StringBuffer*)a;
 	}
 
-	internal unsafe static Allocator* AsFeFromEv(StringViewAlt* a)
+	internal unsafe static Allocator* AsFeFromEv(NativeStringPair* a)
 	{
 		return (Allocator*)a;
 	}
 
-	internal unsafe static Allocator* AsFeFromEvView(StringViewAlt* a)
+	internal unsafe static Allocator* AsFeFromEvView(NativeStringPair* a)
 	{
 		return (Allocator*)a;
 	}
@@ -487,7 +487,7 @@ internal partial class Module1
 	/// The byte at offset 24 is the has-value flag. When it is zero, null is returned and the
 	/// decimal bytes are never read.
 	/// </summary>
-	internal unsafe static FenleZo.Decimal? ReadNullableDecimal(NativeDecimal* native)
+	internal unsafe static FenleZo.Decimal? ReadNullableDecimal(OptionalDecimal* native)
 	{
 		if (*((byte*)native + 24) == 0)
 		{
@@ -550,12 +550,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool HasDecimalValue(NativeDecimal* a)
+	internal unsafe static bool HasDecimalValue(OptionalDecimal* a)
 	{
 		return *((byte*)a + 24) != 0;
 	}
 
-	internal unsafe static fenlezo.Decimal* AsDecimal(NativeDecimal* a)
+	internal unsafe static fenlezo.Decimal* AsDecimal(OptionalDecimal* a)
 	{
 		return (fenlezo.Decimal*)a;
 	}
@@ -565,7 +565,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static fenlezo.Decimal* AsDecimalFromDj(DecimalHolder* a)
+	internal unsafe static fenlezo.Decimal* AsDecimalFromDj(OptionalDecimal* a)
 	{
 		return (fenlezo.Decimal*)a;
 	}
@@ -736,7 +736,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void BindAccessibilityListener(FenleZo.AccessibilityListenerAdapter* a, FenleZo.AccessibilityListenerConverter converter)
 	{
-		SetAccessibilityListenerConverter((GCHandleWrapper*)((byte*)a + 4), converter);
+		SetAccessibilityListenerConverter((AccessibilityListenerConverterHolder*)((byte*)a + 4), converter);
 		var value = new FenleZo.AccessibilityListenerConverterHandleEventDelegate(converter.handleEvent);
 		var holder = (ListenerHandleHolder*)((byte*)a + 8);
 		SetAccessibilityHandleTarget((GCHandleHolder*)holder, value);
@@ -748,28 +748,28 @@ internal partial class Module1
 	[SpecialName]
 	internal unsafe static NativeOptionalString* AssignQo(NativeOptionalString* a, NativeOptionalString* A_0)
 	{
-		byt((std.qt*)a, (std.qt*)A_0);
+		byt((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
 		return a;
 	}
 
 	[SpecialName]
-	internal unsafe static std.qq* AssignQq(std.qq* a, std.qq* A_0)
+	internal unsafe static std.NativeOptionalString* AssignQq(std.NativeOptionalString* a, std.NativeOptionalString* A_0)
 	{
-		byt((std.qt*)a, (std.qt*)A_0);
+		byt((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
 		return a;
 	}
 
 	[SpecialName]
-	internal unsafe static std.qr* AssignQr(std.qr* a, std.qr* A_0)
+	internal unsafe static std.NativeOptionalString* AssignQr(std.NativeOptionalString* a, std.NativeOptionalString* A_0)
 	{
-		byt((std.qt*)a, (std.qt*)A_0);
+		byt((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
 		return a;
 	}
 
 	[SpecialName]
-	internal unsafe static std.qs* AssignQs(std.qs* a, std.qs* A_0)
+	internal unsafe static std.NativeOptionalString* AssignQs(std.NativeOptionalString* a, std.NativeOptionalString* A_0)
 	{
-		byt((std.qt*)a, (std.qt*)A_0);
+		byt((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
 		return a;
 	}
 
@@ -788,195 +788,195 @@ internal partial class Module1
 	/// is set, so an empty or already reset value is never released. The ReleaseFlagged methods
 	/// below all follow this pattern.
 	/// </summary>
-	internal unsafe static void ReleaseFlaggedRbOne(RbHolder* a)
+	internal unsafe static void ReleaseFlaggedRbOne(OptionalPaymentOperationVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekl((AgqHandle*)a);
+			ekl((PaymentOperationVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRcTwo(RcHolder* a)
+	internal unsafe static void ReleaseFlaggedRcTwo(OptionalDynamicCurrencyConversionVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekj((AgpHandle*)a);
+			ekj((DynamicCurrencyConversionVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRdThree(RdHolder* a)
+	internal unsafe static void ReleaseFlaggedRdThree(OptionalPaymentOperationHistoryVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekk((AgoHandle*)a);
+			ekk((PaymentOperationHistoryVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRfOne(std.rf* a)
+	internal unsafe static void ReleaseFlaggedRfOne(std.OptionalPaymentOperationVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekl((AgqHandle*)a);
+			ekl((PaymentOperationVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRgTwo(std.rg* a)
+	internal unsafe static void ReleaseFlaggedRgTwo(std.OptionalDynamicCurrencyConversionVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekj((AgpHandle*)a);
+			ekj((DynamicCurrencyConversionVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRhThree(std.rh* a)
+	internal unsafe static void ReleaseFlaggedRhThree(std.OptionalPaymentOperationHistoryVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekk((AgoHandle*)a);
+			ekk((PaymentOperationHistoryVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRjOne(std.rj* a)
+	internal unsafe static void ReleaseFlaggedRjOne(std.OptionalPaymentOperationVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekl((AgqHandle*)a);
+			ekl((PaymentOperationVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRkTwo(std.rk* a)
+	internal unsafe static void ReleaseFlaggedRkTwo(std.OptionalDynamicCurrencyConversionVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekj((AgpHandle*)a);
+			ekj((DynamicCurrencyConversionVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRlThree(std.rl* a)
+	internal unsafe static void ReleaseFlaggedRlThree(std.OptionalPaymentOperationHistoryVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekk((AgoHandle*)a);
+			ekk((PaymentOperationHistoryVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRmOne(std.rm* a)
+	internal unsafe static void ReleaseFlaggedRmOne(std.OptionalPaymentOperationVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekl((AgqHandle*)a);
+			ekl((PaymentOperationVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRnTwo(std.rn* a)
+	internal unsafe static void ReleaseFlaggedRnTwo(std.OptionalDynamicCurrencyConversionVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekj((AgpHandle*)a);
+			ekj((DynamicCurrencyConversionVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRoThree(std.ro* a)
+	internal unsafe static void ReleaseFlaggedRoThree(std.OptionalPaymentOperationHistoryVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekk((AgoHandle*)a);
+			ekk((PaymentOperationHistoryVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRpOne(std.rp* a)
+	internal unsafe static void ReleaseFlaggedRpOne(std.OptionalPaymentOperationVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekl((AgqHandle*)a);
+			ekl((PaymentOperationVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRqTwo(std.rq* a)
+	internal unsafe static void ReleaseFlaggedRqTwo(std.OptionalDynamicCurrencyConversionVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekj((AgpHandle*)a);
+			ekj((DynamicCurrencyConversionVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRrThree(std.rr* a)
+	internal unsafe static void ReleaseFlaggedRrThree(std.OptionalPaymentOperationHistoryVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekk((AgoHandle*)a);
+			ekk((PaymentOperationHistoryVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRsOne(RsHandle* a)
+	internal unsafe static void ReleaseFlaggedRsOne(OptionalPaymentOperationVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekl((AgqHandle*)a);
+			ekl((PaymentOperationVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRtTwo(RtHandle* a)
+	internal unsafe static void ReleaseFlaggedRtTwo(OptionalDynamicCurrencyConversionVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekj((AgpHandle*)a);
+			ekj((DynamicCurrencyConversionVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRuThree(RuHandle* a)
+	internal unsafe static void ReleaseFlaggedRuThree(OptionalPaymentOperationHistoryVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekk((AgoHandle*)a);
+			ekk((PaymentOperationHistoryVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRvXw(std.rv* a)
+	internal unsafe static void ReleaseFlaggedRvXw(std.OptionalAmountAdjustmentRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgv((LhVector*)a);
+			cgv((AmountAdjustmentRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRwXw(std.rw* a)
+	internal unsafe static void ReleaseFlaggedRwXw(std.OptionalAmountAdjustmentRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgv((LhVector*)a);
+			cgv((AmountAdjustmentRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRxXw(std.rx* a)
+	internal unsafe static void ReleaseFlaggedRxXw(std.OptionalAmountAdjustmentRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgv((LhVector*)a);
+			cgv((AmountAdjustmentRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRyXw(std.ry* a)
+	internal unsafe static void ReleaseFlaggedRyXw(std.OptionalAmountAdjustmentRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgv((LhVector*)a);
+			cgv((AmountAdjustmentRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRzXw(std.rz* a)
+	internal unsafe static void ReleaseFlaggedRzXw(std.OptionalAmountAdjustmentRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgv((LhVector*)a);
+			cgv((AmountAdjustmentRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedSaXw(std.sa* a)
+	internal unsafe static void ReleaseFlaggedSaXw(std.OptionalAmountAdjustmentRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgv((LhVector*)a);
+			cgv((AmountAdjustmentRefVector*)a);
 		}
 	}
 
@@ -988,51 +988,51 @@ internal partial class Module1
 	/// <summary>
 	/// This record kind keeps its presence flag at offset 32, after the dictionary it guards.
 	/// </summary>
-	internal unsafe static void ReleaseFlaggedSbQz(NativeDeviceCommand* a)
+	internal unsafe static void ReleaseFlaggedSbQz(OptionalStringMap* a)
 	{
 		if (*((byte*)a + 32) != 0)
 		{
-			dqk((NativeDictionary*)a, 0u);
+			dqk((StringMap*)a, 0u);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedScQz(std.sc* a)
+	internal unsafe static void ReleaseFlaggedScQz(std.OptionalStringMap* a)
 	{
 		if (*((byte*)a + 32) != 0)
 		{
-			dqk((NativeDictionary*)a, 0u);
+			dqk((StringMap*)a, 0u);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedSdQz(std.sd* a)
+	internal unsafe static void ReleaseFlaggedSdQz(std.OptionalStringMap* a)
 	{
 		if (*((byte*)a + 32) != 0)
 		{
-			dqk((NativeDictionary*)a, 0u);
+			dqk((StringMap*)a, 0u);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedSeQz(std.se* a)
+	internal unsafe static void ReleaseFlaggedSeQz(std.OptionalStringMap* a)
 	{
 		if (*((byte*)a + 32) != 0)
 		{
-			dqk((NativeDictionary*)a, 0u);
+			dqk((StringMap*)a, 0u);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedSfQz(NativeSfValue* a)
+	internal unsafe static void ReleaseFlaggedSfQz(OptionalStringMap* a)
 	{
 		if (*((byte*)a + 32) != 0)
 		{
-			dqk((NativeDictionary*)a, 0u);
+			dqk((StringMap*)a, 0u);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedSgQz(NativeSgValue* a)
+	internal unsafe static void ReleaseFlaggedSgQz(OptionalStringMap* a)
 	{
 		if (*((byte*)a + 32) != 0)
 		{
-			dqk((NativeDictionary*)a, 0u);
+			dqk((StringMap*)a, 0u);
 		}
 	}
 
@@ -1056,7 +1056,7 @@ internal partial class Module1
 	/// and transaction variants use offsets 584, 204 and 372 for the same purpose. These offsets
 	/// must match the native record sizes.
 	/// </summary>
-	internal unsafe static void ReleaseHostPaymentContextA(std.sh* a)
+	internal unsafe static void ReleaseHostPaymentContextA(std.OptionalHostPaymentContext* a)
 	{
 		if (*((byte*)a + 72) != 0)
 		{
@@ -1064,7 +1064,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostPaymentDataA(std.si* a)
+	internal unsafe static void ReleaseHostPaymentDataA(std.OptionalHostPaymentData* a)
 	{
 		if (*((byte*)a + 584) != 0)
 		{
@@ -1072,7 +1072,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostSalesDataA(std.sj* a)
+	internal unsafe static void ReleaseHostSalesDataA(std.OptionalHostSalesData* a)
 	{
 		if (*((byte*)a + 204) != 0)
 		{
@@ -1080,7 +1080,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostTransactionA(std.sk* a)
+	internal unsafe static void ReleaseHostTransactionA(std.OptionalHostTransaction* a)
 	{
 		if (*((byte*)a + 372) != 0)
 		{
@@ -1088,7 +1088,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostPaymentContextB(std.sl* a)
+	internal unsafe static void ReleaseHostPaymentContextB(std.OptionalHostPaymentContext* a)
 	{
 		if (*((byte*)a + 72) != 0)
 		{
@@ -1096,7 +1096,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostPaymentDataB(std.sm* a)
+	internal unsafe static void ReleaseHostPaymentDataB(std.OptionalHostPaymentData* a)
 	{
 		if (*((byte*)a + 584) != 0)
 		{
@@ -1104,7 +1104,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostSalesDataB(std.sn* a)
+	internal unsafe static void ReleaseHostSalesDataB(std.OptionalHostSalesData* a)
 	{
 		if (*((byte*)a + 204) != 0)
 		{
@@ -1112,7 +1112,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostTransactionB(std.so* a)
+	internal unsafe static void ReleaseHostTransactionB(std.OptionalHostTransaction* a)
 	{
 		if (*((byte*)a + 372) != 0)
 		{
@@ -1120,7 +1120,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostPaymentContextC(std.sp* a)
+	internal unsafe static void ReleaseHostPaymentContextC(std.OptionalHostPaymentContext* a)
 	{
 		if (*((byte*)a + 72) != 0)
 		{
@@ -1128,7 +1128,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostPaymentDataC(std.sq* a)
+	internal unsafe static void ReleaseHostPaymentDataC(std.OptionalHostPaymentData* a)
 	{
 		if (*((byte*)a + 584) != 0)
 		{
@@ -1136,7 +1136,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostSalesDataC(std.sr* a)
+	internal unsafe static void ReleaseHostSalesDataC(std.OptionalHostSalesData* a)
 	{
 		if (*((byte*)a + 204) != 0)
 		{
@@ -1144,7 +1144,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostTransactionC(std.ss* a)
+	internal unsafe static void ReleaseHostTransactionC(std.OptionalHostTransaction* a)
 	{
 		if (*((byte*)a + 372) != 0)
 		{
@@ -1152,7 +1152,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostPaymentContextD(std.st* a)
+	internal unsafe static void ReleaseHostPaymentContextD(std.OptionalHostPaymentContext* a)
 	{
 		if (*((byte*)a + 72) != 0)
 		{
@@ -1160,7 +1160,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostPaymentDataD(std.su* a)
+	internal unsafe static void ReleaseHostPaymentDataD(std.OptionalHostPaymentData* a)
 	{
 		if (*((byte*)a + 584) != 0)
 		{
@@ -1168,7 +1168,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostSalesDataD(std.sv* a)
+	internal unsafe static void ReleaseHostSalesDataD(std.OptionalHostSalesData* a)
 	{
 		if (*((byte*)a + 204) != 0)
 		{
@@ -1176,7 +1176,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostTransactionD(std.sw* a)
+	internal unsafe static void ReleaseHostTransactionD(std.OptionalHostTransaction* a)
 	{
 		if (*((byte*)a + 372) != 0)
 		{
@@ -1184,7 +1184,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostPaymentContextE(std.sx* a)
+	internal unsafe static void ReleaseHostPaymentContextE(std.OptionalHostPaymentContext* a)
 	{
 		if (*((byte*)a + 72) != 0)
 		{
@@ -1192,7 +1192,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostPaymentDataE(std.sy* a)
+	internal unsafe static void ReleaseHostPaymentDataE(std.OptionalHostPaymentData* a)
 	{
 		if (*((byte*)a + 584) != 0)
 		{
@@ -1200,7 +1200,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostSalesDataE(std.sz* a)
+	internal unsafe static void ReleaseHostSalesDataE(std.OptionalHostSalesData* a)
 	{
 		if (*((byte*)a + 204) != 0)
 		{
@@ -1208,7 +1208,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostTransactionE(std.ta* a)
+	internal unsafe static void ReleaseHostTransactionE(std.OptionalHostTransaction* a)
 	{
 		if (*((byte*)a + 372) != 0)
 		{
@@ -1216,7 +1216,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostPaymentContextF(std.tb* a)
+	internal unsafe static void ReleaseHostPaymentContextF(std.OptionalHostPaymentContext* a)
 	{
 		if (*((byte*)a + 72) != 0)
 		{
@@ -1224,7 +1224,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostPaymentDataF(std.tc* a)
+	internal unsafe static void ReleaseHostPaymentDataF(std.OptionalHostPaymentData* a)
 	{
 		if (*((byte*)a + 584) != 0)
 		{
@@ -1232,7 +1232,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostSalesDataF(std.td* a)
+	internal unsafe static void ReleaseHostSalesDataF(std.OptionalHostSalesData* a)
 	{
 		if (*((byte*)a + 204) != 0)
 		{
@@ -1240,7 +1240,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseHostTransactionF(std.te* a)
+	internal unsafe static void ReleaseHostTransactionF(std.OptionalHostTransaction* a)
 	{
 		if (*((byte*)a + 372) != 0)
 		{
@@ -1248,55 +1248,55 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTfAgn(std.tf* a)
+	internal unsafe static void ReleaseFlaggedTfAgn(std.OptionalReconciliationTotalRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			egr((NativeAgnHandle*)a);
+			egr((ReconciliationTotalRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTgAgn(std.tg* a)
+	internal unsafe static void ReleaseFlaggedTgAgn(std.OptionalReconciliationTotalRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			egr((NativeAgnHandle*)a);
+			egr((ReconciliationTotalRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedThAgn(std.th* a)
+	internal unsafe static void ReleaseFlaggedThAgn(std.OptionalReconciliationTotalRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			egr((NativeAgnHandle*)a);
+			egr((ReconciliationTotalRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTiAgn(std.ti* a)
+	internal unsafe static void ReleaseFlaggedTiAgn(std.OptionalReconciliationTotalRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			egr((NativeAgnHandle*)a);
+			egr((ReconciliationTotalRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTjAgn(std.tj* a)
+	internal unsafe static void ReleaseFlaggedTjAgn(std.OptionalReconciliationTotalRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			egr((NativeAgnHandle*)a);
+			egr((ReconciliationTotalRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTkAgn(std.tk* a)
+	internal unsafe static void ReleaseFlaggedTkAgn(std.OptionalReconciliationTotalRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			egr((NativeAgnHandle*)a);
+			egr((ReconciliationTotalRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTlDm(std.tl* a)
+	internal unsafe static void ReleaseFlaggedTlDm(std.OptionalByteVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
@@ -1304,7 +1304,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTmDm(std.tm* a)
+	internal unsafe static void ReleaseFlaggedTmDm(std.OptionalByteVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
@@ -1312,7 +1312,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTnDm(std.tn* a)
+	internal unsafe static void ReleaseFlaggedTnDm(std.OptionalByteVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
@@ -1320,7 +1320,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedToDm(std.to* a)
+	internal unsafe static void ReleaseFlaggedToDm(std.OptionalByteVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
@@ -1328,7 +1328,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTpDm(std.tp* a)
+	internal unsafe static void ReleaseFlaggedTpDm(std.OptionalByteVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
@@ -1336,7 +1336,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTqDm(std.tq* a)
+	internal unsafe static void ReleaseFlaggedTqDm(std.OptionalByteVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
@@ -1380,106 +1380,106 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ReleaseDeviceCommandPayload(fenlezo.DeviceManagementCommand* a)
 	{
-		var raw = (NativeDeviceCommand*)((byte*)a + 4);
+		var raw = (OptionalStringMap*)((byte*)a + 4);
 		if (*((byte*)raw + 32) != 0)
 		{
-			dqk((NativeDictionary*)raw, 0u);
+			dqk((StringMap*)raw, 0u);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTuWm(std.tu* a)
+	internal unsafe static void ReleaseFlaggedTuWm(std.OptionalStringVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cee((CoVectorBase*)a);
+			cee((StringVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTtXu(std.tt* a)
+	internal unsafe static void ReleaseFlaggedTtXu(std.OptionalPresentationMethodVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgn((DynamicBuffer*)a);
+			cgn((PresentationMethodVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTvWm(std.tv* a)
+	internal unsafe static void ReleaseFlaggedTvWm(std.OptionalStringVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cee((CoVectorBase*)a);
+			cee((StringVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTwXu(std.tw* a)
+	internal unsafe static void ReleaseFlaggedTwXu(std.OptionalPresentationMethodVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgn((DynamicBuffer*)a);
+			cgn((PresentationMethodVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTxWm(std.tx* a)
+	internal unsafe static void ReleaseFlaggedTxWm(std.OptionalStringVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cee((CoVectorBase*)a);
+			cee((StringVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTyXu(std.ty* a)
+	internal unsafe static void ReleaseFlaggedTyXu(std.OptionalPresentationMethodVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgn((DynamicBuffer*)a);
+			cgn((PresentationMethodVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTzWm(std.tz* a)
+	internal unsafe static void ReleaseFlaggedTzWm(std.OptionalStringVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cee((CoVectorBase*)a);
+			cee((StringVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedUaXu(std.ua* a)
+	internal unsafe static void ReleaseFlaggedUaXu(std.OptionalPresentationMethodVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgn((DynamicBuffer*)a);
+			cgn((PresentationMethodVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedUbWm(NativeUbValue* a)
+	internal unsafe static void ReleaseFlaggedUbWm(OptionalStringVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cee((CoVectorBase*)a);
+			cee((StringVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedUcXu(NativeUcValue* a)
+	internal unsafe static void ReleaseFlaggedUcXu(OptionalPresentationMethodVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgn((DynamicBuffer*)a);
+			cgn((PresentationMethodVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedUdWm(NativeUdValue* a)
+	internal unsafe static void ReleaseFlaggedUdWm(OptionalStringVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cee((CoVectorBase*)a);
+			cee((StringVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedUeXu(NativeUeValue* a)
+	internal unsafe static void ReleaseFlaggedUeXu(OptionalPresentationMethodVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgn((DynamicBuffer*)a);
+			cgn((PresentationMethodVector*)a);
 		}
 	}
 }

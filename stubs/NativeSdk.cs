@@ -82,7 +82,7 @@ internal static unsafe partial class NativeSdk
 
     private static byte* Slot(void* sdk, int slot) => (byte*)sdk + 8 * slot;
 
-    private static byte* Sdk(PaymentSdkInterface sdk) => (byte*)Module1.GetPaymentSdkInterface((NativeBufferPy*)sdk.Target);
+    private static byte* Sdk(PaymentSdkInterface sdk) => (byte*)Module1.GetPaymentSdkInterface((PaymentSdkInterfaceRef*)sdk.Target);
 
     /// <summary>
     /// Makes the SDK object with its managers and device scanner.
@@ -115,21 +115,21 @@ internal static unsafe partial class NativeSdk
     /// <summary>
     /// Keeps the listener adapter in the accessibility manager, replacing one added before.
     /// </summary>
-    internal static void addAccessibilityListener(fenlezo.AccessibilityManager* manager, std.ListenerHolderBase* listener)
+    internal static void addAccessibilityListener(fenlezo.AccessibilityManager* manager, std.AccessibilityListenerAdapterRef* listener)
     {
         ReleaseShared(manager);
         CopyShared(manager, listener);
     }
 
-    internal static void getTransactionManager(fenlezo.PaymentSdkInterface* sdk, std.NativeBufferPk* result) => CopyShared(result, Slot(sdk, TransactionManagerSlot));
+    internal static void getTransactionManager(fenlezo.PaymentSdkInterface* sdk, std.TransactionManagerRef* result) => CopyShared(result, Slot(sdk, TransactionManagerSlot));
 
-    internal static void getBasketManager(fenlezo.PaymentSdkInterface* sdk, std.NativeBufferPh* result) => CopyShared(result, Slot(sdk, BasketManagerSlot));
+    internal static void getBasketManager(fenlezo.PaymentSdkInterface* sdk, std.BasketManagerRef* result) => CopyShared(result, Slot(sdk, BasketManagerSlot));
 
-    internal static void getReportManager(fenlezo.PaymentSdkInterface* sdk, std.NativeBufferPj* result) => CopyShared(result, Slot(sdk, ReportManagerSlot));
+    internal static void getReportManager(fenlezo.PaymentSdkInterface* sdk, std.ReportManagerRef* result) => CopyShared(result, Slot(sdk, ReportManagerSlot));
 
     internal static void getAccessibilityManager(fenlezo.PaymentSdkInterface* sdk, std.NativeAccessibilityManager* result) => CopyShared(result, Slot(sdk, AccessibilityManagerSlot));
 
-    internal static void getDeviceScanner(fenlezo.PaymentSdkInterface* sdk, std.NativeBufferPz* result) => CopyShared(result, Slot(sdk, DeviceScannerSlot));
+    internal static void getDeviceScanner(fenlezo.PaymentSdkInterface* sdk, std.DeviceScannerInterfaceRef* result) => CopyShared(result, Slot(sdk, DeviceScannerSlot));
 
     /// <summary>
     /// Releases the SDK object's managers and device scanner, leaving their slots empty.

@@ -7,5 +7,5 @@ public interface AccessibilityListener {
 	void HandleEvent(AccessibilityModeStatus mode);
 }
 
-internal unsafe delegate void AccessibilityListenerConverterHandleEventDelegate(std.NativeAccessibilityMode* mode);
+internal unsafe delegate void AccessibilityListenerConverterHandleEventDelegate(std.AccessibilityModeStatusRef* mode);
 }

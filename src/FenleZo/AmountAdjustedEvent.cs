@@ -14,7 +14,7 @@ namespace FenleZo
         {
         }
         
-        internal AmountAdjustedEvent(std.NativeBufferNd* psdk_value): base(psdk_value)
+        internal AmountAdjustedEvent(std.AmountAdjustedEventRef* psdk_value): base(psdk_value)
         {
         }
     }

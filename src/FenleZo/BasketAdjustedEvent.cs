@@ -14,7 +14,7 @@ namespace FenleZo
         {
         }
         
-        internal BasketAdjustedEvent(std.NativeBufferNg* psdk_value): base(psdk_value)
+        internal BasketAdjustedEvent(std.BasketAdjustedEventRef* psdk_value): base(psdk_value)
         {
         }
     }

@@ -14,7 +14,7 @@ namespace FenleZo
         {
         }
         
-        internal BasketEvent(std.NativeBufferNj* psdk_value): base(psdk_value)
+        internal BasketEvent(std.BasketEventRef* psdk_value): base(psdk_value)
         {
         }
     }

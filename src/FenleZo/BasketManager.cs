@@ -9,11 +9,11 @@ namespace FenleZo
     /// </summary>
     public sealed class BasketManager : IDisposable
     {
-        private unsafe std.NativeBufferPh* target_;
+        private unsafe std.BasketManagerRef* target_;
 
-        internal unsafe std.NativeBufferPh* Target => target_;
+        internal unsafe std.BasketManagerRef* Target => target_;
 
-        internal unsafe BasketManager(std.NativeBufferPh* psdk_value)
+        internal unsafe BasketManager(std.BasketManagerRef* psdk_value)
         {
             target_ = Module1.CopySharedPointer(psdk_value);
         }

@@ -23,7 +23,7 @@ namespace FenleZo
         {
         }
         
-        internal CardInformationReceivedEvent(std.NativeBufferNk* psdk_value): base(psdk_value)
+        internal CardInformationReceivedEvent(std.CardInformationReceivedEventRef* psdk_value): base(psdk_value)
         {
         }
     }

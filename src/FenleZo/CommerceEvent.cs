@@ -18,7 +18,7 @@ namespace FenleZo
         {
         }
         
-        internal CommerceEvent(std.NativeBufferNl* psdk_value): base(psdk_value)
+        internal CommerceEvent(std.CommerceEventRef* psdk_value): base(psdk_value)
         {
         }
     }

@@ -35,32 +35,32 @@ public interface CommerceListener2 {
 /// memory, so the pointed-to data is only valid for the duration of the call and must be copied
 /// into managed objects before returning.
 /// </summary>
-internal unsafe delegate void CommerceListener2ConverterHandleAmountAdjustedEventDelegate(std.NativeBufferNd* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleAmountAdjustedEventDelegate(std.AmountAdjustedEventRef* @event);
 /// <summary>
 /// Unlike most siblings, this and the host authorization delegate take named native event structs
 /// rather than numbered buffers; keep the struct types in step with the native layout.
 /// </summary>
-internal unsafe delegate void CommerceListener2ConverterHandleBasketAdjustedEventDelegate(std.NativeBufferNg* @event);
-internal unsafe delegate void CommerceListener2ConverterHandleBasketEventDelegate(std.NativeBufferNj* @event);
-internal unsafe delegate void CommerceListener2ConverterHandleCardInformationReceivedEventDelegate(std.NativeBufferNk* @event);
-internal unsafe delegate void CommerceListener2ConverterHandleCommerceEventDelegate(std.NativeBufferNl* @event);
-internal unsafe delegate void CommerceListener2ConverterHandleDeviceManagementEventDelegate(std.NativeBufferNm* @event);
-internal unsafe delegate void CommerceListener2ConverterHandleHostAuthorizationEventDelegate(std.NativeAuthorizationEvent* @event);
-internal unsafe delegate void CommerceListener2ConverterHandleHostFinalizeTransactionEventDelegate(std.NativeBufferNy* @event);
-internal unsafe delegate void CommerceListener2ConverterHandleLoyaltyReceivedEventDelegate(std.NativeBufferOc* @event);
-internal unsafe delegate void CommerceListener2ConverterHandleNotificationEventDelegate(std.NativeBufferOd* @event);
-internal unsafe delegate void CommerceListener2ConverterHandlePaymentCompletedEventDelegate(std.NativeBufferOe* @event);
-internal unsafe delegate void CommerceListener2ConverterHandlePrintEventDelegate(std.NativeBufferOf* @event);
-internal unsafe delegate void CommerceListener2ConverterHandleReceiptDeliveryMethodEventDelegate(std.NativeBufferOg* @event);
-internal unsafe delegate void CommerceListener2ConverterHandleReconciliationEventDelegate(std.NativeBufferOi* @event);
-internal unsafe delegate void CommerceListener2ConverterHandleReconciliationsListEventDelegate(std.NativeBufferOk* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleBasketAdjustedEventDelegate(std.BasketAdjustedEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleBasketEventDelegate(std.BasketEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleCardInformationReceivedEventDelegate(std.CardInformationReceivedEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleCommerceEventDelegate(std.CommerceEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleDeviceManagementEventDelegate(std.DeviceManagementEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleHostAuthorizationEventDelegate(std.HostAuthorizationEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleHostFinalizeTransactionEventDelegate(std.HostFinalizeTransactionEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleLoyaltyReceivedEventDelegate(std.LoyaltyReceivedEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleNotificationEventDelegate(std.NotificationEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandlePaymentCompletedEventDelegate(std.PaymentCompletedEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandlePrintEventDelegate(std.PrintEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleReceiptDeliveryMethodEventDelegate(std.ReceiptDeliveryMethodEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleReconciliationEventDelegate(std.ReconciliationEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleReconciliationsListEventDelegate(std.ReconciliationsListEventRef* @event);
 /// <summary>
 /// The parameter is named status, matching HandleStatus; renaming it does not affect marshalling,
 /// but the pointer type must match the native side.
 /// </summary>
-internal unsafe delegate void CommerceListener2ConverterHandleStatusDelegate(std.NativeBufferOl* status);
-internal unsafe delegate void CommerceListener2ConverterHandleStoredValueCardEventDelegate(std.NativeBufferOm* @event);
-internal unsafe delegate void CommerceListener2ConverterHandleTransactionEventDelegate(std.NativeBufferOo* @event);
-internal unsafe delegate void CommerceListener2ConverterHandleTransactionQueryEventDelegate(std.NativeBufferOs* @event);
-internal unsafe delegate void CommerceListener2ConverterHandleUserInputEventDelegate(std.NativeBufferOz* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleStatusDelegate(std.StatusRef* status);
+internal unsafe delegate void CommerceListener2ConverterHandleStoredValueCardEventDelegate(std.StoredValueCardEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleTransactionEventDelegate(std.TransactionEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleTransactionQueryEventDelegate(std.TransactionQueryEventRef* @event);
+internal unsafe delegate void CommerceListener2ConverterHandleUserInputEventDelegate(std.UserInputEventRef* @event);
 }

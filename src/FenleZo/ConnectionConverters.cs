@@ -12,12 +12,12 @@ public partial class ConnectionCallbackHandle : IDisposable
   /// Eight-byte native block; byte offset four holds the shared reference control block, or zero
   /// when there is none.
   /// </summary>
-  private unsafe std.NativeBufferPa* target_;
+  private unsafe std.ConnectionCallbackRef* target_;
 
   internal unsafe ConnectionCallbackHandle(ConnectionCallbackHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe ConnectionCallbackHandle(std.NativeBufferPa* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe ConnectionCallbackHandle(std.ConnectionCallbackRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.NativeBufferPa* Target {
+  internal unsafe std.ConnectionCallbackRef* Target {
     get { return target_; }
   }
 
@@ -26,7 +26,7 @@ public partial class ConnectionCallbackHandle : IDisposable
   /// memory. A null target skips both steps.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.NativeBufferPa* target = target_;
+    std.ConnectionCallbackRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -68,6 +68,6 @@ public sealed class ConnectionCallback : ConnectionCallbackHandle
   /// Wraps a native callback block handed over by the connection, taking its eight-byte block as
   /// the handle target.
   /// </summary>
-  internal unsafe ConnectionCallback(std.NativeBufferPa* psdk_value) : base(psdk_value) {}
+  internal unsafe ConnectionCallback(std.ConnectionCallbackRef* psdk_value) : base(psdk_value) {}
 }
 }

@@ -11,7 +11,7 @@ public interface ConnectionInterface {
 	ConnectionStatus CurrentStatus { get; }
 }
 
-internal unsafe delegate void ConnectionInterfaceConverterConnectionCallbackDelegate(std.NativeBufferPa* connectionCallback);
+internal unsafe delegate void ConnectionInterfaceConverterConnectionCallbackDelegate(std.ConnectionCallbackRef* connectionCallback);
 internal delegate int ConnectionInterfaceConverterConnectionIdDelegate();
 /// <summary>
 /// Returns the lowercase fenlezo ConnectionStatus, a distinct type from the public enum here; any

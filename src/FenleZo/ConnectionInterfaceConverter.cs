@@ -28,7 +28,7 @@ internal sealed class ConnectionInterfaceConverter
   /// An empty native callback slot is passed to the connection as null, so the connection must
   /// accept a null callback.
   /// </summary>
-  unsafe internal void setConnectionCallback(std.NativeBufferPa* connectionCallback) {
+  unsafe internal void setConnectionCallback(std.ConnectionCallbackRef* connectionCallback) {
     callback_.ConnectionCallback(*(void**)connectionCallback == null ? (ConnectionCallback) null : new ConnectionCallback(connectionCallback));
   }
   internal int finished() {

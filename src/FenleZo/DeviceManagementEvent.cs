@@ -31,7 +31,7 @@ namespace FenleZo
         {
         }
         
-        internal DeviceManagementEvent(std.NativeBufferNm* psdk_value): base(psdk_value)
+        internal DeviceManagementEvent(std.DeviceManagementEventRef* psdk_value): base(psdk_value)
         {
         }
     }

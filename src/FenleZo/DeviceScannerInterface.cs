@@ -29,7 +29,7 @@ namespace FenleZo
 			Module1.BindScanListener(adapter, new DeviceScanListenerInterfaceConverter(listener));
 			long pointer;
 			Module1.SetScanAdapterPtr((ScanAdapterPtr*)&pointer, adapter, block);
-			NativeSdk.startScan(Module1.GetDeviceScannerInterfacePointer((NativeBufferPz*)Target), (ScanAdapterPtr*)&pointer);
+			NativeSdk.startScan(Module1.GetDeviceScannerInterfacePointer((DeviceScannerInterfaceRef*)Target), (ScanAdapterPtr*)&pointer);
 			Module1.ReleaseScanHandle((ScanHandleSlot*)&pointer);
 		}
 	}

@@ -12,12 +12,12 @@ public partial class MenuEntryHandle : IDisposable
   /// Eight-byte native block whose word at byte offset four is the shared reference control block;
   /// null means nothing is held.
   /// </summary>
-  private unsafe std.IntPair* target_;
+  private unsafe std.MenuEntryRef* target_;
 
   internal unsafe MenuEntryHandle(MenuEntryHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe MenuEntryHandle(std.IntPair* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe MenuEntryHandle(std.MenuEntryRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.IntPair* Target {
+  internal unsafe std.MenuEntryRef* Target {
     get { return target_; }
   }
 
@@ -26,7 +26,7 @@ public partial class MenuEntryHandle : IDisposable
   /// while it is still valid.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.IntPair* target = target_;
+    std.MenuEntryRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -67,5 +67,5 @@ public sealed class MenuEntry : MenuEntryHandle
   /// Reuses the base handle of an existing menu entry.
   /// </summary>
   internal MenuEntry(MenuEntry windows_value) : base((MenuEntryHandle) windows_value) {}
-  internal unsafe MenuEntry(std.IntPair* psdk_value) : base(psdk_value) {}
+  internal unsafe MenuEntry(std.MenuEntryRef* psdk_value) : base(psdk_value) {}
 }}

@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.NativeBufferNd* target_;
+        private std.AmountAdjustedEventRef* target_;
 
         internal unsafe NativeAmountAdjustedEventBase(NativeAmountAdjustedEventBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeAmountAdjustedEventBase(std.NativeBufferNd* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeAmountAdjustedEventBase(std.AmountAdjustedEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.NativeBufferNd* Target
+        internal std.AmountAdjustedEventRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.NativeBufferNd* ptr = target_;
+            std.AmountAdjustedEventRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.bpa before the

@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.NativeBufferNg* target_;
+        private std.BasketAdjustedEventRef* target_;
 
         internal unsafe NativeBasketAdjustedEventBase(NativeBasketAdjustedEventBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeBasketAdjustedEventBase(std.NativeBufferNg* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeBasketAdjustedEventBase(std.BasketAdjustedEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.NativeBufferNg* Target
+        internal std.BasketAdjustedEventRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.NativeBufferNg* ptr = target_;
+            std.BasketAdjustedEventRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.bpa before the

@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.NativeBufferNj* target_;
+        private std.BasketEventRef* target_;
 
         internal unsafe NativeBasketEventBase(NativeBasketEventBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeBasketEventBase(std.NativeBufferNj* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeBasketEventBase(std.BasketEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.NativeBufferNj* Target
+        internal std.BasketEventRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.NativeBufferNj* ptr = target_;
+            std.BasketEventRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.bpa before the

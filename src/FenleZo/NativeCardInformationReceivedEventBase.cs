@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.NativeBufferNk* target_;
+        private std.CardInformationReceivedEventRef* target_;
 
         internal unsafe NativeCardInformationReceivedEventBase(NativeCardInformationReceivedEventBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeCardInformationReceivedEventBase(std.NativeBufferNk* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeCardInformationReceivedEventBase(std.CardInformationReceivedEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.NativeBufferNk* Target
+        internal std.CardInformationReceivedEventRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.NativeBufferNk* ptr = target_;
+            std.CardInformationReceivedEventRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.bpa before the

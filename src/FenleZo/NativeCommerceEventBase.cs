@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.NativeBufferNl* target_;
+        private std.CommerceEventRef* target_;
 
         internal unsafe NativeCommerceEventBase(NativeCommerceEventBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeCommerceEventBase(std.NativeBufferNl* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeCommerceEventBase(std.CommerceEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.NativeBufferNl* Target
+        internal std.CommerceEventRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.NativeBufferNl* ptr = target_;
+            std.CommerceEventRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.bpa before the

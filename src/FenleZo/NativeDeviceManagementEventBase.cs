@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.NativeBufferNm* target_;
+        private std.DeviceManagementEventRef* target_;
 
         internal unsafe NativeDeviceManagementEventBase(NativeDeviceManagementEventBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeDeviceManagementEventBase(std.NativeBufferNm* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeDeviceManagementEventBase(std.DeviceManagementEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.NativeBufferNm* Target
+        internal std.DeviceManagementEventRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.NativeBufferNm* ptr = target_;
+            std.DeviceManagementEventRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.bpa before the

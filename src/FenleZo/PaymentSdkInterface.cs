@@ -31,7 +31,7 @@ namespace FenleZo
             long created = 0;
             NativeSdk.create((std.NativeSdkObject*)&created);
             var sdk = new PaymentSdkInterface((std.NativeSdkObject*)&created);
-            Module1.ReleaseNativeBufferPy((std.NativeBufferPy*)&created);
+            Module1.ReleaseNativeBufferPy((std.PaymentSdkInterfaceRef*)&created);
             return sdk;
         }
 
@@ -66,27 +66,27 @@ namespace FenleZo
         public unsafe TransactionManager GetTransactionManager()
         {
             long manager = 0;
-            NativeSdk.getTransactionManager(Native, (std.NativeBufferPk*)&manager);
-            var result = Module1.WrapTransactionManager((std.NativeBufferPk*)&manager);
-            Module1.ReleaseNativeBufferPk((std.NativeBufferPk*)&manager);
+            NativeSdk.getTransactionManager(Native, (std.TransactionManagerRef*)&manager);
+            var result = Module1.WrapTransactionManager((std.TransactionManagerRef*)&manager);
+            Module1.ReleaseNativeBufferPk((std.TransactionManagerRef*)&manager);
             return result;
         }
 
         public unsafe BasketManager GetBasketManager()
         {
             long manager = 0;
-            NativeSdk.getBasketManager(Native, (std.NativeBufferPh*)&manager);
-            var result = Module1.WrapBasketManager((std.NativeBufferPh*)&manager);
-            Module1.FreeBufferPh((NativeBufferPh*)&manager);
+            NativeSdk.getBasketManager(Native, (std.BasketManagerRef*)&manager);
+            var result = Module1.WrapBasketManager((std.BasketManagerRef*)&manager);
+            Module1.FreeBufferPh((BasketManagerRef*)&manager);
             return result;
         }
 
         public unsafe ReportManager GetReportManager()
         {
             long manager = 0;
-            NativeSdk.getReportManager(Native, (std.NativeBufferPj*)&manager);
-            var result = Module1.WrapReportManager((std.NativeBufferPj*)&manager);
-            Module1.FreeBufferPj((NativeBufferPj*)&manager);
+            NativeSdk.getReportManager(Native, (std.ReportManagerRef*)&manager);
+            var result = Module1.WrapReportManager((std.ReportManagerRef*)&manager);
+            Module1.FreeBufferPj((ReportManagerRef*)&manager);
             return result;
         }
 
@@ -105,13 +105,13 @@ namespace FenleZo
         public unsafe DeviceScannerInterface GetDeviceScanner()
         {
             long scanner = 0;
-            NativeSdk.getDeviceScanner(Native, (std.NativeBufferPz*)&scanner);
-            var result = Module1.GetDeviceScannerInterfacePointer((std.NativeBufferPz*)&scanner) == null ? null : new DeviceScannerInterface((std.NativeSdkObject*)&scanner);
-            Module1.FreeBufferPz((NativeBufferPz*)&scanner);
+            NativeSdk.getDeviceScanner(Native, (std.DeviceScannerInterfaceRef*)&scanner);
+            var result = Module1.GetDeviceScannerInterfacePointer((std.DeviceScannerInterfaceRef*)&scanner) == null ? null : new DeviceScannerInterface((std.NativeSdkObject*)&scanner);
+            Module1.FreeBufferPz((DeviceScannerInterfaceRef*)&scanner);
             return result;
         }
 
-        private unsafe fenlezo.PaymentSdkInterface* Native => Module1.GetPaymentSdkInterface((NativeBufferPy*)target_);
+        private unsafe fenlezo.PaymentSdkInterface* Native => Module1.GetPaymentSdkInterface((PaymentSdkInterfaceRef*)target_);
 
         private unsafe void ReleaseTarget()
         {

@@ -12,12 +12,12 @@ public partial class ReceiptDeliveryMethodEventHandle : IDisposable
   /// Pointer to an eight-byte native block whose second four-byte word holds the shared reference
   /// count block; null means nothing is held.
   /// </summary>
-  private unsafe std.NativeBufferOg* target_;
+  private unsafe std.ReceiptDeliveryMethodEventRef* target_;
 
   internal unsafe ReceiptDeliveryMethodEventHandle(ReceiptDeliveryMethodEventHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe ReceiptDeliveryMethodEventHandle(std.NativeBufferOg* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe ReceiptDeliveryMethodEventHandle(std.ReceiptDeliveryMethodEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.NativeBufferOg* Target {
+  internal unsafe std.ReceiptDeliveryMethodEventRef* Target {
     get { return target_; }
   }
 
@@ -26,7 +26,7 @@ public partial class ReceiptDeliveryMethodEventHandle : IDisposable
   /// block still exists. A zero control word means there is no shared owner to release.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.NativeBufferOg* target = target_;
+    std.ReceiptDeliveryMethodEventRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -71,5 +71,5 @@ public sealed class ReceiptDeliveryMethodEvent : ReceiptDeliveryMethodEventHandl
   /// Shares the base handle of an existing event rather than creating a new native block.
   /// </summary>
   internal ReceiptDeliveryMethodEvent(ReceiptDeliveryMethodEvent windows_value) : base((ReceiptDeliveryMethodEventHandle) windows_value) {}
-  internal unsafe ReceiptDeliveryMethodEvent(std.NativeBufferOg* psdk_value) : base(psdk_value) {}
+  internal unsafe ReceiptDeliveryMethodEvent(std.ReceiptDeliveryMethodEventRef* psdk_value) : base(psdk_value) {}
 }}

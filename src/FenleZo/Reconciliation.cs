@@ -11,12 +11,12 @@ public partial class ReconciliationHandle : IDisposable
   /// <summary>
   /// Eight-byte native block; byte offset four holds the shared reference control block or zero.
   /// </summary>
-  private unsafe std.NativeBufferOj* target_;
+  private unsafe std.ReconciliationRef* target_;
 
   internal unsafe ReconciliationHandle(ReconciliationHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe ReconciliationHandle(std.NativeBufferOj* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe ReconciliationHandle(std.ReconciliationRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.NativeBufferOj* Target {
+  internal unsafe std.ReconciliationRef* Target {
     get { return target_; }
   }
 
@@ -25,7 +25,7 @@ public partial class ReconciliationHandle : IDisposable
   /// is null.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.NativeBufferOj* target = target_;
+    std.ReconciliationRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -62,5 +62,5 @@ public sealed class Reconciliation : ReconciliationHandle
   /// Shares the base handle of the given reconciliation.
   /// </summary>
   internal Reconciliation(Reconciliation windows_value) : base((ReconciliationHandle) windows_value) {}
-  internal unsafe Reconciliation(std.NativeBufferOj* psdk_value) : base(psdk_value) {}
+  internal unsafe Reconciliation(std.ReconciliationRef* psdk_value) : base(psdk_value) {}
 }}

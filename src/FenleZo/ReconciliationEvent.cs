@@ -12,12 +12,12 @@ public partial class ReconciliationEventHandle : IDisposable
   /// Eight-byte native block; the word at byte offset four is the shared reference control block,
   /// or zero when none is held.
   /// </summary>
-  private unsafe std.NativeBufferOi* target_;
+  private unsafe std.ReconciliationEventRef* target_;
 
   internal unsafe ReconciliationEventHandle(ReconciliationEventHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe ReconciliationEventHandle(std.NativeBufferOi* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe ReconciliationEventHandle(std.ReconciliationEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.NativeBufferOi* Target {
+  internal unsafe std.ReconciliationEventRef* Target {
     get { return target_; }
   }
 
@@ -26,7 +26,7 @@ public partial class ReconciliationEventHandle : IDisposable
   /// touches freed memory.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.NativeBufferOi* target = target_;
+    std.ReconciliationEventRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -76,5 +76,5 @@ public sealed class ReconciliationEvent : ReconciliationEventHandle
   /// Wraps the same base handle as the given event instead of copying native data.
   /// </summary>
   internal ReconciliationEvent(ReconciliationEvent windows_value) : base((ReconciliationEventHandle) windows_value) {}
-  internal unsafe ReconciliationEvent(std.NativeBufferOi* psdk_value) : base(psdk_value) {}
+  internal unsafe ReconciliationEvent(std.ReconciliationEventRef* psdk_value) : base(psdk_value) {}
 }}

@@ -12,12 +12,12 @@ public partial class ReconciliationTotalHandle : IDisposable
   /// Eight-byte native block with its shared reference control block at byte offset four; null
   /// means no block.
   /// </summary>
-  private unsafe std.BoolFlag* target_;
+  private unsafe std.ReconciliationTotalRef* target_;
 
   internal unsafe ReconciliationTotalHandle(ReconciliationTotalHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe ReconciliationTotalHandle(std.BoolFlag* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe ReconciliationTotalHandle(std.ReconciliationTotalRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.BoolFlag* Target {
+  internal unsafe std.ReconciliationTotalRef* Target {
     get { return target_; }
   }
 
@@ -25,7 +25,7 @@ public partial class ReconciliationTotalHandle : IDisposable
   /// A zero control word skips the release call; the block itself is always deleted when present.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.BoolFlag* target = target_;
+    std.ReconciliationTotalRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -63,5 +63,5 @@ public sealed class ReconciliationTotal : ReconciliationTotalHandle
   /// Reuses the base handle of the given total.
   /// </summary>
   internal ReconciliationTotal(ReconciliationTotal windows_value) : base((ReconciliationTotalHandle) windows_value) {}
-  internal unsafe ReconciliationTotal(std.BoolFlag* psdk_value) : base(psdk_value) {}
+  internal unsafe ReconciliationTotal(std.ReconciliationTotalRef* psdk_value) : base(psdk_value) {}
 }}

@@ -11,12 +11,12 @@ public partial class ReconciliationsListEventHandle : IDisposable
   /// <summary>
   /// Native block of eight bytes whose second word holds the shared reference control block.
   /// </summary>
-  private unsafe std.NativeBufferOk* target_;
+  private unsafe std.ReconciliationsListEventRef* target_;
 
   internal unsafe ReconciliationsListEventHandle(ReconciliationsListEventHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe ReconciliationsListEventHandle(std.NativeBufferOk* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe ReconciliationsListEventHandle(std.ReconciliationsListEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.NativeBufferOk* Target {
+  internal unsafe std.ReconciliationsListEventRef* Target {
     get { return target_; }
   }
 
@@ -24,7 +24,7 @@ public partial class ReconciliationsListEventHandle : IDisposable
   /// Order matters: the control word is read and released before the block is deleted.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.NativeBufferOk* target = target_;
+    std.ReconciliationsListEventRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -67,5 +67,5 @@ public sealed class ReconciliationsListEvent : ReconciliationsListEventHandle
   /// Builds on the base handle of an existing list event.
   /// </summary>
   internal ReconciliationsListEvent(ReconciliationsListEvent windows_value) : base((ReconciliationsListEventHandle) windows_value) {}
-  internal unsafe ReconciliationsListEvent(std.NativeBufferOk* psdk_value) : base(psdk_value) {}
+  internal unsafe ReconciliationsListEvent(std.ReconciliationsListEventRef* psdk_value) : base(psdk_value) {}
 }}

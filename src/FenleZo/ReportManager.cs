@@ -9,11 +9,11 @@ namespace FenleZo
     /// </summary>
     public sealed class ReportManager : IDisposable
     {
-        private unsafe std.NativeBufferPj* target_;
+        private unsafe std.ReportManagerRef* target_;
 
-        internal unsafe std.NativeBufferPj* Target => target_;
+        internal unsafe std.ReportManagerRef* Target => target_;
 
-        internal unsafe ReportManager(std.NativeBufferPj* psdk_value)
+        internal unsafe ReportManager(std.ReportManagerRef* psdk_value)
         {
             target_ = Module1.CopySharedPointer(psdk_value);
         }

@@ -11,12 +11,12 @@ public partial class RequestParametersHandle : IDisposable
   /// <summary>
   /// Eight-byte native block; byte offset four holds the shared reference control block, or zero.
   /// </summary>
-  private unsafe std.NativeBufferOu* target_;
+  private unsafe std.RequestParametersRef* target_;
 
   internal unsafe RequestParametersHandle(RequestParametersHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe RequestParametersHandle(std.NativeBufferOu* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe RequestParametersHandle(std.RequestParametersRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.NativeBufferOu* Target {
+  internal unsafe std.RequestParametersRef* Target {
     get { return target_; }
   }
 
@@ -24,7 +24,7 @@ public partial class RequestParametersHandle : IDisposable
   /// Releases any shared owner and then frees the eight-byte block; null skips both steps.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.NativeBufferOu* target = target_;
+    std.RequestParametersRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -61,5 +61,5 @@ public sealed class RequestParameters : RequestParametersHandle
   /// Shares the base handle of the given parameters.
   /// </summary>
   internal RequestParameters(RequestParameters windows_value) : base((RequestParametersHandle) windows_value) {}
-  internal unsafe RequestParameters(std.NativeBufferOu* psdk_value) : base(psdk_value) {}
+  internal unsafe RequestParameters(std.RequestParametersRef* psdk_value) : base(psdk_value) {}
 }}

@@ -11,12 +11,12 @@ public partial class StatusHandle : IDisposable
   /// <summary>
   /// Eight-byte native block holding a shared reference control block at byte offset four.
   /// </summary>
-  private unsafe std.NativeBufferOl* target_;
+  private unsafe std.StatusRef* target_;
 
   internal unsafe StatusHandle(StatusHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe StatusHandle(std.NativeBufferOl* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe StatusHandle(std.StatusRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.NativeBufferOl* Target {
+  internal unsafe std.StatusRef* Target {
     get { return target_; }
   }
 
@@ -25,7 +25,7 @@ public partial class StatusHandle : IDisposable
   /// shared owner.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.NativeBufferOl* target = target_;
+    std.StatusRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -94,5 +94,5 @@ public sealed class Status : StatusHandle
   /// Wraps the same base handle as an existing status.
   /// </summary>
   internal Status(Status windows_value) : base((StatusHandle) windows_value) {}
-  internal unsafe Status(std.NativeBufferOl* psdk_value) : base(psdk_value) {}
+  internal unsafe Status(std.StatusRef* psdk_value) : base(psdk_value) {}
 }}

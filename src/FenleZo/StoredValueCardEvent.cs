@@ -11,12 +11,12 @@ public partial class StoredValueCardEventHandle : IDisposable
   /// <summary>
   /// Eight-byte native block; its second four-byte word is the shared reference control block.
   /// </summary>
-  private unsafe std.NativeBufferOm* target_;
+  private unsafe std.StoredValueCardEventRef* target_;
 
   internal unsafe StoredValueCardEventHandle(StoredValueCardEventHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe StoredValueCardEventHandle(std.NativeBufferOm* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe StoredValueCardEventHandle(std.StoredValueCardEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.NativeBufferOm* Target {
+  internal unsafe std.StoredValueCardEventRef* Target {
     get { return target_; }
   }
 
@@ -25,7 +25,7 @@ public partial class StoredValueCardEventHandle : IDisposable
   /// null pointer does nothing.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.NativeBufferOm* target = target_;
+    std.StoredValueCardEventRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -79,5 +79,5 @@ public sealed class StoredValueCardEvent : StoredValueCardEventHandle
   /// Builds on the base handle of an existing stored value card event.
   /// </summary>
   internal StoredValueCardEvent(StoredValueCardEvent windows_value) : base((StoredValueCardEventHandle) windows_value) {}
-  internal unsafe StoredValueCardEvent(std.NativeBufferOm* psdk_value) : base(psdk_value) {}
+  internal unsafe StoredValueCardEvent(std.StoredValueCardEventRef* psdk_value) : base(psdk_value) {}
 }}

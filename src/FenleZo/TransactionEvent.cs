@@ -12,12 +12,12 @@ public partial class TransactionEventHandle : IDisposable
   /// Pointer to an eight-byte native block whose word at byte offset four is the shared reference
   /// control block; null when nothing is held.
   /// </summary>
-  private unsafe std.NativeBufferOo* target_;
+  private unsafe std.TransactionEventRef* target_;
 
   internal unsafe TransactionEventHandle(TransactionEventHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe TransactionEventHandle(std.NativeBufferOo* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe TransactionEventHandle(std.TransactionEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.NativeBufferOo* Target {
+  internal unsafe std.TransactionEventRef* Target {
     get { return target_; }
   }
 
@@ -26,7 +26,7 @@ public partial class TransactionEventHandle : IDisposable
   /// nonzero, then delete the block. Deleting first would read freed memory.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.NativeBufferOo* target = target_;
+    std.TransactionEventRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -145,5 +145,5 @@ public sealed class TransactionEvent : TransactionEventHandle
   /// Reuses the base handle of the given transaction event instead of building a new native block.
   /// </summary>
   internal TransactionEvent(TransactionEvent windows_value) : base((TransactionEventHandle) windows_value) {}
-  internal unsafe TransactionEvent(std.NativeBufferOo* psdk_value) : base(psdk_value) {}
+  internal unsafe TransactionEvent(std.TransactionEventRef* psdk_value) : base(psdk_value) {}
 }}

@@ -9,11 +9,11 @@ namespace FenleZo
     /// </summary>
     public sealed class TransactionManager : IDisposable
     {
-        private unsafe std.NativeBufferPk* target_;
+        private unsafe std.TransactionManagerRef* target_;
 
-        internal unsafe std.NativeBufferPk* Target => target_;
+        internal unsafe std.TransactionManagerRef* Target => target_;
 
-        internal unsafe TransactionManager(std.NativeBufferPk* psdk_value)
+        internal unsafe TransactionManager(std.TransactionManagerRef* psdk_value)
         {
             target_ = Module1.CopySharedPointer(psdk_value);
         }

@@ -12,12 +12,12 @@ public partial class TransactionQueryHandle : IDisposable
   /// Eight-byte native block; byte offset four holds the shared reference control block, or zero
   /// when there is none.
   /// </summary>
-  private unsafe std.NativeBufferOp* target_;
+  private unsafe std.TransactionQueryRef* target_;
 
   internal unsafe TransactionQueryHandle(TransactionQueryHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe TransactionQueryHandle(std.NativeBufferOp* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe TransactionQueryHandle(std.TransactionQueryRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.NativeBufferOp* Target {
+  internal unsafe std.TransactionQueryRef* Target {
     get { return target_; }
   }
 
@@ -26,7 +26,7 @@ public partial class TransactionQueryHandle : IDisposable
   /// freed memory; null skips everything.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.NativeBufferOp* target = target_;
+    std.TransactionQueryRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -89,5 +89,5 @@ public sealed class TransactionQuery : TransactionQueryHandle
   /// Shares the base handle of an existing query.
   /// </summary>
   internal TransactionQuery(TransactionQuery windows_value) : base((TransactionQueryHandle) windows_value) {}
-  internal unsafe TransactionQuery(std.NativeBufferOp* psdk_value) : base(psdk_value) {}
+  internal unsafe TransactionQuery(std.TransactionQueryRef* psdk_value) : base(psdk_value) {}
 }}

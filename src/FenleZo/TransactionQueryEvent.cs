@@ -14,12 +14,12 @@ public partial class TransactionQueryEventHandle : IDisposable
   /// Pointer to an eight-byte native block; the second four-byte word holds the shared reference
   /// control block, and zero means no shared owner.
   /// </summary>
-  private unsafe std.NativeBufferOs* target_;
+  private unsafe std.TransactionQueryEventRef* target_;
 
   internal unsafe TransactionQueryEventHandle(TransactionQueryEventHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe TransactionQueryEventHandle(std.NativeBufferOs* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe TransactionQueryEventHandle(std.TransactionQueryEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.NativeBufferOs* Target {
+  internal unsafe std.TransactionQueryEventRef* Target {
     get { return target_; }
   }
 
@@ -29,7 +29,7 @@ public partial class TransactionQueryEventHandle : IDisposable
   /// steps.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.NativeBufferOs* target = target_;
+    std.TransactionQueryEventRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -124,5 +124,5 @@ public sealed class TransactionQueryEvent : TransactionQueryEventHandle
   /// Wraps the same base handle as the given query event without copying native state.
   /// </summary>
   internal TransactionQueryEvent(TransactionQueryEvent windows_value) : base((TransactionQueryEventHandle) windows_value) {}
-  internal unsafe TransactionQueryEvent(std.NativeBufferOs* psdk_value) : base(psdk_value) {}
+  internal unsafe TransactionQueryEvent(std.TransactionQueryEventRef* psdk_value) : base(psdk_value) {}
 }}

@@ -12,12 +12,12 @@ public partial class UserInputEventHandle : IDisposable
   /// Eight-byte native block with its shared reference control block at byte offset four; null
   /// means no block.
   /// </summary>
-  private unsafe std.NativeBufferOz* target_;
+  private unsafe std.UserInputEventRef* target_;
 
   internal unsafe UserInputEventHandle(UserInputEventHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe UserInputEventHandle(std.NativeBufferOz* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe UserInputEventHandle(std.UserInputEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.NativeBufferOz* Target {
+  internal unsafe std.UserInputEventRef* Target {
     get { return target_; }
   }
 
@@ -25,7 +25,7 @@ public partial class UserInputEventHandle : IDisposable
   /// Order is fixed: release a nonzero control word, then delete the block that holds it.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.NativeBufferOz* target = target_;
+    std.UserInputEventRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -90,5 +90,5 @@ public sealed class UserInputEvent : UserInputEventHandle
   /// Reuses the base handle of an existing user input event.
   /// </summary>
   internal UserInputEvent(UserInputEvent windows_value) : base((UserInputEventHandle) windows_value) {}
-  internal unsafe UserInputEvent(std.NativeBufferOz* psdk_value) : base(psdk_value) {}
+  internal unsafe UserInputEvent(std.UserInputEventRef* psdk_value) : base(psdk_value) {}
 }}

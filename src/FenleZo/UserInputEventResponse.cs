@@ -13,12 +13,12 @@ public partial class UserInputEventResponseHandle : IDisposable
   /// Pointer to an eight-byte native block; its second word holds the shared reference control
   /// block, and zero means no shared owner.
   /// </summary>
-  private unsafe std.NativeBufferOy* target_;
+  private unsafe std.UserInputEventResponseRef* target_;
 
   internal unsafe UserInputEventResponseHandle(UserInputEventResponseHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe UserInputEventResponseHandle(std.NativeBufferOy* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe UserInputEventResponseHandle(std.UserInputEventResponseRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.NativeBufferOy* Target {
+  internal unsafe std.UserInputEventResponseRef* Target {
     get { return target_; }
   }
 
@@ -26,7 +26,7 @@ public partial class UserInputEventResponseHandle : IDisposable
   /// The control word is released before the block is deleted, because it lives inside that block.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.NativeBufferOy* target = target_;
+    std.UserInputEventResponseRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -63,5 +63,5 @@ public sealed class UserInputEventResponse : UserInputEventResponseHandle
   /// Wraps the base handle of an existing response.
   /// </summary>
   internal UserInputEventResponse(UserInputEventResponse windows_value) : base((UserInputEventResponseHandle) windows_value) {}
-  internal unsafe UserInputEventResponse(std.NativeBufferOy* psdk_value) : base(psdk_value) {}
+  internal unsafe UserInputEventResponse(std.UserInputEventResponseRef* psdk_value) : base(psdk_value) {}
 }}

@@ -11,12 +11,12 @@ public partial class ValuesHandle : IDisposable
   /// <summary>
   /// Eight-byte native block; byte offset four holds the shared reference control block.
   /// </summary>
-  private unsafe std.NativeBufferOx* target_;
+  private unsafe std.ValuesRef* target_;
 
   internal unsafe ValuesHandle(ValuesHandle windows_value) : this(windows_value.target_) { }
-  internal unsafe ValuesHandle(std.NativeBufferOx* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+  internal unsafe ValuesHandle(std.ValuesRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-  internal unsafe std.NativeBufferOx* Target {
+  internal unsafe std.ValuesRef* Target {
     get { return target_; }
   }
 
@@ -24,7 +24,7 @@ public partial class ValuesHandle : IDisposable
   /// A nonzero control word is released before the block is freed; a null pointer does nothing.
   /// </summary>
   private unsafe void ReleaseTarget() {
-    std.NativeBufferOx* target = target_;
+    std.ValuesRef* target = target_;
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
@@ -62,5 +62,5 @@ public sealed class Values : ValuesHandle
   /// Shares the base handle of the given values object.
   /// </summary>
   internal Values(Values windows_value) : base((ValuesHandle) windows_value) {}
-  internal unsafe Values(std.NativeBufferOx* psdk_value) : base(psdk_value) {}
+  internal unsafe Values(std.ValuesRef* psdk_value) : base(psdk_value) {}
 }}

@@ -8,10 +8,10 @@ namespace FenleZo
 {
   public partial class LoyaltyAdjustmentHandle : System.IDisposable
   {
-    private unsafe std.NativeBufferOa* target_;
+    private unsafe std.LoyaltyAdjustmentRef* target_;
 
     internal unsafe LoyaltyAdjustmentHandle(LoyaltyAdjustmentHandle windows_value) : this(windows_value.target_) { }
-    internal unsafe LoyaltyAdjustmentHandle(std.NativeBufferOa* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+    internal unsafe LoyaltyAdjustmentHandle(std.LoyaltyAdjustmentRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
     void
@@ -19,7 +19,7 @@ namespace FenleZo
     {
       ReleaseTarget();
     }
-    internal unsafe std.NativeBufferOa* Target
+    internal unsafe std.LoyaltyAdjustmentRef* Target
     {
       get
       {
@@ -36,7 +36,7 @@ namespace FenleZo
     void
     ReleaseTarget()
     {
-      std.NativeBufferOa* target = this.target_;
+      std.LoyaltyAdjustmentRef* target = this.target_;
       if (target != null)
       {
         // The count must be read before the delete call below, because after that call the block's
@@ -89,17 +89,17 @@ namespace FenleZo
     /// </summary>
     internal
     unsafe
-    LoyaltyAdjustment(std.NativeBufferOa* psdk_value) :
-      base((global::std.NativeBufferOa*) (psdk_value))
+    LoyaltyAdjustment(std.LoyaltyAdjustmentRef* psdk_value) :
+      base((global::std.LoyaltyAdjustmentRef*) (psdk_value))
     {
     }
   }
   public partial class LoyaltyReceivedEventResponseHandle : System.IDisposable
   {
-    private unsafe std.NativeBufferOb* target_;
+    private unsafe std.LoyaltyReceivedEventResponseRef* target_;
 
     internal unsafe LoyaltyReceivedEventResponseHandle(LoyaltyReceivedEventResponseHandle windows_value) : this(windows_value.target_) { }
-    internal unsafe LoyaltyReceivedEventResponseHandle(std.NativeBufferOb* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+    internal unsafe LoyaltyReceivedEventResponseHandle(std.LoyaltyReceivedEventResponseRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
     void
@@ -107,7 +107,7 @@ namespace FenleZo
     {
       ReleaseTarget();
     }
-    internal unsafe std.NativeBufferOb* Target
+    internal unsafe std.LoyaltyReceivedEventResponseRef* Target
     {
       get
       {
@@ -119,7 +119,7 @@ namespace FenleZo
     void
     ReleaseTarget()
     {
-      std.NativeBufferOb* target = this.target_;
+      std.LoyaltyReceivedEventResponseRef* target = this.target_;
       if (target != null)
       {
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
@@ -150,17 +150,17 @@ namespace FenleZo
     }
     internal
     unsafe
-    LoyaltyReceivedEventResponse(std.NativeBufferOb* psdk_value) :
-      base((global::std.NativeBufferOb*) (psdk_value))
+    LoyaltyReceivedEventResponse(std.LoyaltyReceivedEventResponseRef* psdk_value) :
+      base((global::std.LoyaltyReceivedEventResponseRef*) (psdk_value))
     {
     }
   }
   public partial class LoyaltyReceivedEventHandle : System.IDisposable
   {
-    private unsafe std.NativeBufferOc* target_;
+    private unsafe std.LoyaltyReceivedEventRef* target_;
 
     internal unsafe LoyaltyReceivedEventHandle(LoyaltyReceivedEventHandle windows_value) : this(windows_value.target_) { }
-    internal unsafe LoyaltyReceivedEventHandle(std.NativeBufferOc* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+    internal unsafe LoyaltyReceivedEventHandle(std.LoyaltyReceivedEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
     void
@@ -168,7 +168,7 @@ namespace FenleZo
     {
       ReleaseTarget();
     }
-    internal unsafe std.NativeBufferOc* Target
+    internal unsafe std.LoyaltyReceivedEventRef* Target
     {
       get
       {
@@ -180,7 +180,7 @@ namespace FenleZo
     void
     ReleaseTarget()
     {
-      std.NativeBufferOc* target = this.target_;
+      std.LoyaltyReceivedEventRef* target = this.target_;
       if (target != null)
       {
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
@@ -216,17 +216,17 @@ namespace FenleZo
     }
     internal
     unsafe
-    LoyaltyReceivedEvent(std.NativeBufferOc* psdk_value) :
-      base((global::std.NativeBufferOc*) (psdk_value))
+    LoyaltyReceivedEvent(std.LoyaltyReceivedEventRef* psdk_value) :
+      base((global::std.LoyaltyReceivedEventRef*) (psdk_value))
     {
     }
   }
   public partial class NotificationEventHandle : System.IDisposable
   {
-    private unsafe std.NativeBufferOd* target_;
+    private unsafe std.NotificationEventRef* target_;
 
     internal unsafe NotificationEventHandle(NotificationEventHandle windows_value) : this(windows_value.target_) { }
-    internal unsafe NotificationEventHandle(std.NativeBufferOd* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+    internal unsafe NotificationEventHandle(std.NotificationEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
     void
@@ -234,7 +234,7 @@ namespace FenleZo
     {
       ReleaseTarget();
     }
-    internal unsafe std.NativeBufferOd* Target
+    internal unsafe std.NotificationEventRef* Target
     {
       get
       {
@@ -246,7 +246,7 @@ namespace FenleZo
     void
     ReleaseTarget()
     {
-      std.NativeBufferOd* target = this.target_;
+      std.NotificationEventRef* target = this.target_;
       if (target != null)
       {
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
@@ -281,17 +281,17 @@ namespace FenleZo
     }
     internal
     unsafe
-    NotificationEvent(std.NativeBufferOd* psdk_value) :
-      base((global::std.NativeBufferOd*) (psdk_value))
+    NotificationEvent(std.NotificationEventRef* psdk_value) :
+      base((global::std.NotificationEventRef*) (psdk_value))
     {
     }
   }
   public partial class PaymentCompletedEventHandle : System.IDisposable
   {
-    private unsafe std.NativeBufferOe* target_;
+    private unsafe std.PaymentCompletedEventRef* target_;
 
     internal unsafe PaymentCompletedEventHandle(PaymentCompletedEventHandle windows_value) : this(windows_value.target_) { }
-    internal unsafe PaymentCompletedEventHandle(std.NativeBufferOe* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+    internal unsafe PaymentCompletedEventHandle(std.PaymentCompletedEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
     void
@@ -299,7 +299,7 @@ namespace FenleZo
     {
       ReleaseTarget();
     }
-    internal unsafe std.NativeBufferOe* Target
+    internal unsafe std.PaymentCompletedEventRef* Target
     {
       get
       {
@@ -311,7 +311,7 @@ namespace FenleZo
     void
     ReleaseTarget()
     {
-      std.NativeBufferOe* target = this.target_;
+      std.PaymentCompletedEventRef* target = this.target_;
       if (target != null)
       {
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
@@ -342,17 +342,17 @@ namespace FenleZo
     }
     internal
     unsafe
-    PaymentCompletedEvent(std.NativeBufferOe* psdk_value) :
-      base((global::std.NativeBufferOe*) (psdk_value))
+    PaymentCompletedEvent(std.PaymentCompletedEventRef* psdk_value) :
+      base((global::std.PaymentCompletedEventRef*) (psdk_value))
     {
     }
   }
   public partial class AuthorizationEventHandle : System.IDisposable
   {
-    private unsafe std.NativeAuthorizationEvent* target_;
+    private unsafe std.HostAuthorizationEventRef* target_;
 
     internal unsafe AuthorizationEventHandle(AuthorizationEventHandle windows_value) : this(windows_value.target_) { }
-    internal unsafe AuthorizationEventHandle(std.NativeAuthorizationEvent* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+    internal unsafe AuthorizationEventHandle(std.HostAuthorizationEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
     void
@@ -360,7 +360,7 @@ namespace FenleZo
     {
       ReleaseTarget();
     }
-    internal unsafe std.NativeAuthorizationEvent* Target
+    internal unsafe std.HostAuthorizationEventRef* Target
     {
       get
       {
@@ -372,7 +372,7 @@ namespace FenleZo
     void
     ReleaseTarget()
     {
-      std.NativeAuthorizationEvent* target = this.target_;
+      std.HostAuthorizationEventRef* target = this.target_;
       if (target != null)
       {
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
@@ -395,7 +395,7 @@ namespace FenleZo
     }
   }
   /// <summary>
-  /// A sealed wrapper over AuthorizationEventHandle, whose target is a NativeAuthorizationEvent.
+  /// A sealed wrapper over AuthorizationEventHandle, whose target is a HostAuthorizationEventRef.
   /// EVENT_TYPE is static and shared.
   /// </summary>
   public sealed class HostAuthorizationEvent : FenleZo.AuthorizationEventHandle
@@ -408,17 +408,17 @@ namespace FenleZo
     }
     internal
     unsafe
-    HostAuthorizationEvent(std.NativeAuthorizationEvent* psdk_value) :
-      base((global::std.NativeAuthorizationEvent*) (psdk_value))
+    HostAuthorizationEvent(std.HostAuthorizationEventRef* psdk_value) :
+      base((global::std.HostAuthorizationEventRef*) (psdk_value))
     {
     }
   }
   public partial class FinalizeTransactionEventHandle : System.IDisposable
   {
-    private unsafe std.NativeBufferNy* target_;
+    private unsafe std.HostFinalizeTransactionEventRef* target_;
 
     internal unsafe FinalizeTransactionEventHandle(FinalizeTransactionEventHandle windows_value) : this(windows_value.target_) { }
-    internal unsafe FinalizeTransactionEventHandle(std.NativeBufferNy* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+    internal unsafe FinalizeTransactionEventHandle(std.HostFinalizeTransactionEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
     void
@@ -426,7 +426,7 @@ namespace FenleZo
     {
       ReleaseTarget();
     }
-    internal unsafe std.NativeBufferNy* Target
+    internal unsafe std.HostFinalizeTransactionEventRef* Target
     {
       get
       {
@@ -438,7 +438,7 @@ namespace FenleZo
     void
     ReleaseTarget()
     {
-      std.NativeBufferNy* target = this.target_;
+      std.HostFinalizeTransactionEventRef* target = this.target_;
       if (target != null)
       {
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
@@ -473,17 +473,17 @@ namespace FenleZo
     }
     internal
     unsafe
-    HostFinalizeTransactionEvent(std.NativeBufferNy* psdk_value) :
-      base((global::std.NativeBufferNy*) (psdk_value))
+    HostFinalizeTransactionEvent(std.HostFinalizeTransactionEventRef* psdk_value) :
+      base((global::std.HostFinalizeTransactionEventRef*) (psdk_value))
     {
     }
   }
   public partial class LoyaltyIdentifierHandle : System.IDisposable
   {
-    private unsafe std.BufferHandle* target_;
+    private unsafe std.LoyaltyIdentifierRef* target_;
 
     internal unsafe LoyaltyIdentifierHandle(LoyaltyIdentifierHandle windows_value) : this(windows_value.target_) { }
-    internal unsafe LoyaltyIdentifierHandle(std.BufferHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+    internal unsafe LoyaltyIdentifierHandle(std.LoyaltyIdentifierRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
     void
@@ -491,7 +491,7 @@ namespace FenleZo
     {
       ReleaseTarget();
     }
-    internal unsafe std.BufferHandle* Target
+    internal unsafe std.LoyaltyIdentifierRef* Target
     {
       get
       {
@@ -503,7 +503,7 @@ namespace FenleZo
     void
     ReleaseTarget()
     {
-      std.BufferHandle* target = this.target_;
+      std.LoyaltyIdentifierRef* target = this.target_;
       if (target != null)
       {
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
@@ -534,17 +534,17 @@ namespace FenleZo
     }
     internal
     unsafe
-    LoyaltyIdentifier(std.BufferHandle* psdk_value) :
-      base((global::std.BufferHandle*) (psdk_value))
+    LoyaltyIdentifier(std.LoyaltyIdentifierRef* psdk_value) :
+      base((global::std.LoyaltyIdentifierRef*) (psdk_value))
     {
     }
   }
   public partial class PrintEventHandle : System.IDisposable
   {
-    private unsafe std.NativeBufferOf* target_;
+    private unsafe std.PrintEventRef* target_;
 
     internal unsafe PrintEventHandle(PrintEventHandle windows_value) : this(windows_value.target_) { }
-    internal unsafe PrintEventHandle(std.NativeBufferOf* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+    internal unsafe PrintEventHandle(std.PrintEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
     void
@@ -552,7 +552,7 @@ namespace FenleZo
     {
       ReleaseTarget();
     }
-    internal unsafe std.NativeBufferOf* Target
+    internal unsafe std.PrintEventRef* Target
     {
       get
       {
@@ -564,7 +564,7 @@ namespace FenleZo
     void
     ReleaseTarget()
     {
-      std.NativeBufferOf* target = this.target_;
+      std.PrintEventRef* target = this.target_;
       if (target != null)
       {
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
@@ -601,8 +601,8 @@ namespace FenleZo
     }
     internal
     unsafe
-    PrintEvent(std.NativeBufferOf* psdk_value) :
-      base((global::std.NativeBufferOf*) (psdk_value))
+    PrintEvent(std.PrintEventRef* psdk_value) :
+      base((global::std.PrintEventRef*) (psdk_value))
     {
     }
   }
@@ -934,10 +934,10 @@ namespace FenleZo
       }
       else
       {
-        // The slot is viewed as a NativeDeviceCommand and then passed to ToManagedDictionary as a
-        // NativeDictionary. Only the address is carried over between the two types.
-        std.NativeDeviceCommand* cardDataEmvTagsNative = ((std.NativeDeviceCommand*) (((byte*) value) + 232));
-        cardDataEmvTags = global::Module1.ToManagedDictionary(((global::std.NativeDictionary*) cardDataEmvTagsNative));
+        // The slot is viewed as a OptionalStringMap and then passed to ToManagedDictionary as a
+        // StringMap. Only the address is carried over between the two types.
+        std.OptionalStringMap* cardDataEmvTagsNative = ((std.OptionalStringMap*) (((byte*) value) + 232));
+        cardDataEmvTags = global::Module1.ToManagedDictionary(((global::std.StringMap*) cardDataEmvTagsNative));
       }
       string cardDataEparms;
       if (*(((byte*) value) + 268 + 24) == 0)

@@ -378,13 +378,13 @@ namespace FenleZo
 				NativeFieldReader.ReadOptionalString((std.NativeOptionalString*)(raw + 120)),
 				NativeFieldReader.ReadOptionalBool(raw + 148),
 				NativeFieldReader.ReadOptionalBool(raw + 150),
-				Module1.ReadNullableDecimal((std.NativeDecimal*)(raw + 152))?.ToDecimal(),
+				Module1.ReadNullableDecimal((std.OptionalDecimal*)(raw + 152))?.ToDecimal(),
 				NativeFieldReader.ReadOptionalBool(raw + 184),
 				NativeFieldReader.ReadOptionalBool(raw + 186),
 				NativeFieldReader.ReadOptionalBool(raw + 188),
 				NativeFieldReader.ReadOptionalBool(raw + 190),
 				NativeFieldReader.ReadOptionalBool(raw + 192),
-				Module1.ReadNullableDecimal((std.NativeDecimal*)(raw + 200))?.ToDecimal(),
+				Module1.ReadNullableDecimal((std.OptionalDecimal*)(raw + 200))?.ToDecimal(),
 				NativeFieldReader.ReadOptionalBool(raw + 232),
 				NativeFieldReader.ReadOptionalBool(raw + 234),
 				NativeFieldReader.ReadOptionalString((std.NativeOptionalString*)(raw + 236)),
@@ -395,7 +395,7 @@ namespace FenleZo
 				NativeFieldReader.ReadOptionalBool(raw + 272),
 				NativeFieldReader.ReadOptionalBool(raw + 274),
 				Module1.ReadAcquirerList((std.AcquirerList*)(raw + 276)),
-				Module1.ToManagedDictionary((std.NativeDictionary*)(raw + 288)));
+				Module1.ToManagedDictionary((std.StringMap*)(raw + 288)));
 			return result_;
 		}
         
@@ -704,12 +704,12 @@ namespace FenleZo
 
 	public partial class NativeCredentialsHandle : System.IDisposable
 	{
-		private unsafe std.NativeBufferPc* target_;
+		private unsafe std.LoginCredentialsRef* target_;
 
 		internal unsafe NativeCredentialsHandle(NativeCredentialsHandle windows_value) : this(windows_value.target_) { }
-		internal unsafe NativeCredentialsHandle(std.NativeBufferPc* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+		internal unsafe NativeCredentialsHandle(std.LoginCredentialsRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-		internal unsafe std.NativeBufferPc* Target
+		internal unsafe std.LoginCredentialsRef* Target
 		{
 			get
 			{
@@ -719,7 +719,7 @@ namespace FenleZo
 
 		private unsafe void ReleaseTarget()
 		{
-			std.NativeBufferPc* target = target_;
+			std.LoginCredentialsRef* target = target_;
 			if (target != null)
 			{
 				uint controlBlock = (uint)(*(int*)((byte*)target + 4));
@@ -757,7 +757,7 @@ namespace FenleZo
 		{
 		}
 		
-        internal unsafe LoginCredentials(std.NativeBufferPc* psdk_value)
+        internal unsafe LoginCredentials(std.LoginCredentialsRef* psdk_value)
 			: base(psdk_value)
 		{
 		}
@@ -765,12 +765,12 @@ namespace FenleZo
 
 	public partial class NativeScannerHandle : System.IDisposable
 	{
-		private unsafe std.NativeBufferPe* target_;
+		private unsafe std.ScannerConfigurationRef* target_;
 
 		internal unsafe NativeScannerHandle(NativeScannerHandle windows_value) : this(windows_value.target_) { }
-		internal unsafe NativeScannerHandle(std.NativeBufferPe* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+		internal unsafe NativeScannerHandle(std.ScannerConfigurationRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-		internal unsafe std.NativeBufferPe* Target
+		internal unsafe std.ScannerConfigurationRef* Target
 		{
 			get
 			{
@@ -780,7 +780,7 @@ namespace FenleZo
 
 		private unsafe void ReleaseTarget()
 		{
-			std.NativeBufferPe* target = target_;
+			std.ScannerConfigurationRef* target = target_;
 			if (target != null)
 			{
 				uint controlBlock = (uint)(*(int*)((byte*)target + 4));
@@ -860,7 +860,7 @@ namespace FenleZo
 		{
 		}
 		
-        internal unsafe ScannerConfiguration(std.NativeBufferPe* psdk_value)
+        internal unsafe ScannerConfiguration(std.ScannerConfigurationRef* psdk_value)
 			: base(psdk_value)
 		{
 		}
@@ -919,12 +919,12 @@ namespace FenleZo
 
 	public partial class NativeEncryptionHandle : System.IDisposable
 	{
-		private unsafe std.NativeBufferPf* target_;
+		private unsafe std.AdeEncryptionRef* target_;
 
 		internal unsafe NativeEncryptionHandle(NativeEncryptionHandle windows_value) : this(windows_value.target_) { }
-		internal unsafe NativeEncryptionHandle(std.NativeBufferPf* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+		internal unsafe NativeEncryptionHandle(std.AdeEncryptionRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-		internal unsafe std.NativeBufferPf* Target
+		internal unsafe std.AdeEncryptionRef* Target
 		{
 			get
 			{
@@ -934,7 +934,7 @@ namespace FenleZo
 
 		private unsafe void ReleaseTarget()
 		{
-			std.NativeBufferPf* target = target_;
+			std.AdeEncryptionRef* target = target_;
 			if (target != null)
 			{
 				uint controlBlock = (uint)(*(int*)((byte*)target + 4));
@@ -998,7 +998,7 @@ namespace FenleZo
 		{
 		}
 
-        internal unsafe AdeEncryption(std.NativeBufferPf* psdk_value)
+        internal unsafe AdeEncryption(std.AdeEncryptionRef* psdk_value)
 			: base(psdk_value)
 		{
 		}
@@ -1032,7 +1032,7 @@ namespace FenleZo
 		internal static unsafe DeviceManagementCommand op_Implicit(fenlezo.DeviceManagementCommand* value)
 		{
 			byte* raw = (byte*)value;
-			std.NativeDeviceCommand* nativeParams = (std.NativeDeviceCommand*)(raw + 4);
+			std.OptionalStringMap* nativeParams = (std.OptionalStringMap*)(raw + 4);
 			System.Collections.Generic.IDictionary<string, string> parameters = null;
 			if (*((byte*)nativeParams + 32) != 0)
 			{

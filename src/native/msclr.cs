@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 // The GCHandle holders (msclr::gcroot) the adapters keep their converter and delegates in.
 namespace msclr
 {
+    internal struct AccessibilityListenerConverterHolder { }
     internal struct AmountAdjustedHolder { }
     internal struct BasketAdjustedHolder { }
     internal struct BasketHolder { }
@@ -20,7 +21,6 @@ namespace msclr
     internal struct HostAuthorizationHolder { }
     internal struct HostFinalizeTransactionHolder { }
     internal struct ListenerConverterHolder { }
-    internal struct ListenerConverterHolder2 { }
     internal struct ListenerHandleHolder { }
     internal struct LoyaltyReceivedHolder { }
     internal struct NotificationHolder { }

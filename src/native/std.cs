@@ -4,143 +4,59 @@ using System.Runtime.InteropServices;
 // unless the code reads, allocates or copies one by value, then sized as the code implies.
 namespace std
 {
-    internal struct AaxHandle { }
-    internal struct AccountTypeHandle { }
-    internal struct AccountTypeHolder { }
-    internal struct AcpHandle { }
+    internal struct AccessibilityListenerAdapterRef { }
+    internal struct AccessibilityModeStatusRef { }
     internal struct AcquirerAllocator { }
     internal struct AcquirerList { }
-    internal struct AcrHandle { }
-    internal struct AcxHandle { }
-    internal struct AczHandle { }
-    internal struct AdbHandle { }
-    internal struct AdeHandle { }
-    internal struct AdgHandle { }
-    internal struct AdiHandle { }
-    internal struct AdoPointers { }
-    internal struct AdqPointers { }
-    internal struct AdsPointers { }
-    internal struct AduPointers { }
-    internal struct AdwPointers { }
-    internal struct AeaPointers { }
-    internal struct AedAllocator { }
-    internal struct AedCastB { }
-    internal struct AedElement { }
-    internal struct AedPointers { }
-    internal struct AedProxyHandle { }
-    internal struct AefNode { }
-    internal struct AeiHandle { }
-    internal struct AejHolder { }
-    internal struct AejNode { }
-    internal struct AekHandle { }
-    internal struct AelAllocator { }
-    internal struct AemHolder { }
-    internal struct AemNode { }
-    internal struct AerCastB { }
-    internal struct AerProxyHandle { }
-    internal struct AezCastB { }
-    internal struct AezProxyHandle { }
-    internal struct AfbCastB { }
-    internal struct AfbProxyHandle { }
-    internal struct AgaNode { }
-    internal struct AgaNodeSet { }
-    internal struct AghHolder { }
-    internal struct AghNode { }
-    internal struct AgiNodeSet { }
-    internal struct AgkHandle { }
-    internal struct AgoHandle { }
-    internal struct AgpHandle { }
-    internal struct AgqHandle { }
-    internal struct AhpHandle { }
-    internal struct AitFlags { }
-    internal struct AivFlags { }
-    internal struct AixFlags { }
-    internal struct AizFlags { }
-    internal struct AjbFlags { }
-    internal struct AjdFlags { }
-    internal struct AjfFlags { }
-    internal struct AjhFlags { }
-    internal struct AjjFlags { }
-    internal struct AjlFlags { }
-    internal struct AjnFlags { }
-    internal struct AjpFlags { }
-    internal struct AjrFlags { }
-    internal struct AjtFlags { }
-    internal struct AjwFlags { }
-    internal struct AjyFlags { }
-    internal struct AkaHandle { }
-    internal struct AkcHandle { }
-    internal struct AkeHandle { }
-    internal struct AkgHandle { }
-    internal struct AkiHandle { }
-    internal struct AkmHandle { }
-    internal struct AkmSource { }
-    internal struct AkoHandle { }
-    internal struct AkoSource { }
-    internal struct AkqHandle { }
-    internal struct AkqSource { }
-    internal struct AksHandle { }
-    internal struct AksSource { }
-    internal struct AkuHandle { }
-    internal struct AkuSource { }
-    internal struct AllocatorTag { }
+    internal struct AcquirerVectorAlloc { }
+    internal struct AdeEncryptionRef { }
     internal struct AmountAdjustedEventRef { }
     internal struct AmountAdjustedEventResponseRef { }
+    internal struct AmountAdjustmentRef { }
+    internal struct AmountAdjustmentRefAllocator { }
+    internal struct AmountAdjustmentRefVector { }
+    internal struct AmountAdjustmentRefVectorAlloc { }
+    internal struct AmountAdjustmentRefVectorPair { }
+    internal struct AmountAdjustmentRefVectorStorage { }
     internal struct AmountTotalsRef { }
-    internal struct AuthorizationMethodHandle { }
-    internal struct AuthorizationMethodHolder { }
-    internal struct AuthorizationResultHandle { }
-    internal struct AuthorizationResultHolder { }
-    internal struct BasketAdjustedEventHandle { }
     internal struct BasketAdjustedEventRef { }
     internal struct BasketAdjustedEventResponseRef { }
     internal struct BasketAdjustmentRef { }
     internal struct BasketEventRef { }
     internal struct BasketItemRef { }
+    internal struct BasketItemRefAllocator { }
+    internal struct BasketItemRefVector { }
+    internal struct BasketItemRefVectorAlloc { }
+    internal struct BasketItemRefVectorPair { }
+    internal struct BasketItemRefVectorStorage { }
+    internal struct BasketManagerRef { }
     internal struct BasketRef { }
-    internal struct BoolFlag { }
-    internal struct BoolHandle { }
-    internal struct BoolHolder { }
-    internal struct BufferHandle { }
     internal struct BufferItemValue { }
     internal struct BufferState { }
+    internal struct ByteAllocator { }
     internal struct ByteBuffer { }
+    internal struct ByteVectorAlloc { }
+    internal struct ByteVectorPair { }
+    internal struct ByteVectorStorage { }
     internal struct CallbackHandleSlot { }
-    internal struct CardEncryptionTypeHolder { }
     internal struct CardInformationReceivedEventRef { }
     internal struct CardInformationRef { }
-    internal struct CardTypeHandle { }
-    internal struct CardTypeHolder { }
-    internal struct ClearablePairJ { }
-    internal struct ClearablePairM { }
-    internal struct ClearablePairN { }
-    internal struct ClearablePairO { }
-    internal struct ClearablePairQ { }
-    internal struct ClearablePairR { }
-    internal struct ClearablePairS { }
-    internal struct ClearablePairU { }
-    internal struct ClearablePairV { }
-    internal struct CmvAuthenticationHolder { }
-    internal struct CoAllocator { }
-    internal struct CoCastB { }
-    internal struct CoProxyHandle { }
-    internal struct CoVectorBase { }
     internal struct CommerceEventRef { }
     internal struct CommerceListenerAdapterControlBlock { }
     internal struct CommerceListenerAdapterPtr { }
+    internal struct CommerceResponseRef { }
+    internal struct ConnectionCallbackRef { }
     internal struct ConnectionInterfaceAdapterBuffer { }
     internal struct ConnectionInterfaceAdapterControlBlock { }
     internal struct ConnectionInterfaceAdapterPtr { }
     internal struct ConversionBufferStorage { }
     internal struct ConverterHandleSlot { }
-    internal struct CurrencyPointerHolder { }
-    internal struct DecimalHolder { }
-    internal struct DelegateAllocator { }
     internal struct DelegateHandleSlot { }
     internal struct DeleterTag { }
-    internal struct DeliveryAllocator { }
-    internal struct DeliveryCastB { }
-    internal struct DeliveryProxyHandle { }
+    internal struct DeliveryMethodAllocator { }
+    internal struct DeliveryMethodVectorAlloc { }
+    internal struct DeliveryMethodVectorPair { }
+    internal struct DeliveryMethodVectorStorage { }
     internal struct DeviceInformationOptional1 { }
     internal struct DeviceInformationOptional2 { }
     internal struct DeviceInformationOptional3 { }
@@ -150,228 +66,216 @@ namespace std
     internal struct DeviceInformationOptional7 { }
     internal struct DeviceInformationValue { }
     internal struct DeviceManagementEventRef { }
-    internal struct DnCastB { }
-    internal struct DnPointers { }
+    internal struct DeviceScannerInterfaceRef { }
     internal struct DonationRef { }
-    internal struct DynamicBuffer { }
-    internal struct EntryAllocator { }
+    internal struct DonationRefAllocator { }
+    internal struct DonationRefVector { }
+    internal struct DonationRefVectorAlloc { }
+    internal struct DonationRefVectorPair { }
+    internal struct DonationRefVectorStorage { }
+    internal struct DynamicCurrencyConversionAllocator { }
+    internal struct DynamicCurrencyConversionVector { }
+    internal struct DynamicCurrencyConversionVectorAlloc { }
+    internal struct DynamicCurrencyConversionVectorPair { }
+    internal struct DynamicCurrencyConversionVectorStorage { }
     internal struct EntryBufferStorage { }
     internal struct EntryPair { }
-    internal struct FallbackCodeHolder { }
-    internal struct FlagHolder { }
-    internal struct FlagPair { }
-    internal struct FloatHandle { }
+    internal struct FalseType { }
     internal struct FloatValue { }
-    internal struct FloatVector { }
     internal struct HandleOwner1 { }
     internal struct HandleOwner2 { }
     internal struct HandleOwner3 { }
     internal struct HandleOwner4 { }
     internal struct HandleSlot { }
     internal struct HashArgument { }
-    internal struct HistoryPointerHolder { }
-    internal struct HostPaymentContextHolder { }
-    internal struct HostPaymentDataHolder { }
-    internal struct HostSalesDataHolder { }
-    internal struct HostTransactionHolder { }
+    internal struct HostAuthorizationEventRef { }
+    internal struct HostFinalizeTransactionEventRef { }
     internal struct ImageRef { }
     internal struct InstallmentRef { }
-    internal struct InstallmentTypeHolder { }
-    internal struct InstrumentTypeHolder { }
-    internal struct Int64Holder { }
     internal struct IntAllocator { }
-    internal struct IntCastB { }
     internal struct IntList { }
-    internal struct IntPair { }
-    internal struct IntProxyHandle { }
-    internal struct IntVector { }
+    internal struct IntVectorAlloc { }
+    internal struct IntVectorPair { }
+    internal struct IntVectorStorage { }
     internal struct ItemBufferStorage { }
     internal struct ItemPointer { }
-    internal struct ItemPointerPair { }
     internal struct ItemVectorStorage { }
-    internal struct IteratorHandle { }
     internal struct KeyComparer { }
-    internal struct KeyNextAddress { }
     internal struct KeyOffsetSource { }
-    internal struct KeyedPromptAllocator { }
-    internal struct KeyedPromptVectorBase { }
-    internal struct LhAllocator { }
-    internal struct LhCastB { }
-    internal struct LhElement { }
-    internal struct LhHolder { }
-    internal struct LhProxyHandle { }
-    internal struct LhVector { }
-    internal struct LhVectorStorage { }
-    internal struct ListenerHolderBase { }
+    internal struct KeyedEntryPromptOptionAllocator { }
+    internal struct KeyedEntryPromptOptionVector { }
+    internal struct KeyedEntryPromptOptionVectorAlloc { }
+    internal struct KeyedEntryPromptOptionVectorPair { }
+    internal struct KeyedEntryPromptOptionVectorStorage { }
+    internal struct KeyedRef { }
+    internal struct KeyedRefList { }
+    internal struct KeyedRefListAlloc { }
+    internal struct KeyedRefListBuy { }
+    internal struct KeyedRefListConstIterator { }
+    internal struct KeyedRefListNode { }
+    internal struct KeyedRefListNodeAllocator { }
+    internal struct KeyedRefListPair { }
+    internal struct KeyedRefListStorage { }
+    internal struct KeyedRefListUncheckedIterator { }
+    internal struct KeyedRefListUncheckedIteratorAllocator { }
+    internal struct KeyedRefListUncheckedIteratorVectorAlloc { }
+    internal struct KeyedRefListUncheckedIteratorVectorPair { }
+    internal struct KeyedRefListUncheckedIteratorVectorStorage { }
     internal struct ListenerRefHandle { }
     internal struct LlHandle { }
+    internal struct LoginCredentialsRef { }
+    internal struct LoyaltyAdjustmentRef { }
+    internal struct LoyaltyAdjustmentRefAllocator { }
+    internal struct LoyaltyAdjustmentRefVector { }
+    internal struct LoyaltyAdjustmentRefVectorAlloc { }
+    internal struct LoyaltyAdjustmentRefVectorPair { }
+    internal struct LoyaltyAdjustmentRefVectorStorage { }
+    internal struct LoyaltyIdentifierRef { }
+    internal struct LoyaltyIdentifierRefAllocator { }
+    internal struct LoyaltyIdentifierRefVector { }
+    internal struct LoyaltyIdentifierRefVectorAlloc { }
+    internal struct LoyaltyIdentifierRefVectorPair { }
+    internal struct LoyaltyIdentifierRefVectorStorage { }
+    internal struct LoyaltyReceivedEventRef { }
+    internal struct LoyaltyReceivedEventResponseRef { }
     internal struct LqHandle { }
     internal struct LwHandle { }
     internal struct LyHandle { }
-    internal struct MaHolder { }
     internal struct MarkerBufferStorage { }
     internal struct MbHandle { }
+    internal struct MenuEntryRef { }
+    internal struct MenuEntryRefAllocator { }
+    internal struct MenuEntryRefVector { }
+    internal struct MenuEntryRefVectorAlloc { }
+    internal struct MenuEntryRefVectorPair { }
+    internal struct MenuEntryRefVectorStorage { }
     internal struct MerchandiseRef { }
+    internal struct MerchandiseRefAllocator { }
+    internal struct MerchandiseRefVector { }
+    internal struct MerchandiseRefVectorAlloc { }
+    internal struct MerchandiseRefVectorPair { }
+    internal struct MerchandiseRefVectorStorage { }
     internal struct MerchantAccountRef { }
     internal struct MerchantAllocator { }
     internal struct MerchantList { }
-    internal struct MerchantPresentHandle { }
-    internal struct MerchantPresentHolder { }
+    internal struct MerchantVectorAlloc { }
     internal struct MhHandle { }
     internal struct MjHandle { }
-    internal struct MlVectorBase { }
     internal struct ModifierRef { }
-    internal struct MsAllocator { }
+    internal struct ModifierRefAllocator { }
+    internal struct ModifierRefVector { }
+    internal struct ModifierRefVectorAlloc { }
+    internal struct ModifierRefVectorPair { }
+    internal struct ModifierRefVectorStorage { }
     internal struct MsElement { }
-    internal struct MsVectorBase { }
-    internal struct MtAllocator { }
-    internal struct MtCastB { }
     internal struct MtHandle { }
-    internal struct MtHolder { }
-    internal struct MtPointerPair { }
-    internal struct MtProxyHandle { }
-    internal struct MuVectorBase { }
-    internal struct MvAllocator { }
     internal struct MvElement { }
-    internal struct MvVectorBase { }
     internal struct MxHandle { }
     internal struct NativeAccessibilityManager { }
-    internal struct NativeAccessibilityMode { }
-    internal struct NativeAgnHandle { }
-    internal struct NativeAuthorizationEvent { }
     internal struct NativeBuffer { }
-    internal struct NativeBufferLi { }
     internal struct NativeBufferMz { }
     internal struct NativeBufferNb { }
     internal struct NativeBufferNc { }
-    internal struct NativeBufferNd { }
     internal struct NativeBufferNe { }
-    internal struct NativeBufferNg { }
-    internal struct NativeBufferNj { }
-    internal struct NativeBufferNk { }
-    internal struct NativeBufferNl { }
-    internal struct NativeBufferNm { }
-    internal struct NativeBufferNy { }
-    internal struct NativeBufferOa { }
-    internal struct NativeBufferOb { }
-    internal struct NativeBufferOc { }
-    internal struct NativeBufferOd { }
-    internal struct NativeBufferOe { }
-    internal struct NativeBufferOf { }
-    internal struct NativeBufferOg { }
-    internal struct NativeBufferOi { }
-    internal struct NativeBufferOj { }
-    internal struct NativeBufferOk { }
-    internal struct NativeBufferOl { }
-    internal struct NativeBufferOm { }
-    internal struct NativeBufferOo { }
-    internal struct NativeBufferOp { }
-    internal struct NativeBufferOs { }
-    internal struct NativeBufferOu { }
-    internal struct NativeBufferOx { }
-    internal struct NativeBufferOy { }
-    internal struct NativeBufferOz { }
-    internal struct NativeBufferPa { }
-    internal struct NativeBufferPc { }
-    internal struct NativeBufferPe { }
-    internal struct NativeBufferPf { }
-    internal struct NativeBufferPh { }
-    internal struct NativeBufferPi { }
-    internal struct NativeBufferPj { }
-    internal struct NativeBufferPk { }
-    internal struct NativeBufferPy { }
-    internal struct NativeBufferPz { }
-    internal struct NativeDecimal { }
-    internal struct NativeDeviceCommand { }
-    internal struct NativeDictionary { }
-    internal struct NativeDnValue { }
     [StructLayout(LayoutKind.Sequential, Size = 28)]
     internal struct NativeOptionalString { }
     internal struct NativeQvHandle { }
     internal struct NativeSdkObject { }
-    internal struct NativeSgValue { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
     internal struct NativeString { }
-    internal struct NativeUdValue { }
-    internal struct NativeUeValue { }
-    internal struct NativeUuHandle { }
-    internal struct NativeUwHandle { }
-    internal struct NativeUzHandle { }
-    internal struct NativeWiHandle { }
-    internal struct NativeWjHandle { }
-    internal struct NativeWoHandle { }
-    internal struct NativeWxHandle { }
-    internal struct NativeXaHandle { }
-    internal struct NativeXmHandle { }
-    internal struct NativeXqHandle { }
-    internal struct NativeYdHandle { }
-    internal struct NiAllocator { }
-    internal struct NiCastB { }
-    internal struct NiHolder { }
-    internal struct NiProxyHandle { }
     internal struct NodeBufferStorage { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)]
-    internal struct NodeIteratorA { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)]
-    internal struct NodeIteratorB { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)]
-    internal struct NodeIteratorC { }
-    internal struct NodeIteratorRef { }
-    internal struct NodeListB { }
-    internal struct NzAllocator { }
-    internal struct NzCastB { }
-    internal struct NzProxyHandle { }
-    internal struct NzVectorBase { }
+    internal struct NotificationEventRef { }
     internal struct OfferRef { }
-    internal struct OhPointerHolder { }
-    internal struct OperationPointerHolder { }
+    internal struct OfferRefAllocator { }
+    internal struct OfferRefVector { }
+    internal struct OfferRefVectorAlloc { }
+    internal struct OfferRefVectorPair { }
+    internal struct OfferRefVectorStorage { }
+    internal struct OnlineAuthorizationResponseRef { }
+    internal struct OptionalAccountType { }
+    internal struct OptionalAmountAdjustmentRefVector { }
+    internal struct OptionalAuthorizationMethod { }
+    internal struct OptionalAuthorizationResult { }
+    internal struct OptionalBool { }
+    internal struct OptionalBoolBase { }
+    internal struct OptionalByteVector { }
+    internal struct OptionalCardEncryptionType { }
+    internal struct OptionalCardType { }
+    internal struct OptionalCmvAuthenticationMethod { }
+    internal struct OptionalDecimal { }
+    internal struct OptionalDeliveryMethod { }
     internal struct OptionalDeviceInformation { }
+    internal struct OptionalDynamicCurrencyConversionVector { }
+    internal struct OptionalFallbackCode { }
+    internal struct OptionalHostPaymentContext { }
+    internal struct OptionalHostPaymentData { }
+    internal struct OptionalHostSalesData { }
+    internal struct OptionalHostTransaction { }
+    internal struct OptionalInputSubcommand { }
+    internal struct OptionalInputType { }
+    internal struct OptionalInstallmentType { }
+    internal struct OptionalInstrumentType { }
+    internal struct OptionalInt { }
+    internal struct OptionalLong { }
+    internal struct OptionalMerchantPresent { }
+    internal struct OptionalOfferType { }
+    internal struct OptionalOrderType { }
+    internal struct OptionalOriginatorType { }
+    internal struct OptionalPaymentOperationHistoryVector { }
+    internal struct OptionalPaymentOperationVector { }
+    internal struct OptionalPaymentType { }
+    internal struct OptionalPresentationMethod { }
+    internal struct OptionalPresentationMethodVector { }
+    internal struct OptionalReceiptType { }
+    internal struct OptionalReconciliationTotalRefVector { }
+    internal struct OptionalStoredValueAction { }
+    internal struct OptionalStringMap { }
+    internal struct OptionalStringVector { }
+    internal struct OptionalTokenizationMethod { }
+    internal struct OptionalTransactionType { }
     internal struct OptionalValueHolder { }
-    internal struct OrderTypeHolder { }
-    internal struct OriginatorTypeHolder { }
-    internal struct OtAllocator { }
-    internal struct OtCastB { }
-    internal struct OtProxyHandle { }
     internal struct PairRefBlock { }
     internal struct PairRefSource { }
-    internal struct PaymentNodeAllocator { }
+    internal struct PaymentCompletedEventRef { }
+    internal struct PaymentOperationAllocator { }
+    internal struct PaymentOperationHistoryAllocator { }
+    internal struct PaymentOperationHistoryVector { }
+    internal struct PaymentOperationHistoryVectorAlloc { }
+    internal struct PaymentOperationHistoryVectorPair { }
+    internal struct PaymentOperationHistoryVectorStorage { }
+    internal struct PaymentOperationVector { }
+    internal struct PaymentOperationVectorAlloc { }
+    internal struct PaymentOperationVectorPair { }
+    internal struct PaymentOperationVectorStorage { }
     internal struct PaymentRef { }
-    internal struct PaymentTypeHandle { }
-    internal struct PaymentTypeHolder { }
-    internal struct PresentationAllocator { }
-    internal struct PresentationHolder { }
-    internal struct ProxyCastO { }
-    internal struct ProxyCastP { }
-    internal struct ProxyCastQ { }
-    internal struct ProxyCastR { }
-    internal struct ProxyCastS { }
-    internal struct ProxyCastT { }
-    internal struct ProxyHandleA { }
-    internal struct ProxyHandleB { }
-    internal struct ProxyHandleC { }
-    internal struct ProxyHandleD { }
-    internal struct ProxyHandleE { }
-    internal struct ProxyHandleF { }
-    internal struct ProxyHandleG { }
-    internal struct ProxyHandleH { }
-    internal struct ProxyListRef { }
-    internal struct ProxyNodeRef { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)]
-    internal struct ProxySource { }
-    internal struct QdHandle { }
-    internal struct QeCastB { }
-    internal struct QeNode { }
-    internal struct QeProxyHandle { }
-    internal struct QfHandle { }
-    internal struct QgPointers { }
-    internal struct QuHandle { }
-    internal struct QxHandle { }
-    internal struct RbHolder { }
-    internal struct RcHolder { }
-    internal struct RdHolder { }
+    internal struct PaymentRefAllocator { }
+    internal struct PaymentRefVector { }
+    internal struct PaymentRefVectorAlloc { }
+    internal struct PaymentRefVectorPair { }
+    internal struct PaymentRefVectorStorage { }
+    internal struct PaymentSdkInterfaceRef { }
+    internal struct PresentationMethodAllocator { }
+    internal struct PresentationMethodVector { }
+    internal struct PresentationMethodVectorAlloc { }
+    internal struct PresentationMethodVectorPair { }
+    internal struct PresentationMethodVectorStorage { }
+    internal struct PrintEventRef { }
+    internal struct ReceiptDeliveryMethodEventRef { }
     internal struct ReceiptRef { }
-    internal struct ReceiptTypeHolder { }
-    internal struct ReconciliationTotalsHolder { }
+    internal struct ReconciliationEventRef { }
+    internal struct ReconciliationRef { }
+    internal struct ReconciliationRefAllocator { }
+    internal struct ReconciliationRefVector { }
+    internal struct ReconciliationRefVectorAlloc { }
+    internal struct ReconciliationRefVectorPair { }
+    internal struct ReconciliationRefVectorStorage { }
+    internal struct ReconciliationTotalRef { }
+    internal struct ReconciliationTotalRefAllocator { }
+    internal struct ReconciliationTotalRefVector { }
+    internal struct ReconciliationTotalRefVectorAlloc { }
+    internal struct ReconciliationTotalRefVectorPair { }
+    internal struct ReconciliationTotalRefVectorStorage { }
+    internal struct ReconciliationsListEventRef { }
     internal struct RecordBufferStorage { }
     internal struct ReleasableBuffer { }
     internal struct ReleasableCell { }
@@ -379,29 +283,66 @@ namespace std
     internal struct ReleasableRecord { }
     internal struct ReleasableSlot { }
     internal struct ReleasableToken { }
+    internal struct ReportManagerRef { }
+    internal struct RequestParametersRef { }
     internal struct ResettableBlock { }
-    internal struct RsHandle { }
-    internal struct RtHandle { }
-    internal struct RuHandle { }
+    internal struct RolesAllocator { }
+    internal struct RolesVector { }
+    internal struct RolesVectorAlloc { }
+    internal struct RolesVectorPair { }
+    internal struct RolesVectorStorage { }
     internal struct ScanAdapterControlBlock { }
     internal struct ScanAdapterOwnerPtr { }
     internal struct ScanAdapterPtr { }
     internal struct ScanAdapterPtrResult { }
     internal struct ScanAdapterWeakPtr { }
     internal struct ScanHandleSlot { }
+    internal struct ScannerConfigurationRef { }
     internal struct SlotBufferStorage { }
-    internal struct SourceNodeHandle { }
-    internal struct StoredValueActionHolder { }
+    internal struct StatusRef { }
+    internal struct StoredValueCardEventRef { }
     internal struct StoredValueCardInformationRef { }
+    internal struct StringAllocator { }
+    internal struct StringHasherPair { }
+    internal struct StringKeyEqualPair { }
+    internal struct StringMap { }
+    internal struct StringMapHash { }
+    internal struct StringPair { }
+    internal struct StringPairAllocator { }
+    internal struct StringPairList { }
+    internal struct StringPairListAlloc { }
+    internal struct StringPairListBuy { }
+    internal struct StringPairListConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)]
+    internal struct StringPairListIterator { }
+    internal struct StringPairListNode { }
+    internal struct StringPairListNodeAllocator { }
+    internal struct StringPairListPair { }
+    internal struct StringPairListStorage { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)]
+    internal struct StringPairListUncheckedConstIterator { }
+    internal struct StringPairListUncheckedIterator { }
+    internal struct StringPairListUncheckedIteratorAllocator { }
+    internal struct StringPairListUncheckedIteratorBackout { }
+    internal struct StringPairListUncheckedIteratorVector { }
+    internal struct StringPairListUncheckedIteratorVectorAlloc { }
+    internal struct StringPairListUncheckedIteratorVectorPair { }
+    internal struct StringPairListUncheckedIteratorVectorStorage { }
+    internal struct StringVector { }
+    internal struct StringVectorAlloc { }
+    internal struct StringVectorPair { }
+    internal struct StringVectorStorage { }
     internal struct TokenBufferStorage { }
-    internal struct TokenizationHolder { }
+    internal struct TransactionEventRef { }
     internal struct TransactionEventResponseRef { }
+    internal struct TransactionManagerRef { }
+    internal struct TransactionQueryEventRef { }
+    internal struct TransactionQueryRef { }
     internal struct TransactionRef { }
-    internal struct TransactionTypeHolder { }
-    internal struct XqAllocator { }
-    internal struct XqCastB { }
-    internal struct XrHandle { }
-    internal struct XtList { }
+    internal struct TrueType { }
+    internal struct UserInputEventRef { }
+    internal struct UserInputEventResponseRef { }
+    internal struct ValuesRef { }
     internal struct _Container_base0 { }
     internal struct _Container_base12 { }
     internal struct _Iterator_base0 { }
@@ -433,144 +374,10 @@ namespace std
     internal struct aby { }
     internal struct abz { }
     internal struct aca { }
-    internal struct acs { }
-    internal struct adc { }
-    internal struct adf { }
-    internal struct adl { }
-    internal struct adz { }
-    internal struct aed { }
-    internal struct aee { }
-    internal struct aeg { }
-    internal struct afi { }
-    internal struct afj { }
-    internal struct agb { }
-    internal struct agc { }
-    internal struct agf { }
-    internal struct agg { }
-    internal struct aha { }
-    internal struct ahb { }
-    internal struct ahc { }
-    internal struct ahd { }
-    internal struct ahe { }
-    internal struct ahf { }
-    internal struct ahg { }
-    internal struct ahk { }
-    internal struct aia { }
-    internal struct aib { }
-    internal struct aid { }
-    internal struct aif { }
-    internal struct aih { }
-    internal struct aij { }
-    internal struct ail { }
-    internal struct ain { }
-    internal struct aip { }
-    internal struct air { }
     internal struct alf { }
-    internal struct alq { }
-    internal struct bt { }
-    internal struct co { }
-    internal struct di { }
-    internal struct dk { }
-    internal struct dm { }
-    internal struct fa { }
     internal struct in_place_t { }
-    internal struct ld { }
-    internal struct na { }
-    internal struct nd { }
-    internal struct ng { }
-    internal struct nh { }
-    internal struct ni { }
-    internal struct nj { }
-    internal struct nx { }
-    internal struct ny { }
-    internal struct oc { }
-    internal struct od { }
-    internal struct oe { }
-    internal struct of { }
-    internal struct og { }
-    internal struct oi { }
-    internal struct ok { }
-    internal struct ol { }
-    internal struct om { }
-    internal struct oo { }
-    internal struct os { }
-    internal struct ov { }
-    internal struct ow { }
-    internal struct oz { }
-    internal struct pa { }
-    internal struct qq { }
-    internal struct qr { }
-    internal struct qs { }
-    internal struct qt { }
-    internal struct rf { }
-    internal struct rg { }
-    internal struct rh { }
-    internal struct rj { }
-    internal struct rk { }
-    internal struct rl { }
-    internal struct rm { }
-    internal struct rn { }
-    internal struct ro { }
-    internal struct rp { }
-    internal struct rq { }
-    internal struct rr { }
-    internal struct rv { }
-    internal struct rw { }
-    internal struct rx { }
-    internal struct ry { }
-    internal struct rz { }
-    internal struct sa { }
-    internal struct sc { }
-    internal struct sd { }
-    internal struct se { }
-    internal struct sh { }
-    internal struct si { }
-    internal struct sj { }
-    internal struct sk { }
-    internal struct sl { }
-    internal struct sm { }
-    internal struct sn { }
-    internal struct so { }
-    internal struct sp { }
-    internal struct sq { }
-    internal struct sr { }
-    internal struct ss { }
-    internal struct st { }
-    internal struct su { }
-    internal struct sv { }
-    internal struct sw { }
-    internal struct sx { }
-    internal struct sy { }
-    internal struct sz { }
-    internal struct ta { }
-    internal struct tb { }
-    internal struct tc { }
-    internal struct td { }
-    internal struct te { }
-    internal struct tf { }
-    internal struct tg { }
-    internal struct th { }
-    internal struct ti { }
-    internal struct tj { }
-    internal struct tk { }
-    internal struct tl { }
-    internal struct tm { }
-    internal struct tn { }
-    internal struct to { }
-    internal struct tp { }
-    internal struct tq { }
-    internal struct tt { }
-    internal struct tu { }
-    internal struct tv { }
-    internal struct tw { }
-    internal struct tx { }
-    internal struct ty { }
-    internal struct tz { }
     internal struct u { }
-    internal struct ua { }
     internal struct ya { }
-    internal struct ye { }
-    internal struct yf { }
     internal struct yg { }
     internal struct yn { }
     internal struct yo { }
@@ -578,6 +385,4 @@ namespace std
     internal struct yq { }
     internal struct yr { }
     internal struct ys { }
-    internal struct yv { }
-    internal struct yy { }
 }

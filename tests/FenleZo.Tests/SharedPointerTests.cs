@@ -32,7 +32,7 @@ public unsafe class SharedPointerTests
     {
         int* block = stackalloc int[4], pointer = stackalloc int[2];
         MakeShared(pointer, block, 1);
-        var status = new Status((std.NativeBufferOl*)pointer);
+        var status = new Status((std.StatusRef*)pointer);
         Assert.Equal(2, block[1]);
         status.Dispose();
         Assert.Equal(1, block[1]);
@@ -46,7 +46,7 @@ public unsafe class SharedPointerTests
     {
         int* block = stackalloc int[4], pointer = stackalloc int[2];
         MakeShared(pointer, block, 2);
-        new Status((std.NativeBufferOl*)pointer).Dispose();
+        new Status((std.StatusRef*)pointer).Dispose();
         Module1.bpa((uint)block);
         Assert.Equal((0, 1, 1, 0), (block[1], block[2], destroyed, freed));
     }

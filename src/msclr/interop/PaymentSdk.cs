@@ -470,12 +470,12 @@ namespace FenleZo
 {
     public partial class NativeObjectBase : IDisposable
     {
-        private unsafe std.NativeAccessibilityMode* target_;
+        private unsafe std.AccessibilityModeStatusRef* target_;
 
         internal unsafe NativeObjectBase(NativeObjectBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeObjectBase(std.NativeAccessibilityMode* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeObjectBase(std.AccessibilityModeStatusRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-        internal unsafe std.NativeAccessibilityMode* Target => target_;
+        internal unsafe std.AccessibilityModeStatusRef* Target => target_;
 
         /// <summary>
         /// Reads the shared count from the second 4-byte field of the 8-byte native handle,
@@ -527,7 +527,7 @@ namespace FenleZo
         {
         }
 
-        internal unsafe AccessibilityModeStatus(std.NativeAccessibilityMode* psdk_value)
+        internal unsafe AccessibilityModeStatus(std.AccessibilityModeStatusRef* psdk_value)
             : base(psdk_value)
         {
         }
@@ -546,7 +546,7 @@ namespace FenleZo
         /// Reports a mode to the callback only when the first 4-byte field of the native mode is
         /// non-zero; otherwise the callback receives null.
         /// </summary>
-        internal unsafe void handleEvent(std.NativeAccessibilityMode* mode)
+        internal unsafe void handleEvent(std.AccessibilityModeStatusRef* mode)
         {
             var current = callback_;
             var b = *(int*)mode;
@@ -639,20 +639,20 @@ namespace FenleZo
             var adapter = (AccessibilityListenerAdapter*)((byte*)block + 12);
             Module1.BindAccessibilityListener(adapter, new AccessibilityListenerConverter(listener));
             long pointer;
-            Module1.AssignSharedAccessibility((std.ListenerHolderBase*)&pointer, adapter, block);
-            NativeSdk.addAccessibilityListener(Module1.GetAccessibilityManagerPointer(Target), (std.ListenerHolderBase*)&pointer);
-            Module1.FreeBufferXx((std.ListenerHolderBase*)&pointer);
+            Module1.AssignSharedAccessibility((std.AccessibilityListenerAdapterRef*)&pointer, adapter, block);
+            NativeSdk.addAccessibilityListener(Module1.GetAccessibilityManagerPointer(Target), (std.AccessibilityListenerAdapterRef*)&pointer);
+            Module1.FreeBufferXx((std.AccessibilityListenerAdapterRef*)&pointer);
         }
     }
 
     public partial class AmountAdjustmentBase : IDisposable
     {
-        private unsafe std.LhElement* target_;
+        private unsafe std.AmountAdjustmentRef* target_;
 
         internal unsafe AmountAdjustmentBase(AmountAdjustmentBase windows_value) : this(windows_value.target_) { }
-        internal unsafe AmountAdjustmentBase(std.LhElement* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe AmountAdjustmentBase(std.AmountAdjustmentRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-        internal unsafe std.LhElement* Target => target_;
+        internal unsafe std.AmountAdjustmentRef* Target => target_;
 
         private unsafe void ReleaseTarget()
         {
@@ -696,7 +696,7 @@ namespace FenleZo
         {
         }
 
-        internal unsafe AmountAdjustment(std.LhElement* psdk_value)
+        internal unsafe AmountAdjustment(std.AmountAdjustmentRef* psdk_value)
             : base(psdk_value)
         {
         }
@@ -805,10 +805,10 @@ namespace FenleZo
             var customerCurrency = default(string);
             var declaration = default(string);
             var customerApproved = default(Nullable<bool>);
-            var decimal2 = Module1.ReadNullableDecimal((std.NativeDecimal*)((nint)value + 104));
-            var decimal3 = Module1.ReadNullableDecimal((std.NativeDecimal*)((nint)value + 72));
-            var decimal4 = Module1.ReadNullableDecimal((std.NativeDecimal*)((nint)value + 40));
-            var decimal5 = Module1.ReadNullableDecimal((std.NativeDecimal*)((nint)value + 8));
+            var decimal2 = Module1.ReadNullableDecimal((std.OptionalDecimal*)((nint)value + 104));
+            var decimal3 = Module1.ReadNullableDecimal((std.OptionalDecimal*)((nint)value + 72));
+            var decimal4 = Module1.ReadNullableDecimal((std.OptionalDecimal*)((nint)value + 40));
+            var decimal5 = Module1.ReadNullableDecimal((std.OptionalDecimal*)((nint)value + 8));
             // A zero has-value byte means the approval is unknown, which is kept as null rather
             // than false.
             if (*(byte*)((nint)value + 1) == 0)
@@ -1133,7 +1133,7 @@ namespace FenleZo
                 authorized = (*(byte*)((nint)value + 32) != 0);
             }
 
-            amount = Module1.ReadNullableDecimal((std.NativeDecimal*)value);
+            amount = Module1.ReadNullableDecimal((std.OptionalDecimal*)value);
             payment_operation = *(int*)((nint)value + 60);
             // The timestamp has no has-value check; it is always read as a string.
             timestamp = Module1.ReadStringFromCo((std.NativeString*)((nint)value + 36));
@@ -1375,12 +1375,12 @@ namespace FenleZo
 
     public partial class CommerceResponseBase : IDisposable
     {
-        private unsafe std.NativeBufferLi* target_;
+        private unsafe std.CommerceResponseRef* target_;
 
         internal unsafe CommerceResponseBase(CommerceResponseBase windows_value) : this(windows_value.target_) { }
-        internal unsafe CommerceResponseBase(std.NativeBufferLi* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe CommerceResponseBase(std.CommerceResponseRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-        internal unsafe std.NativeBufferLi* Target => target_;
+        internal unsafe std.CommerceResponseRef* Target => target_;
 
         private unsafe void ReleaseTarget()
         {
@@ -1424,7 +1424,7 @@ namespace FenleZo
         {
         }
 
-        internal unsafe CommerceResponse(std.NativeBufferLi* psdk_value)
+        internal unsafe CommerceResponse(std.CommerceResponseRef* psdk_value)
             : base(psdk_value)
         {
         }
