@@ -10,7 +10,7 @@ internal partial class Module1
     /// Sets the first two pointer slots to _Dest, making the range empty, and stores the allocator
     /// in the third slot at offset 8.
     /// </summary>
-    internal static unsafe std.PairRefBlock* InitTriplePointers(std.PairRefBlock* a, fenlezo.Acquirer* _Dest, std.AcquirerAllocator* _Al_)
+    internal static unsafe std.PairRefBlock* ConstructAcquirerBackout(std.PairRefBlock* a, fenlezo.Acquirer* _Dest, std.AcquirerAllocator* _Al_)
     {
         *(fenlezo.Acquirer**)a = _Dest;
         *(fenlezo.Acquirer**)((byte*)a + 4) = _Dest;
@@ -21,7 +21,7 @@ internal partial class Module1
     /// <summary>
     /// Copies the pointer at offset 4 into offset 0 and returns it.
     /// </summary>
-    internal static unsafe fenlezo.Merchant* MoveFirstFromSecond(std.PairRefSource* a)
+    internal static unsafe fenlezo.Merchant* ReleaseMerchantBackout(std.PairRefSource* a)
     {
         fenlezo.Merchant* p;
         
@@ -29,7 +29,7 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe std.PairRefSource* InitTripleMerchantPointers(std.PairRefSource* a, fenlezo.Merchant* _Dest, std.MerchantAllocator* _Al_)
+    internal static unsafe std.PairRefSource* ConstructMerchantBackout(std.PairRefSource* a, fenlezo.Merchant* _Dest, std.MerchantAllocator* _Al_)
     {
         *(fenlezo.Merchant**)a = _Dest;
         *(fenlezo.Merchant**)((byte*)a + 4) = _Dest;
@@ -38,7 +38,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsNonZeroPointer(std.ReconciliationTotalRef* a)
+    internal static unsafe bool HasReconciliationTotal(std.ReconciliationTotalRef* a)
     {
         if (*(void**)a == null)
         {
@@ -53,7 +53,7 @@ internal partial class Module1
     /// <summary>
     /// Zeroes all three 4-byte slots, the empty state for a pointer triple.
     /// </summary>
-    internal static unsafe std.AmountAdjustmentRefVectorStorage* ClearTriplePointers(std.AmountAdjustmentRefVectorStorage* a)
+    internal static unsafe std.AmountAdjustmentRefVectorStorage* InitAmountAdjustmentRefVectorStorage(std.AmountAdjustmentRefVectorStorage* a)
     {
         *(uint*)a = 0u;
         *(uint*)((byte*)a + 4) = 0u;
@@ -61,7 +61,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.DynamicCurrencyConversionVectorStorage* ResetTriplePointers(std.DynamicCurrencyConversionVectorStorage* a)
+    internal static unsafe std.DynamicCurrencyConversionVectorStorage* InitDynamicCurrencyConversionVectorStorage(std.DynamicCurrencyConversionVectorStorage* a)
     {
         *(uint*)a = 0u;
         *(uint*)((byte*)a + 4) = 0u;
@@ -69,18 +69,18 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.StringPair* GetOffsetBy8(std.StringPairListUncheckedIterator* a)
+    internal static unsafe std.StringPair* GetUncheckedIteratorStringPair(std.StringPairListUncheckedIterator* a)
     {
         return (std.StringPair*)((byte*)*(std.StringPair**)a + 8);
     }
 
-    internal static unsafe std.StringPairListUncheckedIterator* ResetFirstPointer(std.StringPairListUncheckedIterator* a)
+    internal static unsafe std.StringPairListUncheckedIterator* InitStringPairListUncheckedIterator(std.StringPairListUncheckedIterator* a)
     {
         *(std.StringPair**)a = null;
         return a;
     }
 
-    internal static unsafe std.StringPairListStorage* ResetPointerPair(std.StringPairListStorage* a)
+    internal static unsafe std.StringPairListStorage* InitStringPairListStorage(std.StringPairListStorage* a)
     {
         *(int*)a = 0;
         *(uint*)((byte*)a + 4) = 0u;
@@ -117,8 +117,8 @@ internal partial class Module1
             }
             // The resize must come before the call that follows, which runs against the new bucket
             // count.
-            cwl(a, _Idx);
-            ftt(a);
+            InitStringMapBuckets(a, _Idx);
+            ReinsertStringMapNodes(a);
         }
     }
 
@@ -140,25 +140,25 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.StringPair* GetStorageEnd(std.StringPairListUncheckedIterator* a)
+    internal static unsafe std.StringPair* GetUncheckedIteratorStringPairAlt(std.StringPairListUncheckedIterator* a)
     {
         return (std.StringPair*)((byte*)*(std.StringPair**)a + 8);
     }
 
-    internal static unsafe std.StringPairListUncheckedIterator* ClearHeadPointer(std.StringPairListUncheckedIterator* a)
+    internal static unsafe std.StringPairListUncheckedIterator* InitStringPairListUncheckedIteratorAlt(std.StringPairListUncheckedIterator* a)
     {
         *(std.StringPair**)a = null;
         return a;
     }
 
-    internal static unsafe std.StringPairListNode* CreateEmptyNodes(std.StringPairListAlloc* a)
+    internal static unsafe std.StringPairListNode* BuyStringPairListHeadNode(std.StringPairListAlloc* a)
     {
-        return (std.StringPairListNode*)AllocateHeadNode((std.StringPairListAlloc*)a, null, null);
+        return (std.StringPairListNode*)AllocateStringPairListNode((std.StringPairListAlloc*)a, null, null);
     }
 
     /// <summary>
-    /// Same growth rule as RehashIfOverloaded, applied to the other table layout with its own
-    /// resize and follow-up calls.
+    /// Same growth rule as RehashIfOverloaded, with the same layout and the same resize and
+    /// follow-up calls.
     /// </summary>
     internal static unsafe void RehashIfOverloadedMap(std.StringMapHash* a)
     {
@@ -179,8 +179,8 @@ internal partial class Module1
             {
                 _Idx = _Idx << 1;
             }
-            cwl((std.StringMapHash*)a, _Idx);
-            ftt((std.StringMapHash*)a);
+            InitStringMapBuckets((std.StringMapHash*)a, _Idx);
+            ReinsertStringMapNodes((std.StringMapHash*)a);
         }
     }
 
@@ -194,13 +194,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Returns the negation of IsLessNode, the opposite polarity to KeysEqual. Callers must keep
+    /// Returns the negation of EqualsNativeString, the opposite polarity to KeysEqual. Callers must keep
     /// the two apart.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool KeysNotEqual(std.FloatValue* a, std.NativeString* _Keyval1, std.NativeString* _Keyval2)
     {
-        return !IsLessNode(_Keyval1, _Keyval2);
+        return !EqualsNativeString(_Keyval1, _Keyval2);
     }
 
     /// <summary>
@@ -227,12 +227,12 @@ internal partial class Module1
 
     internal static unsafe void CopyDynamicCurrencyRange(std.DynamicCurrencyConversionVector* a, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest)
     {
-        gay(_First, _Last, _Dest, (std.DynamicCurrencyConversionAllocator*)a);
+        CopyConstructConversions(_First, _Last, _Dest, (std.DynamicCurrencyConversionAllocator*)a);
     }
 
     internal static unsafe fenlezo.DynamicCurrencyConversion* CopyDynamicCurrencyRangeTo(std.DynamicCurrencyConversionVector* a, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest)
     {
-        return gay(_First, _Last, _Dest, (std.DynamicCurrencyConversionAllocator*)a);
+        return CopyConstructConversions(_First, _Last, _Dest, (std.DynamicCurrencyConversionAllocator*)a);
     }
 
     internal static unsafe uint GetMaxConversionSize(std.DynamicCurrencyConversionVector* a)
@@ -288,7 +288,7 @@ internal partial class Module1
     /// <summary>
     /// Same half-again growth as CalculateGrowCapacity, for 8-byte elements with a 536870911 limit.
     /// </summary>
-    internal static unsafe uint CalculateGrowCapacityLh(std.AmountAdjustmentRefVector* a, uint _Newsize)
+    internal static unsafe uint CalculateGrowCapacity(std.AmountAdjustmentRefVector* a, uint _Newsize)
     {
         uint _Size = (uint)((*(int*)((byte*)a + 8)) - (*(int*)a) >> 3);
         uint _Half = _Size >> 1;
@@ -304,22 +304,22 @@ internal partial class Module1
         return _Newsize;
     }
 
-    internal static unsafe void CopyLhRange(std.AmountAdjustmentRefVector* a, std.AmountAdjustmentRef* _First, std.AmountAdjustmentRef* _Last, std.AmountAdjustmentRef* _Dest)
+    internal static unsafe void CopyAmountAdjustmentRefRange(std.AmountAdjustmentRefVector* a, std.AmountAdjustmentRef* _First, std.AmountAdjustmentRef* _Last, std.AmountAdjustmentRef* _Dest)
     {
-        gas(_First, _Last, _Dest, (std.AmountAdjustmentRefAllocator*)a);
+        CopyConstructAmountAdjustmentRefs(_First, _Last, _Dest, (std.AmountAdjustmentRefAllocator*)a);
     }
 
-    internal static unsafe std.AmountAdjustmentRef* CopyLhRangeTo(std.AmountAdjustmentRefVector* a, std.AmountAdjustmentRef* _First, std.AmountAdjustmentRef* _Last, std.AmountAdjustmentRef* _Dest)
+    internal static unsafe std.AmountAdjustmentRef* CopyAmountAdjustmentRefRangeTo(std.AmountAdjustmentRefVector* a, std.AmountAdjustmentRef* _First, std.AmountAdjustmentRef* _Last, std.AmountAdjustmentRef* _Dest)
     {
-        return gas(_First, _Last, _Dest, (std.AmountAdjustmentRefAllocator*)a);
+        return CopyConstructAmountAdjustmentRefs(_First, _Last, _Dest, (std.AmountAdjustmentRefAllocator*)a);
     }
 
-    internal static unsafe uint GetLhMaxSize(std.AmountAdjustmentRefVector* a)
+    internal static unsafe uint GetAmountAdjustmentRefVectorMaxSize(std.AmountAdjustmentRefVector* a)
     {
         return 536870911u;
     }
 
-    internal static unsafe uint GetLhCount(std.AmountAdjustmentRefVector* a)
+    internal static unsafe uint GetAmountAdjustmentRefVectorSize(std.AmountAdjustmentRefVector* a)
     {
         return (uint)((*(int*)((byte*)a + 4)) - (*(int*)a) >> 3);
     }
@@ -328,7 +328,7 @@ internal partial class Module1
     /// 8 bytes per element, with the same saturation, 4096-byte threshold and null-on-zero rules as
     /// AllocateConversionBuffer.
     /// </summary>
-    internal static unsafe std.AmountAdjustmentRef* AllocateLhBuffer(std.AmountAdjustmentRefAllocator* a, uint _Count)
+    internal static unsafe std.AmountAdjustmentRef* AllocateAmountAdjustmentRefBuffer(std.AmountAdjustmentRefAllocator* a, uint _Count)
     {
         void* _Ptr;
         uint _Bytes = _Count << 3;
@@ -352,7 +352,7 @@ internal partial class Module1
         return (std.AmountAdjustmentRef*)_Ptr;
     }
 
-    internal static unsafe std.AmountAdjustmentRefAllocator* AsLhAllocator(std.AmountAdjustmentRefAllocator* a)
+    internal static unsafe std.AmountAdjustmentRefAllocator* AsAmountAdjustmentRefAllocator(std.AmountAdjustmentRefAllocator* a)
     {
         return a;
     }
@@ -361,7 +361,7 @@ internal partial class Module1
     /// Moves both 4-byte fields into a and then zeroes _Right, so only a owns the values
     /// afterwards.
     /// </summary>
-    internal static unsafe std.AmountAdjustmentRef* MoveConstructPair(std.AmountAdjustmentRef* a, std.AmountAdjustmentRef* _Right)
+    internal static unsafe std.AmountAdjustmentRef* MoveAmountAdjustmentRef(std.AmountAdjustmentRef* a, std.AmountAdjustmentRef* _Right)
     {
         *(int*)a = *(int*)_Right;
         *(uint*)((byte*)a + 4) = *(uint*)((byte*)_Right + 4);
@@ -370,14 +370,14 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.AmountAdjustmentRef* InitEmptyPair(std.AmountAdjustmentRef* a, void* A_0)
+    internal static unsafe std.AmountAdjustmentRef* InitEmptyAmountAdjustmentRef(std.AmountAdjustmentRef* a, void* A_0)
     {
         *(int*)a = 0;
         *(uint*)((byte*)a + 4) = 0u;
         return a;
     }
 
-    internal static unsafe std.StringAllocator* AsAdjAllocator(std.StringAllocator* a, std.StringAllocator* _Al)
+    internal static unsafe std.StringAllocator* AsStringAllocator(std.StringAllocator* a, std.StringAllocator* _Al)
     {
         return a;
     }
@@ -406,45 +406,45 @@ internal partial class Module1
         }
         // first and last both start at the new block, and end sits capacity × 24 bytes past it.
         // For example, 4 elements put end 96 bytes in.
-        _Ptr = (std.NativeString*)AllocateAligned(MaxEntryCount(_Newcapacity));
+        _Ptr = (std.NativeString*)AllocateAligned(MaxNativeStringAllocation(_Newcapacity));
         *(std.NativeString**)a = _Ptr;
         *(std.NativeString**)((byte*)a + 4) = _Ptr;
         *(std.NativeString**)((byte*)a + 8) = (std.NativeString*)((byte*)_Ptr + _Newcapacity * 24u);
         return true;
     }
 
-    internal static unsafe uint GetAdnMaxSize(std.AmountAdjustmentRefAllocator* A_0)
+    internal static unsafe uint GetAmountAdjustmentRefAllocatorMaxSize(std.AmountAdjustmentRefAllocator* A_0)
     {
         return 536870911u;
     }
 
-    internal static unsafe std.AmountAdjustmentRefAllocator* CastToAdnBase(std.AmountAdjustmentRefVectorAlloc* a)
+    internal static unsafe std.AmountAdjustmentRefAllocator* GetAmountAdjustmentRefAllocator(std.AmountAdjustmentRefVectorAlloc* a)
     {
         return (std.AmountAdjustmentRefAllocator*)a;
     }
 
-    internal static unsafe std.PresentationMethodAllocator* AsAebAllocator(std.PresentationMethodAllocator* a, std.PresentationMethodAllocator* _Al)
+    internal static unsafe std.PresentationMethodAllocator* AsPresentationMethodAllocator(std.PresentationMethodAllocator* a, std.PresentationMethodAllocator* _Al)
     {
         return a;
     }
 
-    internal static unsafe uint GetAkgMaxSize(std.DynamicCurrencyConversionAllocator* A_0)
+    internal static unsafe uint GetDynamicCurrencyConversionAllocatorMaxSize(std.DynamicCurrencyConversionAllocator* A_0)
     {
         return 22369621u;
     }
 
-    internal static unsafe std.DynamicCurrencyConversionAllocator* CastToAkg(std.DynamicCurrencyConversionVectorAlloc* a)
+    internal static unsafe std.DynamicCurrencyConversionAllocator* GetDynamicCurrencyConversionAllocator(std.DynamicCurrencyConversionVectorAlloc* a)
     {
         return (std.DynamicCurrencyConversionAllocator*)a;
     }
 
-    internal static unsafe std.StringPairListConstIterator* ResetPointer(std.StringPairListConstIterator* a)
+    internal static unsafe std.StringPairListConstIterator* InitStringPairListConstIterator(std.StringPairListConstIterator* a)
     {
         *(std.u**)a = null;
         return a;
     }
 
-    internal static unsafe uint GetXrMaxSize(std.StringPairList* a)
+    internal static unsafe uint GetStringPairListMaxSize(std.StringPairList* a)
     {
         return 76695844u;
     }
@@ -453,7 +453,7 @@ internal partial class Module1
     /// Each bucket takes 8 bytes in the array at offset 12, holding two 4-byte node pointers. This
     /// returns the address of the second pointer.
     /// </summary>
-    internal static unsafe std.StringPairListUncheckedIterator* GetBucketNodeAddress(std.StringMapHash* a, uint _Bucket)
+    internal static unsafe std.StringPairListUncheckedIterator* GetBucketHigh(std.StringMapHash* a, uint _Bucket)
     {
         return (std.StringPairListUncheckedIterator*)(*(byte**)((byte*)a + 12) + _Bucket * 8u + 4);
     }
@@ -461,12 +461,12 @@ internal partial class Module1
     /// <summary>
     /// Address of the first 4-byte pointer of bucket _Bucket.
     /// </summary>
-    internal static unsafe std.StringPairListUncheckedIterator* GetBucketNode(std.StringMapHash* a, uint _Bucket)
+    internal static unsafe std.StringPairListUncheckedIterator* GetBucketLow(std.StringMapHash* a, uint _Bucket)
     {
         return (std.StringPairListUncheckedIterator*)(*(byte**)((byte*)a + 12) + _Bucket * 8u);
     }
 
-    internal static unsafe float GetLoadFactorRaw(std.StringMapHash* a)
+    internal static unsafe float GetMaxLoadFactor(std.StringMapHash* a)
     {
         return *(float*)a;
     }
@@ -484,46 +484,46 @@ internal partial class Module1
         return *(uint*)((byte*)a + 28);
     }
 
-    internal static unsafe std.StringPairListConstIterator* ClearRef(std.StringPairListConstIterator* a)
+    internal static unsafe std.StringPairListConstIterator* InitStringPairListConstIteratorAlt(std.StringPairListConstIterator* a)
     {
         *(std.StringPairListUncheckedIterator**)a = null;
         return a;
     }
 
-    internal static unsafe uint GetXtMaxSize(std.StringPairList* a)
+    internal static unsafe uint GetStringPairListMaxSizeAlt(std.StringPairList* a)
     {
         return 76695844u;
     }
 
     /// <summary>
-    /// Second 4-byte pointer of the 8-byte bucket, the same layout as GetBucketNodeAddress.
+    /// Second 4-byte pointer of the 8-byte bucket, the same layout as GetBucketHigh.
     /// </summary>
-    internal static unsafe std.StringPairListUncheckedIterator* GetQyBucketAddress(std.StringMapHash* a, uint _Bucket)
+    internal static unsafe std.StringPairListUncheckedIterator* GetBucketHighAlt(std.StringMapHash* a, uint _Bucket)
     {
         return (std.StringPairListUncheckedIterator*)(*(byte**)((byte*)a + 12) + _Bucket * 8u + 4);
     }
 
-    internal static unsafe std.StringPairListUncheckedIterator* GetQyBucket(std.StringMapHash* a, uint _Bucket)
+    internal static unsafe std.StringPairListUncheckedIterator* GetBucketLowAlt(std.StringMapHash* a, uint _Bucket)
     {
         return (std.StringPairListUncheckedIterator*)(*(byte**)((byte*)a + 12) + _Bucket * 8u);
     }
 
-    internal static unsafe float GetQyLoadFactorRaw(std.StringMapHash* a)
+    internal static unsafe float GetMaxLoadFactorAlt(std.StringMapHash* a)
     {
         return *(float*)a;
     }
 
-    internal static unsafe float GetQyLoadFactor(std.StringMapHash* a)
+    internal static unsafe float GetLoadFactorAlt(std.StringMapHash* a)
     {
         return (float)(*(uint*)((byte*)a + 8)) / (float)(*(uint*)((byte*)a + 28));
     }
 
-    internal static unsafe uint GetQyBucketCount(std.StringMapHash* a)
+    internal static unsafe uint GetBucketCountAlt(std.StringMapHash* a)
     {
         return *(uint*)((byte*)a + 28);
     }
 
-    internal static unsafe std.KeyComparer* CastToQb(std.FloatValue* a)
+    internal static unsafe std.KeyComparer* GetStringKeyEqual(std.FloatValue* a)
     {
         return (std.KeyComparer*)a;
     }
@@ -534,17 +534,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Returns the IsLessNode result unchanged.
+    /// Returns the EqualsNativeString result unchanged.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool KeysEqual(std.KeyComparer* a, std.NativeString* _Left, std.NativeString* _Right)
     {
-        return IsLessNode(_Left, _Right);
+        return EqualsNativeString(_Left, _Right);
     }
 
     internal static unsafe void CopyDynamicCurrencyRangeAlloc(std.DynamicCurrencyConversionVector* a, fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest, std.FalseType __unnamed003)
     {
-        gay(_First, _Last, _Dest, (std.DynamicCurrencyConversionAllocator*)a);
+        CopyConstructConversions(_First, _Last, _Dest, (std.DynamicCurrencyConversionAllocator*)a);
     }
 
     /// <summary>
@@ -552,7 +552,7 @@ internal partial class Module1
     /// limit. End is first + capacity × 4.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReserveDynamicBuffer(std.PresentationMethodVector* a, uint _Newcapacity)
+    internal static unsafe bool ReserveBuffer(std.PresentationMethodVector* a, uint _Newcapacity)
     {
         fenlezo.PresentationMethod* _Ptr;
         {
@@ -568,24 +568,24 @@ internal partial class Module1
         {
             ThrowVectorLengthError();
         }
-        _Ptr = (fenlezo.PresentationMethod*)AllocateNodes((std.StringPairListUncheckedIteratorAllocator*)a, _Newcapacity);
+        _Ptr = (fenlezo.PresentationMethod*)AllocateNativeBufferAlt((std.StringPairListUncheckedIteratorAllocator*)a, _Newcapacity);
         *(fenlezo.PresentationMethod**)a = _Ptr;
         *(fenlezo.PresentationMethod**)((byte*)a + 4) = _Ptr;
         *(fenlezo.PresentationMethod**)((byte*)a + 8) = (fenlezo.PresentationMethod*)((byte*)_Ptr + _Newcapacity * 4u);
         return true;
     }
 
-    internal static unsafe void CopyLhRangeAlloc(std.AmountAdjustmentRefVector* a, std.AmountAdjustmentRef* _First, std.AmountAdjustmentRef* _Last, std.AmountAdjustmentRef* _Dest, std.TrueType __unnamed003)
+    internal static unsafe void CopyAmountAdjustmentRefRangeAlloc(std.AmountAdjustmentRefVector* a, std.AmountAdjustmentRef* _First, std.AmountAdjustmentRef* _Last, std.AmountAdjustmentRef* _Dest, std.TrueType __unnamed003)
     {
-        gas(_First, _Last, _Dest, (std.AmountAdjustmentRefAllocator*)a);
+        CopyConstructAmountAdjustmentRefs(_First, _Last, _Dest, (std.AmountAdjustmentRefAllocator*)a);
     }
 
-    internal static unsafe std.AmountAdjustmentRefAllocator* CastToAdnFromAfi(std.AmountAdjustmentRefVectorPair* a)
+    internal static unsafe std.AmountAdjustmentRefAllocator* GetAmountAdjustmentRefAllocator(std.AmountAdjustmentRefVectorPair* a)
     {
         return (std.AmountAdjustmentRefAllocator*)a;
     }
 
-    internal static unsafe std.DynamicCurrencyConversionAllocator* CastToAkgFromAkp(std.DynamicCurrencyConversionVectorPair* a)
+    internal static unsafe std.DynamicCurrencyConversionAllocator* GetDynamicCurrencyConversionAllocator(std.DynamicCurrencyConversionVectorPair* a)
     {
         return (std.DynamicCurrencyConversionAllocator*)a;
     }
@@ -598,27 +598,27 @@ internal partial class Module1
         return (std.StringPairListUncheckedIterator*)(*(byte**)a + _Pos * 4u);
     }
 
-    internal static unsafe uint GetAbfMaxSize(std.StringPairListNodeAllocator* A_0)
+    internal static unsafe uint GetStringPairListNodeAllocatorMaxSize(std.StringPairListNodeAllocator* A_0)
     {
         return 76695844u;
     }
 
-    internal static unsafe float* CastToFloatPtr(std.StringMapHash* a)
+    internal static unsafe float* GetMaxLoadFactorSlot(std.StringMapHash* a)
     {
         return (float*)a;
     }
 
-    internal static unsafe uint GetRaBucketCount(std.StringMapHash* a)
+    internal static unsafe uint GetStringMapHashSize(std.StringMapHash* a)
     {
         return *(uint*)((byte*)a + 8);
     }
 
-    internal static unsafe std.StringPairListUncheckedIterator* GetXsElementAt(std.StringPairListUncheckedIteratorVector* a, uint _Pos)
+    internal static unsafe std.StringPairListUncheckedIterator* GetElementAtAlt(std.StringPairListUncheckedIteratorVector* a, uint _Pos)
     {
         return (std.StringPairListUncheckedIterator*)(*(byte**)a + _Pos * 4u);
     }
 
-    internal static unsafe uint GetAgiMaxSize(std.StringPairListNodeAllocator* A_0)
+    internal static unsafe uint GetStringPairListNodeAllocatorMaxSizeAlt(std.StringPairListNodeAllocator* A_0)
     {
         return 76695844u;
     }
@@ -627,7 +627,7 @@ internal partial class Module1
     /// 56 bytes per element, with a 76695844 limit that saturates to uint.MaxValue, a 4096-byte
     /// aligned threshold and null on zero.
     /// </summary>
-    internal static unsafe std.StringPairListNode* AllocateAgiBuffer(std.StringPairListNodeAllocator* a, uint _Count)
+    internal static unsafe std.StringPairListNode* AllocateStringPairListNodes(std.StringPairListNodeAllocator* a, uint _Count)
     {
         void* _Ptr;
         uint _Bytes = _Count * 56u;
@@ -651,32 +651,32 @@ internal partial class Module1
         return (std.StringPairListNode*)_Ptr;
     }
 
-    internal static unsafe std.StringPairListNodeAllocator* CastToAgi(std.StringPairListAlloc* a)
+    internal static unsafe std.StringPairListNodeAllocator* GetStringPairListNodeAllocatorAlt3(std.StringPairListAlloc* a)
     {
         return (std.StringPairListNodeAllocator*)a;
     }
 
-    internal static unsafe std.StringKeyEqualPair* CastToAku(std.StringHasherPair* a)
+    internal static unsafe std.StringKeyEqualPair* GetStringKeyEqualPair(std.StringHasherPair* a)
     {
         return (std.StringKeyEqualPair*)a;
     }
 
-    internal static unsafe std.KeyComparer* CastAkuToQb(std.StringKeyEqualPair* a)
+    internal static unsafe std.KeyComparer* GetStringKeyEqual(std.StringKeyEqualPair* a)
     {
         return (std.KeyComparer*)a;
     }
 
-    internal static unsafe float* CastQyToFloatPtr(std.StringMapHash* a)
+    internal static unsafe float* GetMaxLoadFactorSlotAlt(std.StringMapHash* a)
     {
         return (float*)a;
     }
 
-    internal static unsafe uint GetQyCount(std.StringMapHash* a)
+    internal static unsafe uint GetStringMapHashSizeAlt(std.StringMapHash* a)
     {
         return *(uint*)((byte*)a + 8);
     }
 
-    internal static unsafe std.HashArgument* CastAjvToQc(std.FloatValue* a)
+    internal static unsafe std.HashArgument* GetStringHasher(std.FloatValue* a)
     {
         return (std.HashArgument*)a;
     }
@@ -713,118 +713,118 @@ internal partial class Module1
         return _Ans;
     }
 
-    internal static unsafe uint GetXrCount(std.StringPairList* a)
+    internal static unsafe uint GetStringPairListSize(std.StringPairList* a)
     {
         return *(uint*)((byte*)a + 4);
     }
 
-    internal static unsafe std.StringPairListNodeAllocator* CastAglToAgi(std.StringPairListPair* a)
+    internal static unsafe std.StringPairListNodeAllocator* GetStringPairListNodeAllocatorAlt(std.StringPairListPair* a)
     {
         return (std.StringPairListNodeAllocator*)a;
     }
 
-    internal static unsafe uint GetXtCount(std.StringPairList* a)
+    internal static unsafe uint GetStringPairListSizeAlt(std.StringPairList* a)
     {
         return *(uint*)((byte*)a + 4);
     }
 
-    internal static unsafe std.HashArgument* CastAktToQc(std.StringHasherPair* a)
+    internal static unsafe std.HashArgument* GetStringHasher(std.StringHasherPair* a)
     {
         return (std.HashArgument*)a;
     }
 
-    internal static unsafe float* CastAjvToFloatPtr(std.FloatValue* a)
+    internal static unsafe float* GetMaxLoadFactorSlot(std.FloatValue* a)
     {
         return (float*)a;
     }
 
-    internal static unsafe uint* GetAbgValuePtr(std.StringPairListAlloc* a)
+    internal static unsafe uint* GetStringPairListSizeSlot(std.StringPairListAlloc* a)
     {
         return (uint*)((byte*)a + 4);
     }
 
-    internal static unsafe uint* GetAbiValuePtr(std.StringPairListAlloc* a)
+    internal static unsafe uint* GetStringPairListSizeSlotAlt(std.StringPairListAlloc* a)
     {
         return (uint*)((byte*)a + 4);
     }
 
-    internal static unsafe float* CastAkuToFloatPtr(std.StringKeyEqualPair* a)
+    internal static unsafe float* GetMaxLoadFactorSlot(std.StringKeyEqualPair* a)
     {
         return (float*)a;
     }
 
-    internal static unsafe std.StringPairListUncheckedIterator* IdentityQgPtr(std.StringPairListUncheckedIterator* _Ptr)
+    internal static unsafe std.StringPairListUncheckedIterator* IdentityStringPairListUncheckedIteratorPtr(std.StringPairListUncheckedIterator* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.StringPairListUncheckedIterator* IdentityQePtr(std.StringPairListUncheckedIterator* _Arg)
+    internal static unsafe std.StringPairListUncheckedIterator* IdentityStringPairListUncheckedIteratorPtrAlt(std.StringPairListUncheckedIterator* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.StringPairListNode** IdentityAemPtrPtr(std.StringPairListNode** _Arg)
+    internal static unsafe std.StringPairListNode** IdentityStringPairListNodePtrPtr(std.StringPairListNode** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void DoNothingAccessibility(std.AccessibilityListenerAdapterRef* A_0, FenleZo.AccessibilityListenerAdapter* A_1, std.FalseType A_2)
+    internal static unsafe void NoOpEnableSharedFromThis(std.AccessibilityListenerAdapterRef* A_0, FenleZo.AccessibilityListenerAdapter* A_1, std.FalseType A_2)
     {
     }
 
-    internal static unsafe std.NativeString* CastAguToCo(std.StringPair* _Val)
+    internal static unsafe std.NativeString* GetStringPairKeyAlt(std.StringPair* _Val)
     {
         return (std.NativeString*)_Val;
     }
 
-    internal static unsafe std.StringPair* IdentityAguPtr(std.StringPair* _Arg)
+    internal static unsafe std.StringPair* IdentityStringPairPtrAlt(std.StringPair* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.StringPairListIterator* ConstructQhFromPlist(std.StringMapHash* a, std.StringPairListIterator* e, std.StringPairListIterator _Plist)
+    internal static unsafe std.StringPairListIterator* MakeStringMapIteratorAlt(std.StringMapHash* a, std.StringPairListIterator* e, std.StringPairListIterator _Plist)
     {
         std.StringPairListUncheckedConstIterator _Args = *(std.StringPairListUncheckedConstIterator*)&_Plist;
-        gby(a, e, _Args);
+        MakeStringMapIterator(a, e, _Args);
         return e;
     }
 
     /// <summary>
     /// Optional-value layout: a 4-byte value followed by an engaged flag at offset 4, set to 1 once
-    /// the value is written. The other Emplace methods follow the same order.
+    /// the value is written. The other ConstructOptional*Storage methods follow the same order.
     /// </summary>
-    internal static unsafe std.OptionalAccountType* EmplaceAccountType(std.OptionalAccountType* a, std.in_place_t __unnamed000, fenlezo.AccountType* e)
+    internal static unsafe std.OptionalAccountType* ConstructOptionalAccountTypeStorage(std.OptionalAccountType* a, std.in_place_t __unnamed000, fenlezo.AccountType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalTokenizationMethod* EmplaceTokenizationMethod(std.OptionalTokenizationMethod* a, std.in_place_t __unnamed000, fenlezo.TokenizationMethod* e)
+    internal static unsafe std.OptionalTokenizationMethod* ConstructOptionalTokenizationMethodStorage(std.OptionalTokenizationMethod* a, std.in_place_t __unnamed000, fenlezo.TokenizationMethod* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.NativeString* CastAgtToCo(std.StringPair* _Val)
+    internal static unsafe std.NativeString* GetStringPairKey(std.StringPair* _Val)
     {
         return (std.NativeString*)_Val;
     }
 
-    internal static unsafe std.StringPair* IdentityAgtPtr(std.StringPair* _Arg)
+    internal static unsafe std.StringPair* IdentityStringPairPtr(std.StringPair* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.StringPairListIterator* ConstructQiFromPlist(std.StringMapHash* a, std.StringPairListIterator* e, std.StringPairListIterator _Plist)
+    internal static unsafe std.StringPairListIterator* MakeStringMapIterator(std.StringMapHash* a, std.StringPairListIterator* e, std.StringPairListIterator _Plist)
     {
         std.StringPairListUncheckedConstIterator _Args = *(std.StringPairListUncheckedConstIterator*)&_Plist;
-        gbw(a, e, _Args);
+        MakeStringMapIteratorAlt(a, e, _Args);
         return e;
     }
 
-    internal static unsafe std.OptionalPresentationMethod* EmplacePresentationMethod(std.OptionalPresentationMethod* a, std.in_place_t __unnamed000, fenlezo.PresentationMethod* e)
+    internal static unsafe std.OptionalPresentationMethod* ConstructOptionalPresentationMethodStorage(std.OptionalPresentationMethod* a, std.in_place_t __unnamed000, fenlezo.PresentationMethod* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
@@ -839,124 +839,124 @@ internal partial class Module1
     /// <summary>
     /// For bool, the value takes 1 byte, so the engaged flag sits at offset 1.
     /// </summary>
-    internal static unsafe std.OptionalBool* EmplaceBool(std.OptionalBool* a, std.in_place_t __unnamed000, bool* e)
+    internal static unsafe std.OptionalBool* ConstructOptionalBoolStorage(std.OptionalBool* a, std.in_place_t __unnamed000, bool* e)
     {
         *(byte*)a = *(byte*)e;
         *(sbyte*)((byte*)a + 1) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalInstallmentType* EmplaceInstallmentType(std.OptionalInstallmentType* a, std.in_place_t __unnamed000, fenlezo.InstallmentType* e)
+    internal static unsafe std.OptionalInstallmentType* ConstructOptionalInstallmentTypeStorage(std.OptionalInstallmentType* a, std.in_place_t __unnamed000, fenlezo.InstallmentType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalInt* EmplaceInt(std.OptionalInt* a, std.in_place_t __unnamed000, int* e)
+    internal static unsafe std.OptionalInt* ConstructOptionalIntStorage(std.OptionalInt* a, std.in_place_t __unnamed000, int* e)
     {
         *(int*)a = *e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalCardType* EmplaceCardType(std.OptionalCardType* a, std.in_place_t __unnamed000, fenlezo.CardType* e)
+    internal static unsafe std.OptionalCardType* ConstructOptionalCardTypeStorage(std.OptionalCardType* a, std.in_place_t __unnamed000, fenlezo.CardType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalAuthorizationResult* EmplaceAuthorizationResult(std.OptionalAuthorizationResult* a, std.in_place_t __unnamed000, fenlezo.AuthorizationResult* e)
+    internal static unsafe std.OptionalAuthorizationResult* ConstructOptionalAuthorizationResultStorage(std.OptionalAuthorizationResult* a, std.in_place_t __unnamed000, fenlezo.AuthorizationResult* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalAuthorizationMethod* EmplaceAuthorizationMethod(std.OptionalAuthorizationMethod* a, std.in_place_t __unnamed000, fenlezo.AuthorizationMethod* e)
+    internal static unsafe std.OptionalAuthorizationMethod* ConstructOptionalAuthorizationMethodStorage(std.OptionalAuthorizationMethod* a, std.in_place_t __unnamed000, fenlezo.AuthorizationMethod* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalOrderType* EmplaceOrderType(std.OptionalOrderType* a, std.in_place_t __unnamed000, fenlezo.OrderType* e)
+    internal static unsafe std.OptionalOrderType* ConstructOptionalOrderTypeStorage(std.OptionalOrderType* a, std.in_place_t __unnamed000, fenlezo.OrderType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalPaymentType* EmplacePaymentType(std.OptionalPaymentType* a, std.in_place_t __unnamed000, fenlezo.PaymentType* e)
+    internal static unsafe std.OptionalPaymentType* ConstructOptionalPaymentTypeStorage(std.OptionalPaymentType* a, std.in_place_t __unnamed000, fenlezo.PaymentType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalStoredValueAction* EmplaceStoredValueAction(std.OptionalStoredValueAction* a, std.in_place_t __unnamed000, fenlezo.StoredValueAction* e)
+    internal static unsafe std.OptionalStoredValueAction* ConstructOptionalStoredValueActionStorage(std.OptionalStoredValueAction* a, std.in_place_t __unnamed000, fenlezo.StoredValueAction* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalTransactionType* EmplaceTransactionType(std.OptionalTransactionType* a, std.in_place_t __unnamed000, fenlezo.TransactionType* e)
+    internal static unsafe std.OptionalTransactionType* ConstructOptionalTransactionTypeStorage(std.OptionalTransactionType* a, std.in_place_t __unnamed000, fenlezo.TransactionType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalOfferType* EmplaceOfferType(std.OptionalOfferType* a, std.in_place_t __unnamed000, fenlezo.OfferType* e)
+    internal static unsafe std.OptionalOfferType* ConstructOptionalOfferTypeStorage(std.OptionalOfferType* a, std.in_place_t __unnamed000, fenlezo.OfferType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalOriginatorType* EmplaceOriginatorType(std.OptionalOriginatorType* a, std.in_place_t __unnamed000, fenlezo.OriginatorType* e)
+    internal static unsafe std.OptionalOriginatorType* ConstructOptionalOriginatorTypeStorage(std.OptionalOriginatorType* a, std.in_place_t __unnamed000, fenlezo.OriginatorType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalMerchantPresent* EmplaceMerchantPresent(std.OptionalMerchantPresent* a, std.in_place_t __unnamed000, fenlezo.MerchantPresent* e)
+    internal static unsafe std.OptionalMerchantPresent* ConstructOptionalMerchantPresentStorage(std.OptionalMerchantPresent* a, std.in_place_t __unnamed000, fenlezo.MerchantPresent* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalCmvAuthenticationMethod* EmplaceCmvAuthenticationMethod(std.OptionalCmvAuthenticationMethod* a, std.in_place_t __unnamed000, fenlezo.CmvAuthenticationMethod* e)
+    internal static unsafe std.OptionalCmvAuthenticationMethod* ConstructOptionalCmvAuthenticationMethodStorage(std.OptionalCmvAuthenticationMethod* a, std.in_place_t __unnamed000, fenlezo.CmvAuthenticationMethod* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalFallbackCode* EmplaceFallbackCode(std.OptionalFallbackCode* a, std.in_place_t __unnamed000, fenlezo.FallbackCode* e)
+    internal static unsafe std.OptionalFallbackCode* ConstructOptionalFallbackCodeStorage(std.OptionalFallbackCode* a, std.in_place_t __unnamed000, fenlezo.FallbackCode* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.StringMap* IdentityQzPtr(std.StringMap* _Val)
+    internal static unsafe std.StringMap* IdentityStringMapPtr(std.StringMap* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std.OptionalInstrumentType* EmplaceInstrumentType(std.OptionalInstrumentType* a, std.in_place_t __unnamed000, fenlezo.InstrumentType* e)
+    internal static unsafe std.OptionalInstrumentType* ConstructOptionalInstrumentTypeStorage(std.OptionalInstrumentType* a, std.in_place_t __unnamed000, fenlezo.InstrumentType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalCardEncryptionType* EmplaceCardEncryptionType(std.OptionalCardEncryptionType* a, std.in_place_t __unnamed000, fenlezo.CardEncryptionType* e)
+    internal static unsafe std.OptionalCardEncryptionType* ConstructOptionalCardEncryptionTypeStorage(std.OptionalCardEncryptionType* a, std.in_place_t __unnamed000, fenlezo.CardEncryptionType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
@@ -966,57 +966,57 @@ internal partial class Module1
     /// <summary>
     /// For a long, the value takes 8 bytes, so the engaged flag sits at offset 8.
     /// </summary>
-    internal static unsafe std.OptionalLong* EmplaceLong(std.OptionalLong* a, std.in_place_t __unnamed000, long* e)
+    internal static unsafe std.OptionalLong* ConstructOptionalLongStorage(std.OptionalLong* a, std.in_place_t __unnamed000, long* e)
     {
         *(long*)a = *e;
         *(sbyte*)((byte*)a + 8) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalInputSubcommand* EmplaceInputSubcommand(std.OptionalInputSubcommand* a, std.in_place_t __unnamed000, fenlezo.InputSubcommand* e)
+    internal static unsafe std.OptionalInputSubcommand* ConstructOptionalInputSubcommandStorage(std.OptionalInputSubcommand* a, std.in_place_t __unnamed000, fenlezo.InputSubcommand* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalInputType* EmplaceInputType(std.OptionalInputType* a, std.in_place_t __unnamed000, fenlezo.InputType* e)
+    internal static unsafe std.OptionalInputType* ConstructOptionalInputTypeStorage(std.OptionalInputType* a, std.in_place_t __unnamed000, fenlezo.InputType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.PresentationMethodVector* IdentityXuPtr(std.PresentationMethodVector* _Val)
+    internal static unsafe std.PresentationMethodVector* IdentityPresentationMethodVectorPtr(std.PresentationMethodVector* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std.StringVector* IdentityWmPtr(std.StringVector* _Val)
+    internal static unsafe std.StringVector* IdentityStringVectorPtr(std.StringVector* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std.OptionalReceiptType* EmplaceReceiptType(std.OptionalReceiptType* a, std.in_place_t __unnamed000, fenlezo.ReceiptType* e)
+    internal static unsafe std.OptionalReceiptType* ConstructOptionalReceiptTypeStorage(std.OptionalReceiptType* a, std.in_place_t __unnamed000, fenlezo.ReceiptType* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.OptionalDeliveryMethod* EmplaceDeliveryMethod(std.OptionalDeliveryMethod* a, std.in_place_t __unnamed000, fenlezo.DeliveryMethod* e)
+    internal static unsafe std.OptionalDeliveryMethod* ConstructOptionalDeliveryMethodStorage(std.OptionalDeliveryMethod* a, std.in_place_t __unnamed000, fenlezo.DeliveryMethod* e)
     {
         *(int*)a = *(int*)e;
         *(sbyte*)((byte*)a + 4) = 1;
         return a;
     }
 
-    internal static unsafe std.StringPairListUncheckedIterator* IdentityQgArg(std.StringPairListUncheckedIterator* _Arg)
+    internal static unsafe std.StringPairListUncheckedIterator* IdentityStringPairListUncheckedIteratorArg(std.StringPairListUncheckedIterator* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.StringPairListUncheckedIterator* IdentityQgArgAlt(std.StringPairListUncheckedIterator* _Arg)
+    internal static unsafe std.StringPairListUncheckedIterator* IdentityStringPairListUncheckedIteratorArgAlt(std.StringPairListUncheckedIterator* _Arg)
     {
         return _Arg;
     }
@@ -1024,42 +1024,42 @@ internal partial class Module1
     /// <summary>
     /// Only the two pointer slots are cleared. _Val1 is not stored.
     /// </summary>
-    internal static unsafe std.StringPairListPair* ConstructEmptyAei(std.StringPairListPair* a, std._One_then_variadic_args_t __unnamed000, std.StringPairAllocator* _Val1)
+    internal static unsafe std.StringPairListPair* ConstructStringPairListPair(std.StringPairListPair* a, std._One_then_variadic_args_t __unnamed000, std.StringPairAllocator* _Val1)
     {
         *(std.StringPairListPair**)a = null;
         *(std.alf**)((byte*)a + 4) = null;
         return a;
     }
 
-    internal static unsafe std.StringPair* IdentityAgtArg(std.StringPair* _Arg)
+    internal static unsafe std.StringPair* IdentityStringPairArg(std.StringPair* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.ReconciliationTotalRef* IdentityOhPtr(std.ReconciliationTotalRef* _Ptr)
+    internal static unsafe std.ReconciliationTotalRef* IdentityReconciliationTotalRefPtr(std.ReconciliationTotalRef* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe void ReleaseOhBuffer(std.ReconciliationTotalRefAllocator* __unnamed000, std.ReconciliationTotalRef* _Ptr)
+    internal static unsafe void DestroyReconciliationTotalRef(std.ReconciliationTotalRefAllocator* __unnamed000, std.ReconciliationTotalRef* _Ptr)
     {
         uint size;
-        // The size at offset 4 is passed on only when it is nonzero, so an empty buffer makes no
+        // The control block at offset 4 is passed on only when it is nonzero, so an empty pointer makes no
         // call.
         if ((size = *(uint*)((byte*)_Ptr + 4)) != 0)
         {
-            bpa(size);
+            ReleaseSharedReference(size);
         }
     }
 
-    internal static unsafe std.StringPairListPair* ConstructEmptyAglFromAgi(std.StringPairListPair* a, std._One_then_variadic_args_t __unnamed000, std.StringPairListNodeAllocator* _Val1)
+    internal static unsafe std.StringPairListPair* ConstructStringPairListPairAlt(std.StringPairListPair* a, std._One_then_variadic_args_t __unnamed000, std.StringPairListNodeAllocator* _Val1)
     {
         *(std.StringPairListPair**)a = null;
         *(std.KeyedRefListConstIterator**)((byte*)a + 4) = null;
         return a;
     }
 
-    internal static unsafe std.StringPairListPair* ConstructEmptyAglFromAka(std.StringPairListPair* a, std._One_then_variadic_args_t __unnamed000, std.StringPairAllocator* _Val1)
+    internal static unsafe std.StringPairListPair* ConstructStringPairListPairAlt(std.StringPairListPair* a, std._One_then_variadic_args_t __unnamed000, std.StringPairAllocator* _Val1)
     {
         *(std.StringPairListPair**)a = null;
         *(std.AmountAdjustmentRefVectorPair**)((byte*)a + 4) = null;
@@ -1068,7 +1068,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyDynamicCurrencyConversion(std.DynamicCurrencyConversionAllocator* __unnamed000, fenlezo.DynamicCurrencyConversion* _Ptr)
     {
-        bqc(_Ptr);
+        DestructDynamicCurrencyConversion(_Ptr);
     }
 
     internal static unsafe fenlezo.PaymentOperationHistory* IdentityPaymentOperationHistoryPtr(fenlezo.PaymentOperationHistory* _Ptr)
@@ -1078,7 +1078,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyPaymentOperationHistory(std.PaymentOperationHistoryAllocator* __unnamed000, fenlezo.PaymentOperationHistory* _Ptr)
     {
-        bqh(_Ptr);
+        DestructPaymentOperationHistory(_Ptr);
     }
 
     internal static unsafe fenlezo.DeliveryMethod* IdentityDeliveryMethodPtr(fenlezo.DeliveryMethod* _Ptr)
@@ -1129,92 +1129,92 @@ internal partial class Module1
         *_It = _UIt;
     }
 
-    internal static unsafe std.MenuEntryRef* IdentityOtPtr(std.MenuEntryRef* _Ptr)
+    internal static unsafe std.MenuEntryRef* IdentityMenuEntryRefPtr(std.MenuEntryRef* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.MenuEntryRef* IdentityOtSrc(std.MenuEntryRef* _Src, int __unnamed001)
+    internal static unsafe std.MenuEntryRef* IdentityMenuEntryRefSrc(std.MenuEntryRef* _Src, int __unnamed001)
     {
         return _Src;
     }
 
-    internal static unsafe void SetOtIterator(std.MenuEntryRef** _It, std.MenuEntryRef* _UIt)
+    internal static unsafe void SetMenuEntryRefIterator(std.MenuEntryRef** _It, std.MenuEntryRef* _UIt)
     {
         *_It = _UIt;
     }
 
-    internal static unsafe std.NativeString* IdentityCoPtr(std.NativeString* _Ptr)
+    internal static unsafe std.NativeString* IdentityNativeStringPtr(std.NativeString* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.NativeString* IdentityCoSrc(std.NativeString* _Src, int __unnamed001)
+    internal static unsafe std.NativeString* IdentityNativeStringSrc(std.NativeString* _Src, int __unnamed001)
     {
         return _Src;
     }
 
-    internal static unsafe void SetCoIterator(std.NativeString** _It, std.NativeString* _UIt)
+    internal static unsafe void SetNativeStringIterator(std.NativeString** _It, std.NativeString* _UIt)
     {
         *_It = _UIt;
     }
 
-    internal static unsafe std.LoyaltyIdentifierRef* IdentityNzPtr(std.LoyaltyIdentifierRef* _Ptr)
+    internal static unsafe std.LoyaltyIdentifierRef* IdentityLoyaltyIdentifierRefPtr(std.LoyaltyIdentifierRef* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.LoyaltyIdentifierRef* IdentityNzSrc(std.LoyaltyIdentifierRef* _Src, int __unnamed001)
+    internal static unsafe std.LoyaltyIdentifierRef* IdentityLoyaltyIdentifierRefSrc(std.LoyaltyIdentifierRef* _Src, int __unnamed001)
     {
         return _Src;
     }
 
-    internal static unsafe void SetNzIterator(std.LoyaltyIdentifierRef** _It, std.LoyaltyIdentifierRef* _UIt)
+    internal static unsafe void SetLoyaltyIdentifierRefIterator(std.LoyaltyIdentifierRef** _It, std.LoyaltyIdentifierRef* _UIt)
     {
         *_It = _UIt;
     }
 
-    internal static unsafe std.MsElement* IdentityMsPtr(std.MsElement* _Ptr)
+    internal static unsafe std.MsElement* IdentityDonationRefPtr(std.MsElement* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.MsElement* IdentityMsSrc(std.MsElement* _Src, int __unnamed001)
+    internal static unsafe std.MsElement* IdentityDonationRefSrc(std.MsElement* _Src, int __unnamed001)
     {
         return _Src;
     }
 
-    internal static unsafe void SetMsIterator(std.MsElement** _It, std.MsElement* _UIt)
+    internal static unsafe void SetDonationRefIterator(std.MsElement** _It, std.MsElement* _UIt)
     {
         *_It = _UIt;
     }
 
-    internal static unsafe std.MvElement* IdentityMvPtr(std.MvElement* _Ptr)
+    internal static unsafe std.MvElement* IdentityOfferRefPtr(std.MvElement* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.MvElement* IdentityMvSrc(std.MvElement* _Src, int __unnamed001)
+    internal static unsafe std.MvElement* IdentityOfferRefSrc(std.MvElement* _Src, int __unnamed001)
     {
         return _Src;
     }
 
-    internal static unsafe void SetMvIterator(std.MvElement** _It, std.MvElement* _UIt)
+    internal static unsafe void SetOfferRefIterator(std.MvElement** _It, std.MvElement* _UIt)
     {
         *_It = _UIt;
     }
 
-    internal static unsafe std.EntryPair* IdentityMuPtr(std.EntryPair* _Ptr)
+    internal static unsafe std.EntryPair* IdentityMerchandiseRefPtr(std.EntryPair* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.EntryPair* IdentityMuSrc(std.EntryPair* _Src, int __unnamed001)
+    internal static unsafe std.EntryPair* IdentityMerchandiseRefSrc(std.EntryPair* _Src, int __unnamed001)
     {
         return _Src;
     }
 
-    internal static unsafe void SetMuIterator(std.EntryPair** _It, std.EntryPair* _UIt)
+    internal static unsafe void SetMerchandiseRefIterator(std.EntryPair** _It, std.EntryPair* _UIt)
     {
         *_It = _UIt;
     }
@@ -1242,30 +1242,30 @@ internal partial class Module1
         *_It = _UIt;
     }
 
-    internal static unsafe std.BufferItemValue* IdentityMlPtr(std.BufferItemValue* _Ptr)
+    internal static unsafe std.BufferItemValue* IdentityPaymentRefPtr(std.BufferItemValue* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.BufferItemValue* IdentityMlSrc(std.BufferItemValue* _Src, int __unnamed001)
+    internal static unsafe std.BufferItemValue* IdentityPaymentRefSrc(std.BufferItemValue* _Src, int __unnamed001)
     {
         return _Src;
     }
 
-    internal static unsafe void SetMlIterator(std.BufferItemValue** _It, std.BufferItemValue* _UIt)
+    internal static unsafe void SetPaymentRefIterator(std.BufferItemValue** _It, std.BufferItemValue* _UIt)
     {
         *_It = _UIt;
     }
 
-    internal static unsafe std.DynamicCurrencyConversionAllocator* IdentityAkgArg(std.DynamicCurrencyConversionAllocator* _Arg)
+    internal static unsafe std.DynamicCurrencyConversionAllocator* IdentityDynamicCurrencyConversionAllocatorArg(std.DynamicCurrencyConversionAllocator* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// Empty state: a zeroed first field, a null element pointer and a zero size.
+    /// Empty state: null first, last and end pointers.
     /// </summary>
-    internal static unsafe std.DynamicCurrencyConversionVectorPair* ConstructEmptyAkp(std.DynamicCurrencyConversionVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.DynamicCurrencyConversionAllocator* _Val1)
+    internal static unsafe std.DynamicCurrencyConversionVectorPair* ConstructDynamicCurrencyConversionVectorPair(std.DynamicCurrencyConversionVectorPair* a, std._One_then_variadic_args_t __unnamed000, std.DynamicCurrencyConversionAllocator* _Val1)
     {
         *(int*)a = 0;
         *(fenlezo.DynamicCurrencyConversion**)((byte*)a + 4) = null;

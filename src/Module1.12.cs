@@ -31,16 +31,16 @@ internal partial class Module1
         *iterator = value;
     }
 
-    internal static unsafe std.AmountAdjustmentRefAllocator* ForwardNode(std.AmountAdjustmentRefAllocator* value)
+    internal static unsafe std.AmountAdjustmentRefAllocator* ForwardAmountAdjustmentRefAllocator(std.AmountAdjustmentRefAllocator* value)
     {
         return value;
     }
 
     /// <summary>
-    /// Sets the first, last and end pointers to null, which gives an empty vector that owns no
+    /// Sets the first, last and end pointers to null, which gives an empty vector pair (allocator and vector storage) that owns no
     /// memory.
     /// </summary>
-    internal static unsafe std.AmountAdjustmentRefVectorPair* InitEmptyVector(std.AmountAdjustmentRefVectorPair* vector, std._One_then_variadic_args_t tag, std.AmountAdjustmentRefAllocator* allocator)
+    internal static unsafe std.AmountAdjustmentRefVectorPair* ConstructAmountAdjustmentRefVectorPair(std.AmountAdjustmentRefVectorPair* vector, std._One_then_variadic_args_t tag, std.AmountAdjustmentRefAllocator* allocator)
     {
         int* slots = (int*)vector;
         slots[0] = 0;
@@ -85,7 +85,7 @@ internal partial class Module1
     /// <summary>
     /// Shifting right by 3 divides by the 8-byte element size, so 40 bytes give 5.
     /// </summary>
-    internal static unsafe int CountNodePointers(std.AmountAdjustmentRef** first, std.AmountAdjustmentRef** last)
+    internal static unsafe int CountAmountAdjustmentRefs(std.AmountAdjustmentRef** first, std.AmountAdjustmentRef** last)
     {
         return (int)((byte*)*last - (byte*)*first) >> 3;
     }
@@ -108,7 +108,7 @@ internal partial class Module1
         *target = *source;
     }
 
-    internal static unsafe std.StringPairListStorage* ReturnSameHandle(std.StringPairListStorage* value)
+    internal static unsafe std.StringPairListStorage* ReturnStringPairListStorage(std.StringPairListStorage* value)
     {
         return value;
     }
@@ -116,9 +116,9 @@ internal partial class Module1
     /// <summary>
     /// Returns true for equal contents, as the helper it calls tests equality.
     /// </summary>
-    internal static unsafe bool AreNodesEqual(std.NativeString* left, std.NativeString* right)
+    internal static unsafe bool AreNativeStringsEqual(std.NativeString* left, std.NativeString* right)
     {
-        return IsLessNode(left, right);
+        return EqualsNativeString(left, right);
     }
 
     /// <summary>
@@ -128,7 +128,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* DisposeCurrencyConversion(DynamicCurrencyConversion* conversion, uint flags)
     {
-        bqc(conversion);
+        DestructDynamicCurrencyConversion(conversion);
         if ((flags & 1u) != 0u)
         {
             delete(conversion, 192u);
@@ -141,7 +141,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* DisposePaymentHistory(PaymentOperationHistory* history, uint flags)
     {
-        bqh(history);
+        DestructPaymentOperationHistory(history);
         if ((flags & 1u) != 0u)
         {
             delete(history, 64u);
@@ -167,7 +167,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseBuffer(std.ItemBufferStorage* storage)
     {
-        ReleaseMlRange(*(std.BufferItemValue**)storage, *(std.BufferItemValue**)((byte*)storage + 4), *(std.PaymentRefAllocator**)((byte*)storage + 8));
+        ReleasePaymentRefRange(*(std.BufferItemValue**)storage, *(std.BufferItemValue**)((byte*)storage + 4), *(std.PaymentRefAllocator**)((byte*)storage + 8));
     }
 
     /// <summary>
@@ -191,7 +191,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseMarkerBuffer(std.MarkerBufferStorage* storage)
     {
-        ReleaseMuRange(*(std.EntryPair**)storage, *(std.EntryPair**)((byte*)storage + 4), *(std.MerchandiseRefAllocator**)((byte*)storage + 8));
+        ReleaseMerchandiseRefRange(*(std.EntryPair**)storage, *(std.EntryPair**)((byte*)storage + 4), *(std.MerchandiseRefAllocator**)((byte*)storage + 8));
     }
 
     internal static unsafe std.MarkerBufferStorage* InitMarkerBuffer(std.MarkerBufferStorage* storage, std.EntryPair* dest, std.MerchandiseRefAllocator* allocator)
@@ -211,7 +211,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseSlotBuffer(std.SlotBufferStorage* storage)
     {
-        ReleaseMvRange(*(std.MvElement**)storage, *(std.MvElement**)((byte*)storage + 4), *(std.OfferRefAllocator**)((byte*)storage + 8));
+        ReleaseOfferRefRange(*(std.MvElement**)storage, *(std.MvElement**)((byte*)storage + 4), *(std.OfferRefAllocator**)((byte*)storage + 8));
     }
 
     internal static unsafe std.SlotBufferStorage* InitSlotBuffer(std.SlotBufferStorage* storage, std.MvElement* dest, std.OfferRefAllocator* allocator)
@@ -231,7 +231,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseTokenBuffer(std.TokenBufferStorage* storage)
     {
-        ReleaseMsRange(*(std.MsElement**)storage, *(std.MsElement**)((byte*)storage + 4), *(std.DonationRefAllocator**)((byte*)storage + 8));
+        ReleaseDonationRefRange(*(std.MsElement**)storage, *(std.MsElement**)((byte*)storage + 4), *(std.DonationRefAllocator**)((byte*)storage + 8));
     }
 
     internal static unsafe std.TokenBufferStorage* InitTokenBuffer(std.TokenBufferStorage* storage, std.MsElement* dest, std.DonationRefAllocator* allocator)
@@ -251,7 +251,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseEntryBuffer(std.EntryBufferStorage* storage)
     {
-        ReleaseNzRange(*(std.LoyaltyIdentifierRef**)storage, *(std.LoyaltyIdentifierRef**)((byte*)storage + 4), *(std.LoyaltyIdentifierRefAllocator**)((byte*)storage + 8));
+        ReleaseLoyaltyIdentifierRefRange(*(std.LoyaltyIdentifierRef**)storage, *(std.LoyaltyIdentifierRef**)((byte*)storage + 4), *(std.LoyaltyIdentifierRefAllocator**)((byte*)storage + 8));
     }
 
     internal static unsafe std.EntryBufferStorage* InitEntryBuffer(std.EntryBufferStorage* storage, std.LoyaltyIdentifierRef* dest, std.LoyaltyIdentifierRefAllocator* allocator)
@@ -286,7 +286,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseItemBuffer(std.ItemVectorStorage* storage)
     {
-        ReleaseOtRange(*(std.MenuEntryRef**)storage, *(std.MenuEntryRef**)((byte*)storage + 4), *(std.MenuEntryRefAllocator**)((byte*)storage + 8));
+        ReleaseMenuEntryRefRange(*(std.MenuEntryRef**)storage, *(std.MenuEntryRef**)((byte*)storage + 4), *(std.MenuEntryRefAllocator**)((byte*)storage + 8));
     }
 
     internal static unsafe std.ItemVectorStorage* InitItemBuffer(std.ItemVectorStorage* storage, std.MenuEntryRef* dest, std.MenuEntryRefAllocator* allocator)
@@ -297,7 +297,7 @@ internal partial class Module1
         return storage;
     }
 
-    internal static unsafe std.StringPairListStorage* ResetHandle(std.StringPairListStorage* node)
+    internal static unsafe std.StringPairListStorage* InitStringPairListStorageAlt(std.StringPairListStorage* node)
     {
         // Clears both words so that the node holds nothing.
         int* slots = (int*)node;
@@ -313,7 +313,7 @@ internal partial class Module1
     /// are stored inline in the first 16 bytes. Two empty strings compare equal without any byte
     /// being read.
     /// </summary>
-    internal static unsafe bool IsLessNode(std.NativeString* left, std.NativeString* right)
+    internal static unsafe bool EqualsNativeString(std.NativeString* left, std.NativeString* right)
     {
         uint rightSize = *(uint*)((byte*)right + 16);
         byte* rightData = (byte*)right;
@@ -344,29 +344,29 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.StringPairListUncheckedIterator* CopyQiToQg(std.StringPairListIterator* source, std.StringPairListUncheckedIterator* target)
+    internal static unsafe std.StringPairListUncheckedIterator* ToUncheckedStringPairListIterator(std.StringPairListIterator* source, std.StringPairListUncheckedIterator* target)
     {
         *(void**)target = *(void**)source;
         return target;
     }
 
-    internal static unsafe std.StringPairListUncheckedIterator* CopyQhToQe(std.StringPairListIterator* source, std.StringPairListUncheckedIterator* target)
+    internal static unsafe std.StringPairListUncheckedIterator* ToUncheckedStringPairListIteratorAlt(std.StringPairListIterator* source, std.StringPairListUncheckedIterator* target)
     {
         *(void**)target = *(void**)source;
         return target;
     }
 
-    internal static unsafe std.StringPairListUncheckedIterator* ReturnQe(std.StringPairListUncheckedIterator* node)
+    internal static unsafe std.StringPairListUncheckedIterator* ReturnStringPairListUncheckedIterator(std.StringPairListUncheckedIterator* node)
     {
         return node;
     }
 
-    internal static unsafe std.StringPairListIterator* ReturnQh(std.StringPairListIterator* iterator)
+    internal static unsafe std.StringPairListIterator* ReturnStringPairListIteratorAlt(std.StringPairListIterator* iterator)
     {
         return iterator;
     }
 
-    internal static unsafe std.StringPairListIterator* ReturnQi(std.StringPairListIterator* iterator)
+    internal static unsafe std.StringPairListIterator* ReturnStringPairListIterator(std.StringPairListIterator* iterator)
     {
         return iterator;
     }
@@ -381,22 +381,22 @@ internal partial class Module1
         return acquirer;
     }
 
-    internal static unsafe std.StringPairListNodeAllocator* ReturnBufferFrom(std.StringPairListNodeAllocator* allocator, std.StringPairAllocator* handle)
+    internal static unsafe std.StringPairListNodeAllocator* ConstructStringPairListNodeAllocator(std.StringPairListNodeAllocator* allocator, std.StringPairAllocator* handle)
     {
         return allocator;
     }
 
-    internal static unsafe std.StringPairListNodeAllocator* ReturnAgiFrom(std.StringPairListNodeAllocator* nodeSet, std.StringPairAllocator* handle)
+    internal static unsafe std.StringPairListNodeAllocator* ConstructStringPairListNodeAllocatorAlt(std.StringPairListNodeAllocator* nodeSet, std.StringPairAllocator* handle)
     {
         return nodeSet;
     }
 
-    internal static unsafe std.StringPairListUncheckedIterator* ReturnQeAgain(std.StringPairListUncheckedIterator* node)
+    internal static unsafe std.StringPairListUncheckedIterator* ReturnStringPairListUncheckedIteratorAlt(std.StringPairListUncheckedIterator* node)
     {
         return node;
     }
 
-    internal static unsafe std.StringPairListUncheckedIterator* ReturnQeOnce(std.StringPairListUncheckedIterator* node)
+    internal static unsafe std.StringPairListUncheckedIterator* ReturnStringPairListUncheckedIteratorAlt2(std.StringPairListUncheckedIterator* node)
     {
         return node;
     }
@@ -419,7 +419,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Moves a two-int element to the end slot. The target is zeroed, then filled from the source,
+    /// Moves a two-word shared pointer element to the end slot. The target is zeroed, then filled from the source,
     /// and then the source is zeroed. The source ends up empty, so destroying it later releases
     /// nothing twice.
     /// </summary>
@@ -539,17 +539,17 @@ internal partial class Module1
         *iterator = value;
     }
 
-    internal static unsafe std.AmountAdjustmentRef* ReturnNode(std.AmountAdjustmentRef* node)
+    internal static unsafe std.AmountAdjustmentRef* ReturnAmountAdjustmentRef(std.AmountAdjustmentRef* node)
     {
         return node;
     }
 
-    internal static unsafe std.AmountAdjustmentRef* ReturnNodeSource(std.AmountAdjustmentRef* source, int unused)
+    internal static unsafe std.AmountAdjustmentRef* ReturnAmountAdjustmentRefSource(std.AmountAdjustmentRef* source, int unused)
     {
         return source;
     }
 
-    internal static unsafe void AssignNodeIterator(std.AmountAdjustmentRef** iterator, std.AmountAdjustmentRef* value)
+    internal static unsafe void AssignAmountAdjustmentRefIterator(std.AmountAdjustmentRef** iterator, std.AmountAdjustmentRef* value)
     {
         *iterator = value;
     }
@@ -590,7 +590,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseNodeBuffer(std.NodeBufferStorage* storage)
     {
-        ReleaseLhRange(*(std.AmountAdjustmentRef**)storage, *(std.AmountAdjustmentRef**)((byte*)storage + 4), *(std.AmountAdjustmentRefAllocator**)((byte*)storage + 8));
+        ReleaseAmountAdjustmentRefRange(*(std.AmountAdjustmentRef**)storage, *(std.AmountAdjustmentRef**)((byte*)storage + 4), *(std.AmountAdjustmentRefAllocator**)((byte*)storage + 8));
     }
 
     internal static unsafe std.NodeBufferStorage* InitNodeBuffer(std.NodeBufferStorage* storage, std.AmountAdjustmentRef* dest, std.AmountAdjustmentRefAllocator* allocator)
@@ -617,7 +617,7 @@ internal partial class Module1
         DynamicCurrencyConversion* end = *(DynamicCurrencyConversion**)((byte*)storage + 4);
         for (DynamicCurrencyConversion* current = *(DynamicCurrencyConversion**)storage; current != end; current = (DynamicCurrencyConversion*)((byte*)current + 192))
         {
-            bqc(current);
+            DestructDynamicCurrencyConversion(current);
         }
     }
 
@@ -629,9 +629,9 @@ internal partial class Module1
         return storage;
     }
 
-    internal static unsafe void CopyAgtRange(std.StringPairListNodeAllocator* allocator, std.StringPair* target, std.StringPair* source)
+    internal static unsafe void CopyStringPair(std.StringPairListNodeAllocator* allocator, std.StringPair* target, std.StringPair* source)
     {
-        ConstructProxyNodeRef(target, source);
+        CopyConstructStringPair(target, source);
     }
 
     /// <summary>
@@ -644,7 +644,7 @@ internal partial class Module1
         *(byte**)((byte*)storage + 4) += 192;
     }
 
-    internal static unsafe PresentationMethod* MovePresentationMethodsAgain(PresentationMethod* first, PresentationMethod* last, PresentationMethod* dest, std.PresentationMethodAllocator* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.TrueType allocatorTag)
+    internal static unsafe PresentationMethod* UninitializedMovePresentationMethods(PresentationMethod* first, PresentationMethod* last, PresentationMethod* dest, std.PresentationMethodAllocator* allocator, std._Really_trivial_ptr_iterator_tag iteratorTag, std.TrueType allocatorTag)
     {
         uint byteCount = (uint)((byte*)last - (byte*)first);
         memmove(dest, first, byteCount);
@@ -667,13 +667,13 @@ internal partial class Module1
     /// <summary>
     /// Same as the move version, but the source is copied and left intact.
     /// </summary>
-    internal static unsafe void PushConversionAgain(std.ConversionBufferStorage* storage, DynamicCurrencyConversion* source)
+    internal static unsafe void PushConversionCopy(std.ConversionBufferStorage* storage, DynamicCurrencyConversion* source)
     {
         CopyConstructConversion(*(DynamicCurrencyConversion**)((byte*)storage + 4), source);
         *(byte**)((byte*)storage + 4) += 192;
     }
 
-    internal static unsafe DynamicCurrencyConversion* ReturnConversionAgain(DynamicCurrencyConversion* conversion)
+    internal static unsafe DynamicCurrencyConversion* ReturnConversionAlt(DynamicCurrencyConversion* conversion)
     {
         return conversion;
     }
@@ -683,7 +683,7 @@ internal partial class Module1
         CopyConstructConversion(target, source);
     }
 
-    internal static unsafe std.NativeString* ReturnCo(std.NativeString* value)
+    internal static unsafe std.NativeString* ReturnNativeString(std.NativeString* value)
     {
         return value;
     }
@@ -737,7 +737,7 @@ internal partial class Module1
         uint handle = *(uint*)((byte*)slot + 4);
         if (handle != 0u)
         {
-            bpa(handle);
+            ReleaseSharedReference(handle);
         }
     }
 
@@ -791,30 +791,30 @@ internal partial class Module1
         return holder;
     }
 
-    internal static unsafe void ReleaseUrBuffer(std.ConverterHandleSlot* slot)
+    internal static unsafe void ReleaseConverterHandleSlot(std.ConverterHandleSlot* slot)
     {
         uint handle = *(uint*)((byte*)slot + 4);
         if (handle != 0u)
         {
-            bpa(handle);
+            ReleaseSharedReference(handle);
         }
     }
 
-    internal static unsafe void ReleaseYhBuffer(std.DelegateHandleSlot* slot)
+    internal static unsafe void ReleaseDelegateHandleSlot(std.DelegateHandleSlot* slot)
     {
         uint handle = *(uint*)((byte*)slot + 4);
         if (handle != 0u)
         {
-            bpa(handle);
+            ReleaseSharedReference(handle);
         }
     }
 
-    internal static unsafe void ReleaseYiBuffer(std.CallbackHandleSlot* slot)
+    internal static unsafe void ReleaseCallbackHandleSlot(std.CallbackHandleSlot* slot)
     {
         uint handle = *(uint*)((byte*)slot + 4);
         if (handle != 0u)
         {
-            bpa(handle);
+            ReleaseSharedReference(handle);
         }
     }
 

@@ -128,7 +128,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static std.ScanAdapterPtr * ForwardScanAdapterPtr(std.ScanAdapterPtr * _Arg) { return _Arg; }
     /// <summary>
-    /// Moves an owner pointer into a weak pointer by copying both fields and zeroing the source. No
+    /// Moves an owner pointer into the target pointer by copying both fields and zeroing the source. No
     /// reference count is adjusted here.
     /// </summary>
     internal unsafe static void MoveScanAdapterPtr(std.ScanAdapterWeakPtr * a, std.ScanAdapterOwnerPtr * _Right) { unsafe { *(IntPtr*)a=(*(IntPtr*)_Right); *(IntPtr*)((byte*)a+4)=(*(IntPtr*)((byte*)_Right+4)); { *(IntPtr*)_Right=IntPtr.Zero; *(IntPtr*)((byte*)_Right+4)=IntPtr.Zero; } } }
@@ -137,7 +137,7 @@ internal partial class Module1
     /// one owner refers to the control block.
     /// </summary>
     internal unsafe static void MoveScanAdapterPtr(std.ScanAdapterOwnerPtr * a, std.ScanAdapterOwnerPtr * _Right) { unsafe { *(IntPtr*)a=(*(IntPtr*)_Right); *(IntPtr*)((byte*)a+4)=(*(IntPtr*)((byte*)_Right+4)); { *(IntPtr*)_Right=IntPtr.Zero; *(IntPtr*)((byte*)_Right+4)=IntPtr.Zero; } } }
-    internal unsafe static void ReleaseScanAdapterBlock(std.ScanAdapterControlBlock * a) { }
+    internal unsafe static void NoOpDestroyScanAdapterBlock(std.ScanAdapterControlBlock * a) { }
     /// <summary>
     /// Stores both fields as given, with no increment of the reference count.
     /// </summary>
@@ -168,8 +168,8 @@ internal partial class Module1
     /// previous value.
     /// </summary>
     internal unsafe static ListenerHandle * AllocListenerHandle(ListenerHandle * a, FenleZo.DeviceScanListenerInterfaceConverter t) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((object)t)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
-    internal unsafe static void ResetScanAdapterPtr(std.ScanAdapterPtr * _This, FenleZo.DeviceScanListenerInterfaceAdapter* _Ptr) { }
-    internal unsafe static void ResetScanAdapterPtr(std.ScanAdapterPtr * A_0, FenleZo.DeviceScanListenerInterfaceAdapter* A_1, std.DeleterTag A_2) { }
+    internal unsafe static void NoOpEnableSharedFromThis(std.ScanAdapterPtr * _This, FenleZo.DeviceScanListenerInterfaceAdapter* _Ptr) { }
+    internal unsafe static void NoOpEnableSharedFromThis(std.ScanAdapterPtr * A_0, FenleZo.DeviceScanListenerInterfaceAdapter* A_1, std.DeleterTag A_2) { }
     /// <summary>
     /// Native adapter layout: the converter holder sits at +4, then each event takes an 8-byte
     /// pair, a delegate holder at offset N and the native function pointer at N+4. For example,
@@ -366,10 +366,10 @@ internal partial class Module1
     internal unsafe static void DestroyOptionalDeviceInformation(std.DeviceInformationOptional6 * a) { if(*((byte*)a+216)!=0) { DestroyDeviceInformation((fenlezo.PsdkDeviceInformation*)a); } }
     internal unsafe static void DestroyOptionalDeviceInformation(std.DeviceInformationOptional7 * a) { if(*((byte*)a+216)!=0) { DestroyDeviceInformation((fenlezo.PsdkDeviceInformation*)a); } }
     /// <summary>
-    /// A stored handle value of 0 means nothing is owned. Only a nonzero handle at +4 is released.
+    /// A control block word of 0 means nothing is owned. Only a nonzero control block at +4 is released.
     /// </summary>
-    internal unsafe static void ReleaseHandleOwner(std.HandleOwner1 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { bpa((uint)e); } }
-    internal unsafe static void ReleaseHandleOwner(std.HandleOwner2 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { bpa((uint)e); } }
+    internal unsafe static void ReleaseHandleOwner(std.HandleOwner1 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { ReleaseSharedReference((uint)e); } }
+    internal unsafe static void ReleaseHandleOwner(std.HandleOwner2 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { ReleaseSharedReference((uint)e); } }
     /// <summary>
     /// Reads the stored delegate through the same load path the adapter initializer uses for this
     /// slot.
@@ -393,11 +393,11 @@ internal partial class Module1
     /// </summary>
     internal unsafe static msclr.ConnectionConverterHolder * AssignConnectionConverter(msclr.ConnectionConverterHolder * a, FenleZo.ConnectionInterfaceConverter _right) { SetConnectionInterface(a,_right); return a; }
     /// <summary>
-    /// Zero at +4 means no handle is owned, so it is skipped. Any other value is passed to
-    /// bpa.
+    /// Zero at +4 means no control block is held, so it is skipped. Any other value is passed to
+    /// ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseHandleOwner(std.HandleOwner3 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { bpa((uint)e); } }
-    internal unsafe static void ReleaseHandleOwner(std.HandleOwner4 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { bpa((uint)e); } }
+    internal unsafe static void ReleaseHandleOwner(std.HandleOwner3 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { ReleaseSharedReference((uint)e); } }
+    internal unsafe static void ReleaseHandleOwner(std.HandleOwner4 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { ReleaseSharedReference((uint)e); } }
     /// <summary>
     /// Reads the user-input delegate from the holder at the adapter's +160 slot layout.
     /// </summary>

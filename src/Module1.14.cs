@@ -243,50 +243,50 @@ internal partial class Module1
 
     internal unsafe static void ReleaseBuffer(std.ReleasableBuffer* A_0)
     {
-        // The buffer address sits at byte offset 4, after a 4-byte field at offset 0. ResetBlock
+        // The control block sits at byte offset 4, after a 4-byte field at offset 0. ResetBlock
         // zeroes the same two fields.
         uint* ptr = (uint*)((byte*)A_0 + 4);
-        // A zero address means nothing was allocated, so bpa is skipped. Releasing a freshly reset
+        // A zero word means no reference is held, so ReleaseSharedReference is skipped. Releasing a freshly reset
         // block is therefore a no-op.
         if (*ptr != 0U)
         {
-            // Only the buffer the field points at is passed to bpa. The field itself is not
+            // Only the control block the field points at is passed to ReleaseSharedReference. The field itself is not
             // cleared here, so calling this twice on the same object passes the same address to
-            // bpa twice.
-            Module1.bpa(*ptr);
+            // ReleaseSharedReference twice.
+            Module1.ReleaseSharedReference(*ptr);
         }
     }
 
     internal unsafe static void ReleaseRecord(std.ReleasableRecord* A_0)
     {
-        // This uses the same layout as ReleaseBuffer: the address is at offset 4, and zero means
+        // This uses the same layout as ReleaseBuffer: the control block is at offset 4, and zero means
         // nothing to release.
         uint* ptr = (uint*)((byte*)A_0 + 4);
         if (*ptr != 0U)
         {
-            Module1.bpa(*ptr);
+            Module1.ReleaseSharedReference(*ptr);
         }
     }
 
     internal unsafe static void ReleaseEntry(std.ReleasableEntry* A_0)
     {
-        // This uses the same layout as ReleaseBuffer: the address is at offset 4, and zero means
+        // This uses the same layout as ReleaseBuffer: the control block is at offset 4, and zero means
         // nothing to release.
         uint* ptr = (uint*)((byte*)A_0 + 4);
         if (*ptr != 0U)
         {
-            Module1.bpa(*ptr);
+            Module1.ReleaseSharedReference(*ptr);
         }
     }
 
     internal unsafe static void ReleaseCell(std.ReleasableCell* A_0)
     {
-        // This uses the same layout as ReleaseBuffer: the address is at offset 4, and zero means
+        // This uses the same layout as ReleaseBuffer: the control block is at offset 4, and zero means
         // nothing to release.
         uint* ptr = (uint*)((byte*)A_0 + 4);
         if (*ptr != 0U)
         {
-            Module1.bpa(*ptr);
+            Module1.ReleaseSharedReference(*ptr);
         }
     }
 
@@ -376,23 +376,23 @@ internal partial class Module1
 
     internal unsafe static void ReleaseSlot(std.ReleasableSlot* A_0)
     {
-        // This uses the same layout as ReleaseBuffer: the address is at offset 4, and zero means
+        // This uses the same layout as ReleaseBuffer: the control block is at offset 4, and zero means
         // nothing to release.
         uint* ptr = (uint*)((byte*)A_0 + 4);
         if (*ptr != 0U)
         {
-            Module1.bpa(*ptr);
+            Module1.ReleaseSharedReference(*ptr);
         }
     }
 
     internal unsafe static void ReleaseToken(std.ReleasableToken* A_0)
     {
-        // This uses the same layout as ReleaseBuffer: the address is at offset 4, and zero means
+        // This uses the same layout as ReleaseBuffer: the control block is at offset 4, and zero means
         // nothing to release.
         uint* ptr = (uint*)((byte*)A_0 + 4);
         if (*ptr != 0U)
         {
-            Module1.bpa(*ptr);
+            Module1.ReleaseSharedReference(*ptr);
         }
     }
 
@@ -691,7 +691,7 @@ internal partial class Module1
 
     /// <summary>
     /// Both 4-byte fields, at offset 0 and offset 4, are zeroed. A later release call then sees 0
-    /// at offset 4 and skips bpa.
+    /// at offset 4 and skips ReleaseSharedReference.
     /// </summary>
     internal unsafe static std.ResettableBlock* ResetBlock(std.ResettableBlock* A_0)
     {

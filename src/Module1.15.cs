@@ -322,7 +322,7 @@ internal partial class Module1
   /// zeroes both words of the source, so only the destination keeps the reference. If the source is
   /// not cleared, both owners will release the same control block.
   /// </summary>
-  internal static unsafe ReleasableBuffer* MoveAssignCommerceListenerAdapter(ReleasableBuffer* pointer, std.CommerceListenerAdapterPtr* _Right)
+  internal static unsafe ReleasableBuffer* MoveCommerceListenerAdapterPtr(ReleasableBuffer* pointer, std.CommerceListenerAdapterPtr* _Right)
   {
     *(int*) pointer = *(int*) _Right;
     *(int*) ((IntPtr) pointer + 4) = *(int*) ((IntPtr) _Right + 4);
@@ -340,7 +340,7 @@ internal partial class Module1
   /// Same two-word move as for the listener adapter. The source is zeroed so it no longer owns the
   /// control block.
   /// </summary>
-  internal static unsafe std.ConnectionInterfaceAdapterBuffer* MoveAssignConnectionInterfaceAdapter(std.ConnectionInterfaceAdapterBuffer* pointer, std.ConnectionInterfaceAdapterPtr* _Right)
+  internal static unsafe std.ConnectionInterfaceAdapterBuffer* MoveConnectionInterfaceAdapterPtr(std.ConnectionInterfaceAdapterBuffer* pointer, std.ConnectionInterfaceAdapterPtr* _Right)
   {
     *(int*) pointer = *(int*) _Right;
     *(int*) ((IntPtr) pointer + 4) = *(int*) ((IntPtr) _Right + 4);
@@ -449,7 +449,7 @@ internal partial class Module1
   /// Transfers ownership rather than copying it. The reference count is never incremented here, so
   /// the cleared source must not be released again.
   /// </summary>
-  internal static unsafe std.ConnectionInterfaceAdapterPtr* MoveAssignConnectionInterfaceHandle(std.ConnectionInterfaceAdapterPtr* pointer, std.ConnectionInterfaceAdapterPtr* _Right)
+  internal static unsafe std.ConnectionInterfaceAdapterPtr* MoveConnectionInterfaceAdapterPtr(std.ConnectionInterfaceAdapterPtr* pointer, std.ConnectionInterfaceAdapterPtr* _Right)
   {
     *(int*) pointer = *(int*) _Right;
     *(int*) ((IntPtr) pointer + 4) = *(int*) ((IntPtr) _Right + 4);
@@ -478,7 +478,7 @@ internal partial class Module1
   /// Transfers ownership rather than copying it. Both words of the source are zeroed, so it is left
   /// empty and the count stays unchanged.
   /// </summary>
-  internal static unsafe std.CommerceListenerAdapterPtr* MoveAssignCommerceListenerHandle(std.CommerceListenerAdapterPtr* pointer, std.CommerceListenerAdapterPtr* _Right)
+  internal static unsafe std.CommerceListenerAdapterPtr* MoveCommerceListenerAdapterPtr(std.CommerceListenerAdapterPtr* pointer, std.CommerceListenerAdapterPtr* _Right)
   {
     *(int*) pointer = *(int*) _Right;
     *(int*) ((IntPtr) pointer + 4) = *(int*) ((IntPtr) _Right + 4);
@@ -547,7 +547,7 @@ internal partial class Module1
   /// </summary>
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static unsafe void FreeEventHandle1(CurrentStatusAdapter* handle)
+  internal static unsafe void FreeCurrentStatusHandle(CurrentStatusAdapter* handle)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
@@ -556,7 +556,7 @@ internal partial class Module1
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static unsafe void FreeEventHandle2(ConnectionIdAdapter* handle)
+  internal static unsafe void FreeConnectionIdHandle(ConnectionIdAdapter* handle)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
@@ -565,7 +565,7 @@ internal partial class Module1
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static unsafe void FreeEventHandle3(WriteDelegateHolder* handle)
+  internal static unsafe void FreeWriteHandle(WriteDelegateHolder* handle)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
@@ -574,7 +574,7 @@ internal partial class Module1
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static unsafe void FreeEventHandle4(FinishedDelegateHolder* handle)
+  internal static unsafe void FreeFinishedHandle(FinishedDelegateHolder* handle)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
@@ -583,7 +583,7 @@ internal partial class Module1
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static unsafe void FreeEventHandle5(ConnectionCallbackAdapter* handle)
+  internal static unsafe void FreeConnectionCallbackHandle(ConnectionCallbackAdapter* handle)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
@@ -592,7 +592,7 @@ internal partial class Module1
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static unsafe void FreeEventHandle6(ConnectionInterfaceSlot* handle)
+  internal static unsafe void FreeConnectionInterfaceHandle(ConnectionInterfaceSlot* handle)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
@@ -601,7 +601,7 @@ internal partial class Module1
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static unsafe void FreeEventHandle7(UserInputDelegateHolder* handle)
+  internal static unsafe void FreeUserInputEventHandle(UserInputDelegateHolder* handle)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();
@@ -610,7 +610,7 @@ internal partial class Module1
 
   [SecurityCritical]
   [DebuggerStepThrough]
-  internal static unsafe void FreeEventHandle8(TransactionQueryDelegateHolder* handle)
+  internal static unsafe void FreeTransactionQueryEventHandle(TransactionQueryDelegateHolder* handle)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
     gcHandle.Free();

@@ -6,175 +6,175 @@ internal partial class Module1
 {
 	/// <summary>
 	/// The byte at offset 12 acts as a has-value flag. Release runs only when it is nonzero, so a
-	/// holder whose flag is zero is left untouched. ZeroInit* clears this flag.
+	/// holder whose flag is zero is left untouched.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedUf(OptionalIntVector* a)
+	unsafe internal static void ReleaseOptionalIntVectorA(OptionalIntVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			cdl((IntList*)a);
+			DestructIntList((IntList*)a);
 		}
 	}
 
-	unsafe internal static void ReleaseOwnedUg(OptionalIntVector* a)
+	unsafe internal static void ReleaseOptionalIntVectorB(OptionalIntVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			cdl((IntList*)a);
+			DestructIntList((IntList*)a);
 		}
 	}
 
-	unsafe internal static void ReleaseOwnedUh(OptionalIntVector* a)
+	unsafe internal static void ReleaseOptionalIntVectorC(OptionalIntVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			cdl((IntList*)a);
+			DestructIntList((IntList*)a);
 		}
 	}
 
-	unsafe internal static void ReleaseOwnedUi(OptionalIntVector* a)
+	unsafe internal static void ReleaseOptionalIntVectorD(OptionalIntVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			cdl((IntList*)a);
+			DestructIntList((IntList*)a);
 		}
 	}
 
-	unsafe internal static void ReleaseOwnedUj(OptionalIntVector* a)
+	unsafe internal static void ReleaseOptionalIntVectorE(OptionalIntVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			cdl((IntList*)a);
+			DestructIntList((IntList*)a);
 		}
 	}
 
-	unsafe internal static void ReleaseOwnedUk(OptionalIntVector* a)
+	unsafe internal static void ReleaseOptionalIntVectorF(OptionalIntVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			cdl((IntList*)a);
+			DestructIntList((IntList*)a);
 		}
 	}
 
 	/// <summary>
-	/// The second 32-bit word (offset 4) holds what is released. Zero means nothing is held, so bpa
-	/// is skipped and repeated calls on a cleared holder do nothing.
+	/// The second 32-bit word (offset 4) holds the control block that is released. Zero means nothing is held, so ReleaseSharedReference
+	/// is skipped. The word is not cleared, so a second call on the same pointer releases it again.
 	/// </summary>
-	unsafe internal static void FreeBufferPz(DeviceScannerInterfaceRef* a)
+	unsafe internal static void ReleaseDeviceScannerInterfaceRef(DeviceScannerInterfaceRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void ReleaseOwnedUs(OptionalIntVector* a)
+	unsafe internal static void ReleaseOptionalIntVector(OptionalIntVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			cdl((IntList*)a);
+			DestructIntList((IntList*)a);
 		}
 	}
 
 	/// <summary>
-	/// Uses the same offset-12 flag as the ReleaseOwned* helpers, but releases through cee as a
+	/// Uses the same offset-12 flag as the ReleaseOptional* helpers, but releases through DestructStringVector as a
 	/// StringVector.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedUu(OptionalStringVector* a)
+	unsafe internal static void ReleaseOptionalStringVector(OptionalStringVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			cee((StringVector*)a);
+			DestructStringVector((StringVector*)a);
 		}
 	}
 
 	/// <summary>
-	/// Uses the offset-12 flag and releases through cgn as a PresentationMethodVector.
+	/// Uses the offset-12 flag and releases through DestructPresentationMethodVector as a PresentationMethodVector.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedUw(OptionalPresentationMethodVector* a)
+	unsafe internal static void ReleaseOptionalPresentationMethodVector(OptionalPresentationMethodVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			cgn((PresentationMethodVector*)a);
+			DestructPresentationMethodVector((PresentationMethodVector*)a);
 		}
 	}
 
-	unsafe internal static void FreeBufferPj(ReportManagerRef* a)
+	unsafe internal static void ReleaseReportManagerRef(ReportManagerRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void CleanupUy(DeliveryMethodList* a)
+	unsafe internal static void DestroyDeliveryMethodList(DeliveryMethodList* a)
 	{
-		cca(a);
+		DestructDeliveryMethodList(a);
 	}
 
-	unsafe internal static void FreeBufferPi(OnlineAuthorizationResponseRef* a)
+	unsafe internal static void ReleaseOnlineAuthorizationResponseRef(OnlineAuthorizationResponseRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferPh(BasketManagerRef* a)
+	unsafe internal static void ReleaseBasketManagerRef(BasketManagerRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferPf(AdeEncryptionRef* a)
+	unsafe internal static void ReleaseAdeEncryptionRef(AdeEncryptionRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferPc(LoginCredentialsRef* a)
+	unsafe internal static void ReleaseLoginCredentialsRef(LoginCredentialsRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void CleanupUz(RolesVector* a)
+	unsafe internal static void DestroyRolesVector(RolesVector* a)
 	{
-		ccm(a);
+		DestructRolesVector(a);
 	}
 
-	unsafe internal static void FreeBufferPb(NativeBuffer* a)
+	unsafe internal static void ReleaseEmployeeRef(NativeBuffer* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void CleanupTr(MerchantList* a)
+	unsafe internal static void DestroyMerchantList(MerchantList* a)
 	{
-		ccs(a);
+		DestructMerchantList(a);
 	}
 
 	/// <summary>
 	/// Moves the three 32-bit words from _Right into a and then zeroes _Right. This follows the
-	/// same pattern as MoveAssignByteVector, and a's previous words are overwritten without being
+	/// same pattern as MoveConstructByteBuffer, and a's previous words are overwritten without being
 	/// released.
 	/// </summary>
-	unsafe internal static MerchantList* MoveAssignTr(MerchantList* a, MerchantList* _Right)
+	unsafe internal static MerchantList* MoveConstructMerchantList(MerchantList* a, MerchantList* _Right)
 	{
 		*(int*)a = 0;
 		*((int*)a + 1) = 0;
@@ -188,16 +188,16 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void CleanupTs(AcquirerList* a)
+	unsafe internal static void DestroyAcquirerList(AcquirerList* a)
 	{
-		cda(a);
+		DestructAcquirerList(a);
 	}
 
 	/// <summary>
 	/// Moves the three words from _Right into a and leaves _Right all-zero. a's old contents are
 	/// overwritten, not released.
 	/// </summary>
-	unsafe internal static AcquirerList* MoveAssignTs(AcquirerList* a, AcquirerList* _Right)
+	unsafe internal static AcquirerList* MoveConstructAcquirerList(AcquirerList* a, AcquirerList* _Right)
 	{
 		*(int*)a = 0;
 		*((int*)a + 1) = 0;
@@ -212,130 +212,130 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Uses the offset-12 flag and releases the contents as a ByteBuffer through cix.
+	/// Uses the offset-12 flag and releases the contents as a ByteBuffer through DestructByteBuffer.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedVi(OptionalByteVector* a)
+	unsafe internal static void ReleaseOptionalByteVector(OptionalByteVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			cix((ByteBuffer*)a);
+			DestructByteBuffer((ByteBuffer*)a);
 		}
 	}
 
-	unsafe internal static void CleanupWh(IntList* a)
+	unsafe internal static void DestroyIntList(IntList* a)
 	{
-		cdl(a);
+		DestructIntList(a);
 	}
 
-	unsafe internal static void CleanupWi(MenuEntryRefVector* a)
+	unsafe internal static void DestroyMenuEntryRefVector(MenuEntryRefVector* a)
 	{
-		cdo(a);
+		DestructMenuEntryRefVector(a);
 	}
 
 	/// <summary>
-	/// Frees the word at offset 4 only when it is nonzero. The object itself is not freed here;
-	/// that is what DeleteOt is for.
+	/// Releases the control block at offset 4 only when it is nonzero. The object itself is not freed here;
+	/// that is what DeleteMenuEntryRef is for.
 	/// </summary>
-	unsafe internal static void FreeBufferOt(MenuEntryRef* a)
+	unsafe internal static void ReleaseMenuEntryRef(MenuEntryRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferOy(UserInputEventResponseRef* a)
+	unsafe internal static void ReleaseUserInputEventResponseRef(UserInputEventResponseRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferOx(ValuesRef* a)
+	unsafe internal static void ReleaseValuesRef(ValuesRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferOu(RequestParametersRef* a)
+	unsafe internal static void ReleaseRequestParametersRef(RequestParametersRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferOp(TransactionQueryRef* a)
+	unsafe internal static void ReleaseTransactionQueryRef(TransactionQueryRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void CleanupWj(ReconciliationRefVector* a)
+	unsafe internal static void DestroyReconciliationRefVector(ReconciliationRefVector* a)
 	{
-		cdw(a);
+		DestructReconciliationRefVector(a);
 	}
 
 	/// <summary>
-	/// Uses the offset-12 flag and releases through egr.
+	/// Uses the offset-12 flag and releases through DestructReconciliationTotalRefVector.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedWk(OptionalReconciliationTotalRefVector* a)
+	unsafe internal static void ReleaseOptionalReconciliationTotalRefVector(OptionalReconciliationTotalRefVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			egr((ReconciliationTotalRefVector*)a);
+			DestructReconciliationTotalRefVector((ReconciliationTotalRefVector*)a);
 		}
 	}
 
-	unsafe internal static void CleanupWm(StringVector* a)
+	unsafe internal static void DestroyStringVector(StringVector* a)
 	{
-		cee(a);
+		DestructStringVector(a);
 	}
 
-	unsafe internal static void CleanupWn(LoyaltyIdentifierRefVector* a)
+	unsafe internal static void DestroyLoyaltyIdentifierRefVector(LoyaltyIdentifierRefVector* a)
 	{
-		cef(a);
+		DestructLoyaltyIdentifierRefVector(a);
 	}
 
-	unsafe internal static void FreeBufferNz(LoyaltyIdentifierRef* a)
+	unsafe internal static void ReleaseLoyaltyIdentifierRef(LoyaltyIdentifierRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferOb(LoyaltyReceivedEventResponseRef* a)
+	unsafe internal static void ReleaseLoyaltyReceivedEventResponseRef(LoyaltyReceivedEventResponseRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void CleanupWo(LoyaltyAdjustmentRefVector* a)
+	unsafe internal static void DestroyLoyaltyAdjustmentRefVector(LoyaltyAdjustmentRefVector* a)
 	{
-		cei(a);
+		DestructLoyaltyAdjustmentRefVector(a);
 	}
 
-	unsafe internal static void FreeBufferOa(LoyaltyAdjustmentRef* a)
+	unsafe internal static void ReleaseLoyaltyAdjustmentRef(LoyaltyAdjustmentRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
@@ -347,7 +347,7 @@ internal partial class Module1
 	{
 		if (*((sbyte*)a + 372) != 0)
 		{
-			bsd((fenlezo.HostTransaction*)a);
+			DestructHostTransaction((fenlezo.HostTransaction*)a);
 		}
 	}
 
@@ -359,7 +359,7 @@ internal partial class Module1
 	{
 		if (*((sbyte*)a + 204) != 0)
 		{
-			bsa((fenlezo.HostSalesData*)a);
+			DestructHostSalesData((fenlezo.HostSalesData*)a);
 		}
 	}
 
@@ -371,7 +371,7 @@ internal partial class Module1
 	{
 		if (*((sbyte*)a + 584) != 0)
 		{
-			brw((fenlezo.HostPaymentData*)a);
+			DestructHostPaymentData((fenlezo.HostPaymentData*)a);
 		}
 	}
 
@@ -383,138 +383,138 @@ internal partial class Module1
 	{
 		if (*((sbyte*)a + 72) != 0)
 		{
-			brk((fenlezo.HostPaymentContext*)a);
+			DestructHostPaymentContext((fenlezo.HostPaymentContext*)a);
 		}
 	}
 
 	/// <summary>
 	/// For this holder the has-value flag sits at offset 32, not 12, which implies a larger stored
-	/// value. dqk receives 0u as its second argument.
+	/// value. DeleteStringMap receives 0u as its second argument.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedWx(OptionalStringMap* a)
+	unsafe internal static void ReleaseOptionalStringMap(OptionalStringMap* a)
 	{
 		if (*((sbyte*)a + 32) != 0)
 		{
-			dqk((StringMap*)a, 0u);
+			DeleteStringMap((StringMap*)a, 0u);
 		}
 	}
 
-	unsafe internal static void CleanupWz(BasketItemRefVector* a)
+	unsafe internal static void DestroyBasketItemRefVector(BasketItemRefVector* a)
 	{
-		cen(a);
+		DestructBasketItemRefVector(a);
 	}
 
-	unsafe internal static void FreeBufferNi(ItemPointer* a)
+	unsafe internal static void ReleaseBasketItemRefAlt(ItemPointer* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferNf(HandleSlot* a)
+	unsafe internal static void ReleaseBasketAdjustedEventResponseRefAlt(HandleSlot* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferNe(NativeBufferNe* a)
+	unsafe internal static void ReleaseBasketAdjustmentRefAlt(NativeBufferNe* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
 	/// <summary>
-	/// Uses the offset-12 flag and releases through cgv as an AmountAdjustmentRefVector.
+	/// Uses the offset-12 flag and releases through DestructAmountAdjustmentRefVector as an AmountAdjustmentRefVector.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedXa(OptionalAmountAdjustmentRefVector* a)
+	unsafe internal static void ReleaseOptionalAmountAdjustmentRefVector(OptionalAmountAdjustmentRefVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			cgv((AmountAdjustmentRefVector*)a);
+			DestructAmountAdjustmentRefVector((AmountAdjustmentRefVector*)a);
 		}
 	}
 
-	unsafe internal static void CleanupXc(ModifierRefVector* a)
+	unsafe internal static void DestroyModifierRefVector(ModifierRefVector* a)
 	{
-		cfa(a);
+		DestructModifierRefVector(a);
 	}
 
-	unsafe internal static void FreeBufferMt(MtHandle* a)
+	unsafe internal static void ReleaseModifierRefAlt(MtHandle* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void CleanupXd(DonationRefVector* a)
+	unsafe internal static void DestroyDonationRefVector(DonationRefVector* a)
 	{
-		cfd(a);
+		DestructDonationRefVector(a);
 	}
 
-	unsafe internal static void FreeBufferMs(MsElement* a)
+	unsafe internal static void ReleaseDonationRefAlt(MsElement* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void CleanupXe(OfferRefVector* a)
+	unsafe internal static void DestroyOfferRefVector(OfferRefVector* a)
 	{
-		cff(a);
+		DestructOfferRefVector(a);
 	}
 
-	unsafe internal static void FreeBufferMv(MvElement* a)
+	unsafe internal static void ReleaseOfferRefAlt(MvElement* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void CleanupXf(MerchandiseRefVector* a)
+	unsafe internal static void DestroyMerchandiseRefVector(MerchandiseRefVector* a)
 	{
-		cfh(a);
+		DestructMerchandiseRefVector(a);
 	}
 
-	unsafe internal static void FreeBufferMu(EntryPair* a)
+	unsafe internal static void ReleaseMerchandiseRefAlt(EntryPair* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferMx(MxHandle* a)
+	unsafe internal static void ReleaseBasketRefAlt(MxHandle* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void CleanupXg(KeyedEntryPromptOptionVector* a)
+	unsafe internal static void DestroyKeyedEntryPromptOptionVector(KeyedEntryPromptOptionVector* a)
 	{
-		cfk(a);
+		DestructKeyedEntryPromptOptionVector(a);
 	}
 
-	unsafe internal static void CleanupXh(PaymentRefVector* a)
+	unsafe internal static void DestroyPaymentRefVector(PaymentRefVector* a)
 	{
-		cfl(a);
+		DestructPaymentRefVector(a);
 	}
 
 	unsafe internal static void CleanupXi(NativeXiHandle* a)
@@ -523,213 +523,213 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Uses the offset-12 flag and releases through ekk.
+	/// Uses the offset-12 flag and releases through DestructPaymentOperationHistoryVector.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedXk(OptionalPaymentOperationHistoryVector* a)
+	unsafe internal static void ReleaseOptionalPaymentOperationHistoryVector(OptionalPaymentOperationHistoryVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			ekk((PaymentOperationHistoryVector*)a);
+			DestructPaymentOperationHistoryVector((PaymentOperationHistoryVector*)a);
 		}
 	}
 
 	/// <summary>
-	/// Uses the offset-12 flag and releases through ekj.
+	/// Uses the offset-12 flag and releases through DestructDynamicCurrencyConversionVector.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedXm(OptionalDynamicCurrencyConversionVector* a)
+	unsafe internal static void ReleaseOptionalDynamicCurrencyConversionVector(OptionalDynamicCurrencyConversionVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			ekj((DynamicCurrencyConversionVector*)a);
+			DestructDynamicCurrencyConversionVector((DynamicCurrencyConversionVector*)a);
 		}
 	}
 
 	/// <summary>
-	/// Uses the offset-12 flag and releases through ekl.
+	/// Uses the offset-12 flag and releases through DestructPaymentOperationVector.
 	/// </summary>
-	unsafe internal static void ReleaseOwnedXo(OptionalPaymentOperationVector* a)
+	unsafe internal static void ReleaseOptionalPaymentOperationVector(OptionalPaymentOperationVector* a)
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			ekl((PaymentOperationVector*)a);
+			DestructPaymentOperationVector((PaymentOperationVector*)a);
 		}
 	}
 
-	unsafe internal static void CleanupXq(StringPairListUncheckedIteratorVector* a)
+	unsafe internal static void DestroyStringPairListUncheckedIteratorVector(StringPairListUncheckedIteratorVector* a)
 	{
-		cfv(a);
+		DestructStringPairListUncheckedIteratorVector(a);
 	}
 
 	/// <summary>
-	/// Hands the move to cga with both holders reinterpreted as StringMapHash, then returns a so
-	/// calls can be chained.
+	/// Hands the move to MoveConstructStringMapHash with both holders reinterpreted as StringMapHash, then returns a, the
+	/// constructed map.
 	/// </summary>
-	unsafe internal static StringMap* MoveAssignQz(StringMap* a, StringMap* _Right)
+	unsafe internal static StringMap* MoveConstructStringMap(StringMap* a, StringMap* _Right)
 	{
-		cga((StringMapHash*)a, (StringMapHash*)_Right);
+		MoveConstructStringMapHash((StringMapHash*)a, (StringMapHash*)_Right);
 		return a;
 	}
 
-	unsafe internal static void CleanupXs(StringPairListUncheckedIteratorVector* a)
+	unsafe internal static void DestroyStringPairListUncheckedIteratorVectorAlt(StringPairListUncheckedIteratorVector* a)
 	{
-		cgc(a);
+		DestructStringPairListUncheckedIteratorVectorAlt(a);
 	}
 
-	unsafe internal static void FreeBufferMb(MbHandle* a)
+	unsafe internal static void ReleaseMerchantAccountRefAlt(MbHandle* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferLy(LyHandle* a)
+	unsafe internal static void ReleaseInstallmentRefAlt(LyHandle* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferLl(LlHandle* a)
+	unsafe internal static void ReleaseAmountTotalsRefAlt(LlHandle* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferLw(LwHandle* a)
+	unsafe internal static void ReleaseImageRefAlt(LwHandle* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferMh(MhHandle* a)
+	unsafe internal static void ReleaseReceiptRefAlt(MhHandle* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferMj(MjHandle* a)
+	unsafe internal static void ReleaseStoredValueCardInformationRefAlt(MjHandle* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferLq(LqHandle* a)
+	unsafe internal static void ReleaseCardInformationRefAlt(LqHandle* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void DestroyXu(PresentationMethodVector* a)
+	unsafe internal static void DestroyPresentationMethodVector(PresentationMethodVector* a)
 	{
-		cgn(a);
+		DestructPresentationMethodVector(a);
 	}
 
-	unsafe internal static void FreeBufferLi(CommerceResponseRef* a)
+	unsafe internal static void ReleaseCommerceResponseRef(CommerceResponseRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferNb(NativeBufferNb* a)
+	unsafe internal static void ReleaseTransactionEventResponseRefAlt(NativeBufferNb* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferNc(NativeBufferNc* a)
+	unsafe internal static void ReleaseAmountAdjustedEventResponseRefAlt(NativeBufferNc* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferMl(BufferItemValue* a)
+	unsafe internal static void ReleasePaymentRefAlt(BufferItemValue* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void DestroyXw(AmountAdjustmentRefVector* a)
+	unsafe internal static void DestroyAmountAdjustmentRefVector(AmountAdjustmentRefVector* a)
 	{
-		cgv(a);
+		DestructAmountAdjustmentRefVector(a);
 	}
 
-	unsafe internal static void FreeBufferLh(AmountAdjustmentRef* a)
+	unsafe internal static void ReleaseAmountAdjustmentRef(AmountAdjustmentRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferMz(NativeBufferMz* a)
+	unsafe internal static void ReleaseTransactionRefAlt(NativeBufferMz* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferOl(StatusRef* a)
+	unsafe internal static void ReleaseStatusRef(StatusRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
-	unsafe internal static void FreeBufferNj(BasketEventRef* a)
+	unsafe internal static void ReleaseBasketEventRefAlt(BasketEventRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
 	/// <summary>
-	/// Uses the same offset-4 release as the other FreeBuffer* helpers, applied to a listener
-	/// holder.
+	/// Uses the same offset-4 release as the other Release*Ref helpers, applied to the shared pointer of a
+	/// listener adapter.
 	/// </summary>
-	unsafe internal static void FreeBufferXx(AccessibilityListenerAdapterRef* a)
+	unsafe internal static void ReleaseAccessibilityListenerAdapterRef(AccessibilityListenerAdapterRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
@@ -789,9 +789,9 @@ internal partial class Module1
 		return (uint)(*((int*)a + 1) - *(int*)a);
 	}
 
-	unsafe internal static void ClearByteVector(ByteBuffer* a)
+	unsafe internal static void DestroyByteBuffer(ByteBuffer* a)
 	{
-		cix(a);
+		DestructByteBuffer(a);
 	}
 
 	/// <summary>
@@ -799,7 +799,7 @@ internal partial class Module1
 	/// words are overwritten without being passed to any release call first. _Right is left
 	/// all-zero, so afterwards it no longer refers to the moved contents.
 	/// </summary>
-	unsafe internal static ByteBuffer* MoveAssignByteVector(ByteBuffer* a, ByteBuffer* _Right)
+	unsafe internal static ByteBuffer* MoveConstructByteBuffer(ByteBuffer* a, ByteBuffer* _Right)
 	{
 		*(int*)a = 0;
 		*((int*)a + 1) = 0;
@@ -816,17 +816,17 @@ internal partial class Module1
 	/// <summary>
 	/// Returns its argument unchanged.
 	/// </summary>
-	unsafe internal static ByteAllocator* ReturnSelfDn(ByteAllocator* a)
+	unsafe internal static ByteAllocator* InitByteAllocator(ByteAllocator* a)
 	{
 		return a;
 	}
 
-	unsafe internal static void FreeBufferQv(NativeQvHandle* a)
+	unsafe internal static void ReleaseAccessibilityListenerAdapterMoveTarget(NativeQvHandle* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 	}
 
@@ -836,12 +836,12 @@ internal partial class Module1
 	/// obtained from the heap. The return value is always a, even after it has been freed, so the
 	/// caller must not dereference it in that case.
 	/// </summary>
-	unsafe internal static void* DeletePz(DeviceScannerInterfaceRef* a, uint A_0)
+	unsafe internal static void* DeleteDeviceScannerInterfaceRef(DeviceScannerInterfaceRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -851,15 +851,15 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same release as DeletePz: the word at offset 4 is freed when nonzero, and the 8-byte object
+	/// Same release as DeleteDeviceScannerInterfaceRef: the control block at offset 4 is released when nonzero, and the 8-byte object
 	/// is freed only when bit 0 of A_0 is set.
 	/// </summary>
-	unsafe internal static void* DeletePy(PaymentSdkInterfaceRef* a, uint A_0)
+	unsafe internal static void* DeletePaymentSdkInterfaceRef(PaymentSdkInterfaceRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -868,12 +868,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePk(TransactionManagerRef* a, uint A_0)
+	unsafe internal static void* DeleteTransactionManagerRef(TransactionManagerRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -882,12 +882,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePj(ReportManagerRef* a, uint A_0)
+	unsafe internal static void* DeleteReportManagerRef(ReportManagerRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -897,43 +897,43 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Clears byte 0 and the has-value flag at offset 12, so a later ReleaseOwned* call on this
+	/// Clears byte 0 and the has-value flag at offset 12, so a later ReleaseOptionalStringVector* call on this
 	/// storage skips the release. The rest of the bytes are left as they are.
 	/// </summary>
-	unsafe internal static OptionalStringVector* ZeroInitUd(OptionalStringVector* a)
+	unsafe internal static OptionalStringVector* InitEmptyOptionalStringVectorConstructBase(OptionalStringVector* a)
 	{
 		*(sbyte*)a = 0;
 		*((sbyte*)a + 12) = 0;
 		return a;
 	}
 
-	unsafe internal static OptionalStringVector* ZeroInitUb(OptionalStringVector* a)
+	unsafe internal static OptionalStringVector* InitEmptyOptionalStringVectorNonTrivialCopy(OptionalStringVector* a)
 	{
 		*(sbyte*)a = 0;
 		*((sbyte*)a + 12) = 0;
 		return a;
 	}
 
-	unsafe internal static OptionalPresentationMethodVector* ZeroInitUe(OptionalPresentationMethodVector* a)
+	unsafe internal static OptionalPresentationMethodVector* InitEmptyOptionalPresentationMethodVectorConstructBase(OptionalPresentationMethodVector* a)
 	{
 		*(sbyte*)a = 0;
 		*((sbyte*)a + 12) = 0;
 		return a;
 	}
 
-	unsafe internal static OptionalPresentationMethodVector* ZeroInitUc(OptionalPresentationMethodVector* a)
+	unsafe internal static OptionalPresentationMethodVector* InitEmptyOptionalPresentationMethodVectorNonTrivialCopy(OptionalPresentationMethodVector* a)
 	{
 		*(sbyte*)a = 0;
 		*((sbyte*)a + 12) = 0;
 		return a;
 	}
 
-	unsafe internal static void* DeletePi(OnlineAuthorizationResponseRef* a, uint A_0)
+	unsafe internal static void* DeleteOnlineAuthorizationResponseRef(OnlineAuthorizationResponseRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -942,12 +942,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePh(BasketManagerRef* a, uint A_0)
+	unsafe internal static void* DeleteBasketManagerRef(BasketManagerRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -956,12 +956,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePf(AdeEncryptionRef* a, uint A_0)
+	unsafe internal static void* DeleteAdeEncryptionRef(AdeEncryptionRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -970,12 +970,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePe(ScannerConfigurationRef* a, uint A_0)
+	unsafe internal static void* DeleteScannerConfigurationRef(ScannerConfigurationRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -984,12 +984,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePc(LoginCredentialsRef* a, uint A_0)
+	unsafe internal static void* DeleteLoginCredentialsRef(LoginCredentialsRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -998,12 +998,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePb(NativeBuffer* a, uint A_0)
+	unsafe internal static void* DeleteEmployeeRef(NativeBuffer* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1012,12 +1012,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeletePa(ConnectionCallbackRef* a, uint A_0)
+	unsafe internal static void* DeleteConnectionCallbackRef(ConnectionCallbackRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1026,12 +1026,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOz(UserInputEventRef* a, uint A_0)
+	unsafe internal static void* DeleteUserInputEventRef(UserInputEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1040,12 +1040,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOy(UserInputEventResponseRef* a, uint A_0)
+	unsafe internal static void* DeleteUserInputEventResponseRef(UserInputEventResponseRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1054,12 +1054,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOx(ValuesRef* a, uint A_0)
+	unsafe internal static void* DeleteValuesRef(ValuesRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1068,12 +1068,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOu(RequestParametersRef* a, uint A_0)
+	unsafe internal static void* DeleteRequestParametersRef(RequestParametersRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1082,12 +1082,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOt(MenuEntryRef* a, uint A_0)
+	unsafe internal static void* DeleteMenuEntryRef(MenuEntryRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1096,12 +1096,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOs(TransactionQueryEventRef* a, uint A_0)
+	unsafe internal static void* DeleteTransactionQueryEventRef(TransactionQueryEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1110,12 +1110,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOp(TransactionQueryRef* a, uint A_0)
+	unsafe internal static void* DeleteTransactionQueryRef(TransactionQueryRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1124,12 +1124,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOo(TransactionEventRef* a, uint A_0)
+	unsafe internal static void* DeleteTransactionEventRef(TransactionEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1138,12 +1138,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOm(StoredValueCardEventRef* a, uint A_0)
+	unsafe internal static void* DeleteStoredValueCardEventRef(StoredValueCardEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1152,12 +1152,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOl(StatusRef* a, uint A_0)
+	unsafe internal static void* DeleteStatusRef(StatusRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1166,12 +1166,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOk(ReconciliationsListEventRef* a, uint A_0)
+	unsafe internal static void* DeleteReconciliationsListEventRef(ReconciliationsListEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1180,12 +1180,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOj(ReconciliationRef* a, uint A_0)
+	unsafe internal static void* DeleteReconciliationRef(ReconciliationRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1194,12 +1194,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOi(ReconciliationEventRef* a, uint A_0)
+	unsafe internal static void* DeleteReconciliationEventRef(ReconciliationEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1208,12 +1208,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOh(ReconciliationTotalRef* a, uint A_0)
+	unsafe internal static void* DeleteReconciliationTotalRef(ReconciliationTotalRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1222,12 +1222,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOg(ReceiptDeliveryMethodEventRef* a, uint A_0)
+	unsafe internal static void* DeleteReceiptDeliveryMethodEventRef(ReceiptDeliveryMethodEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1236,12 +1236,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOf(PrintEventRef* a, uint A_0)
+	unsafe internal static void* DeletePrintEventRef(PrintEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1250,12 +1250,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOe(PaymentCompletedEventRef* a, uint A_0)
+	unsafe internal static void* DeletePaymentCompletedEventRef(PaymentCompletedEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1264,12 +1264,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOd(NotificationEventRef* a, uint A_0)
+	unsafe internal static void* DeleteNotificationEventRef(NotificationEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1278,12 +1278,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOc(LoyaltyReceivedEventRef* a, uint A_0)
+	unsafe internal static void* DeleteLoyaltyReceivedEventRef(LoyaltyReceivedEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1292,12 +1292,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOb(LoyaltyReceivedEventResponseRef* a, uint A_0)
+	unsafe internal static void* DeleteLoyaltyReceivedEventResponseRef(LoyaltyReceivedEventResponseRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1306,12 +1306,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOa(LoyaltyAdjustmentRef* a, uint A_0)
+	unsafe internal static void* DeleteLoyaltyAdjustmentRef(LoyaltyAdjustmentRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1320,12 +1320,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNz(LoyaltyIdentifierRef* a, uint A_0)
+	unsafe internal static void* DeleteLoyaltyIdentifierRef(LoyaltyIdentifierRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1334,12 +1334,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNy(HostFinalizeTransactionEventRef* a, uint A_0)
+	unsafe internal static void* DeleteHostFinalizeTransactionEventRef(HostFinalizeTransactionEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1348,12 +1348,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNx(HostAuthorizationEventRef* a, uint A_0)
+	unsafe internal static void* DeleteHostAuthorizationEventRef(HostAuthorizationEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1366,7 +1366,7 @@ internal partial class Module1
 	/// Clears byte 0 and the flag at offset 32. This layout keeps its flag at 32, not 12. The other
 	/// bytes are not touched.
 	/// </summary>
-	unsafe internal static OptionalStringMap* ZeroInitSg(OptionalStringMap* a)
+	unsafe internal static OptionalStringMap* InitEmptyOptionalStringMapConstructBase(OptionalStringMap* a)
 	{
 		*(sbyte*)a = 0;
 		*((sbyte*)a + 32) = 0;
@@ -1374,21 +1374,21 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Clears byte 0 and the flag at offset 32, in the same layout as ZeroInitSg.
+	/// Clears byte 0 and the flag at offset 32, in the same layout as InitEmptyOptionalStringMapConstructBase.
 	/// </summary>
-	unsafe internal static OptionalStringMap* ZeroInitSf(OptionalStringMap* a)
+	unsafe internal static OptionalStringMap* InitEmptyOptionalStringMapNonTrivialCopy(OptionalStringMap* a)
 	{
 		*(sbyte*)a = 0;
 		*((sbyte*)a + 32) = 0;
 		return a;
 	}
 
-	unsafe internal static void* DeleteNm(DeviceManagementEventRef* a, uint A_0)
+	unsafe internal static void* DeleteDeviceManagementEventRef(DeviceManagementEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1397,12 +1397,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNl(CommerceEventRef* a, uint A_0)
+	unsafe internal static void* DeleteCommerceEventRef(CommerceEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1411,12 +1411,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNk(CardInformationReceivedEventRef* a, uint A_0)
+	unsafe internal static void* DeleteCardInformationReceivedEventRef(CardInformationReceivedEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1425,12 +1425,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNj(BasketEventRef* a, uint A_0)
+	unsafe internal static void* DeleteBasketEventRef(BasketEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1439,12 +1439,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNi(ItemPointer* a, uint A_0)
+	unsafe internal static void* DeleteBasketItemRef(ItemPointer* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1453,12 +1453,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNg(std.BasketAdjustedEventRef* a, uint A_0)
+	unsafe internal static void* DeleteBasketAdjustedEventRef(std.BasketAdjustedEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1467,12 +1467,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNf(HandleSlot* a, uint A_0)
+	unsafe internal static void* DeleteBasketAdjustedEventResponseRef(HandleSlot* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1481,12 +1481,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNe(NativeBufferNe* a, uint A_0)
+	unsafe internal static void* DeleteBasketAdjustmentRef(NativeBufferNe* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1495,12 +1495,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNd(AmountAdjustedEventRef* a, uint A_0)
+	unsafe internal static void* DeleteAmountAdjustedEventRef(AmountAdjustedEventRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1509,12 +1509,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNc(NativeBufferNc* a, uint A_0)
+	unsafe internal static void* DeleteAmountAdjustedEventResponseRef(NativeBufferNc* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1523,12 +1523,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteNb(NativeBufferNb* a, uint A_0)
+	unsafe internal static void* DeleteTransactionEventResponseRef(NativeBufferNb* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1537,12 +1537,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteMz(NativeBufferMz* a, uint A_0)
+	unsafe internal static void* DeleteTransactionRef(NativeBufferMz* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1551,12 +1551,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteMx(MxHandle* a, uint A_0)
+	unsafe internal static void* DeleteBasketRef(MxHandle* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1565,12 +1565,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteMv(MvElement* a, uint A_0)
+	unsafe internal static void* DeleteOfferRef(MvElement* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1579,12 +1579,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteMu(EntryPair* a, uint A_0)
+	unsafe internal static void* DeleteMerchandiseRef(EntryPair* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1593,12 +1593,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteMt(MtHandle* a, uint A_0)
+	unsafe internal static void* DeleteModifierRef(MtHandle* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1607,12 +1607,12 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteMs(MsElement* a, uint A_0)
+	unsafe internal static void* DeleteDonationRef(MsElement* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{
@@ -1624,17 +1624,17 @@ internal partial class Module1
 	/// <summary>
 	/// Forwards to FreeTwentyByteBlock with a reinterpreted as KeyedRefListAlloc.
 	/// </summary>
-	unsafe internal static void DestroyYd(KeyedRefListBuy* a)
+	unsafe internal static void DestroyKeyedRefListBuy(KeyedRefListBuy* a)
 	{
 		FreeTwentyByteBlock((KeyedRefListAlloc*)a);
 	}
 
-	unsafe internal static void* DeleteMl(BufferItemValue* a, uint A_0)
+	unsafe internal static void* DeletePaymentRef(BufferItemValue* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
 		{
-			bpa(num);
+			ReleaseSharedReference(num);
 		}
 		if ((A_0 & 1u) != 0)
 		{

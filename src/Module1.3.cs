@@ -5,11 +5,11 @@ internal partial class Module1
     #region MSIL Functions
 
     /// <summary>
-    /// The second 32-bit word holds the shared reference. When it is zero there is nothing to hand
-    /// to bpa. Bit 0 of flags also deletes the 8-byte object itself. The pointer is returned either
+    /// The second 32-bit word holds the control block. When it is zero there is nothing to hand
+    /// to ReleaseSharedReference. Bit 0 of flags also deletes the 8-byte object itself. The pointer is returned either
     /// way, and after deletion the caller must not use it.
     /// </summary>
-    internal unsafe static void* DestroyMjContainer(
+    internal unsafe static void* DeleteStoredValueCardInformationRef(
         std.MjHandle* target,
         uint flags)
     {
@@ -17,7 +17,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
         // Only bit 0 is tested, so any other flag bits have no effect.
         if ((flags & 1) != 0)
@@ -27,17 +27,17 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// Same layout and flag rule as DestroyMjContainer: the word at offset 4 goes to bpa when
+    /// Same layout and flag rule as DeleteStoredValueCardInformationRef: the word at offset 4 goes to ReleaseSharedReference when
     /// nonzero, and flag bit 0 deletes the 8 bytes.
     /// </summary>
-    internal unsafe static void* DestroyMhContainer(
+    internal unsafe static void* DeleteReceiptRef(
         std.MhHandle* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
         if ((flags & 1) != 0)
         {
@@ -45,14 +45,14 @@ internal partial class Module1
         }
         return target;
     }
-    internal unsafe static void* DestroyMbContainer(
+    internal unsafe static void* DeleteMerchantAccountRef(
         std.MbHandle* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
         if ((flags & 1) != 0)
         {
@@ -60,14 +60,14 @@ internal partial class Module1
         }
         return target;
     }
-    internal unsafe static void* DestroyLyContainer(
+    internal unsafe static void* DeleteInstallmentRef(
         std.LyHandle* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
         if ((flags & 1) != 0)
         {
@@ -75,14 +75,14 @@ internal partial class Module1
         }
         return target;
     }
-    internal unsafe static void* DestroyLwContainer(
+    internal unsafe static void* DeleteImageRef(
         std.LwHandle* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
         if ((flags & 1) != 0)
         {
@@ -94,19 +94,19 @@ internal partial class Module1
     /// This frees the 56-byte block that target's first word points to. It does not free target
     /// itself.
     /// </summary>
-    internal unsafe static void DestroyYeContainer(
+    internal unsafe static void DestroyStringPairListBuy(
         std.StringPairListBuy* target)
     {
         FreeFiftySixByteBlock((std.StringPairListAlloc*)target);
     }
-    internal unsafe static void* DestroyLqContainer(
+    internal unsafe static void* DeleteCardInformationRef(
         std.LqHandle* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
         if ((flags & 1) != 0)
         {
@@ -118,19 +118,19 @@ internal partial class Module1
     /// This frees the 56-byte block pointed to by target's first word. target itself stays
     /// allocated.
     /// </summary>
-    internal unsafe static void DestroyYfContainer(
+    internal unsafe static void DestroyStringPairListBuyAlt(
         std.StringPairListBuy* target)
     {
         FreeFiftySixByteBuffer((std.StringPairListAlloc*)target);
     }
-    internal unsafe static void* DestroyLlContainer(
+    internal unsafe static void* DeleteAmountTotalsRef(
         std.LlHandle* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
         if ((flags & 1) != 0)
         {
@@ -138,14 +138,14 @@ internal partial class Module1
         }
         return target;
     }
-    internal unsafe static void* DestroyLiContainer(
+    internal unsafe static void* DeleteCommerceResponseRef(
         std.CommerceResponseRef* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
         if ((flags & 1) != 0)
         {
@@ -156,28 +156,28 @@ internal partial class Module1
     /// <summary>
     /// Only byte 0 and byte 24 are zeroed. Other bytes keep their old contents.
     /// </summary>
-    internal unsafe static std.OptionalDecimal* ClearDecimalHolder(
+    internal unsafe static std.OptionalDecimal* InitEmptyOptionalDecimalConstructBase(
         std.OptionalDecimal* target)
     {
         *(sbyte*)target = 0;
         *((sbyte*)target + 24) = 0;
         return target;
     }
-    internal unsafe static std.OptionalDecimal* ClearDiValue(
+    internal unsafe static std.OptionalDecimal* InitEmptyOptionalDecimalNonTrivialCopy(
         std.OptionalDecimal* target)
     {
         *(sbyte*)target = 0;
         *((sbyte*)target + 24) = 0;
         return target;
     }
-    internal unsafe static void* DestroyLhContainer(
+    internal unsafe static void* DeleteAmountAdjustmentRef(
         std.AmountAdjustmentRef* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
         if ((flags & 1) != 0)
         {
@@ -185,14 +185,14 @@ internal partial class Module1
         }
         return target;
     }
-    internal unsafe static void* DestroyAccessibilityManagerContainer(
+    internal unsafe static void* DeleteNativeAccessibilityManager(
         std.NativeAccessibilityManager* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
         if ((flags & 1) != 0)
         {
@@ -200,28 +200,28 @@ internal partial class Module1
         }
         return target;
     }
-    internal unsafe static std.NativeOptionalString* ClearQuHandle(
+    internal unsafe static std.NativeOptionalString* InitEmptyNativeOptionalStringDestructBase(
         std.NativeOptionalString* target)
     {
         *(sbyte*)target = 0;
         *((sbyte*)target + 24) = 0;
         return target;
     }
-    internal unsafe static std.NativeOptionalString* ClearQtValue(
+    internal unsafe static std.NativeOptionalString* InitEmptyNativeOptionalStringConstructBase(
         std.NativeOptionalString* target)
     {
         *(sbyte*)target = 0;
         *((sbyte*)target + 24) = 0;
         return target;
     }
-    internal unsafe static void* DestroyAccessibilityModeContainer(
+    internal unsafe static void* DeleteAccessibilityModeStatusRef(
         std.AccessibilityModeStatusRef* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
         if ((flags & 1) != 0)
         {
@@ -232,7 +232,7 @@ internal partial class Module1
     /// <summary>
     /// This releases only the reference in the word at offset 4. A zero word is skipped, which
     /// makes this a no-op on a freshly initialised holder. The word is not cleared afterwards, so
-    /// calling this twice passes the same value to bpa again.
+    /// calling this twice passes the same value to ReleaseSharedReference again.
     /// </summary>
     internal unsafe static void ReleaseYgRef(
         std.yg* target)
@@ -240,7 +240,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseYnRef(
@@ -249,20 +249,20 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     /// <summary>
     /// This layout uses bytes 0 and 12 instead of 0 and 24.
     /// </summary>
-    internal unsafe static std.OptionalStringVector* ClearNativeUuHandle(
+    internal unsafe static std.OptionalStringVector* InitEmptyOptionalStringVectorDestructBase(
         std.OptionalStringVector* target)
     {
         *(sbyte*)target = 0;
         *((sbyte*)target + 12) = 0;
         return target;
     }
-    internal unsafe static std.OptionalPresentationMethodVector* ClearNativeUwHandle(
+    internal unsafe static std.OptionalPresentationMethodVector* InitEmptyOptionalPresentationMethodVectorDestructBase(
         std.OptionalPresentationMethodVector* target)
     {
         *(sbyte*)target = 0;
@@ -275,7 +275,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseYpRef(
@@ -284,7 +284,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseYqRef(
@@ -293,16 +293,16 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferPe(
+    internal unsafe static void ReleaseScannerConfigurationRef(
         std.ScannerConfigurationRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseYrRef(
@@ -311,7 +311,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseYsRef(
@@ -320,7 +320,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     /// <summary>
@@ -333,7 +333,7 @@ internal partial class Module1
         return target;
     }
     /// <summary>
-    /// last is the second 32-bit word of the three-word list, and first is at offset 0.
+    /// last is the second 32-bit word of the three-word vector, and first is at offset 0.
     /// </summary>
     internal unsafe static fenlezo.Merchant** GetMerchantStorageLast(
         std.MerchantVectorAlloc* target)
@@ -356,7 +356,7 @@ internal partial class Module1
         return (fenlezo.Merchant**)target;
     }
     /// <summary>
-    /// The allocator shares its address with the list itself. It occupies no separate storage.
+    /// The allocator shares its address with the vector itself. It occupies no separate storage.
     /// </summary>
     internal unsafe static std.MerchantAllocator* GetMerchantStorageAllocator(
         std.MerchantVectorAlloc* target)
@@ -370,8 +370,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The list is three 32-bit words: first, last and end of capacity. All three are zeroed first,
-    /// so a zero capacity leaves a valid empty list and returns false.
+    /// The vector is three 32-bit words: first, last and end of capacity. All three are zeroed first,
+    /// so a zero capacity leaves a valid empty vector and returns false.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool AllocateMerchantVector(
@@ -391,7 +391,7 @@ internal partial class Module1
             }
             // last starts equal to first, so the new list holds no elements. end is first +
             // capacity * 320 bytes, e.g. capacity 3 gives first + 960.
-            fenlezo.Merchant* ptr = (fenlezo.Merchant*)AllocateAligned(MaxMerchantAllocation(_Newcapacity));
+            fenlezo.Merchant* ptr = (fenlezo.Merchant*)AllocateAligned(ComputeMerchantByteSize(_Newcapacity));
             *(int*)target = (int)ptr;
             *((int*)target + 1) = (int)ptr;
             *((int*)target + 2) = (int)(_Newcapacity * 320 + (int)ptr);
@@ -483,7 +483,7 @@ internal partial class Module1
                 ThrowVectorLengthError();
             }
             // end is first + capacity * 116, e.g. capacity 2 gives first + 232.
-            fenlezo.Acquirer* ptr = (fenlezo.Acquirer*)AllocateAligned(MaxAcquirerAllocation(_Newcapacity));
+            fenlezo.Acquirer* ptr = (fenlezo.Acquirer*)AllocateAligned(ComputeAcquirerByteSize(_Newcapacity));
             *(int*)target = (int)ptr;
             *((int*)target + 1) = (int)ptr;
             *((int*)target + 2) = (int)(_Newcapacity * 116 + (int)ptr);
@@ -516,31 +516,31 @@ internal partial class Module1
         *((int*)_Right + 1) = 0;
         *((int*)_Right + 2) = 0;
     }
-    internal unsafe static void ReleaseNativeBufferPk(
+    internal unsafe static void ReleaseTransactionManagerRef(
         std.TransactionManagerRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferPy(
+    internal unsafe static void ReleasePaymentSdkInterfaceRef(
         std.PaymentSdkInterfaceRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferPa(
+    internal unsafe static void ReleaseConnectionCallbackRef(
         std.ConnectionCallbackRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseAacRef(
@@ -549,7 +549,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseAadRef(
@@ -558,7 +558,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseAaeRef(
@@ -567,7 +567,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseAafRef(
@@ -576,7 +576,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseAagRef(
@@ -585,7 +585,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseAahRef(
@@ -594,25 +594,25 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferOj(
+    internal unsafe static void ReleaseReconciliationRef(
         std.ReconciliationRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseBoolFlag(
+    internal unsafe static void ReleaseReconciliationTotalRef(
         std.ReconciliationTotalRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseAaiRef(
@@ -621,7 +621,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseAajRef(
@@ -630,7 +630,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseAakRef(
@@ -639,13 +639,13 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     /// <summary>
     /// This layout zeroes bytes 0 and 32.
     /// </summary>
-    internal unsafe static std.OptionalStringMap* ClearNativeWxHandle(
+    internal unsafe static std.OptionalStringMap* InitEmptyOptionalStringMapDestructBase(
         std.OptionalStringMap* target)
     {
         *(sbyte*)target = 0;
@@ -658,7 +658,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseBasketItemRef(
@@ -667,7 +667,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseBasketAdjustedEventResponseRef(
@@ -676,7 +676,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseBasketAdjustmentRef(
@@ -685,7 +685,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseAmountAdjustedEventResponseRef(
@@ -694,7 +694,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseTransactionEventResponseRef(
@@ -703,7 +703,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseTransactionRef(
@@ -712,7 +712,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseBasketRef(
@@ -721,7 +721,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseOfferRef(
@@ -730,7 +730,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseMerchandiseRef(
@@ -739,7 +739,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseModifierRef(
@@ -748,7 +748,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseDonationRef(
@@ -757,7 +757,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     /// <summary>
@@ -771,10 +771,10 @@ internal partial class Module1
         delete(*(void**)target, num);
     }
 
-    internal unsafe static void ReleaseSourceNode(
+    internal unsafe static void DestroyKeyedRefList(
         std.KeyedRefList* target)
     {
-        csp(target);
+        ClearKeyedRefList(target);
     }
 
     internal unsafe static void ReleasePaymentRef(
@@ -783,7 +783,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseStoredValueCardInformationRef(
@@ -792,7 +792,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseReceiptRef(
@@ -801,7 +801,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseMerchantAccountRef(
@@ -810,7 +810,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseInstallmentRef(
@@ -819,7 +819,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseImageRef(
@@ -828,10 +828,10 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static std.StringPairListNodeAllocator* CopyPaymentNodeAllocator(
+    internal unsafe static std.StringPairListNodeAllocator* CopyStringPairListNodeAllocator(
         std.StringPairListNodeAllocator* target,
         std.StringPairListNodeAllocator* _Al)
     {
@@ -840,7 +840,7 @@ internal partial class Module1
     /// <summary>
     /// The allocator is the holder's own address, with no separate storage.
     /// </summary>
-    internal unsafe static std.StringPairListNodeAllocator* GetPaymentNodeAllocator(
+    internal unsafe static std.StringPairListNodeAllocator* GetStringPairListNodeAllocator(
         std.StringPairListAlloc* target)
     {
         return (std.StringPairListNodeAllocator*)target;
@@ -855,10 +855,10 @@ internal partial class Module1
         uint num = 56u;
         delete(*(void**)target, num);
     }
-    internal unsafe static void ReleaseXrHandle(
+    internal unsafe static void DestroyStringPairList(
         std.StringPairList* target)
     {
-        ctc(target);
+        ClearStringPairListNodes(target);
     }
     internal unsafe static void ReleaseCardInformationRef(
         std.CardInformationRef* target)
@@ -866,7 +866,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void FreeFiftySixByteBuffer(
@@ -875,10 +875,10 @@ internal partial class Module1
         uint num = 56u;
         delete(*(void**)target, num);
     }
-    internal unsafe static void ReleaseXtList(
+    internal unsafe static void DestroyStringPairListAlt(
         std.StringPairList* target)
     {
-        ctp(target);
+        ClearStringPairListNodesAlt(target);
     }
     internal unsafe static void ReleaseAmountTotalsRef(
         std.AmountTotalsRef* target)
@@ -886,7 +886,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseAbkRef(
@@ -895,10 +895,10 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static std.OptionalDecimal* ClearDkValue(
+    internal unsafe static std.OptionalDecimal* InitEmptyOptionalDecimalDestructBase(
         std.OptionalDecimal* target)
     {
         *(sbyte*)target = 0;
@@ -911,173 +911,173 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferOf(
+    internal unsafe static void ReleasePrintEventRef(
         std.PrintEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferOd(
+    internal unsafe static void ReleaseNotificationEventRef(
         std.NotificationEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferNy(
+    internal unsafe static void ReleaseHostFinalizeTransactionEventRef(
         std.HostFinalizeTransactionEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeAuthorizationEvent(
+    internal unsafe static void ReleaseHostAuthorizationEventRef(
         std.HostAuthorizationEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferOs(
+    internal unsafe static void ReleaseTransactionQueryEventRef(
         std.TransactionQueryEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferOk(
+    internal unsafe static void ReleaseReconciliationsListEventRef(
         std.ReconciliationsListEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferOi(
+    internal unsafe static void ReleaseReconciliationEventRef(
         std.ReconciliationEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferOz(
+    internal unsafe static void ReleaseUserInputEventRef(
         std.UserInputEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferOm(
+    internal unsafe static void ReleaseStoredValueCardEventRef(
         std.StoredValueCardEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferOg(
+    internal unsafe static void ReleaseReceiptDeliveryMethodEventRef(
         std.ReceiptDeliveryMethodEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferOe(
+    internal unsafe static void ReleasePaymentCompletedEventRef(
         std.PaymentCompletedEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferOc(
+    internal unsafe static void ReleaseLoyaltyReceivedEventRef(
         std.LoyaltyReceivedEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferNm(
+    internal unsafe static void ReleaseDeviceManagementEventRef(
         std.DeviceManagementEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferNk(
+    internal unsafe static void ReleaseCardInformationReceivedEventRef(
         std.CardInformationReceivedEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNgRef(
+    internal unsafe static void ReleaseBasketAdjustedEventRef(
         std.BasketAdjustedEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferNd(
+    internal unsafe static void ReleaseAmountAdjustedEventRef(
         std.AmountAdjustedEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferOo(
+    internal unsafe static void ReleaseTransactionEventRef(
         std.TransactionEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
-    internal unsafe static void ReleaseNativeBufferNl(
+    internal unsafe static void ReleaseCommerceEventRef(
         std.CommerceEventRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     /// <summary>
-    /// A zero word at offset 4 means no reference is held, and bpa is skipped.
+    /// A zero word at offset 4 means no reference is held, and ReleaseSharedReference is skipped.
     /// </summary>
     internal unsafe static void ReleaseNativeAccessibilityManager(
         std.NativeAccessibilityManager* target)
@@ -1085,7 +1085,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseListenerRefHandle(
@@ -1094,7 +1094,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     internal unsafe static void ReleaseAbnRef(
@@ -1103,7 +1103,7 @@ internal partial class Module1
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     /// <summary>
@@ -1147,17 +1147,17 @@ internal partial class Module1
         *((sbyte*)target + 24) = 0;
         return target;
     }
-    internal unsafe static void ReleaseNativeAccessibilityMode(
+    internal unsafe static void ReleaseAccessibilityModeStatusRef(
         std.AccessibilityModeStatusRef* target)
     {
         uint num = (uint)(*((int*)target + 1));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
     /// <summary>
-    /// Byte list layout: first pointer at offset 0, last at offset 4.
+    /// Byte vector layout: first pointer at offset 0, last at offset 4.
     /// </summary>
     internal unsafe static byte** GetByteStorageLast(
         std.ByteVectorAlloc* target)
@@ -1180,7 +1180,7 @@ internal partial class Module1
         return (byte**)target;
     }
     /// <summary>
-    /// The allocator aliases the list's own address.
+    /// The allocator aliases the vector's own address.
     /// </summary>
     internal unsafe static std.ByteAllocator* GetByteStorageAllocator(
         std.ByteVectorAlloc* target)
@@ -1244,7 +1244,7 @@ internal partial class Module1
     }
     /// <summary>
     /// All 8 bytes are zeroed, both words together. A later release reads a zero second word and
-    /// skips bpa.
+    /// skips ReleaseSharedReference.
     /// </summary>
     internal unsafe static std.yg* InitYgRef(
         std.yg* target)

@@ -16,71 +16,71 @@ internal unsafe partial class Module1
 /// The pointer-slot helpers below assume a three-pointer layout on 32-bit: first at offset 0, last
 /// at 4, end-of-storage at 8. They read whichever word they name without copying it.
 /// </summary>
-internal static std.LoyaltyIdentifierRef** GetSecondPointerSlot(std.LoyaltyIdentifierRefVectorAlloc* a) { return (std.LoyaltyIdentifierRef**)( ((sbyte*)a) + 8 ); }
-internal static std.LoyaltyIdentifierRef** GetFirstPointerSlot(std.LoyaltyIdentifierRefVectorAlloc* a) { return (std.LoyaltyIdentifierRef**)( a ); }
-internal static std.LoyaltyIdentifierRefVectorStorage* AsNativeNodeHeader(std.LoyaltyIdentifierRefVectorAlloc* a) { return (std.LoyaltyIdentifierRefVectorStorage*)( a ); }
-internal static std.StringAllocator* AsNativeListHeader(std.StringVectorPair* a) { return (std.StringAllocator*)( a ); }
-internal static std.NativeString** GetSecondCoPointerSlot(std.StringVectorAlloc* a) { return (std.NativeString**)( ((sbyte*)a) + 8 ); }
-internal static std.NativeString** GetFirstCoPointerSlot(std.StringVectorAlloc* a) { return (std.NativeString**)( a ); }
-internal static std.StringVectorStorage* AsNativeAffHeader(std.StringVectorAlloc* a) { return (std.StringVectorStorage*)( a ); }
-internal static std.BasketItemRefAllocator* AsNativeAdlHeader(std.BasketItemRefVectorPair* a) { return (std.BasketItemRefAllocator*)( a ); }
-internal static std.ItemPointer** GetSecondNiPointerSlot(std.BasketItemRefVectorAlloc* a) { return (std.ItemPointer**)( ((sbyte*)a) + 8 ); }
-internal static std.ItemPointer** GetFirstNiPointerSlot(std.BasketItemRefVectorAlloc* a) { return (std.ItemPointer**)( a ); }
-internal static std.BasketItemRefVectorStorage* AsNativeAfhHeader(std.BasketItemRefVectorAlloc* a) { return (std.BasketItemRefVectorStorage*)( a ); }
-internal static std.AmountAdjustmentRefAllocator* AsNativeAdnHeader(std.AmountAdjustmentRefVectorPair* a) { return (std.AmountAdjustmentRefAllocator*)( a ); }
-internal static std.AmountAdjustmentRef** GetSecondLhPointerSlot(std.AmountAdjustmentRefVectorAlloc* a) { return (std.AmountAdjustmentRef**)( ((sbyte*)a) + 8 ); }
-internal static std.AmountAdjustmentRef** GetFirstLhPointerSlot(std.AmountAdjustmentRefVectorAlloc* a) { return (std.AmountAdjustmentRef**)( a ); }
-internal static std.AmountAdjustmentRefVectorStorage* AsNativeAfjHeader(std.AmountAdjustmentRefVectorAlloc* a) { return (std.AmountAdjustmentRefVectorStorage*)( a ); }
-internal static std.PaymentRefAllocator* AsNativeAdpHeader(std.PaymentRefVectorPair* a) { return (std.PaymentRefAllocator*)( a ); }
-internal static std.BufferItemValue** GetSecondMlPointerSlot(std.PaymentRefVectorAlloc* a) { return (std.BufferItemValue**)( ((sbyte*)a) + 8 ); }
-internal static std.BufferItemValue** GetFirstMlPointerSlot(std.PaymentRefVectorAlloc* a) { return (std.BufferItemValue**)( a ); }
-internal static std.PaymentRefVectorStorage* AsNativeAflHeader(std.PaymentRefVectorAlloc* a) { return (std.PaymentRefVectorStorage*)( a ); }
-internal static std.KeyedEntryPromptOptionAllocator* AsNativeAdrHeader(std.KeyedEntryPromptOptionVectorPair* a) { return (std.KeyedEntryPromptOptionAllocator*)( a ); }
-internal static fenlezo.KeyedEntryPromptOption** GetSecondKeyedOptionPointerSlot(std.KeyedEntryPromptOptionVectorAlloc* a) { return (fenlezo.KeyedEntryPromptOption**)( ((sbyte*)a) + 8 ); }
-internal static fenlezo.KeyedEntryPromptOption** GetFirstKeyedOptionPointerSlot(std.KeyedEntryPromptOptionVectorAlloc* a) { return (fenlezo.KeyedEntryPromptOption**)( a ); }
-internal static std.KeyedEntryPromptOptionVectorStorage* AsNativeAfnHeader(std.KeyedEntryPromptOptionVectorAlloc* a) { return (std.KeyedEntryPromptOptionVectorStorage*)( a ); }
-internal static std.OfferRefAllocator* AsNativeAdtHeader(std.OfferRefVectorPair* a) { return (std.OfferRefAllocator*)( a ); }
-internal static std.MvElement** GetSecondMvPointerSlot(std.OfferRefVectorAlloc* a) { return (std.MvElement**)( ((sbyte*)a) + 8 ); }
-internal static std.MvElement** GetFirstMvPointerSlot(std.OfferRefVectorAlloc* a) { return (std.MvElement**)( a ); }
-internal static std.OfferRefVectorStorage* AsNativeAfpHeader(std.OfferRefVectorAlloc* a) { return (std.OfferRefVectorStorage*)( a ); }
-internal static std.MerchandiseRefAllocator* AsNativeAdvHeader(std.MerchandiseRefVectorPair* a) { return (std.MerchandiseRefAllocator*)( a ); }
-internal static std.EntryPair** GetSecondMuPointerSlot(std.MerchandiseRefVectorAlloc* a) { return (std.EntryPair**)( ((sbyte*)a) + 8 ); }
-internal static std.EntryPair** GetFirstMuPointerSlot(std.MerchandiseRefVectorAlloc* a) { return (std.EntryPair**)( a ); }
-internal static std.MerchandiseRefVectorStorage* AsNativeAfrHeader(std.MerchandiseRefVectorAlloc* a) { return (std.MerchandiseRefVectorStorage*)( a ); }
-internal static std.DonationRefAllocator* AsNativeAdxHeader(std.DonationRefVectorPair* a) { return (std.DonationRefAllocator*)( a ); }
-internal static std.MsElement** GetSecondMsPointerSlot(std.DonationRefVectorAlloc* a) { return (std.MsElement**)( ((sbyte*)a) + 8 ); }
-internal static std.MsElement** GetFirstMsPointerSlot(std.DonationRefVectorAlloc* a) { return (std.MsElement**)( a ); }
-internal static std.DonationRefVectorStorage* AsNativeAftHeader(std.DonationRefVectorAlloc* a) { return (std.DonationRefVectorStorage*)( a ); }
-internal static std.ModifierRefAllocator* AsNativeAdzHeader(std.ModifierRefVectorPair* a) { return (std.ModifierRefAllocator*)( a ); }
-internal static std.MtHandle** GetSecondMtPointerSlot(std.ModifierRefVectorAlloc* a) { return (std.MtHandle**)( ((sbyte*)a) + 8 ); }
-internal static std.MtHandle** GetFirstMtPointerSlot(std.ModifierRefVectorAlloc* a) { return (std.MtHandle**)( a ); }
-internal static std.ModifierRefVectorStorage* AsNativeAfvHeader(std.ModifierRefVectorAlloc* a) { return (std.ModifierRefVectorStorage*)( a ); }
-internal static std.PresentationMethodAllocator* AsNativeAebHeader(std.PresentationMethodVectorPair* a) { return (std.PresentationMethodAllocator*)( a ); }
-internal static fenlezo.PresentationMethod** GetSecondPresentationPointerSlot(std.PresentationMethodVectorAlloc* a) { return (fenlezo.PresentationMethod**)( ((sbyte*)a) + 8 ); }
-internal static fenlezo.PresentationMethod** GetFirstPresentationPointerSlot(std.PresentationMethodVectorAlloc* a) { return (fenlezo.PresentationMethod**)( a ); }
-internal static std.PresentationMethodVectorStorage* AsNativeAfxHeader(std.PresentationMethodVectorAlloc* a) { return (std.PresentationMethodVectorStorage*)( a ); }
-internal static std.KeyedRefListUncheckedIteratorAllocator* AsNativeAeeHeader(std.KeyedRefListUncheckedIteratorVectorPair* a) { return (std.KeyedRefListUncheckedIteratorAllocator*)( a ); }
-internal static std.KeyedRefListUncheckedIterator** GetSecondAedPointerSlot(std.KeyedRefListUncheckedIteratorVectorAlloc* a) { return (std.KeyedRefListUncheckedIterator**)( ((sbyte*)a) + 8 ); }
-internal static std.KeyedRefListUncheckedIterator** GetFirstAedPointerSlot(std.KeyedRefListUncheckedIteratorVectorAlloc* a) { return (std.KeyedRefListUncheckedIterator**)( a ); }
-internal static std.KeyedRefListUncheckedIteratorVectorStorage* AsNativeAfzHeader(std.KeyedRefListUncheckedIteratorVectorAlloc* a) { return (std.KeyedRefListUncheckedIteratorVectorStorage*)( a ); }
+internal static std.LoyaltyIdentifierRef** GetLoyaltyIdentifierRefVectorEnd(std.LoyaltyIdentifierRefVectorAlloc* a) { return (std.LoyaltyIdentifierRef**)( ((sbyte*)a) + 8 ); }
+internal static std.LoyaltyIdentifierRef** GetLoyaltyIdentifierRefVectorFirst(std.LoyaltyIdentifierRefVectorAlloc* a) { return (std.LoyaltyIdentifierRef**)( a ); }
+internal static std.LoyaltyIdentifierRefVectorStorage* GetLoyaltyIdentifierRefVectorStorage(std.LoyaltyIdentifierRefVectorAlloc* a) { return (std.LoyaltyIdentifierRefVectorStorage*)( a ); }
+internal static std.StringAllocator* GetStringVectorAllocator(std.StringVectorPair* a) { return (std.StringAllocator*)( a ); }
+internal static std.NativeString** GetStringVectorEnd(std.StringVectorAlloc* a) { return (std.NativeString**)( ((sbyte*)a) + 8 ); }
+internal static std.NativeString** GetStringVectorFirst(std.StringVectorAlloc* a) { return (std.NativeString**)( a ); }
+internal static std.StringVectorStorage* GetStringVectorStorage(std.StringVectorAlloc* a) { return (std.StringVectorStorage*)( a ); }
+internal static std.BasketItemRefAllocator* GetBasketItemRefVectorAllocator(std.BasketItemRefVectorPair* a) { return (std.BasketItemRefAllocator*)( a ); }
+internal static std.ItemPointer** GetBasketItemRefVectorEnd(std.BasketItemRefVectorAlloc* a) { return (std.ItemPointer**)( ((sbyte*)a) + 8 ); }
+internal static std.ItemPointer** GetBasketItemRefVectorFirst(std.BasketItemRefVectorAlloc* a) { return (std.ItemPointer**)( a ); }
+internal static std.BasketItemRefVectorStorage* GetBasketItemRefVectorStorage(std.BasketItemRefVectorAlloc* a) { return (std.BasketItemRefVectorStorage*)( a ); }
+internal static std.AmountAdjustmentRefAllocator* GetAmountAdjustmentRefVectorAllocator(std.AmountAdjustmentRefVectorPair* a) { return (std.AmountAdjustmentRefAllocator*)( a ); }
+internal static std.AmountAdjustmentRef** GetAmountAdjustmentRefVectorEnd(std.AmountAdjustmentRefVectorAlloc* a) { return (std.AmountAdjustmentRef**)( ((sbyte*)a) + 8 ); }
+internal static std.AmountAdjustmentRef** GetAmountAdjustmentRefVectorFirst(std.AmountAdjustmentRefVectorAlloc* a) { return (std.AmountAdjustmentRef**)( a ); }
+internal static std.AmountAdjustmentRefVectorStorage* GetAmountAdjustmentRefVectorStorage(std.AmountAdjustmentRefVectorAlloc* a) { return (std.AmountAdjustmentRefVectorStorage*)( a ); }
+internal static std.PaymentRefAllocator* GetPaymentRefVectorAllocator(std.PaymentRefVectorPair* a) { return (std.PaymentRefAllocator*)( a ); }
+internal static std.BufferItemValue** GetPaymentRefVectorEnd(std.PaymentRefVectorAlloc* a) { return (std.BufferItemValue**)( ((sbyte*)a) + 8 ); }
+internal static std.BufferItemValue** GetPaymentRefVectorFirst(std.PaymentRefVectorAlloc* a) { return (std.BufferItemValue**)( a ); }
+internal static std.PaymentRefVectorStorage* GetPaymentRefVectorStorage(std.PaymentRefVectorAlloc* a) { return (std.PaymentRefVectorStorage*)( a ); }
+internal static std.KeyedEntryPromptOptionAllocator* GetKeyedEntryPromptOptionVectorAllocator(std.KeyedEntryPromptOptionVectorPair* a) { return (std.KeyedEntryPromptOptionAllocator*)( a ); }
+internal static fenlezo.KeyedEntryPromptOption** GetKeyedEntryPromptOptionVectorEnd(std.KeyedEntryPromptOptionVectorAlloc* a) { return (fenlezo.KeyedEntryPromptOption**)( ((sbyte*)a) + 8 ); }
+internal static fenlezo.KeyedEntryPromptOption** GetKeyedEntryPromptOptionVectorFirst(std.KeyedEntryPromptOptionVectorAlloc* a) { return (fenlezo.KeyedEntryPromptOption**)( a ); }
+internal static std.KeyedEntryPromptOptionVectorStorage* GetKeyedEntryPromptOptionVectorStorage(std.KeyedEntryPromptOptionVectorAlloc* a) { return (std.KeyedEntryPromptOptionVectorStorage*)( a ); }
+internal static std.OfferRefAllocator* GetOfferRefVectorAllocator(std.OfferRefVectorPair* a) { return (std.OfferRefAllocator*)( a ); }
+internal static std.MvElement** GetOfferRefVectorEnd(std.OfferRefVectorAlloc* a) { return (std.MvElement**)( ((sbyte*)a) + 8 ); }
+internal static std.MvElement** GetOfferRefVectorFirst(std.OfferRefVectorAlloc* a) { return (std.MvElement**)( a ); }
+internal static std.OfferRefVectorStorage* GetOfferRefVectorStorage(std.OfferRefVectorAlloc* a) { return (std.OfferRefVectorStorage*)( a ); }
+internal static std.MerchandiseRefAllocator* GetMerchandiseRefVectorAllocator(std.MerchandiseRefVectorPair* a) { return (std.MerchandiseRefAllocator*)( a ); }
+internal static std.EntryPair** GetMerchandiseRefVectorEnd(std.MerchandiseRefVectorAlloc* a) { return (std.EntryPair**)( ((sbyte*)a) + 8 ); }
+internal static std.EntryPair** GetMerchandiseRefVectorFirst(std.MerchandiseRefVectorAlloc* a) { return (std.EntryPair**)( a ); }
+internal static std.MerchandiseRefVectorStorage* GetMerchandiseRefVectorStorage(std.MerchandiseRefVectorAlloc* a) { return (std.MerchandiseRefVectorStorage*)( a ); }
+internal static std.DonationRefAllocator* GetDonationRefVectorAllocator(std.DonationRefVectorPair* a) { return (std.DonationRefAllocator*)( a ); }
+internal static std.MsElement** GetDonationRefVectorEnd(std.DonationRefVectorAlloc* a) { return (std.MsElement**)( ((sbyte*)a) + 8 ); }
+internal static std.MsElement** GetDonationRefVectorFirst(std.DonationRefVectorAlloc* a) { return (std.MsElement**)( a ); }
+internal static std.DonationRefVectorStorage* GetDonationRefVectorStorage(std.DonationRefVectorAlloc* a) { return (std.DonationRefVectorStorage*)( a ); }
+internal static std.ModifierRefAllocator* GetModifierRefVectorAllocator(std.ModifierRefVectorPair* a) { return (std.ModifierRefAllocator*)( a ); }
+internal static std.MtHandle** GetModifierRefVectorEnd(std.ModifierRefVectorAlloc* a) { return (std.MtHandle**)( ((sbyte*)a) + 8 ); }
+internal static std.MtHandle** GetModifierRefVectorFirst(std.ModifierRefVectorAlloc* a) { return (std.MtHandle**)( a ); }
+internal static std.ModifierRefVectorStorage* GetModifierRefVectorStorage(std.ModifierRefVectorAlloc* a) { return (std.ModifierRefVectorStorage*)( a ); }
+internal static std.PresentationMethodAllocator* GetPresentationMethodVectorAllocator(std.PresentationMethodVectorPair* a) { return (std.PresentationMethodAllocator*)( a ); }
+internal static fenlezo.PresentationMethod** GetPresentationMethodVectorEnd(std.PresentationMethodVectorAlloc* a) { return (fenlezo.PresentationMethod**)( ((sbyte*)a) + 8 ); }
+internal static fenlezo.PresentationMethod** GetPresentationMethodVectorFirst(std.PresentationMethodVectorAlloc* a) { return (fenlezo.PresentationMethod**)( a ); }
+internal static std.PresentationMethodVectorStorage* GetPresentationMethodVectorStorage(std.PresentationMethodVectorAlloc* a) { return (std.PresentationMethodVectorStorage*)( a ); }
+internal static std.KeyedRefListUncheckedIteratorAllocator* GetKeyedRefListUncheckedIteratorVectorAllocator(std.KeyedRefListUncheckedIteratorVectorPair* a) { return (std.KeyedRefListUncheckedIteratorAllocator*)( a ); }
+internal static std.KeyedRefListUncheckedIterator** GetKeyedRefListUncheckedIteratorVectorEnd(std.KeyedRefListUncheckedIteratorVectorAlloc* a) { return (std.KeyedRefListUncheckedIterator**)( ((sbyte*)a) + 8 ); }
+internal static std.KeyedRefListUncheckedIterator** GetKeyedRefListUncheckedIteratorVectorFirst(std.KeyedRefListUncheckedIteratorVectorAlloc* a) { return (std.KeyedRefListUncheckedIterator**)( a ); }
+internal static std.KeyedRefListUncheckedIteratorVectorStorage* GetKeyedRefListUncheckedIteratorVectorStorage(std.KeyedRefListUncheckedIteratorVectorAlloc* a) { return (std.KeyedRefListUncheckedIteratorVectorStorage*)( a ); }
 /// <summary>
 /// The size field sits 4 bytes after the head pointer.
 /// </summary>
 internal static uint* GetSizeFieldPointer(std.KeyedRefListAlloc* a) { return (uint*)( ((sbyte*)a) + 4 ); }
-internal static std.KeyedRefListStorage* AsNativeAgaHeader(std.KeyedRefListAlloc* a) { return (std.KeyedRefListStorage*)( a ); }
-internal static std.KeyedRefListNodeAllocator* AsNativeAgbHeader(std.KeyedRefListAlloc* a) { return (std.KeyedRefListNodeAllocator*)( a ); }
+internal static std.KeyedRefListStorage* GetKeyedRefListStorage(std.KeyedRefListAlloc* a) { return (std.KeyedRefListStorage*)( a ); }
+internal static std.KeyedRefListNodeAllocator* GetKeyedRefListNodeAllocator(std.KeyedRefListAlloc* a) { return (std.KeyedRefListNodeAllocator*)( a ); }
 /// <summary>
-/// Reads the value slot 8 bytes into the key/next area, which is 16 bytes into the node. It
-/// releases that value only when it is nonzero, then frees the node as a 20-byte block. The value
-/// must be released before the delete, because the delete takes the slot with it.
+/// Reads the control block of the shared pointer in the node's value pair (key at +8, shared pointer
+/// at +12), which is 16 bytes into the node. It releases that reference only when it is nonzero, then
+/// frees the node as a 20-byte block. The reference must be released before the delete, because the delete takes the slot with it.
 /// </summary>
 internal static void ReleaseListNode(std.KeyedRefListBuy* a,std.KeyedRefListNode* _Pnode) { uint _Value;  std.KeyedRef* _S=(std.KeyedRef*)( ((sbyte*)_Pnode) + 8 );
-_Value=(uint)( *(int*)( ((sbyte*)_S) + 4 + 4) ); if( _Value != 0u ) { bpa(_Value); }
+_Value=(uint)( *(int*)( ((sbyte*)_S) + 4 + 4) ); if( _Value != 0u ) { ReleaseSharedReference(_Value); }
 delete((void*)( _Pnode ),20u); }
-internal static std.StringPairListUncheckedIteratorAllocator* AsNativeAehHeader(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorAllocator*)( a ); }
-internal static std.StringPairListUncheckedIterator** GetSecondQgPointerSlot(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIterator**)( ((sbyte*)a) + 8 ); }
-internal static std.StringPairListUncheckedIterator** GetFirstQgPointerSlot(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIterator**)( a ); }
-internal static std.StringPairListUncheckedIteratorVectorStorage* AsNativeAgdHeader(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
+internal static std.StringPairListUncheckedIteratorAllocator* GetStringPairListUncheckedIteratorVectorAllocator(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorAllocator*)( a ); }
+internal static std.StringPairListUncheckedIterator** GetStringPairListUncheckedIteratorVectorEnd(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIterator**)( ((sbyte*)a) + 8 ); }
+internal static std.StringPairListUncheckedIterator** GetStringPairListUncheckedIteratorVectorFirst(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIterator**)( a ); }
+internal static std.StringPairListUncheckedIteratorVectorStorage* GetStringPairListUncheckedIteratorVectorStorage(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
 /// <summary>
 /// Moves the three pointer words (first, last, end-of-storage) from _Right into a, then zeroes
 /// _Right. Zeroing is what stops both vectors from later freeing the same buffer. Nothing that a
@@ -88,21 +88,21 @@ internal static std.StringPairListUncheckedIteratorVectorStorage* AsNativeAgdHea
 /// </summary>
 internal static void MoveVectorState(std.StringPairListUncheckedIteratorVector* a,std.StringPairListUncheckedIteratorVector* _Right,std.TrueType tag)
 { *(int*)a=*(int*)_Right;*(int*)( ((sbyte*)a) + 4 )=*(int*)( ((sbyte*)_Right) + 4 );*(int*)( ((sbyte*)a) + 8 )=*(int*)( ((sbyte*)_Right) + 8 );*(int*)_Right=0;*(int*)( ((sbyte*)_Right) + 4 )=0;*(int*)( ((sbyte*)_Right) + 8 )=0; }
-internal static uint* GetSizeFieldPointerAbg(std.StringPairListAlloc* a) { return (uint*)( ((sbyte*)a) + 4 ); }
-internal static std.StringPairListStorage* AsNativeAgeHeader(std.StringPairListAlloc* a) { return (std.StringPairListStorage*)( a ); }
-internal static std.StringPairListNodeAllocator* AsNativeAbfHeader(std.StringPairListAlloc* a) { return (std.StringPairListNodeAllocator*)( a ); }
+internal static uint* GetStringPairListSize(std.StringPairListAlloc* a) { return (uint*)( ((sbyte*)a) + 4 ); }
+internal static std.StringPairListStorage* GetStringPairListStorage(std.StringPairListAlloc* a) { return (std.StringPairListStorage*)( a ); }
+internal static std.StringPairListNodeAllocator* GetStringPairListNodeAllocatorAlt(std.StringPairListAlloc* a) { return (std.StringPairListNodeAllocator*)( a ); }
 /// <summary>
 /// Swaps only the head-node pointer (offset 0) and the size word (offset 4) of the two lists. Nodes
 /// are not copied, so existing node pointers stay valid and now belong to the other list.
 /// </summary>
 internal static void SwapNodeState(std.StringPairList* a,std.StringPairList* _Right,std.TrueType tag) { std.StringPairListNode* _Ptr=(std.StringPairListNode*)( *(int*)a );*(int*)a=*(int*)_Right;*(int*)_Right=(int)_Ptr;uint _Other=(uint)( *(int*)( ((sbyte*)a) + 4 ) );*(int*)( ((sbyte*)a) + 4 )=*(int*)( ((sbyte*)_Right) + 4 );*(int*)( ((sbyte*)_Right) + 4 )=(int)_Other; }
-internal static std.StringPairListUncheckedIteratorAllocator* AsNativeAelHeader(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorAllocator*)( a ); }
-internal static std.StringPairListUncheckedIterator** GetSecondQePointerSlot(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIterator**)( ((sbyte*)a) + 8 ); }
-internal static std.StringPairListUncheckedIterator** GetFirstQePointerSlot(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIterator**)( a ); }
-internal static std.StringPairListUncheckedIteratorVectorStorage* AsNativeAggHeader(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
-internal static uint* GetSizeFieldPointerAbi(std.StringPairListAlloc* a) { return (uint*)( ((sbyte*)a) + 4 ); }
-internal static std.StringPairListStorage* AsNativeAghHeader(std.StringPairListAlloc* a) { return (std.StringPairListStorage*)( a ); }
-internal static std.StringPairListNodeAllocator* AsNativeAgiHeader(std.StringPairListAlloc* a) { return (std.StringPairListNodeAllocator*)( a ); }
+internal static std.StringPairListUncheckedIteratorAllocator* GetStringPairListUncheckedIteratorVectorAllocatorAlt2(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorAllocator*)( a ); }
+internal static std.StringPairListUncheckedIterator** GetStringPairListUncheckedIteratorVectorEndAlt(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIterator**)( ((sbyte*)a) + 8 ); }
+internal static std.StringPairListUncheckedIterator** GetStringPairListUncheckedIteratorVectorFirstAlt(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIterator**)( a ); }
+internal static std.StringPairListUncheckedIteratorVectorStorage* GetStringPairListUncheckedIteratorVectorStorageAlt2(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
+internal static uint* GetStringPairListSizeAlt(std.StringPairListAlloc* a) { return (uint*)( ((sbyte*)a) + 4 ); }
+internal static std.StringPairListStorage* GetStringPairListStorageAlt(std.StringPairListAlloc* a) { return (std.StringPairListStorage*)( a ); }
+internal static std.StringPairListNodeAllocator* GetStringPairListNodeAllocatorAlt2(std.StringPairListAlloc* a) { return (std.StringPairListNodeAllocator*)( a ); }
 /// <summary>
 /// The first word of the holder is a GCHandle stored as an int. This swaps the managed target in
 /// place, so native code holding the same handle sees the new delegate without the handle being
@@ -130,58 +130,58 @@ internal static AccessibilityListenerConverterHolder* SetAccessibilityListenerCo
 /// </summary>
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static bool HasAccessibilityListenerConverter(msclr.AccessibilityListenerConverterHolder* a) { return GetAccessibilityListenerConverter((AccessibilityListenerConverterHolder*)( a ))!=null; }
-internal static std.ByteVectorStorage* AsNativeFiHeader(std.ByteVectorPair* a) { return (std.ByteVectorStorage*)( a ); }
-internal static std.ByteVectorStorage* AsNativeFiHeaderAlt(std.ByteVectorPair* a) { return (std.ByteVectorStorage*)( a ); }
+internal static std.ByteVectorStorage* GetByteVectorStorage(std.ByteVectorPair* a) { return (std.ByteVectorStorage*)( a ); }
+internal static std.ByteVectorStorage* GetByteVectorStorageAlt(std.ByteVectorPair* a) { return (std.ByteVectorStorage*)( a ); }
 /// <summary>
 /// Reports uint.MaxValue as the size limit, so this buffer imposes no count check of its own.
 /// </summary>
 internal static uint GetMaxSizeUnsigned(std.ByteAllocator* value) { return uint.MaxValue; }
-internal static byte** GetBytePointerSlot(std.ByteVectorAlloc* a) { return (byte**)( ((sbyte*)a) + 8 ); }
-internal static std.ByteAllocator* AsNativeDnHeader(std.ByteVectorAlloc* a) { return (std.ByteAllocator*)( a ); }
-internal static std.DeliveryMethodVectorStorage* AsNativeAepHeader(std.DeliveryMethodVectorPair* a) { return (std.DeliveryMethodVectorStorage*)( a ); }
-internal static std.DeliveryMethodVectorStorage* AsNativeAepHeaderAlt(std.DeliveryMethodVectorAlloc* a) { return (std.DeliveryMethodVectorStorage*)( a ); }
-internal static std.RolesVectorStorage* AsNativeAerHeader(std.RolesVectorPair* a) { return (std.RolesVectorStorage*)( a ); }
-internal static std.RolesVectorStorage* AsNativeAerHeaderAlt(std.RolesVectorAlloc* a) { return (std.RolesVectorStorage*)( a ); }
-internal static std.IntVectorStorage* AsNativeAevHeader(std.IntVectorPair* a) { return (std.IntVectorStorage*)( a ); }
-internal static std.IntVectorStorage* AsNativeAevHeaderAlt(std.IntVectorAlloc* a) { return (std.IntVectorStorage*)( a ); }
-internal static std.MenuEntryRefVectorStorage* AsNativeAexHeader(std.MenuEntryRefVectorPair* a) { return (std.MenuEntryRefVectorStorage*)( a ); }
-internal static std.MenuEntryRefVectorStorage* AsNativeAexHeaderAlt(std.MenuEntryRefVectorAlloc* a) { return (std.MenuEntryRefVectorStorage*)( a ); }
-internal static std.ReconciliationRefVectorStorage* AsNativeAezHeader(std.ReconciliationRefVectorPair* a) { return (std.ReconciliationRefVectorStorage*)( a ); }
-internal static std.ReconciliationRefVectorStorage* AsNativeAezHeaderAlt(std.ReconciliationRefVectorAlloc* a) { return (std.ReconciliationRefVectorStorage*)( a ); }
-internal static std.LoyaltyAdjustmentRefVectorStorage* AsNativeAfbHeader(std.LoyaltyAdjustmentRefVectorPair* a) { return (std.LoyaltyAdjustmentRefVectorStorage*)( a ); }
-internal static std.LoyaltyAdjustmentRefVectorStorage* AsNativeAfbHeaderAlt(std.LoyaltyAdjustmentRefVectorAlloc* a) { return (std.LoyaltyAdjustmentRefVectorStorage*)( a ); }
-internal static std.LoyaltyIdentifierRefVectorStorage* AsNativeAfdHeader(std.LoyaltyIdentifierRefVectorPair* a) { return (std.LoyaltyIdentifierRefVectorStorage*)( a ); }
-internal static std.LoyaltyIdentifierRefVectorStorage* AsNativeAfdHeaderAlt(std.LoyaltyIdentifierRefVectorAlloc* a) { return (std.LoyaltyIdentifierRefVectorStorage*)( a ); }
-internal static std.StringVectorStorage* AsNativeAffHeader(std.StringVectorPair* a) { return (std.StringVectorStorage*)( a ); }
-internal static std.StringVectorStorage* AsNativeAffHeaderAlt(std.StringVectorAlloc* a) { return (std.StringVectorStorage*)( a ); }
-internal static std.BasketItemRefVectorStorage* AsNativeAfhHeader(std.BasketItemRefVectorPair* a) { return (std.BasketItemRefVectorStorage*)( a ); }
-internal static std.BasketItemRefVectorStorage* AsNativeAfhHeaderAlt(std.BasketItemRefVectorAlloc* a) { return (std.BasketItemRefVectorStorage*)( a ); }
-internal static std.AmountAdjustmentRefVectorStorage* AsNativeAfjHeader(std.AmountAdjustmentRefVectorPair* a) { return (std.AmountAdjustmentRefVectorStorage*)( a ); }
-internal static std.AmountAdjustmentRefVectorStorage* AsNativeAfjHeaderAlt(std.AmountAdjustmentRefVectorAlloc* a) { return (std.AmountAdjustmentRefVectorStorage*)( a ); }
-internal static std.PaymentRefVectorStorage* AsNativeAflHeader(std.PaymentRefVectorPair* a) { return (std.PaymentRefVectorStorage*)( a ); }
-internal static std.PaymentRefVectorStorage* AsNativeAflHeaderAlt(std.PaymentRefVectorAlloc* a) { return (std.PaymentRefVectorStorage*)( a ); }
-internal static std.KeyedEntryPromptOptionVectorStorage* AsNativeAfnHeader(std.KeyedEntryPromptOptionVectorPair* a) { return (std.KeyedEntryPromptOptionVectorStorage*)( a ); }
-internal static std.KeyedEntryPromptOptionVectorStorage* AsNativeAfnHeaderAlt(std.KeyedEntryPromptOptionVectorAlloc* a) { return (std.KeyedEntryPromptOptionVectorStorage*)( a ); }
-internal static std.OfferRefVectorStorage* AsNativeAfpHeader(std.OfferRefVectorPair* a) { return (std.OfferRefVectorStorage*)( a ); }
-internal static std.OfferRefVectorStorage* AsNativeAfpHeaderAlt(std.OfferRefVectorAlloc* a) { return (std.OfferRefVectorStorage*)( a ); }
-internal static std.MerchandiseRefVectorStorage* AsNativeAfrHeader(std.MerchandiseRefVectorPair* a) { return (std.MerchandiseRefVectorStorage*)( a ); }
-internal static std.MerchandiseRefVectorStorage* AsNativeAfrHeaderAlt(std.MerchandiseRefVectorAlloc* a) { return (std.MerchandiseRefVectorStorage*)( a ); }
-internal static std.DonationRefVectorStorage* AsNativeAftHeader(std.DonationRefVectorPair* a) { return (std.DonationRefVectorStorage*)( a ); }
-internal static std.DonationRefVectorStorage* AsNativeAftHeaderAlt(std.DonationRefVectorAlloc* a) { return (std.DonationRefVectorStorage*)( a ); }
-internal static std.ModifierRefVectorStorage* AsNativeAfvHeader(std.ModifierRefVectorPair* a) { return (std.ModifierRefVectorStorage*)( a ); }
-internal static std.ModifierRefVectorStorage* AsNativeAfvHeaderAlt(std.ModifierRefVectorAlloc* a) { return (std.ModifierRefVectorStorage*)( a ); }
-internal static std.PresentationMethodVectorStorage* AsNativeAfxHeader(std.PresentationMethodVectorPair* a) { return (std.PresentationMethodVectorStorage*)( a ); }
-internal static std.PresentationMethodVectorStorage* AsNativeAfxHeaderAlt(std.PresentationMethodVectorAlloc* a) { return (std.PresentationMethodVectorStorage*)( a ); }
-internal static std.KeyedRefListUncheckedIteratorVectorStorage* AsNativeAfzHeader(std.KeyedRefListUncheckedIteratorVectorPair* a) { return (std.KeyedRefListUncheckedIteratorVectorStorage*)( a ); }
-internal static std.KeyedRefListUncheckedIteratorVectorStorage* AsNativeAfzHeaderAlt(std.KeyedRefListUncheckedIteratorVectorAlloc* a) { return (std.KeyedRefListUncheckedIteratorVectorStorage*)( a ); }
-internal static std.KeyedRefListStorage* AsNativeAgaHeaderAlt(std.KeyedRefListPair* a) { return (std.KeyedRefListStorage*)( a ); }
-internal static std.KeyedRefListNodeAllocator* AsNativeAgbHeaderAlt(std.KeyedRefListPair* a) { return (std.KeyedRefListNodeAllocator*)( a ); }
-internal static std.StringPairListUncheckedIteratorVectorStorage* AsNativeAgdHeader(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
-internal static std.StringPairListUncheckedIteratorVectorStorage* AsNativeAgdHeaderAlt(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
+internal static byte** GetByteStorageEnd(std.ByteVectorAlloc* a) { return (byte**)( ((sbyte*)a) + 8 ); }
+internal static std.ByteAllocator* GetByteStorageAllocatorAlt(std.ByteVectorAlloc* a) { return (std.ByteAllocator*)( a ); }
+internal static std.DeliveryMethodVectorStorage* GetDeliveryMethodVectorStorage(std.DeliveryMethodVectorPair* a) { return (std.DeliveryMethodVectorStorage*)( a ); }
+internal static std.DeliveryMethodVectorStorage* GetDeliveryMethodVectorStorage(std.DeliveryMethodVectorAlloc* a) { return (std.DeliveryMethodVectorStorage*)( a ); }
+internal static std.RolesVectorStorage* GetRolesVectorStorage(std.RolesVectorPair* a) { return (std.RolesVectorStorage*)( a ); }
+internal static std.RolesVectorStorage* GetRolesVectorStorage(std.RolesVectorAlloc* a) { return (std.RolesVectorStorage*)( a ); }
+internal static std.IntVectorStorage* GetIntVectorStorage(std.IntVectorPair* a) { return (std.IntVectorStorage*)( a ); }
+internal static std.IntVectorStorage* GetIntVectorStorage(std.IntVectorAlloc* a) { return (std.IntVectorStorage*)( a ); }
+internal static std.MenuEntryRefVectorStorage* GetMenuEntryRefVectorStorage(std.MenuEntryRefVectorPair* a) { return (std.MenuEntryRefVectorStorage*)( a ); }
+internal static std.MenuEntryRefVectorStorage* GetMenuEntryRefVectorStorage(std.MenuEntryRefVectorAlloc* a) { return (std.MenuEntryRefVectorStorage*)( a ); }
+internal static std.ReconciliationRefVectorStorage* GetReconciliationRefVectorStorage(std.ReconciliationRefVectorPair* a) { return (std.ReconciliationRefVectorStorage*)( a ); }
+internal static std.ReconciliationRefVectorStorage* GetReconciliationRefVectorStorage(std.ReconciliationRefVectorAlloc* a) { return (std.ReconciliationRefVectorStorage*)( a ); }
+internal static std.LoyaltyAdjustmentRefVectorStorage* GetLoyaltyAdjustmentRefVectorStorage(std.LoyaltyAdjustmentRefVectorPair* a) { return (std.LoyaltyAdjustmentRefVectorStorage*)( a ); }
+internal static std.LoyaltyAdjustmentRefVectorStorage* GetLoyaltyAdjustmentRefVectorStorage(std.LoyaltyAdjustmentRefVectorAlloc* a) { return (std.LoyaltyAdjustmentRefVectorStorage*)( a ); }
+internal static std.LoyaltyIdentifierRefVectorStorage* GetLoyaltyIdentifierRefVectorStorage(std.LoyaltyIdentifierRefVectorPair* a) { return (std.LoyaltyIdentifierRefVectorStorage*)( a ); }
+internal static std.LoyaltyIdentifierRefVectorStorage* GetLoyaltyIdentifierRefVectorStorageAlt(std.LoyaltyIdentifierRefVectorAlloc* a) { return (std.LoyaltyIdentifierRefVectorStorage*)( a ); }
+internal static std.StringVectorStorage* GetStringVectorStorage(std.StringVectorPair* a) { return (std.StringVectorStorage*)( a ); }
+internal static std.StringVectorStorage* GetStringVectorStorageAlt(std.StringVectorAlloc* a) { return (std.StringVectorStorage*)( a ); }
+internal static std.BasketItemRefVectorStorage* GetBasketItemRefVectorStorage(std.BasketItemRefVectorPair* a) { return (std.BasketItemRefVectorStorage*)( a ); }
+internal static std.BasketItemRefVectorStorage* GetBasketItemRefVectorStorageAlt(std.BasketItemRefVectorAlloc* a) { return (std.BasketItemRefVectorStorage*)( a ); }
+internal static std.AmountAdjustmentRefVectorStorage* GetAmountAdjustmentRefVectorStorage(std.AmountAdjustmentRefVectorPair* a) { return (std.AmountAdjustmentRefVectorStorage*)( a ); }
+internal static std.AmountAdjustmentRefVectorStorage* GetAmountAdjustmentRefVectorStorageAlt(std.AmountAdjustmentRefVectorAlloc* a) { return (std.AmountAdjustmentRefVectorStorage*)( a ); }
+internal static std.PaymentRefVectorStorage* GetPaymentRefVectorStorage(std.PaymentRefVectorPair* a) { return (std.PaymentRefVectorStorage*)( a ); }
+internal static std.PaymentRefVectorStorage* GetPaymentRefVectorStorageAlt(std.PaymentRefVectorAlloc* a) { return (std.PaymentRefVectorStorage*)( a ); }
+internal static std.KeyedEntryPromptOptionVectorStorage* GetKeyedEntryPromptOptionVectorStorage(std.KeyedEntryPromptOptionVectorPair* a) { return (std.KeyedEntryPromptOptionVectorStorage*)( a ); }
+internal static std.KeyedEntryPromptOptionVectorStorage* GetKeyedEntryPromptOptionVectorStorageAlt(std.KeyedEntryPromptOptionVectorAlloc* a) { return (std.KeyedEntryPromptOptionVectorStorage*)( a ); }
+internal static std.OfferRefVectorStorage* GetOfferRefVectorStorage(std.OfferRefVectorPair* a) { return (std.OfferRefVectorStorage*)( a ); }
+internal static std.OfferRefVectorStorage* GetOfferRefVectorStorageAlt(std.OfferRefVectorAlloc* a) { return (std.OfferRefVectorStorage*)( a ); }
+internal static std.MerchandiseRefVectorStorage* GetMerchandiseRefVectorStorage(std.MerchandiseRefVectorPair* a) { return (std.MerchandiseRefVectorStorage*)( a ); }
+internal static std.MerchandiseRefVectorStorage* GetMerchandiseRefVectorStorageAlt(std.MerchandiseRefVectorAlloc* a) { return (std.MerchandiseRefVectorStorage*)( a ); }
+internal static std.DonationRefVectorStorage* GetDonationRefVectorStorage(std.DonationRefVectorPair* a) { return (std.DonationRefVectorStorage*)( a ); }
+internal static std.DonationRefVectorStorage* GetDonationRefVectorStorageAlt(std.DonationRefVectorAlloc* a) { return (std.DonationRefVectorStorage*)( a ); }
+internal static std.ModifierRefVectorStorage* GetModifierRefVectorStorage(std.ModifierRefVectorPair* a) { return (std.ModifierRefVectorStorage*)( a ); }
+internal static std.ModifierRefVectorStorage* GetModifierRefVectorStorageAlt(std.ModifierRefVectorAlloc* a) { return (std.ModifierRefVectorStorage*)( a ); }
+internal static std.PresentationMethodVectorStorage* GetPresentationMethodVectorStorage(std.PresentationMethodVectorPair* a) { return (std.PresentationMethodVectorStorage*)( a ); }
+internal static std.PresentationMethodVectorStorage* GetPresentationMethodVectorStorageAlt(std.PresentationMethodVectorAlloc* a) { return (std.PresentationMethodVectorStorage*)( a ); }
+internal static std.KeyedRefListUncheckedIteratorVectorStorage* GetKeyedRefListUncheckedIteratorVectorStorage(std.KeyedRefListUncheckedIteratorVectorPair* a) { return (std.KeyedRefListUncheckedIteratorVectorStorage*)( a ); }
+internal static std.KeyedRefListUncheckedIteratorVectorStorage* GetKeyedRefListUncheckedIteratorVectorStorageAlt(std.KeyedRefListUncheckedIteratorVectorAlloc* a) { return (std.KeyedRefListUncheckedIteratorVectorStorage*)( a ); }
+internal static std.KeyedRefListStorage* GetKeyedRefListStorage(std.KeyedRefListPair* a) { return (std.KeyedRefListStorage*)( a ); }
+internal static std.KeyedRefListNodeAllocator* GetKeyedRefListNodeAllocator(std.KeyedRefListPair* a) { return (std.KeyedRefListNodeAllocator*)( a ); }
+internal static std.StringPairListUncheckedIteratorVectorStorage* GetStringPairListUncheckedIteratorVectorStorage(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
+internal static std.StringPairListUncheckedIteratorVectorStorage* GetStringPairListUncheckedIteratorVectorStorageAlt(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
 /// <summary>
-/// Intentionally empty: copying these containers carries no allocator state over.
+/// Intentionally empty: swapping these containers (_Swap_all) needs no work without iterator debugging.
 /// </summary>
-internal static void NoOpCopyQgContainer(std.StringPairListUncheckedIteratorVectorAlloc* a,std.StringPairListUncheckedIteratorVectorAlloc* _Right) { }
+internal static void NoOpSwapAllStringPairListUncheckedIteratorVectorAlloc(std.StringPairListUncheckedIteratorVectorAlloc* a,std.StringPairListUncheckedIteratorVectorAlloc* _Right) { }
 /// <summary>
 /// Reserving only grows: if the requested count fits in the current capacity, the buffer is left
 /// untouched. Capacity is (end-of-storage minus start) shifted right by 2, because each element is
@@ -191,38 +191,38 @@ internal static void NoOpCopyQgContainer(std.StringPairListUncheckedIteratorVect
 internal static void ReserveVectorCapacity(std.StringPairListUncheckedIteratorVector* a,uint _Newcapacity)
 { if( _Newcapacity>(uint)((*(int*)( ((sbyte*)a) + 8 ))-*(int*)a>>2) )
 { if( 1073741823u<_Newcapacity ) { ThrowVectorLengthError(); }ReallocateVector(a,_Newcapacity); } }
-internal static std.StringPairListStorage* AsNativeAgeHeaderAlt(std.StringPairListPair* a) { return (std.StringPairListStorage*)( a ); }
-internal static std.StringPairListNodeAllocator* AsNativeAbfHeaderAlt(std.StringPairListPair* a) { return (std.StringPairListNodeAllocator*)( a ); }
-internal static void NoOpCopyAbgContainer(std.StringPairListAlloc* a,std.StringPairListAlloc* _Right) { }
+internal static std.StringPairListStorage* GetStringPairListStorage(std.StringPairListPair* a) { return (std.StringPairListStorage*)( a ); }
+internal static std.StringPairListNodeAllocator* GetStringPairListNodeAllocator(std.StringPairListPair* a) { return (std.StringPairListNodeAllocator*)( a ); }
+internal static void NoOpSwapAllStringPairListAlloc(std.StringPairListAlloc* a,std.StringPairListAlloc* _Right) { }
 /// <summary>
 /// Copies the node pointer kept at offset 4 into result and returns result, so the call can be
 /// chained.
 /// </summary>
-internal static std.StringPairListUncheckedIterator* ReadNodeValue(std.StringMapHash* a,std.StringPairListUncheckedIterator* result) { *(int*)result=*(int*)( ((sbyte*)a) + 4 );return result; }
-internal static std.StringPairListUncheckedIteratorVectorStorage* AsNativeAggHeaderAlt(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
-internal static std.StringPairListUncheckedIteratorVectorStorage* AsNativeAggHeaderAltTwo(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
-internal static std.StringPairListStorage* AsNativeAghHeaderAlt(std.StringPairListPair* a) { return (std.StringPairListStorage*)( a ); }
-internal static std.StringPairListNodeAllocator* AsNativeAgiHeaderAlt(std.StringPairListPair* a) { return (std.StringPairListNodeAllocator*)( a ); }
-internal static std.ByteAllocator* GetDnPointerSlot(std.ByteVectorPair* a) { return (std.ByteAllocator*)( a ); }
-internal static std.DeliveryMethodVectorStorage* AsNativeAepHeaderAltTwo(std.DeliveryMethodVectorPair* a) { return (std.DeliveryMethodVectorStorage*)( a ); }
-internal static std.RolesVectorStorage* AsNativeAerHeaderAltTwo(std.RolesVectorPair* a) { return (std.RolesVectorStorage*)( a ); }
-internal static std.IntVectorStorage* AsNativeAevHeaderAltTwo(std.IntVectorPair* a) { return (std.IntVectorStorage*)( a ); }
-internal static std.MenuEntryRefVectorStorage* AsNativeAexHeaderAltTwo(std.MenuEntryRefVectorPair* a) { return (std.MenuEntryRefVectorStorage*)( a ); }
-internal static std.ReconciliationRefVectorStorage* AsNativeAezHeaderAltTwo(std.ReconciliationRefVectorPair* a) { return (std.ReconciliationRefVectorStorage*)( a ); }
-internal static std.LoyaltyAdjustmentRefVectorStorage* AsNativeAfbHeaderAltTwo(std.LoyaltyAdjustmentRefVectorPair* a) { return (std.LoyaltyAdjustmentRefVectorStorage*)( a ); }
-internal static std.LoyaltyIdentifierRefVectorStorage* AsNativeAfdHeaderAltTwo(std.LoyaltyIdentifierRefVectorPair* a) { return (std.LoyaltyIdentifierRefVectorStorage*)( a ); }
-internal static std.StringVectorStorage* AsNativeAffHeaderAltTwo(std.StringVectorPair* a) { return (std.StringVectorStorage*)( a ); }
-internal static std.BasketItemRefVectorStorage* AsNativeAfhHeaderAltTwo(std.BasketItemRefVectorPair* a) { return (std.BasketItemRefVectorStorage*)( a ); }
-internal static std.AmountAdjustmentRefVectorStorage* AsNativeAfjHeaderAltTwo(std.AmountAdjustmentRefVectorPair* a) { return (std.AmountAdjustmentRefVectorStorage*)( a ); }
-internal static std.PaymentRefVectorStorage* AsNativeAflHeaderAltTwo(std.PaymentRefVectorPair* a) { return (std.PaymentRefVectorStorage*)( a ); }
-internal static std.KeyedEntryPromptOptionVectorStorage* AsNativeAfnHeaderAltTwo(std.KeyedEntryPromptOptionVectorPair* a) { return (std.KeyedEntryPromptOptionVectorStorage*)( a ); }
-internal static std.OfferRefVectorStorage* AsNativeAfpHeaderAltTwo(std.OfferRefVectorPair* a) { return (std.OfferRefVectorStorage*)( a ); }
-internal static std.MerchandiseRefVectorStorage* AsNativeAfrHeaderAltTwo(std.MerchandiseRefVectorPair* a) { return (std.MerchandiseRefVectorStorage*)( a ); }
-internal static std.DonationRefVectorStorage* AsNativeAftHeaderAltTwo(std.DonationRefVectorPair* a) { return (std.DonationRefVectorStorage*)( a ); }
-internal static std.ModifierRefVectorStorage* AsNativeAfvHeaderAltTwo(std.ModifierRefVectorPair* a) { return (std.ModifierRefVectorStorage*)( a ); }
-internal static std.PresentationMethodVectorStorage* AsNativeAfxHeaderAltTwo(std.PresentationMethodVectorPair* a) { return (std.PresentationMethodVectorStorage*)( a ); }
-internal static std.KeyedRefListUncheckedIteratorVectorStorage* AsNativeAfzHeaderAltTwo(std.KeyedRefListUncheckedIteratorVectorPair* a) { return (std.KeyedRefListUncheckedIteratorVectorStorage*)( a ); }
-internal static std.StringPairListUncheckedIteratorVectorStorage* AsNativeAgdHeaderAltTwo(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
+internal static std.StringPairListUncheckedIterator* GetStringMapUncheckedEnd(std.StringMapHash* a,std.StringPairListUncheckedIterator* result) { *(int*)result=*(int*)( ((sbyte*)a) + 4 );return result; }
+internal static std.StringPairListUncheckedIteratorVectorStorage* GetStringPairListUncheckedIteratorVectorStorageAlt2(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
+internal static std.StringPairListUncheckedIteratorVectorStorage* GetStringPairListUncheckedIteratorVectorStorageAlt3(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
+internal static std.StringPairListStorage* GetStringPairListStorageAlt(std.StringPairListPair* a) { return (std.StringPairListStorage*)( a ); }
+internal static std.StringPairListNodeAllocator* GetStringPairListNodeAllocatorAlt2(std.StringPairListPair* a) { return (std.StringPairListNodeAllocator*)( a ); }
+internal static std.ByteAllocator* GetByteVectorAllocator(std.ByteVectorPair* a) { return (std.ByteAllocator*)( a ); }
+internal static std.DeliveryMethodVectorStorage* GetDeliveryMethodVectorStorageAlt(std.DeliveryMethodVectorPair* a) { return (std.DeliveryMethodVectorStorage*)( a ); }
+internal static std.RolesVectorStorage* GetRolesVectorStorageAlt(std.RolesVectorPair* a) { return (std.RolesVectorStorage*)( a ); }
+internal static std.IntVectorStorage* GetIntVectorStorageAlt(std.IntVectorPair* a) { return (std.IntVectorStorage*)( a ); }
+internal static std.MenuEntryRefVectorStorage* GetMenuEntryRefVectorStorageAlt(std.MenuEntryRefVectorPair* a) { return (std.MenuEntryRefVectorStorage*)( a ); }
+internal static std.ReconciliationRefVectorStorage* GetReconciliationRefVectorStorageAlt(std.ReconciliationRefVectorPair* a) { return (std.ReconciliationRefVectorStorage*)( a ); }
+internal static std.LoyaltyAdjustmentRefVectorStorage* GetLoyaltyAdjustmentRefVectorStorageAlt(std.LoyaltyAdjustmentRefVectorPair* a) { return (std.LoyaltyAdjustmentRefVectorStorage*)( a ); }
+internal static std.LoyaltyIdentifierRefVectorStorage* GetLoyaltyIdentifierRefVectorStorageAlt(std.LoyaltyIdentifierRefVectorPair* a) { return (std.LoyaltyIdentifierRefVectorStorage*)( a ); }
+internal static std.StringVectorStorage* GetStringVectorStorageAlt(std.StringVectorPair* a) { return (std.StringVectorStorage*)( a ); }
+internal static std.BasketItemRefVectorStorage* GetBasketItemRefVectorStorageAlt(std.BasketItemRefVectorPair* a) { return (std.BasketItemRefVectorStorage*)( a ); }
+internal static std.AmountAdjustmentRefVectorStorage* GetAmountAdjustmentRefVectorStorageAlt(std.AmountAdjustmentRefVectorPair* a) { return (std.AmountAdjustmentRefVectorStorage*)( a ); }
+internal static std.PaymentRefVectorStorage* GetPaymentRefVectorStorageAlt(std.PaymentRefVectorPair* a) { return (std.PaymentRefVectorStorage*)( a ); }
+internal static std.KeyedEntryPromptOptionVectorStorage* GetKeyedEntryPromptOptionVectorStorageAlt(std.KeyedEntryPromptOptionVectorPair* a) { return (std.KeyedEntryPromptOptionVectorStorage*)( a ); }
+internal static std.OfferRefVectorStorage* GetOfferRefVectorStorageAlt(std.OfferRefVectorPair* a) { return (std.OfferRefVectorStorage*)( a ); }
+internal static std.MerchandiseRefVectorStorage* GetMerchandiseRefVectorStorageAlt(std.MerchandiseRefVectorPair* a) { return (std.MerchandiseRefVectorStorage*)( a ); }
+internal static std.DonationRefVectorStorage* GetDonationRefVectorStorageAlt(std.DonationRefVectorPair* a) { return (std.DonationRefVectorStorage*)( a ); }
+internal static std.ModifierRefVectorStorage* GetModifierRefVectorStorageAlt(std.ModifierRefVectorPair* a) { return (std.ModifierRefVectorStorage*)( a ); }
+internal static std.PresentationMethodVectorStorage* GetPresentationMethodVectorStorageAlt(std.PresentationMethodVectorPair* a) { return (std.PresentationMethodVectorStorage*)( a ); }
+internal static std.KeyedRefListUncheckedIteratorVectorStorage* GetKeyedRefListUncheckedIteratorVectorStorageAlt(std.KeyedRefListUncheckedIteratorVectorPair* a) { return (std.KeyedRefListUncheckedIteratorVectorStorage*)( a ); }
+internal static std.StringPairListUncheckedIteratorVectorStorage* GetStringPairListUncheckedIteratorVectorStorageAlt(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
 /// <summary>
 /// Clears all three pointers first, so the vector is a valid empty one even when it returns false
 /// for zero or throws on an oversized count. When it succeeds, first and last point to the same
@@ -251,13 +251,12 @@ internal static uint GetMaxVectorSize(std.StringPairListUncheckedIteratorVector*
 /// </summary>
 internal static uint GetVectorCount(std.StringPairListUncheckedIteratorVector* a) { return (uint)((*(int*)( ((sbyte*)a) + 4 ))-*(int*)a>>2); }
 internal static std.StringPairListUncheckedIterator* ReadNodeHead(std.StringPairList* a,std.StringPairListUncheckedIterator* result) { *(int*)result=*(int*)a;return result; }
-internal static std.StringPairListUncheckedIteratorVectorStorage* AsNativeAggHeaderAltThree(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
+internal static std.StringPairListUncheckedIteratorVectorStorage* GetStringPairListUncheckedIteratorVectorStorageAlt3(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorVectorStorage*)( a ); }
 internal static uint GetMaxAllocationCount(std.StringPairListUncheckedIteratorAllocator* allocator) { return 1073741823u; }
-internal static std.StringPairListUncheckedIterator** GetQgPointerSlotAtFour(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIterator**)( ((sbyte*)a) + 4 ); }
-internal static std.StringPairListUncheckedIteratorAllocator* AsNativeAehHeaderAlt(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIteratorAllocator*)( a ); }
+internal static std.StringPairListUncheckedIterator** GetStringPairListUncheckedIteratorVectorLast(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIterator**)( ((sbyte*)a) + 4 ); }
+internal static std.StringPairListUncheckedIteratorAllocator* GetStringPairListUncheckedIteratorVectorAllocator(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIteratorAllocator*)( a ); }
 /// <summary>
-/// The move runs through the vector's own allocator so that the destination elements are built the
-/// same way the vector builds them. Source and destination must not overlap.
+/// The move is one memmove of [_First, _Last) to _Dest; the vector argument is not used. Source and destination must not overlap.
 /// </summary>
 internal static void MoveRangeToDestination(std.StringPairListUncheckedIteratorVector* a,std.StringPairListUncheckedIterator* _First,std.StringPairListUncheckedIterator* _Last,std.StringPairListUncheckedIterator* _Dest) { memmove(_Dest,_First,(uint)((byte*)_Last-(byte*)_First)); }
 /// <summary>
@@ -277,9 +276,9 @@ return (std.StringPairListUncheckedIterator*)p; }
 /// checked against its list.
 /// </summary>
 internal static std.StringPairListUncheckedIterator* InitializeNodeIterator(std.StringPairListUncheckedIterator* a,std.StringPairListNode* _Pnode,std.StringPairListStorage* _Plist) { *(int*)a=(int)_Pnode;return a; }
-internal static std.StringPairListUncheckedIteratorAllocator* AsNativeAehHeaderAltTwo(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorAllocator*)( a ); }
+internal static std.StringPairListUncheckedIteratorAllocator* GetStringPairListUncheckedIteratorVectorAllocatorAlt(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorAllocator*)( a ); }
 internal static void MoveRangeToDestinationWithTag(std.StringPairListUncheckedIteratorVector* a,std.StringPairListUncheckedIterator* _First,std.StringPairListUncheckedIterator* _Last,std.StringPairListUncheckedIterator* _Dest,std.TrueType tag) { memmove(_Dest,_First,(uint)((byte*)_Last-(byte*)_First)); }
-internal static std.StringPairListConstIterator* InitializeQfIterator(std.StringPairListConstIterator* a,std.StringPairListNode* _Pnode,std.StringPairListStorage* _Plist) { *(int*)( a )=(int)_Pnode;return a; }
+internal static std.StringPairListConstIterator* ConstructStringPairListConstIterator(std.StringPairListConstIterator* a,std.StringPairListNode* _Pnode,std.StringPairListStorage* _Plist) { *(int*)( a )=(int)_Pnode;return a; }
 /// <summary>
 /// FNV-1a over raw bytes: it starts from the standard offset basis, and for each byte it XORs first
 /// and then multiplies by the FNV prime, with 32-bit wraparound. A zero count returns the offset
@@ -295,7 +294,7 @@ internal static string ReadOptionalString(std.NativeOptionalString* native)
     // NativeString.
     if (*(byte*)((sbyte*)native + 24) == 0)
         return null;
-    return ReadStringFromCo((std.NativeString*)native);
+    return ReadNativeString((std.NativeString*)native);
 }
 internal static FenleZo.AccessibilityModeStatus ReadAccessibilityModeStatus(std.AccessibilityModeStatusRef* native)
 {
@@ -338,25 +337,25 @@ internal static fenlezo.CardInformation* GetCardInformationPointer(std.LqHandle*
 internal static System.Nullable<FenleZo.AccountType> ReadNullableAccountType(std.OptionalAccountType* native) { return (*(byte*)( ((sbyte*)native) + 4 ) != 0) ? (FenleZo.AccountType)( *(int*)native ) : new System.Nullable<FenleZo.AccountType>(); }
 internal static System.Nullable<FenleZo.TokenizationMethod> ReadNullableTokenizationMethod(std.OptionalTokenizationMethod* native) { return (*(byte*)( ((sbyte*)native) + 4 ) != 0) ? (FenleZo.TokenizationMethod)( *(int*)native ) : new System.Nullable<FenleZo.TokenizationMethod>(); }
 internal static System.Nullable<FenleZo.PresentationMethod> ReadNullablePresentationMethod(std.OptionalPresentationMethod* native) { return (*(byte*)( ((sbyte*)native) + 4 ) != 0) ? (FenleZo.PresentationMethod)( *(int*)native ) : new System.Nullable<FenleZo.PresentationMethod>(); }
-internal static std.OptionalBool* ReturnLuPointer(std.OptionalBool* _Arg) { return _Arg; }
-internal static std.OptionalDecimal* ReturnDePointer(std.OptionalDecimal* _Arg) { return _Arg; }
-internal static std.NativeOptionalString* ReturnQoPointer(std.NativeOptionalString* _Arg) { return _Arg; }
+internal static std.OptionalBool* ReturnOptionalBoolPointer(std.OptionalBool* _Arg) { return _Arg; }
+internal static std.OptionalDecimal* ReturnOptionalDecimalPointer(std.OptionalDecimal* _Arg) { return _Arg; }
+internal static std.NativeOptionalString* ReturnOptionalStringPointer(std.NativeOptionalString* _Arg) { return _Arg; }
 /// <summary>
 /// Copies only when the source has a value, then sets the flag at byte 24. When the source is
 /// empty, the destination is left exactly as it was, and not cleared.
 /// </summary>
-internal static void CopyOptionalDecimal(std.OptionalDecimal* a,std.OptionalDecimal* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { CopyDecimal2((fenlezo.Decimal*)a,(fenlezo.Decimal*)( _Right ));*(sbyte*)( ((sbyte*)a) + 24 )=1; } }
+internal static void CopyOptionalDecimal(std.OptionalDecimal* a,std.OptionalDecimal* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { CopyConstructDecimal((fenlezo.Decimal*)a,(fenlezo.Decimal*)( _Right ));*(sbyte*)( ((sbyte*)a) + 24 )=1; } }
 /// <summary>
 /// Same rule for an optional string: the copy and the flag are set only when the source flag at
 /// byte 24 is nonzero, and an empty source leaves the destination untouched.
 /// </summary>
-internal static void CopyOptionalCo(std.NativeOptionalString* a,std.NativeOptionalString* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { CopyNativeString((std.NativeString*)a,(std.NativeString*)( _Right ));*(sbyte*)( ((sbyte*)a) + 24 )=1; } }
+internal static void CopyOptionalString(std.NativeOptionalString* a,std.NativeOptionalString* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { CopyNativeString((std.NativeString*)a,(std.NativeString*)( _Right ));*(sbyte*)( ((sbyte*)a) + 24 )=1; } }
 /// <summary>
 /// Layout is a value byte at offset 0 and a has-value byte at offset 1. Any nonzero value byte
 /// reads as true.
 /// </summary>
 internal static System.Nullable<bool> ReadNullableBool(std.OptionalBool* native) { return (*(byte*)( ((sbyte*)native) + 1 ) != 0) ? (*(byte*)native != 0) : new System.Nullable<bool>(); }
-internal static void CopyOptionalDecimalAlt(std.OptionalDecimal* a,std.OptionalDecimal* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { CopyDecimal2((fenlezo.Decimal*)a,(fenlezo.Decimal*)( _Right ));*(sbyte*)( ((sbyte*)a) + 24 )=1; } }
+internal static void CopyOptionalDecimalAlt(std.OptionalDecimal* a,std.OptionalDecimal* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { CopyConstructDecimal((fenlezo.Decimal*)a,(fenlezo.Decimal*)( _Right ));*(sbyte*)( ((sbyte*)a) + 24 )=1; } }
 internal static FenleZo.Image ReadImage(std.LwHandle* native)
 {
     return (*(int*)native == 0) ? null : new FenleZo.Image(native);

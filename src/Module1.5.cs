@@ -457,8 +457,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Identity pass-through that only changes nothing; it lets callers hand the same holder
-    /// pointer to the matching Read...OrNull method.
+    /// Identity pass-through: it returns its argument unchanged.
     /// </summary>
     internal unsafe static std.OptionalMerchantPresent* ForwardMerchantPresentPointer(std.OptionalMerchantPresent* _Arg)
     {
@@ -470,17 +469,17 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static std.OptionalPresentationMethod* ForwardLtPointer(std.OptionalPresentationMethod* _Arg)
+    internal unsafe static std.OptionalPresentationMethod* ForwardOptionalPresentationMethod(std.OptionalPresentationMethod* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.OptionalValueHolder* ForwardLrPointer(std.OptionalValueHolder* _Arg)
+    internal unsafe static std.OptionalValueHolder* ForwardOptionalValueHolder(std.OptionalValueHolder* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.OptionalFallbackCode* ForwardNsPointer(std.OptionalFallbackCode* _Arg)
+    internal unsafe static std.OptionalFallbackCode* ForwardOptionalFallbackCode(std.OptionalFallbackCode* _Arg)
     {
         return _Arg;
     }
@@ -528,7 +527,7 @@ internal partial class Module1
     /// Copies only when the source's has-value flag at offset 32 is set; when it is clear the
     /// target, including its own flag, stays as it was.
     /// </summary>
-    internal unsafe static void CopyFromSource(std.OptionalStringMap* native, std.OptionalStringMap* _Right)
+    internal unsafe static void ConstructOptionalStringMapFrom(std.OptionalStringMap* native, std.OptionalStringMap* _Right)
     {
         if (*((byte*)_Right + 32) != 0)
         {
@@ -567,7 +566,7 @@ internal partial class Module1
         return (CardEncryptionType)(*(int*)native);
     }
 
-    internal unsafe static std.OptionalInt* ForwardMaPointer(std.OptionalInt* _Arg)
+    internal unsafe static std.OptionalInt* ForwardOptionalInt(std.OptionalInt* _Arg)
     {
         return _Arg;
     }
@@ -590,7 +589,7 @@ internal partial class Module1
     {
         if (*((byte*)native + 72) == 0)
             return null;
-        // Converted through an explicit operator that takes the payload pointer, which starts at
+        // Converted through the implicit conversion operator that takes the payload pointer, which starts at
         // offset 0 of the holder.
         return HostPaymentContext.op_Implicit((fenlezo.HostPaymentContext*)native);
     }
@@ -648,7 +647,7 @@ internal partial class Module1
             {
                 // Each element is turned into a managed string before moving on, so the result
                 // does not depend on the native buffer after return.
-                string managed = ReadStringFromCo(currentFirst);
+                string managed = ReadNativeString(currentFirst);
                 resultList.Add(managed);
                 currentFirst = (std.NativeString*)((byte*)currentFirst + 24);
             } while (currentFirst != currentLast);

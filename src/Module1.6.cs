@@ -247,7 +247,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static global::std.StringMap* PassQzPointer(global::std.StringMap* _Arg)
+    internal unsafe static global::std.StringMap* PassStringMapPointer(global::std.StringMap* _Arg)
     {
         return _Arg;
     }
@@ -297,7 +297,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Merchant records are 320 bytes apart, the same size MaxMerchantAllocation uses.
+    /// Merchant records are 320 bytes apart, the same size ComputeMerchantByteSize uses.
     /// </summary>
     internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.Merchant> ReadMerchantList(global::std.MerchantList* list)
     {
@@ -398,39 +398,39 @@ internal partial class Module1
         return *(global::fenlezo.OnlineAuthorizationResponse**)native;
     }
 
-    internal unsafe static global::std.OptionalPresentationMethodVector* PassStdTtPointer(global::std.OptionalPresentationMethodVector* _Arg)
+    internal unsafe static global::std.OptionalPresentationMethodVector* PassOptionalPresentationMethodVectorPointer(global::std.OptionalPresentationMethodVector* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static global::std.OptionalStringVector* PassStdTuPointer(global::std.OptionalStringVector* _Arg)
+    internal unsafe static global::std.OptionalStringVector* PassOptionalStringVectorPointer(global::std.OptionalStringVector* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
     /// The optional keeps its has-value flag at offset 12, after the 12-byte container. When the
-    /// source is empty, nothing changes, so a destination that already holds a value keeps it. The
+    /// source is empty, nothing changes. The
     /// flag is set only after the contents are moved.
     /// </summary>
-    internal unsafe static void CopyAssignPresentationMethodsOptional(global::std.OptionalPresentationMethodVector* _Left, global::std.OptionalPresentationMethodVector* _Right)
+    internal unsafe static void MoveConstructFromOptionalPresentationMethodVector(global::std.OptionalPresentationMethodVector* _Left, global::std.OptionalPresentationMethodVector* _Right)
     {
         if (*((byte*)_Right + 12) != 0)
         {
-            MoveXuFrom((global::std.PresentationMethodVector*)_Left, (global::std.PresentationMethodVector*)_Right);
+            MovePresentationMethodVector((global::std.PresentationMethodVector*)_Left, (global::std.PresentationMethodVector*)_Right);
             *((sbyte*)_Left + 12) = 1;
         }
     }
 
     /// <summary>
-    /// Same flag-at-offset-12 rule as CopyAssignPresentationMethodsOptional, applied to the string
+    /// Same flag-at-offset-12 rule as MoveConstructFromOptionalPresentationMethodVector, applied to the string
     /// container.
     /// </summary>
-    internal unsafe static void CopyAssignStringsOptional(global::std.OptionalStringVector* _Left, global::std.OptionalStringVector* _Right)
+    internal unsafe static void MoveConstructFromOptionalStringVector(global::std.OptionalStringVector* _Left, global::std.OptionalStringVector* _Right)
     {
         if (*((byte*)_Right + 12) != 0)
         {
-            MoveXuFrom((global::std.PresentationMethodVector*)_Left, (global::std.PresentationMethodVector*)_Right);
+            MovePresentationMethodVector((global::std.PresentationMethodVector*)_Left, (global::std.PresentationMethodVector*)_Right);
             *((sbyte*)_Left + 12) = 1;
         }
     }
@@ -454,27 +454,27 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Like CopyAssignPresentationMethodsOptional but goes through CopyDynamicBuffer. An empty source again
+    /// Like MoveConstructFromOptionalPresentationMethodVector but goes through CopyConstructPresentationMethodVector. An empty source again
     /// leaves the destination untouched.
     /// </summary>
-    internal unsafe static void CopyAssignPresentationMethodsFrom(global::std.OptionalPresentationMethodVector* _Left, global::std.OptionalPresentationMethodVector* _Right)
+    internal unsafe static void CopyConstructFromOptionalPresentationMethodVector(global::std.OptionalPresentationMethodVector* _Left, global::std.OptionalPresentationMethodVector* _Right)
     {
         if (*((byte*)_Right + 12) != 0)
         {
-            CopyDynamicBuffer((global::std.PresentationMethodVector*)_Left, (global::std.PresentationMethodVector*)_Right);
+            CopyConstructPresentationMethodVector((global::std.PresentationMethodVector*)_Left, (global::std.PresentationMethodVector*)_Right);
             *((sbyte*)_Left + 12) = 1;
         }
     }
 
     /// <summary>
-    /// Like CopyAssignStringsOptional but goes through CopyCoVector. An empty source leaves the destination
+    /// Like MoveConstructFromOptionalStringVector but goes through CopyConstructStringVector. An empty source leaves the destination
     /// untouched.
     /// </summary>
-    internal unsafe static void CopyAssignStringsFrom(global::std.OptionalStringVector* _Left, global::std.OptionalStringVector* _Right)
+    internal unsafe static void CopyConstructFromOptionalStringVector(global::std.OptionalStringVector* _Left, global::std.OptionalStringVector* _Right)
     {
         if (*((byte*)_Right + 12) != 0)
         {
-            CopyCoVector((global::std.StringVector*)_Left, (global::std.StringVector*)_Right);
+            CopyConstructStringVector((global::std.StringVector*)_Left, (global::std.StringVector*)_Right);
             *((sbyte*)_Left + 12) = 1;
         }
     }
@@ -531,20 +531,20 @@ internal partial class Module1
 
     internal unsafe static void ReleaseIntList(global::std.IntList* _Obj)
     {
-        cdl(_Obj);
+        DestructIntList(_Obj);
     }
 
     internal unsafe static void ReleaseStringList(global::std.StringVector* _Obj)
     {
-        cee(_Obj);
+        DestructStringVector(_Obj);
     }
 
     internal unsafe static void ReleasePresentationMethodList(global::std.PresentationMethodVector* _Obj)
     {
-        cgn(_Obj);
+        DestructPresentationMethodVector(_Obj);
     }
 
-    internal unsafe static global::std.MerchantAllocator* PassYuPointer(global::std.MerchantAllocator* _Arg)
+    internal unsafe static global::std.MerchantAllocator* PassMerchantAllocatorPointer(global::std.MerchantAllocator* _Arg)
     {
         return _Arg;
     }
@@ -553,7 +553,7 @@ internal partial class Module1
     /// Zeroes the three words (begin, end, capacity end) of an empty container. The allocator
     /// argument is not used.
     /// </summary>
-    internal unsafe static global::std.MerchantVectorAlloc* InitializeYv(global::std.MerchantVectorAlloc* _Filled, global::std.MerchantAllocator* _Al)
+    internal unsafe static global::std.MerchantVectorAlloc* ConstructMerchantVectorAlloc(global::std.MerchantVectorAlloc* _Filled, global::std.MerchantAllocator* _Al)
     {
         *(int*)_Filled = 0;
         *(int*)((byte*)_Filled + 4) = 0;
@@ -563,15 +563,15 @@ internal partial class Module1
 
     internal unsafe static global::fenlezo.Merchant* UninitializedCopyMerchants(global::std.MerchantList* _Al, global::fenlezo.Merchant* _First, global::fenlezo.Merchant* _Last, global::fenlezo.Merchant* _Dest)
     {
-        return esw(_First, _Last, _Dest, (global::std.MerchantAllocator*)_Al);
+        return CopyConstructMerchants(_First, _Last, _Dest, (global::std.MerchantAllocator*)_Al);
     }
 
-    internal unsafe static global::std.AcquirerAllocator* PassYxPointer(global::std.AcquirerAllocator* _Arg)
+    internal unsafe static global::std.AcquirerAllocator* PassAcquirerAllocatorPointer(global::std.AcquirerAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static global::std.AcquirerVectorAlloc* InitializeYy(global::std.AcquirerVectorAlloc* _Filled, global::std.AcquirerAllocator* _Al)
+    internal unsafe static global::std.AcquirerVectorAlloc* ConstructAcquirerVectorAlloc(global::std.AcquirerVectorAlloc* _Filled, global::std.AcquirerAllocator* _Al)
     {
         *(int*)_Filled = 0;
         *(int*)((byte*)_Filled + 4) = 0;
@@ -581,73 +581,73 @@ internal partial class Module1
 
     internal unsafe static global::fenlezo.Acquirer* UninitializedCopyAcquirers(global::std.AcquirerList* _Al, global::fenlezo.Acquirer* _First, global::fenlezo.Acquirer* _Last, global::fenlezo.Acquirer* _Dest)
     {
-        return eta(_First, _Last, _Dest, (global::std.AcquirerAllocator*)_Al);
+        return CopyConstructAcquirers(_First, _Last, _Dest, (global::std.AcquirerAllocator*)_Al);
     }
 
-    internal unsafe static void ReleaseDm(global::std.ByteBuffer* _Obj)
+    internal unsafe static void ReleaseByteBuffer(global::std.ByteBuffer* _Obj)
     {
-        cix(_Obj);
+        DestructByteBuffer(_Obj);
     }
 
-    internal unsafe static void ReleaseAgn(global::std.ReconciliationTotalRefVector* _Obj)
+    internal unsafe static void ReleaseReconciliationTotalRefVector(global::std.ReconciliationTotalRefVector* _Obj)
     {
-        egr(_Obj);
+        DestructReconciliationTotalRefVector(_Obj);
     }
 
     internal unsafe static void DestroyHostTransaction(global::fenlezo.HostTransaction* _Obj)
     {
-        bsd(_Obj);
+        DestructHostTransaction(_Obj);
     }
 
     internal unsafe static void DestroyHostSalesData(global::fenlezo.HostSalesData* _Obj)
     {
-        bsa(_Obj);
+        DestructHostSalesData(_Obj);
     }
 
     internal unsafe static void DestroyHostPaymentData(global::fenlezo.HostPaymentData* _Obj)
     {
-        brw(_Obj);
+        DestructHostPaymentData(_Obj);
     }
 
     internal unsafe static void DestroyHostPaymentContext(global::fenlezo.HostPaymentContext* _Obj)
     {
-        brk(_Obj);
+        DestructHostPaymentContext(_Obj);
     }
 
     /// <summary>
-    /// Passes 0 as the second argument to dqk.
+    /// Passes 0 as the second argument to DeleteStringMap.
     /// </summary>
-    internal unsafe static void ClearQzBuffer(global::std.StringMap* _Obj)
+    internal unsafe static void ReleaseStringMap(global::std.StringMap* _Obj)
     {
-        dqk(_Obj, 0u);
+        DeleteStringMap(_Obj, 0u);
     }
 
-    internal unsafe static void ReleaseXw(global::std.AmountAdjustmentRefVector* _Obj)
+    internal unsafe static void ReleaseAmountAdjustmentRefVector(global::std.AmountAdjustmentRefVector* _Obj)
     {
-        cgv(_Obj);
+        DestructAmountAdjustmentRefVector(_Obj);
     }
 
-    internal unsafe static void ReleaseAgo(global::std.PaymentOperationHistoryVector* _Obj)
+    internal unsafe static void ReleasePaymentOperationHistoryVector(global::std.PaymentOperationHistoryVector* _Obj)
     {
-        ekk(_Obj);
+        DestructPaymentOperationHistoryVector(_Obj);
     }
 
-    internal unsafe static void ReleaseAgp(global::std.DynamicCurrencyConversionVector* _Obj)
+    internal unsafe static void ReleaseDynamicCurrencyConversionVector(global::std.DynamicCurrencyConversionVector* _Obj)
     {
-        ekj(_Obj);
+        DestructDynamicCurrencyConversionVector(_Obj);
     }
 
-    internal unsafe static void ReleaseAgq(global::std.PaymentOperationVector* _Obj)
+    internal unsafe static void ReleasePaymentOperationVector(global::std.PaymentOperationVector* _Obj)
     {
-        ekl(_Obj);
+        DestructPaymentOperationVector(_Obj);
     }
 
-    internal unsafe static global::std.ByteAllocator* PassDnPointer(global::std.ByteAllocator* _Arg)
+    internal unsafe static global::std.ByteAllocator* PassByteAllocatorPointer(global::std.ByteAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static global::std.ByteVectorAlloc* InitializeFaEmpty(global::std.ByteVectorAlloc* _Filled, global::std.ByteAllocator* _Al)
+    internal unsafe static global::std.ByteVectorAlloc* ConstructByteVectorAlloc(global::std.ByteVectorAlloc* _Filled, global::std.ByteAllocator* _Al)
     {
         *(int*)_Filled = 0;
         *(int*)((byte*)_Filled + 4) = 0;
@@ -655,12 +655,12 @@ internal partial class Module1
         return _Filled;
     }
 
-    internal unsafe static global::std.ByteBuffer* PassDmPointer(global::std.ByteBuffer* _Arg)
+    internal unsafe static global::std.ByteBuffer* PassByteBufferPointer(global::std.ByteBuffer* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static global::std.ByteVectorAlloc* InitializeFaFromDn(global::std.ByteVectorAlloc* _Filled, global::std.ByteAllocator* _Al)
+    internal unsafe static global::std.ByteVectorAlloc* ConstructByteVectorAllocAlt(global::std.ByteVectorAlloc* _Filled, global::std.ByteAllocator* _Al)
     {
         *(int*)_Filled = 0;
         *(int*)((byte*)_Filled + 4) = 0;
@@ -668,12 +668,12 @@ internal partial class Module1
         return _Filled;
     }
 
-    internal unsafe static global::std.StringPairList* PassXrPointer(global::std.StringPairList* _Arg)
+    internal unsafe static global::std.StringPairList* PassStringPairListPointer(global::std.StringPairList* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static global::std.StringPairListUncheckedIteratorVector* PassXqPointer(global::std.StringPairListUncheckedIteratorVector* _Arg)
+    internal unsafe static global::std.StringPairListUncheckedIteratorVector* PassStringPairListUncheckedIteratorVectorPointer(global::std.StringPairListUncheckedIteratorVector* _Arg)
     {
         return _Arg;
     }
@@ -695,7 +695,7 @@ internal partial class Module1
     /// (13421772 * 320 = 4294967040). Any larger count returns uint.MaxValue instead of a wrapped,
     /// too-small size.
     /// </summary>
-    internal static uint MaxMerchantAllocation(uint _Count)
+    internal static uint ComputeMerchantByteSize(uint _Count)
     {
         // The product is computed before the check and may wrap. It is only returned when the
         // count passed the bound.
@@ -707,7 +707,7 @@ internal partial class Module1
     /// Same cap for Acquirer elements, whose stride is 116 bytes. 37025580 * 116 = 4294967280 still
     /// fits in a uint, and one more element would overflow.
     /// </summary>
-    internal static uint MaxAcquirerAllocation(uint _Count)
+    internal static uint ComputeAcquirerByteSize(uint _Count)
     {
         uint num = _Count * 116u;
         return ((37025580u < _Count) ? uint.MaxValue : num);
@@ -718,11 +718,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Walks a range of 8-byte elements and hands the second word of each one to bpa when it is
+    /// Walks a range of 8-byte elements and hands the second word of each one to ReleaseSharedReference when it is
     /// non-zero. A zero word is skipped, so elements that were never filled are left alone. An
     /// empty range (_First == _Last) does nothing.
     /// </summary>
-    internal unsafe static void ReleaseOtRange(global::std.MenuEntryRef* _First, global::std.MenuEntryRef* _Last, global::std.MenuEntryRefAllocator* _Al)
+    internal unsafe static void ReleaseMenuEntryRefRange(global::std.MenuEntryRef* _First, global::std.MenuEntryRef* _Last, global::std.MenuEntryRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -734,7 +734,7 @@ internal partial class Module1
                 uint num = (uint)(*(int*)ptr);
                 if (num != 0)
                 {
-                    bpa(num);
+                    ReleaseSharedReference(num);
                 }
                 ptr += 8;
             }
@@ -743,9 +743,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseOjRange(global::std.ReconciliationRef* _First, global::std.ReconciliationRef* _Last, global::std.ReconciliationRefAllocator* _Al)
+    internal unsafe static void ReleaseReconciliationRefRange(global::std.ReconciliationRef* _First, global::std.ReconciliationRef* _Last, global::std.ReconciliationRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -755,7 +755,7 @@ internal partial class Module1
                 uint num = (uint)(*(int*)ptr);
                 if (num != 0)
                 {
-                    bpa(num);
+                    ReleaseSharedReference(num);
                 }
                 ptr += 8;
             }
@@ -764,9 +764,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseNzRange(global::std.LoyaltyIdentifierRef* _First, global::std.LoyaltyIdentifierRef* _Last, global::std.LoyaltyIdentifierRefAllocator* _Al)
+    internal unsafe static void ReleaseLoyaltyIdentifierRefRange(global::std.LoyaltyIdentifierRef* _First, global::std.LoyaltyIdentifierRef* _Last, global::std.LoyaltyIdentifierRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -776,7 +776,7 @@ internal partial class Module1
                 uint num = (uint)(*(int*)ptr);
                 if (num != 0)
                 {
-                    bpa(num);
+                    ReleaseSharedReference(num);
                 }
                 ptr += 8;
             }
@@ -785,9 +785,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseOaRange(global::std.LoyaltyAdjustmentRef* _First, global::std.LoyaltyAdjustmentRef* _Last, global::std.LoyaltyAdjustmentRefAllocator* _Al)
+    internal unsafe static void ReleaseLoyaltyAdjustmentRefRange(global::std.LoyaltyAdjustmentRef* _First, global::std.LoyaltyAdjustmentRef* _Last, global::std.LoyaltyAdjustmentRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -797,7 +797,7 @@ internal partial class Module1
                 uint num = (uint)(*(int*)ptr);
                 if (num != 0)
                 {
-                    bpa(num);
+                    ReleaseSharedReference(num);
                 }
                 ptr += 8;
             }
@@ -806,9 +806,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseNiRange(global::std.ItemPointer* _First, global::std.ItemPointer* _Last, global::std.BasketItemRefAllocator* _Al)
+    internal unsafe static void ReleaseBasketItemRefRange(global::std.ItemPointer* _First, global::std.ItemPointer* _Last, global::std.BasketItemRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -818,7 +818,7 @@ internal partial class Module1
                 uint num = (uint)(*(int*)ptr);
                 if (num != 0)
                 {
-                    bpa(num);
+                    ReleaseSharedReference(num);
                 }
                 ptr += 8;
             }
@@ -827,9 +827,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseMtRange(global::std.MtHandle* _First, global::std.MtHandle* _Last, global::std.ModifierRefAllocator* _Al)
+    internal unsafe static void ReleaseModifierRefRange(global::std.MtHandle* _First, global::std.MtHandle* _Last, global::std.ModifierRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -839,7 +839,7 @@ internal partial class Module1
                 uint num = (uint)(*(int*)ptr);
                 if (num != 0)
                 {
-                    bpa(num);
+                    ReleaseSharedReference(num);
                 }
                 ptr += 8;
             }
@@ -848,9 +848,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseMsRange(global::std.MsElement* _First, global::std.MsElement* _Last, global::std.DonationRefAllocator* _Al)
+    internal unsafe static void ReleaseDonationRefRange(global::std.MsElement* _First, global::std.MsElement* _Last, global::std.DonationRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -860,7 +860,7 @@ internal partial class Module1
                 uint num = (uint)(*(int*)ptr);
                 if (num != 0)
                 {
-                    bpa(num);
+                    ReleaseSharedReference(num);
                 }
                 ptr += 8;
             }
@@ -869,9 +869,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseMvRange(global::std.MvElement* _First, global::std.MvElement* _Last, global::std.OfferRefAllocator* _Al)
+    internal unsafe static void ReleaseOfferRefRange(global::std.MvElement* _First, global::std.MvElement* _Last, global::std.OfferRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -881,7 +881,7 @@ internal partial class Module1
                 uint num = (uint)(*(int*)ptr);
                 if (num != 0)
                 {
-                    bpa(num);
+                    ReleaseSharedReference(num);
                 }
                 ptr += 8;
             }
@@ -890,9 +890,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseMuRange(global::std.EntryPair* _First, global::std.EntryPair* _Last, global::std.MerchandiseRefAllocator* _Al)
+    internal unsafe static void ReleaseMerchandiseRefRange(global::std.EntryPair* _First, global::std.EntryPair* _Last, global::std.MerchandiseRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -902,7 +902,7 @@ internal partial class Module1
                 uint num = (uint)(*(int*)ptr);
                 if (num != 0)
                 {
-                    bpa(num);
+                    ReleaseSharedReference(num);
                 }
                 ptr += 8;
             }
@@ -915,9 +915,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseMlRange(global::std.BufferItemValue* _First, global::std.BufferItemValue* _Last, global::std.PaymentRefAllocator* _Al)
+    internal unsafe static void ReleasePaymentRefRange(global::std.BufferItemValue* _First, global::std.BufferItemValue* _Last, global::std.PaymentRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -927,7 +927,7 @@ internal partial class Module1
                 uint num = (uint)(*(int*)ptr);
                 if (num != 0)
                 {
-                    bpa(num);
+                    ReleaseSharedReference(num);
                 }
                 ptr += 8;
             }
@@ -935,29 +935,29 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void DestroyAedRange(global::std.KeyedRefListUncheckedIterator* _First, global::std.KeyedRefListUncheckedIterator* _Last, global::std.KeyedRefListUncheckedIteratorAllocator* _Al)
+    internal unsafe static void DestroyKeyedRefListUncheckedIteratorRange(global::std.KeyedRefListUncheckedIterator* _First, global::std.KeyedRefListUncheckedIterator* _Last, global::std.KeyedRefListUncheckedIteratorAllocator* _Al)
     {
     }
 
     /// <summary>
     /// Frees a 20-byte node. The size must match the one the node was allocated with.
     /// </summary>
-    internal unsafe static void ReleaseAgbNode(global::std.KeyedRefListNodeAllocator* _Al, global::std.KeyedRefListNode* _Ptr)
+    internal unsafe static void DeallocateKeyedRefListNode(global::std.KeyedRefListNodeAllocator* _Al, global::std.KeyedRefListNode* _Ptr)
     {
         void* p = _Ptr;
         delete(p, 20u);
     }
 
-    internal unsafe static void DestroyQgRange(global::std.StringPairListUncheckedIterator* _First, global::std.StringPairListUncheckedIterator* _Last, global::std.StringPairListUncheckedIteratorAllocator* _Al)
+    internal unsafe static void DestroyStringPairListUncheckedIteratorRange(global::std.StringPairListUncheckedIterator* _First, global::std.StringPairListUncheckedIterator* _Last, global::std.StringPairListUncheckedIteratorAllocator* _Al)
     {
     }
 
-    internal unsafe static global::std.StringPairListUncheckedIteratorAllocator* PassAehPointer(global::std.StringPairListUncheckedIteratorAllocator* _Arg)
+    internal unsafe static global::std.StringPairListUncheckedIteratorAllocator* PassStringPairListUncheckedIteratorAllocatorPointer(global::std.StringPairListUncheckedIteratorAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static global::std.StringPairListUncheckedIteratorVectorAlloc* InitializeAeg(global::std.StringPairListUncheckedIteratorVectorAlloc* _Filled, global::std.StringPairListUncheckedIteratorAllocator* _Al)
+    internal unsafe static global::std.StringPairListUncheckedIteratorVectorAlloc* ConstructStringPairListUncheckedIteratorVectorAlloc(global::std.StringPairListUncheckedIteratorVectorAlloc* _Filled, global::std.StringPairListUncheckedIteratorAllocator* _Al)
     {
         *(int*)_Filled = 0;
         *(int*)((byte*)_Filled + 4) = 0;
@@ -968,37 +968,37 @@ internal partial class Module1
     /// <summary>
     /// Frees a 56-byte node through the sized delete.
     /// </summary>
-    internal unsafe static void ReleaseAbfNode(global::std.StringPairListNodeAllocator* _Al, global::std.StringPairListNode* _Ptr)
+    internal unsafe static void DeallocateStringPairListNode(global::std.StringPairListNodeAllocator* _Al, global::std.StringPairListNode* _Ptr)
     {
         void* p = _Ptr;
         delete(p, 56u);
     }
 
-    internal unsafe static global::std.StringPairListNodeAllocator* PassAbfPointer(global::std.StringPairListNodeAllocator* _Arg)
+    internal unsafe static global::std.StringPairListNodeAllocator* PassStringPairListNodeAllocatorPointer(global::std.StringPairListNodeAllocator* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// Clears the first two words, then stores in the first word the result of AllocateHeadNode called on this
-    /// same object. The order matters because AllocateHeadNode sees the cleared state.
+    /// Clears the first two words, then stores in the first word the result of AllocateStringPairListNode called on this
+    /// same object. The order matters because AllocateStringPairListNode sees the cleared state.
     /// </summary>
-    internal unsafe static global::std.StringPairListBuy* InitializeYe(global::std.StringPairListBuy* _Filled, global::std.StringPairListNodeAllocator* _Al)
+    internal unsafe static global::std.StringPairListBuy* ConstructStringPairListBuy(global::std.StringPairListBuy* _Filled, global::std.StringPairListNodeAllocator* _Al)
     {
         *(int*)_Filled = 0;
         *(int*)((byte*)_Filled + 4) = 0;
-        *(int*)_Filled = (int)AllocateHeadNode((global::std.StringPairListAlloc*)_Filled, null, null);
+        *(int*)_Filled = (int)AllocateStringPairListNode((global::std.StringPairListAlloc*)_Filled, null, null);
         return _Filled;
     }
 
-    internal unsafe static void DestroyQeRange(global::std.StringPairListUncheckedIterator* _First, global::std.StringPairListUncheckedIterator* _Last, global::std.StringPairListUncheckedIteratorAllocator* _Al)
+    internal unsafe static void DestroyStringPairListUncheckedIteratorRangeAlt(global::std.StringPairListUncheckedIterator* _First, global::std.StringPairListUncheckedIterator* _Last, global::std.StringPairListUncheckedIteratorAllocator* _Al)
     {
     }
 
     /// <summary>
     /// Frees a 56-byte node through the sized delete.
     /// </summary>
-    internal unsafe static void ReleaseAgiNode(global::std.StringPairListNodeAllocator* _Al, global::std.StringPairListNode* _Ptr)
+    internal unsafe static void DeallocateStringPairListNodeAlt(global::std.StringPairListNodeAllocator* _Al, global::std.StringPairListNode* _Ptr)
     {
         void* p = _Ptr;
         delete(p, 56u);
@@ -1009,9 +1009,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 8-byte walk as ReleaseOtRange: the non-zero second word of each element goes to bpa.
+    /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseLhRange(global::std.AmountAdjustmentRef* _First, global::std.AmountAdjustmentRef* _Last, global::std.AmountAdjustmentRefAllocator* _Al)
+    internal unsafe static void ReleaseAmountAdjustmentRefRange(global::std.AmountAdjustmentRef* _First, global::std.AmountAdjustmentRef* _Last, global::std.AmountAdjustmentRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -1021,7 +1021,7 @@ internal partial class Module1
                 uint num = (uint)(*(int*)ptr);
                 if (num != 0)
                 {
-                    bpa(num);
+                    ReleaseSharedReference(num);
                 }
                 ptr += 8;
             }
@@ -1033,12 +1033,12 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static global::std.NativeString* PassCoPointer(global::std.NativeString* _Val)
+    internal unsafe static global::std.NativeString* PassNativeStringPointer(global::std.NativeString* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static global::std.KeyedRef* PassAgrPointer(global::std.KeyedRef* _Val)
+    internal unsafe static global::std.KeyedRef* PassKeyedRefPointer(global::std.KeyedRef* _Val)
     {
         return _Val;
     }
@@ -1047,16 +1047,16 @@ internal partial class Module1
     /// Only the word at offset 8 of _Ptr is passed on, and only when it is non-zero. _Ptr itself is
     /// not released here.
     /// </summary>
-    internal unsafe static void ReleaseAgrBuffer(global::std.KeyedRefListNodeAllocator* _Al, global::std.KeyedRef* _Ptr)
+    internal unsafe static void DestroyKeyedRef(global::std.KeyedRefListNodeAllocator* _Al, global::std.KeyedRef* _Ptr)
     {
         uint num = (uint)(*(int*)((byte*)_Ptr + 8));
         if (num != 0)
         {
-            bpa(num);
+            ReleaseSharedReference(num);
         }
     }
 
-    internal unsafe static global::std.StringPair* PassAgtPointer(global::std.StringPair* _Val)
+    internal unsafe static global::std.StringPair* PassStringPairPointer(global::std.StringPair* _Val)
     {
         return _Val;
     }
@@ -1079,7 +1079,7 @@ internal partial class Module1
         *_Right = num;
     }
 
-    internal unsafe static global::std.StringPair* PassAguPointer(global::std.StringPair* _Val)
+    internal unsafe static global::std.StringPair* PassStringPairPointerAlt(global::std.StringPair* _Val)
     {
         return _Val;
     }
@@ -1088,14 +1088,14 @@ internal partial class Module1
     /// Same cap for 4-byte int elements. 1073741823 * 4 = 4294967292 fits, and any larger count
     /// yields uint.MaxValue.
     /// </summary>
-    internal static uint MaxIntAllocation(uint _Count)
+    internal static uint ComputeIntByteSize(uint _Count)
     {
         uint num = _Count * 4u;
         return ((1073741823u < _Count) ? uint.MaxValue : num);
     }
 
     /// <summary>
-    /// Subtracts the two addresses as ints and shifts right by 2 to get the count of 4-byte
+    /// Subtracts the two pointers stored at _First and _Last as ints and shifts right by 2 to get the count of 4-byte
     /// pointers between them. For example, a gap of 12 bytes gives 3. _Last must not come before
     /// _First, or the result is negative.
     /// </summary>

@@ -17,7 +17,7 @@ internal partial class Module1
 	/// Returns the address of the pointer field at offset 4, so writes through it change the holder
 	/// itself.
 	/// </summary>
-	internal static unsafe std.ItemPointer** GetNiPointerAtOffset4(std.BasketItemRefVectorAlloc* holder)
+	internal static unsafe std.ItemPointer** GetBasketItemRefVectorLast(std.BasketItemRefVectorAlloc* holder)
 	{
 		return (std.ItemPointer**)((byte*)holder + 4);
 	}
@@ -25,19 +25,19 @@ internal partial class Module1
 	/// <summary>
 	/// Clears the bytes at offsets 0 and 12 and leaves every other byte as it was.
 	/// </summary>
-	internal static unsafe std.OptionalAmountAdjustmentRefVector* ResetXaFlags(std.OptionalAmountAdjustmentRefVector* handle)
+	internal static unsafe std.OptionalAmountAdjustmentRefVector* InitEmptyOptionalAmountAdjustmentRefVector(std.OptionalAmountAdjustmentRefVector* handle)
 	{
 		*(sbyte*)handle = 0;
 		*(sbyte*)((byte*)handle + 12) = 0;
 		return handle;
 	}
 
-	internal static unsafe std.AmountAdjustmentRef** GetLhPointerAtOffset4(std.AmountAdjustmentRefVectorAlloc* holder)
+	internal static unsafe std.AmountAdjustmentRef** GetAmountAdjustmentRefVectorLast(std.AmountAdjustmentRefVectorAlloc* holder)
 	{
 		return (std.AmountAdjustmentRef**)((byte*)holder + 4);
 	}
 
-	internal static unsafe std.BufferItemValue** GetMlPointerAtOffset4(std.PaymentRefVectorAlloc* pointers)
+	internal static unsafe std.BufferItemValue** GetPaymentRefVectorLast(std.PaymentRefVectorAlloc* pointers)
 	{
 		return (std.BufferItemValue**)((byte*)pointers + 4);
 	}
@@ -46,7 +46,7 @@ internal partial class Module1
 	/// Zeroes all three pointer words, which leaves the record in its empty state with no storage
 	/// owned. Any old buffer is not released here.
 	/// </summary>
-	internal static unsafe std.PaymentRefVectorAlloc* ResetAdoPointers(std.PaymentRefVectorAlloc* pointers)
+	internal static unsafe std.PaymentRefVectorAlloc* InitEmptyPaymentRefVectorAlloc(std.PaymentRefVectorAlloc* pointers)
 	{
 		*(int*)pointers = 0;
 		*(int*)((byte*)pointers + 4) = 0;
@@ -54,7 +54,7 @@ internal partial class Module1
 		return pointers;
 	}
 
-	internal static unsafe std.OptionalOriginatorType* ResetAitFlags(std.OptionalOriginatorType* flags)
+	internal static unsafe std.OptionalOriginatorType* InitEmptyOptionalOriginatorType(std.OptionalOriginatorType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -71,7 +71,7 @@ internal partial class Module1
 		return (fenlezo.KeyedEntryPromptOption**)((byte*)pointers + 4);
 	}
 
-	internal static unsafe std.KeyedEntryPromptOptionVectorAlloc* ResetAdqPointers(std.KeyedEntryPromptOptionVectorAlloc* pointers)
+	internal static unsafe std.KeyedEntryPromptOptionVectorAlloc* InitEmptyKeyedEntryPromptOptionVectorAlloc(std.KeyedEntryPromptOptionVectorAlloc* pointers)
 	{
 		*(int*)pointers = 0;
 		*(int*)((byte*)pointers + 4) = 0;
@@ -79,12 +79,12 @@ internal partial class Module1
 		return pointers;
 	}
 
-	internal static unsafe std.MvElement** GetMvPointerAtOffset4(std.OfferRefVectorAlloc* pointers)
+	internal static unsafe std.MvElement** GetOfferRefVectorLast(std.OfferRefVectorAlloc* pointers)
 	{
 		return (std.MvElement**)((byte*)pointers + 4);
 	}
 
-	internal static unsafe std.OfferRefVectorAlloc* ResetAdsPointers(std.OfferRefVectorAlloc* pointers)
+	internal static unsafe std.OfferRefVectorAlloc* InitEmptyOfferRefVectorAlloc(std.OfferRefVectorAlloc* pointers)
 	{
 		*(int*)pointers = 0;
 		*(int*)((byte*)pointers + 4) = 0;
@@ -92,12 +92,12 @@ internal partial class Module1
 		return pointers;
 	}
 
-	internal static unsafe std.EntryPair** GetMuPointerAtOffset4(std.MerchandiseRefVectorAlloc* pointers)
+	internal static unsafe std.EntryPair** GetMerchandiseRefVectorLast(std.MerchandiseRefVectorAlloc* pointers)
 	{
 		return (std.EntryPair**)((byte*)pointers + 4);
 	}
 
-	internal static unsafe std.MerchandiseRefVectorAlloc* ResetAduPointers(std.MerchandiseRefVectorAlloc* pointers)
+	internal static unsafe std.MerchandiseRefVectorAlloc* InitEmptyMerchandiseRefVectorAlloc(std.MerchandiseRefVectorAlloc* pointers)
 	{
 		*(int*)pointers = 0;
 		*(int*)((byte*)pointers + 4) = 0;
@@ -105,12 +105,12 @@ internal partial class Module1
 		return pointers;
 	}
 
-	internal static unsafe std.MsElement** GetMsPointerAtOffset4(std.DonationRefVectorAlloc* pointers)
+	internal static unsafe std.MsElement** GetDonationRefVectorLast(std.DonationRefVectorAlloc* pointers)
 	{
 		return (std.MsElement**)((byte*)pointers + 4);
 	}
 
-	internal static unsafe std.DonationRefVectorAlloc* ResetAdwPointers(std.DonationRefVectorAlloc* pointers)
+	internal static unsafe std.DonationRefVectorAlloc* InitEmptyDonationRefVectorAlloc(std.DonationRefVectorAlloc* pointers)
 	{
 		*(int*)pointers = 0;
 		*(int*)((byte*)pointers + 4) = 0;
@@ -118,7 +118,7 @@ internal partial class Module1
 		return pointers;
 	}
 
-	internal static unsafe std.OptionalOfferType* ResetAivFlags(std.OptionalOfferType* flags)
+	internal static unsafe std.OptionalOfferType* InitEmptyOptionalOfferType(std.OptionalOfferType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -130,15 +130,15 @@ internal partial class Module1
 		return (fenlezo.OfferType*)pair;
 	}
 
-	internal static unsafe std.MtHandle** GetMtPointerAtOffset4(std.ModifierRefVectorAlloc* holder)
+	internal static unsafe std.MtHandle** GetModifierRefVectorLast(std.ModifierRefVectorAlloc* holder)
 	{
 		return (std.MtHandle**)((byte*)holder + 4);
 	}
 
 	/// <summary>
-	/// A range assign for this element type needs no extra work, so the body is empty on purpose.
+	/// Orphaning a range needs no work without iterator debugging, so the body is empty on purpose.
 	/// </summary>
-	internal static unsafe void NoOpRangeAssignHook(std.DonationRefVector* vector, std.MsElement* first, std.MsElement* last)
+	internal static unsafe void NoOpOrphanDonationRefVectorRange(std.DonationRefVector* vector, std.MsElement* first, std.MsElement* last)
 	{
 	}
 
@@ -146,7 +146,7 @@ internal partial class Module1
 	/// This compares the words at offsets 8 and 4, and returns true when they differ.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasElementsXd(std.DonationRefVector* vector)
+	internal static unsafe bool HasDonationRefVectorUnusedCapacity(std.DonationRefVector* vector)
 	{
 		return *(int*)((byte*)vector + 8) != *(int*)((byte*)vector + 4);
 	}
@@ -155,7 +155,7 @@ internal partial class Module1
 	/// Moves the three words (first, last, end) from _Right and then zeroes _Right. This way, only
 	/// one vector owns the buffer afterwards. The tag is not read.
 	/// </summary>
-	internal static unsafe void MoveAssignXd(std.DonationRefVector* vector, std.DonationRefVector* _Right, std.TrueType tag)
+	internal static unsafe void MoveAssignDonationRefVector(std.DonationRefVector* vector, std.DonationRefVector* _Right, std.TrueType tag)
 	{
 		*(int*)vector = *(int*)_Right;
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)_Right + 4);
@@ -165,17 +165,17 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe void NoOpRangeAssignHookE(std.OfferRefVector* vector, std.MvElement* first, std.MvElement* last)
+	internal static unsafe void NoOpOrphanOfferRefVectorRange(std.OfferRefVector* vector, std.MvElement* first, std.MvElement* last)
 	{
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasElementsXe(std.OfferRefVector* vector)
+	internal static unsafe bool HasOfferRefVectorUnusedCapacity(std.OfferRefVector* vector)
 	{
 		return *(int*)((byte*)vector + 8) != *(int*)((byte*)vector + 4);
 	}
 
-	internal static unsafe void MoveAssignXe(std.OfferRefVector* vector, std.OfferRefVector* _Right, std.TrueType tag)
+	internal static unsafe void MoveAssignOfferRefVector(std.OfferRefVector* vector, std.OfferRefVector* _Right, std.TrueType tag)
 	{
 		*(int*)vector = *(int*)_Right;
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)_Right + 4);
@@ -185,17 +185,17 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe void NoOpRangeAssignHookF(std.MerchandiseRefVector* vector, std.EntryPair* first, std.EntryPair* last)
+	internal static unsafe void NoOpOrphanMerchandiseRefVectorRange(std.MerchandiseRefVector* vector, std.EntryPair* first, std.EntryPair* last)
 	{
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasElementsXf(std.MerchandiseRefVector* vector)
+	internal static unsafe bool HasMerchandiseRefVectorUnusedCapacity(std.MerchandiseRefVector* vector)
 	{
 		return *(int*)((byte*)vector + 8) != *(int*)((byte*)vector + 4);
 	}
 
-	internal static unsafe void MoveAssignXf(std.MerchandiseRefVector* vector, std.MerchandiseRefVector* _Right, std.TrueType tag)
+	internal static unsafe void MoveAssignMerchandiseRefVector(std.MerchandiseRefVector* vector, std.MerchandiseRefVector* _Right, std.TrueType tag)
 	{
 		*(int*)vector = *(int*)_Right;
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)_Right + 4);
@@ -205,17 +205,17 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe void NoOpRangeAssignHookG(std.KeyedEntryPromptOptionVector* vector, fenlezo.KeyedEntryPromptOption* first, fenlezo.KeyedEntryPromptOption* last)
+	internal static unsafe void NoOpOrphanKeyedEntryPromptOptionVectorRange(std.KeyedEntryPromptOptionVector* vector, fenlezo.KeyedEntryPromptOption* first, fenlezo.KeyedEntryPromptOption* last)
 	{
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasElementsXg(std.KeyedEntryPromptOptionVector* vector)
+	internal static unsafe bool HasKeyedEntryPromptOptionVectorUnusedCapacity(std.KeyedEntryPromptOptionVector* vector)
 	{
 		return *(int*)((byte*)vector + 8) != *(int*)((byte*)vector + 4);
 	}
 
-	internal static unsafe void MoveAssignXg(std.KeyedEntryPromptOptionVector* vector, std.KeyedEntryPromptOptionVector* _Right, std.TrueType tag)
+	internal static unsafe void MoveAssignKeyedEntryPromptOptionVector(std.KeyedEntryPromptOptionVector* vector, std.KeyedEntryPromptOptionVector* _Right, std.TrueType tag)
 	{
 		*(int*)vector = *(int*)_Right;
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)_Right + 4);
@@ -225,17 +225,17 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe void NoOpRangeAssignHookH(std.PaymentRefVector* vector, std.BufferItemValue* first, std.BufferItemValue* last)
+	internal static unsafe void NoOpOrphanPaymentRefVectorRange(std.PaymentRefVector* vector, std.BufferItemValue* first, std.BufferItemValue* last)
 	{
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasElementsXh(std.PaymentRefVector* vector)
+	internal static unsafe bool HasPaymentRefVectorUnusedCapacity(std.PaymentRefVector* vector)
 	{
 		return *(int*)((byte*)vector + 8) != *(int*)((byte*)vector + 4);
 	}
 
-	internal static unsafe void MoveAssignXh(std.PaymentRefVector* vector, std.PaymentRefVector* _Right, std.TrueType tag)
+	internal static unsafe void MoveAssignPaymentRefVector(std.PaymentRefVector* vector, std.PaymentRefVector* _Right, std.TrueType tag)
 	{
 		*(int*)vector = *(int*)_Right;
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)_Right + 4);
@@ -245,7 +245,7 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe std.OptionalTransactionType* ResetAixFlags(std.OptionalTransactionType* flags)
+	internal static unsafe std.OptionalTransactionType* InitEmptyOptionalTransactionType(std.OptionalTransactionType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -257,7 +257,7 @@ internal partial class Module1
 		return (fenlezo.TransactionType*)pair;
 	}
 
-	internal static unsafe std.OptionalStoredValueAction* ResetAizFlags(std.OptionalStoredValueAction* flags)
+	internal static unsafe std.OptionalStoredValueAction* InitEmptyOptionalStoredValueAction(std.OptionalStoredValueAction* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -274,7 +274,7 @@ internal partial class Module1
 		return (fenlezo.PresentationMethod**)((byte*)pointers + 4);
 	}
 
-	internal static unsafe std.PresentationMethodVectorAlloc* ResetAeaPointers(std.PresentationMethodVectorAlloc* pointers)
+	internal static unsafe std.PresentationMethodVectorAlloc* InitEmptyPresentationMethodVectorAlloc(std.PresentationMethodVectorAlloc* pointers)
 	{
 		*(int*)pointers = 0;
 		*(int*)((byte*)pointers + 4) = 0;
@@ -283,19 +283,19 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AreEqualAhk(std.KeyedRefListConstIterator* iterator, std.KeyedRefListConstIterator* _Right)
+	internal static unsafe bool AreEqualKeyedRefListConstIterators(std.KeyedRefListConstIterator* iterator, std.KeyedRefListConstIterator* _Right)
 	{
 		// Two iterators are equal only when they hold the same node address.
 		return *(int*)iterator == *(int*)_Right;
 	}
 
-	internal static unsafe std.KeyedRefListConstIterator* CopyXjToAhk(std.KeyedRefList* source, std.KeyedRefListConstIterator* result)
+	internal static unsafe std.KeyedRefListConstIterator* GetKeyedRefListConstEnd(std.KeyedRefList* source, std.KeyedRefListConstIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
-	internal static unsafe std.OptionalPaymentType* ResetAjbFlags(std.OptionalPaymentType* flags)
+	internal static unsafe std.OptionalPaymentType* InitEmptyOptionalPaymentType(std.OptionalPaymentType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -307,7 +307,7 @@ internal partial class Module1
 		return (fenlezo.PaymentType*)handle;
 	}
 
-	internal static unsafe std.OptionalOrderType* ResetAjdFlags(std.OptionalOrderType* flags)
+	internal static unsafe std.OptionalOrderType* InitEmptyOptionalOrderType(std.OptionalOrderType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -319,24 +319,24 @@ internal partial class Module1
 		return (fenlezo.OrderType*)pair;
 	}
 
-	internal static unsafe std.PaymentOperationHistoryVector* AsAgoPointer(std.OptionalPaymentOperationHistoryVector* handle)
+	internal static unsafe std.PaymentOperationHistoryVector* DerefOptionalPaymentOperationHistoryVector(std.OptionalPaymentOperationHistoryVector* handle)
 	{
 		return (std.PaymentOperationHistoryVector*)handle;
 	}
 
-	internal static unsafe std.OptionalDynamicCurrencyConversionVector* ResetXmFlags(std.OptionalDynamicCurrencyConversionVector* handle)
+	internal static unsafe std.OptionalDynamicCurrencyConversionVector* InitEmptyOptionalDynamicCurrencyConversionVector(std.OptionalDynamicCurrencyConversionVector* handle)
 	{
 		*(sbyte*)handle = 0;
 		*(sbyte*)((byte*)handle + 12) = 0;
 		return handle;
 	}
 
-	internal static unsafe std.DynamicCurrencyConversionVector* AsAgpPointer(std.OptionalDynamicCurrencyConversionVector* handle)
+	internal static unsafe std.DynamicCurrencyConversionVector* DerefOptionalDynamicCurrencyConversionVector(std.OptionalDynamicCurrencyConversionVector* handle)
 	{
 		return (std.DynamicCurrencyConversionVector*)handle;
 	}
 
-	internal static unsafe std.OptionalAuthorizationMethod* ResetAjfFlags(std.OptionalAuthorizationMethod* flags)
+	internal static unsafe std.OptionalAuthorizationMethod* InitEmptyOptionalAuthorizationMethod(std.OptionalAuthorizationMethod* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -348,7 +348,7 @@ internal partial class Module1
 		return (fenlezo.AuthorizationMethod*)handle;
 	}
 
-	internal static unsafe std.OptionalAuthorizationResult* ResetAjhFlags(std.OptionalAuthorizationResult* flags)
+	internal static unsafe std.OptionalAuthorizationResult* InitEmptyOptionalAuthorizationResult(std.OptionalAuthorizationResult* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -360,12 +360,12 @@ internal partial class Module1
 		return (fenlezo.AuthorizationResult*)handle;
 	}
 
-	internal static unsafe std.PaymentOperationVector* AsAgqPointer(std.OptionalPaymentOperationVector* handle)
+	internal static unsafe std.PaymentOperationVector* DerefOptionalPaymentOperationVector(std.OptionalPaymentOperationVector* handle)
 	{
 		return (std.PaymentOperationVector*)handle;
 	}
 
-	internal static unsafe std.OptionalCardType* ResetAjjFlags(std.OptionalCardType* flags)
+	internal static unsafe std.OptionalCardType* InitEmptyOptionalCardType(std.OptionalCardType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -377,7 +377,7 @@ internal partial class Module1
 		return (fenlezo.CardType*)handle;
 	}
 
-	internal static unsafe std.OptionalReceiptType* ResetAjlFlags(std.OptionalReceiptType* flags)
+	internal static unsafe std.OptionalReceiptType* InitEmptyOptionalReceiptType(std.OptionalReceiptType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -389,7 +389,7 @@ internal partial class Module1
 		return (fenlezo.ReceiptType*)pair;
 	}
 
-	internal static unsafe std.OptionalInt* ResetAjnFlags(std.OptionalInt* flags)
+	internal static unsafe std.OptionalInt* InitEmptyOptionalInt(std.OptionalInt* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -401,7 +401,7 @@ internal partial class Module1
 		return (int*)pair;
 	}
 
-	internal static unsafe std.OptionalInstallmentType* ResetAjpFlags(std.OptionalInstallmentType* flags)
+	internal static unsafe std.OptionalInstallmentType* InitEmptyOptionalInstallmentType(std.OptionalInstallmentType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -416,7 +416,7 @@ internal partial class Module1
 	/// <summary>
 	/// Unlike the other flag resets, the second byte cleared here is at offset 1, not offset 4.
 	/// </summary>
-	internal static unsafe std.OptionalBool* ResetAjrFlags(std.OptionalBool* flags)
+	internal static unsafe std.OptionalBool* InitEmptyOptionalBool(std.OptionalBool* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 1) = 0;
@@ -428,7 +428,7 @@ internal partial class Module1
 		return (bool*)handle;
 	}
 
-	internal static unsafe std.OptionalPresentationMethod* ResetAjtFlags(std.OptionalPresentationMethod* flags)
+	internal static unsafe std.OptionalPresentationMethod* InitEmptyOptionalPresentationMethod(std.OptionalPresentationMethod* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -441,27 +441,27 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AreEqualQf(std.StringPairListConstIterator* handle, std.StringPairListConstIterator* _Right)
+	internal static unsafe bool AreEqualStringPairListConstIterators(std.StringPairListConstIterator* handle, std.StringPairListConstIterator* _Right)
 	{
 		return *(int*)handle == *(int*)_Right;
 	}
 
-	internal static unsafe std.StringPairListConstIterator* CopyXrToQf(std.StringPairList* source, std.StringPairListConstIterator* result)
+	internal static unsafe std.StringPairListConstIterator* GetStringPairListConstEnd(std.StringPairList* source, std.StringPairListConstIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
 	}
 
 	/// <summary>
-	/// Reads the word at offset 4 of the source, not offset 0, unlike CopyXrToQa.
+	/// Reads the word at offset 4 of the source, not offset 0, unlike GetStringPairListUncheckedConstEnd.
 	/// </summary>
-	internal static unsafe std.StringPairListUncheckedConstIterator* CopyRaToQa(std.StringMapHash* source, std.StringPairListUncheckedConstIterator* result)
+	internal static unsafe std.StringPairListUncheckedConstIterator* GetStringMapHashUncheckedConstEnd(std.StringMapHash* source, std.StringPairListUncheckedConstIterator* result)
 	{
 		*(int*)result = *(int*)((byte*)source + 4);
 		return result;
 	}
 
-	internal static unsafe std.OptionalTokenizationMethod* ResetAjwFlags(std.OptionalTokenizationMethod* flags)
+	internal static unsafe std.OptionalTokenizationMethod* InitEmptyOptionalTokenizationMethod(std.OptionalTokenizationMethod* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -473,7 +473,7 @@ internal partial class Module1
 		return (fenlezo.TokenizationMethod*)pair;
 	}
 
-	internal static unsafe std.OptionalAccountType* ResetAjyFlags(std.OptionalAccountType* flags)
+	internal static unsafe std.OptionalAccountType* InitEmptyOptionalAccountType(std.OptionalAccountType* flags)
 	{
 		*(sbyte*)flags = 0;
 		*(sbyte*)((byte*)flags + 4) = 0;
@@ -485,18 +485,18 @@ internal partial class Module1
 		return (fenlezo.AccountType*)handle;
 	}
 
-	internal static unsafe std.StringPairAllocator* AsAhpPointer(std.StringPairAllocator* handle)
+	internal static unsafe std.StringPairAllocator* AsStringPairAllocator(std.StringPairAllocator* handle)
 	{
 		return handle;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AreEqualQd(std.StringPairListConstIterator* handle, std.StringPairListConstIterator* _Right)
+	internal static unsafe bool AreEqualStringPairListConstIteratorsAlt(std.StringPairListConstIterator* handle, std.StringPairListConstIterator* _Right)
 	{
 		return *(int*)handle == *(int*)_Right;
 	}
 
-	internal static unsafe std.StringPairListConstIterator* CopyXtToQd(std.StringPairList* list, std.StringPairListConstIterator* result)
+	internal static unsafe std.StringPairListConstIterator* GetStringPairListConstEndAlt(std.StringPairList* list, std.StringPairListConstIterator* result)
 	{
 		*(int*)result = *(int*)list;
 		return result;
@@ -505,28 +505,28 @@ internal partial class Module1
 	/// <summary>
 	/// Only the float at offset 0 is cleared. The hash and comparer arguments are not used.
 	/// </summary>
-	internal static unsafe std.FloatValue* ResetAjvToZero(std.FloatValue* value, std.HashArgument _Hasharg, std.KeyComparer _Keyeqarg)
+	internal static unsafe std.FloatValue* InitFloatValue(std.FloatValue* value, std.HashArgument _Hasharg, std.KeyComparer _Keyeqarg)
 	{
 		*(float*)value = 0f;
 		return value;
 	}
 
-	internal static unsafe std.StringPairAllocator* AsAkaPointer(std.StringPairAllocator* handle)
+	internal static unsafe std.StringPairAllocator* AsStringPairAllocatorAlt(std.StringPairAllocator* handle)
 	{
 		return handle;
 	}
 
-	internal static unsafe void NoOpRangeAssignHookU(std.PresentationMethodVector* buffer, fenlezo.PresentationMethod* first, fenlezo.PresentationMethod* last)
+	internal static unsafe void NoOpOrphanPresentationMethodVectorRange(std.PresentationMethodVector* buffer, fenlezo.PresentationMethod* first, fenlezo.PresentationMethod* last)
 	{
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasElementsXu(std.PresentationMethodVector* buffer)
+	internal static unsafe bool HasPresentationMethodVectorUnusedCapacity(std.PresentationMethodVector* buffer)
 	{
 		return *(int*)((byte*)buffer + 8) != *(int*)((byte*)buffer + 4);
 	}
 
-	internal static unsafe void MoveAssignXu(std.PresentationMethodVector* buffer, std.PresentationMethodVector* _Right, std.TrueType tag)
+	internal static unsafe void MoveAssignPresentationMethodVector(std.PresentationMethodVector* buffer, std.PresentationMethodVector* _Right, std.TrueType tag)
 	{
 		*(int*)buffer = *(int*)_Right;
 		*(int*)((byte*)buffer + 4) = *(int*)((byte*)_Right + 4);
@@ -536,7 +536,7 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe std.NativeString* AsCoPointer(std.NativeOptionalString* handle)
+	internal static unsafe std.NativeString* AsNativeString(std.NativeOptionalString* handle)
 	{
 		return (std.NativeString*)handle;
 	}
@@ -547,17 +547,17 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Assigning between these handle types copies nothing.
+	/// Swapping these handle types (_Swap_all) does nothing.
 	/// </summary>
-	internal static unsafe void NoOpAssignAcp(std.DeliveryMethodVectorAlloc* handle, std.DeliveryMethodVectorAlloc* _Right)
+	internal static unsafe void NoOpSwapAllDeliveryMethodVectorAlloc(std.DeliveryMethodVectorAlloc* handle, std.DeliveryMethodVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAcx(std.IntVectorAlloc* handle, std.IntVectorAlloc* _Right)
+	internal static unsafe void NoOpSwapAllIntVectorAlloc(std.IntVectorAlloc* handle, std.IntVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAcz(std.MenuEntryRefVectorAlloc* handle, std.MenuEntryRefVectorAlloc* _Right)
+	internal static unsafe void NoOpSwapAllMenuEntryRefVectorAlloc(std.MenuEntryRefVectorAlloc* handle, std.MenuEntryRefVectorAlloc* _Right)
 	{
 	}
 
@@ -565,86 +565,86 @@ internal partial class Module1
 	/// The pointer words sit at offsets 0, 4 and 8. The getters that follow each return the address
 	/// of one of those fields.
 	/// </summary>
-	internal static unsafe std.ReconciliationTotalRef** GetOhPointerAtOffset8(std.ReconciliationTotalRefVectorAlloc* holder)
+	internal static unsafe std.ReconciliationTotalRef** GetReconciliationTotalRefVectorEnd(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
 		return (std.ReconciliationTotalRef**)((byte*)holder + 8);
 	}
 
-	internal static unsafe std.ReconciliationTotalRef** GetOhPointerAtOffset4(std.ReconciliationTotalRefVectorAlloc* holder)
+	internal static unsafe std.ReconciliationTotalRef** GetReconciliationTotalRefVectorLast(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
 		return (std.ReconciliationTotalRef**)((byte*)holder + 4);
 	}
 
-	internal static unsafe std.ReconciliationTotalRef** GetOhPointerAtOffset0(std.ReconciliationTotalRefVectorAlloc* holder)
+	internal static unsafe std.ReconciliationTotalRef** GetReconciliationTotalRefVectorFirst(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
 		return (std.ReconciliationTotalRef**)holder;
 	}
 
-	internal static unsafe std.ReconciliationTotalRefAllocator* AsAkcPointer(std.ReconciliationTotalRefVectorAlloc* holder)
+	internal static unsafe std.ReconciliationTotalRefAllocator* AsReconciliationTotalRefAllocator(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
 		return (std.ReconciliationTotalRefAllocator*)holder;
 	}
 
-	internal static unsafe void NoOpResetAkb(std.ReconciliationTotalRefVectorAlloc* holder)
+	internal static unsafe void NoOpOrphanAllReconciliationTotalRefVectorAlloc(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
 	}
 
 	/// <summary>
-	/// Passes the range and the holder, viewed as the allocator, on to ReleaseOhRange.
+	/// Passes the range and the holder, viewed as the allocator, on to DestroyReconciliationTotalRefRange.
 	/// </summary>
-	internal static unsafe void AssignRangeAgn(std.ReconciliationTotalRefVector* handle, std.ReconciliationTotalRef* _First, std.ReconciliationTotalRef* _Last)
+	internal static unsafe void DestroyReconciliationTotalRefVectorRange(std.ReconciliationTotalRefVector* handle, std.ReconciliationTotalRef* _First, std.ReconciliationTotalRef* _Last)
 	{
-		ReleaseOhRange(_First, _Last, (std.ReconciliationTotalRefAllocator*)handle, default);
+		DestroyReconciliationTotalRefRange(_First, _Last, (std.ReconciliationTotalRefAllocator*)handle, default);
 	}
 
 	/// <summary>
 	/// The shift by 3 counts eight-byte elements between the words at offsets 0 and 8. A 64-byte
 	/// span gives 8.
 	/// </summary>
-	internal static unsafe uint CountAgn(std.ReconciliationTotalRefVector* handle)
+	internal static unsafe uint GetReconciliationTotalRefVectorCapacity(std.ReconciliationTotalRefVector* handle)
 	{
 		return (uint)(*(int*)((byte*)handle + 8) - *(int*)handle >> 3);
 	}
 
-	internal static unsafe void NoOpAssignAdg(std.LoyaltyIdentifierRefVectorAlloc* handle, std.LoyaltyIdentifierRefVectorAlloc* _Right)
+	internal static unsafe void NoOpSwapAllLoyaltyIdentifierRefVectorAlloc(std.LoyaltyIdentifierRefVectorAlloc* handle, std.LoyaltyIdentifierRefVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAdi(std.StringVectorAlloc* handle, std.StringVectorAlloc* _Right)
+	internal static unsafe void NoOpSwapAllStringVectorAlloc(std.StringVectorAlloc* handle, std.StringVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAdo(std.PaymentRefVectorAlloc* pointers, std.PaymentRefVectorAlloc* _Right)
+	internal static unsafe void NoOpSwapAllPaymentRefVectorAlloc(std.PaymentRefVectorAlloc* pointers, std.PaymentRefVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAdq(std.KeyedEntryPromptOptionVectorAlloc* pointers, std.KeyedEntryPromptOptionVectorAlloc* _Right)
+	internal static unsafe void NoOpSwapAllKeyedEntryPromptOptionVectorAlloc(std.KeyedEntryPromptOptionVectorAlloc* pointers, std.KeyedEntryPromptOptionVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAds(std.OfferRefVectorAlloc* pointers, std.OfferRefVectorAlloc* _Right)
+	internal static unsafe void NoOpSwapAllOfferRefVectorAlloc(std.OfferRefVectorAlloc* pointers, std.OfferRefVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAdu(std.MerchandiseRefVectorAlloc* pointers, std.MerchandiseRefVectorAlloc* _Right)
+	internal static unsafe void NoOpSwapAllMerchandiseRefVectorAlloc(std.MerchandiseRefVectorAlloc* pointers, std.MerchandiseRefVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAdw(std.DonationRefVectorAlloc* pointers, std.DonationRefVectorAlloc* _Right)
+	internal static unsafe void NoOpSwapAllDonationRefVectorAlloc(std.DonationRefVectorAlloc* pointers, std.DonationRefVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe void NoOpAssignAea(std.PresentationMethodVectorAlloc* pointers, std.PresentationMethodVectorAlloc* _Right)
+	internal static unsafe void NoOpSwapAllPresentationMethodVectorAlloc(std.PresentationMethodVectorAlloc* pointers, std.PresentationMethodVectorAlloc* _Right)
 	{
 	}
 
-	internal static unsafe std.KeyedRefListConstIterator* InitAhkFromNode(std.KeyedRefListConstIterator* iterator, std.KeyedRefListNode* _Pnode, std.KeyedRefListStorage* _Plist)
+	internal static unsafe std.KeyedRefListConstIterator* ConstructKeyedRefListConstIterator(std.KeyedRefListConstIterator* iterator, std.KeyedRefListNode* _Pnode, std.KeyedRefListStorage* _Plist)
 	{
 		*(int*)iterator = (int)_Pnode;
 		return iterator;
 	}
 
-	internal static unsafe std.KeyedRefListNode** AsAefPointerPointer(std.KeyedRefListAlloc* handle)
+	internal static unsafe std.KeyedRefListNode** GetKeyedRefListHead(std.KeyedRefListAlloc* handle)
 	{
 		return (std.KeyedRefListNode**)handle;
 	}
@@ -664,12 +664,12 @@ internal partial class Module1
 		return (fenlezo.PaymentOperationHistory**)holder;
 	}
 
-	internal static unsafe std.PaymentOperationHistoryAllocator* AsAkePointer(std.PaymentOperationHistoryVectorAlloc* holder)
+	internal static unsafe std.PaymentOperationHistoryAllocator* AsPaymentOperationHistoryAllocator(std.PaymentOperationHistoryVectorAlloc* holder)
 	{
 		return (std.PaymentOperationHistoryAllocator*)holder;
 	}
 
-	internal static unsafe void NoOpResetAkd(std.PaymentOperationHistoryVectorAlloc* holder)
+	internal static unsafe void NoOpOrphanAllPaymentOperationHistoryVectorAlloc(std.PaymentOperationHistoryVectorAlloc* holder)
 	{
 	}
 
@@ -688,12 +688,12 @@ internal partial class Module1
 		return (fenlezo.DynamicCurrencyConversion**)holder;
 	}
 
-	internal static unsafe std.DynamicCurrencyConversionAllocator* AsAkgPointer(std.DynamicCurrencyConversionVectorAlloc* holder)
+	internal static unsafe std.DynamicCurrencyConversionAllocator* AsDynamicCurrencyConversionAllocator(std.DynamicCurrencyConversionVectorAlloc* holder)
 	{
 		return (std.DynamicCurrencyConversionAllocator*)holder;
 	}
 
-	internal static unsafe void NoOpResetAkf(std.DynamicCurrencyConversionVectorAlloc* holder)
+	internal static unsafe void NoOpOrphanAllDynamicCurrencyConversionVectorAlloc(std.DynamicCurrencyConversionVectorAlloc* holder)
 	{
 	}
 
@@ -712,21 +712,21 @@ internal partial class Module1
 		return (fenlezo.PaymentOperation**)holder;
 	}
 
-	internal static unsafe std.PaymentOperationAllocator* AsAkiPointer(std.PaymentOperationVectorAlloc* holder)
+	internal static unsafe std.PaymentOperationAllocator* AsPaymentOperationAllocator(std.PaymentOperationVectorAlloc* holder)
 	{
 		return (std.PaymentOperationAllocator*)holder;
 	}
 
-	internal static unsafe void NoOpResetAkh(std.PaymentOperationVectorAlloc* holder)
+	internal static unsafe void NoOpOrphanAllPaymentOperationVectorAlloc(std.PaymentOperationVectorAlloc* holder)
 	{
 	}
 
-	internal static unsafe std.StringPairListNode** AsAejPointerPointer(std.StringPairListAlloc* holder)
+	internal static unsafe std.StringPairListNode** GetStringPairListHead(std.StringPairListAlloc* holder)
 	{
 		return (std.StringPairListNode**)holder;
 	}
 
-	internal static unsafe std.StringPairListUncheckedConstIterator* CopyXrToQa(std.StringPairList* source, std.StringPairListUncheckedConstIterator* result)
+	internal static unsafe std.StringPairListUncheckedConstIterator* GetStringPairListUncheckedConstEnd(std.StringPairList* source, std.StringPairListUncheckedConstIterator* result)
 	{
 		*(int*)result = *(int*)source;
 		return result;
@@ -741,7 +741,7 @@ internal partial class Module1
 	/// The first three stores are overwritten at once by the copy. The result is the same as a
 	/// plain move: the target takes the three words, and _Right is left empty.
 	/// </summary>
-	internal static unsafe std.StringPairListUncheckedIteratorVector* MoveAssignXs(std.StringPairListUncheckedIteratorVector* vector, std.StringPairListUncheckedIteratorVector* _Right)
+	internal static unsafe std.StringPairListUncheckedIteratorVector* MoveStringPairListUncheckedIteratorVector(std.StringPairListUncheckedIteratorVector* vector, std.StringPairListUncheckedIteratorVector* _Right)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -755,7 +755,7 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal static unsafe std.StringPairListUncheckedIteratorVector* InitEmptyXs(std.StringPairListUncheckedIteratorVector* vector, std.StringPairListUncheckedIteratorAllocator* _Al)
+	internal static unsafe std.StringPairListUncheckedIteratorVector* ConstructStringPairListUncheckedIteratorVectorAlt(std.StringPairListUncheckedIteratorVector* vector, std.StringPairListUncheckedIteratorAllocator* _Al)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -763,46 +763,46 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal static unsafe std.StringPairListConstIterator* InitQdFromNode(std.StringPairListConstIterator* handle, std.StringPairListNode* _Pnode, std.StringPairListStorage* _Plist)
+	internal static unsafe std.StringPairListConstIterator* ConstructStringPairListConstIteratorAlt(std.StringPairListConstIterator* handle, std.StringPairListNode* _Pnode, std.StringPairListStorage* _Plist)
 	{
 		*(int*)handle = (int)_Pnode;
 		return handle;
 	}
 
-	internal static unsafe std.StringPairListNode** AsAemPointerPointer(std.StringPairListAlloc* holder)
+	internal static unsafe std.StringPairListNode** GetStringPairListHeadAlt(std.StringPairListAlloc* holder)
 	{
 		return (std.StringPairListNode**)holder;
 	}
 
 	/// <summary>
-	/// Zeroes both words first, so AllocateHeadNode sees a cleared list. Then the head word is replaced with the
-	/// value AllocateHeadNode returns.
+	/// Zeroes both words first, so AllocateStringPairListNode sees a cleared list. Then the head word is replaced with the
+	/// value AllocateStringPairListNode returns.
 	/// </summary>
-	internal static unsafe std.StringPairList* InitXtWithHeadLink(std.StringPairList* list, std.StringPairAllocator* _Al)
+	internal static unsafe std.StringPairList* ConstructStringPairListAlt(std.StringPairList* list, std.StringPairAllocator* _Al)
 	{
 		*(int*)list = 0;
 		*(int*)((byte*)list + 4) = 0;
-		*(int*)list = (int)AllocateHeadNode((std.StringPairListAlloc*)list, null, null);
+		*(int*)list = (int)AllocateStringPairListNode((std.StringPairListAlloc*)list, null, null);
 		return list;
 	}
 
-	internal static unsafe float* AsFloatPointerQy(std.StringMapHash* vector)
+	internal static unsafe float* AsFloatPointerAlt(std.StringMapHash* vector)
 	{
 		return (float*)vector;
 	}
 
 	/// <summary>
-	/// Calls ctp on the list embedded at offset 4 first, and only then passes the whole object to
-	/// cwl with size 8. Reversing these would touch memory after it is handed over.
+	/// Calls ClearStringPairListNodesAlt on the list embedded at offset 4 first, and only then passes the whole object to
+	/// InitStringMapBuckets with size 8. The order matters because InitStringMapBuckets reads the list head at offset 4.
 	/// </summary>
-	internal static unsafe void ClearQyAndFree(std.StringMapHash* vector)
+	internal static unsafe void ClearStringMapHash(std.StringMapHash* vector)
 	{
-		ctp((std.StringPairList*)((byte*)vector + 4));
-		cwl((std.StringMapHash*)vector, 8u);
+		ClearStringPairListNodesAlt((std.StringPairList*)((byte*)vector + 4));
+		InitStringMapBuckets((std.StringMapHash*)vector, 8u);
 	}
 
 	/// <summary>
-	/// Walks [_First, _Last) with a 192-byte stride and calls bqc on each record. If _First equals
+	/// Walks [_First, _Last) with a 192-byte stride and calls DestructDynamicCurrencyConversion on each record. If _First equals
 	/// _Last, nothing is called. _Last must lie a whole number of strides from _First, or the loop
 	/// never stops.
 	/// </summary>
@@ -811,7 +811,7 @@ internal partial class Module1
 		fenlezo.DynamicCurrencyConversion* current = _First;
 		while (current != _Last)
 		{
-			bqc(current);
+			DestructDynamicCurrencyConversion(current);
 			current = (fenlezo.DynamicCurrencyConversion*)((byte*)current + 192);
 		}
 	}
@@ -820,21 +820,21 @@ internal partial class Module1
 	/// Each currency-conversion record here takes 192 bytes. A span of 384 bytes counts as 2, and
 	/// this must match the stride used in DestroyDccRange.
 	/// </summary>
-	internal static unsafe uint CountAgp(std.DynamicCurrencyConversionVector* handle)
+	internal static unsafe uint GetDynamicCurrencyConversionVectorCapacity(std.DynamicCurrencyConversionVector* handle)
 	{
 		return (uint)((*(int*)((byte*)handle + 8) - *(int*)handle) / 192);
 	}
 
 	/// <summary>
-	/// Walks [_First, _Last) with a 64-byte stride and calls bqh on each history record. The stride
-	/// must stay in step with the shift by 6 in CountAgo.
+	/// Walks [_First, _Last) with a 64-byte stride and calls DestructPaymentOperationHistory on each history record. The stride
+	/// must stay in step with the shift by 6 in GetPaymentOperationHistoryVectorCapacity.
 	/// </summary>
 	internal static unsafe void DestroyHistoryRange(std.PaymentOperationHistoryVector* handle, fenlezo.PaymentOperationHistory* _First, fenlezo.PaymentOperationHistory* _Last)
 	{
 		fenlezo.PaymentOperationHistory* current = _First;
 		while (current != _Last)
 		{
-			bqh(current);
+			DestructPaymentOperationHistory(current);
 			current = (fenlezo.PaymentOperationHistory*)((byte*)current + 64);
 		}
 	}
@@ -842,7 +842,7 @@ internal partial class Module1
 	/// <summary>
 	/// The shift by 6 divides by the 64-byte history record size. A 128-byte span counts as 2.
 	/// </summary>
-	internal static unsafe uint CountAgo(std.PaymentOperationHistoryVector* handle)
+	internal static unsafe uint GetPaymentOperationHistoryVectorCapacity(std.PaymentOperationHistoryVector* handle)
 	{
 		return (uint)(*(int*)((byte*)handle + 8) - *(int*)handle >> 6);
 	}
@@ -850,20 +850,20 @@ internal partial class Module1
 	/// <summary>
 	/// Operation entries need no per-item work here, so the range is left as is.
 	/// </summary>
-	internal static unsafe void NoOpDestroyAgqRange(std.PaymentOperationVector* handle, fenlezo.PaymentOperation* _First, fenlezo.PaymentOperation* _Last)
+	internal static unsafe void NoOpDestroyPaymentOperationVectorRange(std.PaymentOperationVector* handle, fenlezo.PaymentOperation* _First, fenlezo.PaymentOperation* _Last)
 	{
 	}
 
-	internal static unsafe uint CountAgq(std.PaymentOperationVector* handle)
+	internal static unsafe uint GetPaymentOperationVectorCapacity(std.PaymentOperationVector* handle)
 	{
-		// The shift by 2 counts four-byte entries, one pointer per operation in this 32-bit
+		// The shift by 2 counts four-byte entries, one PaymentOperation value each in this 32-bit
 		// layout.
 		return (uint)(*(int*)((byte*)handle + 8) - *(int*)handle >> 2);
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void FreeGCHandleAbo(GCHandleHolder* holder)
+	internal static unsafe void FreeAccessibilityEventDelegateHandle(GCHandleHolder* holder)
 	{
 		// The holder stores the handle as a 32-bit int. It is turned back into a GCHandle before
 		// it is freed.
@@ -874,40 +874,40 @@ internal partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void FreeGCHandleAgj(AccessibilityListenerConverterHolder* wrapper)
+	internal static unsafe void FreeAccessibilityListenerConverterHandle(AccessibilityListenerConverterHolder* wrapper)
 	{
-		// The same pattern as FreeGCHandleAbo: rebuild the handle, free it, then zero the slot.
+		// The same pattern as FreeAccessibilityEventDelegateHandle: rebuild the handle, free it, then zero the slot.
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)wrapper));
 		handle.Free();
 		*(int*)wrapper = 0;
 	}
 
-	internal static unsafe std.ReconciliationTotalRefAllocator* AsAkcFromAkl(std.ReconciliationTotalRefVectorPair* source)
+	internal static unsafe std.ReconciliationTotalRefAllocator* AsReconciliationTotalRefAllocator(std.ReconciliationTotalRefVectorPair* source)
 	{
 		return (std.ReconciliationTotalRefAllocator*)source;
 	}
 
-	internal static unsafe std.ReconciliationTotalRef** GetOhPointerAtOffset8Alt(std.ReconciliationTotalRefVectorAlloc* holder)
+	internal static unsafe std.ReconciliationTotalRef** GetReconciliationTotalRefVectorEndAlt(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
 		return (std.ReconciliationTotalRef**)((byte*)holder + 8);
 	}
 
-	internal static unsafe std.ReconciliationTotalRef** GetOhPointerAtOffset0Alt(std.ReconciliationTotalRefVectorAlloc* holder)
+	internal static unsafe std.ReconciliationTotalRef** GetReconciliationTotalRefVectorFirstAlt(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
 		return (std.ReconciliationTotalRef**)holder;
 	}
 
-	internal static unsafe std.ReconciliationTotalRefVectorStorage* AsAkmPointer(std.ReconciliationTotalRefVectorAlloc* holder)
+	internal static unsafe std.ReconciliationTotalRefVectorStorage* AsReconciliationTotalRefVectorStorage(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
 		return (std.ReconciliationTotalRefVectorStorage*)holder;
 	}
 
-	internal static unsafe std.KeyedRefListStorage* AsAgaPointer(std.KeyedRefListAlloc* handle)
+	internal static unsafe std.KeyedRefListStorage* AsKeyedRefListStorage(std.KeyedRefListAlloc* handle)
 	{
 		return (std.KeyedRefListStorage*)handle;
 	}
 
-	internal static unsafe std.PaymentOperationHistoryAllocator* AsAkePointerFromAkn(std.PaymentOperationHistoryVectorPair* source)
+	internal static unsafe std.PaymentOperationHistoryAllocator* AsPaymentOperationHistoryAllocator(std.PaymentOperationHistoryVectorPair* source)
 	{
 		return (std.PaymentOperationHistoryAllocator*)source;
 	}
@@ -922,12 +922,12 @@ internal partial class Module1
 		return (fenlezo.PaymentOperationHistory**)holder;
 	}
 
-	internal static unsafe std.PaymentOperationHistoryVectorStorage* AsAkoPointer(std.PaymentOperationHistoryVectorAlloc* holder)
+	internal static unsafe std.PaymentOperationHistoryVectorStorage* AsPaymentOperationHistoryVectorStorage(std.PaymentOperationHistoryVectorAlloc* holder)
 	{
 		return (std.PaymentOperationHistoryVectorStorage*)holder;
 	}
 
-	internal static unsafe std.DynamicCurrencyConversionAllocator* AsAkgPointerFromAkp(std.DynamicCurrencyConversionVectorPair* source)
+	internal static unsafe std.DynamicCurrencyConversionAllocator* AsDynamicCurrencyConversionAllocator(std.DynamicCurrencyConversionVectorPair* source)
 	{
 		return (std.DynamicCurrencyConversionAllocator*)source;
 	}
@@ -942,12 +942,12 @@ internal partial class Module1
 		return (fenlezo.DynamicCurrencyConversion**)holder;
 	}
 
-	internal static unsafe std.DynamicCurrencyConversionVectorStorage* AsAkqPointer(std.DynamicCurrencyConversionVectorAlloc* holder)
+	internal static unsafe std.DynamicCurrencyConversionVectorStorage* AsDynamicCurrencyConversionVectorStorage(std.DynamicCurrencyConversionVectorAlloc* holder)
 	{
 		return (std.DynamicCurrencyConversionVectorStorage*)holder;
 	}
 
-	internal static unsafe std.PaymentOperationAllocator* AsAkiPointerFromAkr(std.PaymentOperationVectorPair* source)
+	internal static unsafe std.PaymentOperationAllocator* AsPaymentOperationAllocator(std.PaymentOperationVectorPair* source)
 	{
 		return (std.PaymentOperationAllocator*)source;
 	}
@@ -962,18 +962,18 @@ internal partial class Module1
 		return (fenlezo.PaymentOperation**)holder;
 	}
 
-	internal static unsafe std.PaymentOperationVectorStorage* AsAksPointer(std.PaymentOperationVectorAlloc* holder)
+	internal static unsafe std.PaymentOperationVectorStorage* AsPaymentOperationVectorStorage(std.PaymentOperationVectorAlloc* holder)
 	{
 		return (std.PaymentOperationVectorStorage*)holder;
 	}
 
-	internal static unsafe std.StringPairListUncheckedConstIterator* InitQaFromNode(std.StringPairListUncheckedConstIterator* source, std.StringPairListNode* _Pnode, std.StringPairListStorage* _Plist)
+	internal static unsafe std.StringPairListUncheckedConstIterator* ConstructStringPairListUncheckedConstIterator(std.StringPairListUncheckedConstIterator* source, std.StringPairListNode* _Pnode, std.StringPairListStorage* _Plist)
 	{
 		*(int*)source = (int)_Pnode;
 		return source;
 	}
 
-	internal static unsafe std.StringPairListStorage* AsAgePointer(std.StringPairListAlloc* holder)
+	internal static unsafe std.StringPairListStorage* AsStringPairListStorage(std.StringPairListAlloc* holder)
 	{
 		return (std.StringPairListStorage*)holder;
 	}
@@ -982,11 +982,11 @@ internal partial class Module1
 	/// Only a request larger than the current capacity does anything; a smaller or equal one leaves
 	/// the vector unchanged. The capacity is computed as (word8 - word0) / 4.
 	/// </summary>
-	internal static unsafe void ReserveXs(std.StringPairListUncheckedIteratorVector* vector, uint _Newcapacity)
+	internal static unsafe void ReserveVectorCapacityAlt(std.StringPairListUncheckedIteratorVector* vector, uint _Newcapacity)
 	{
 		if (_Newcapacity > (uint)(*(int*)((byte*)vector + 8) - *(int*)vector >> 2))
 		{
-			// This limit matches MaxSizeXs, the largest count whose byte size still fits in 32
+			// This limit matches GetMaxVectorSizeAlt, the largest count whose byte size still fits in 32
 			// bits.
 			if (_Newcapacity > 1073741823u)
 			{
@@ -997,9 +997,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The same steal-and-zero move as MoveAssignXd, applied to the int vector.
+	/// The same steal-and-zero move as MoveAssignDonationRefVector, applied to the bucket vector.
 	/// </summary>
-	internal static unsafe void MoveAssignXsFromRight(std.StringPairListUncheckedIteratorVector* vector, std.StringPairListUncheckedIteratorVector* _Right, std.TrueType tag)
+	internal static unsafe void MoveVectorStateAlt(std.StringPairListUncheckedIteratorVector* vector, std.StringPairListUncheckedIteratorVector* _Right, std.TrueType tag)
 	{
 		*(int*)vector = *(int*)_Right;
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)_Right + 4);
@@ -1009,7 +1009,7 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe std.StringPairListStorage* AsAghPointer(std.StringPairListAlloc* holder)
+	internal static unsafe std.StringPairListStorage* AsStringPairListStorageAlt(std.StringPairListAlloc* holder)
 	{
 		return (std.StringPairListStorage*)holder;
 	}
@@ -1018,7 +1018,7 @@ internal partial class Module1
 	/// Swaps the head pointer (offset 0) and the size (offset 4) of two lists. No nodes are copied
 	/// or allocated, and the tag is not used.
 	/// </summary>
-	internal static unsafe void SwapXt(std.StringPairList* list, std.StringPairList* _Right, std.TrueType tag)
+	internal static unsafe void SwapNodeStateAlt(std.StringPairList* list, std.StringPairList* _Right, std.TrueType tag)
 	{
 		std.StringPairListNode* head = *(std.StringPairListNode**)list;
 		*(int*)list = *(int*)_Right;
@@ -1029,79 +1029,79 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copies the word at offset 4, where the embedded list starts inside the float vector.
+	/// Copies the word at offset 4, where the embedded list starts inside the hash.
 	/// </summary>
-	internal static unsafe std.StringPairListUncheckedIterator* CopyQyToQe(std.StringMapHash* vector, std.StringPairListUncheckedIterator* result)
+	internal static unsafe std.StringPairListUncheckedIterator* GetStringMapUncheckedEndAlt(std.StringMapHash* vector, std.StringPairListUncheckedIterator* result)
 	{
 		*(int*)result = *(int*)((byte*)vector + 4);
 		return result;
 	}
 
-	internal static unsafe float* AsFloatPointerAjv(std.FloatValue* value)
+	internal static unsafe float* AsFloatPointer(std.FloatValue* value)
 	{
 		return (float*)value;
 	}
 
-	internal static unsafe std.ReconciliationTotalRefVectorStorage* AsAkmFromAkl(std.ReconciliationTotalRefVectorPair* source)
+	internal static unsafe std.ReconciliationTotalRefVectorStorage* AsReconciliationTotalRefVectorStorage(std.ReconciliationTotalRefVectorPair* source)
 	{
 		return (std.ReconciliationTotalRefVectorStorage*)source;
 	}
 
-	internal static unsafe std.ReconciliationTotalRefVectorStorage* AsAkmFromAkb(std.ReconciliationTotalRefVectorAlloc* holder)
+	internal static unsafe std.ReconciliationTotalRefVectorStorage* AsReconciliationTotalRefVectorStorageAlt(std.ReconciliationTotalRefVectorAlloc* holder)
 	{
 		return (std.ReconciliationTotalRefVectorStorage*)holder;
 	}
 
-	internal static unsafe std.KeyedRefListStorage* AsAgaFromAgk(std.KeyedRefListPair* handle)
+	internal static unsafe std.KeyedRefListStorage* AsKeyedRefListStorage(std.KeyedRefListPair* handle)
 	{
 		return (std.KeyedRefListStorage*)handle;
 	}
 
-	internal static unsafe std.PaymentOperationHistoryVectorStorage* AsAkoFromAkn(std.PaymentOperationHistoryVectorPair* source)
+	internal static unsafe std.PaymentOperationHistoryVectorStorage* AsPaymentOperationHistoryVectorStorage(std.PaymentOperationHistoryVectorPair* source)
 	{
 		return (std.PaymentOperationHistoryVectorStorage*)source;
 	}
 
-	internal static unsafe std.PaymentOperationHistoryVectorStorage* AsAkoFromAkd(std.PaymentOperationHistoryVectorAlloc* holder)
+	internal static unsafe std.PaymentOperationHistoryVectorStorage* AsPaymentOperationHistoryVectorStorageAlt(std.PaymentOperationHistoryVectorAlloc* holder)
 	{
 		return (std.PaymentOperationHistoryVectorStorage*)holder;
 	}
 
-	internal static unsafe std.DynamicCurrencyConversionVectorStorage* AsAkqFromAkp(std.DynamicCurrencyConversionVectorPair* source)
+	internal static unsafe std.DynamicCurrencyConversionVectorStorage* AsDynamicCurrencyConversionVectorStorage(std.DynamicCurrencyConversionVectorPair* source)
 	{
 		return (std.DynamicCurrencyConversionVectorStorage*)source;
 	}
 
-	internal static unsafe std.DynamicCurrencyConversionVectorStorage* AsAkqFromAkf(std.DynamicCurrencyConversionVectorAlloc* holder)
+	internal static unsafe std.DynamicCurrencyConversionVectorStorage* AsDynamicCurrencyConversionVectorStorageAlt(std.DynamicCurrencyConversionVectorAlloc* holder)
 	{
 		return (std.DynamicCurrencyConversionVectorStorage*)holder;
 	}
 
-	internal static unsafe std.PaymentOperationVectorStorage* AsAksFromAkr(std.PaymentOperationVectorPair* source)
+	internal static unsafe std.PaymentOperationVectorStorage* AsPaymentOperationVectorStorage(std.PaymentOperationVectorPair* source)
 	{
 		return (std.PaymentOperationVectorStorage*)source;
 	}
 
-	internal static unsafe std.PaymentOperationVectorStorage* AsAksFromAkh(std.PaymentOperationVectorAlloc* holder)
+	internal static unsafe std.PaymentOperationVectorStorage* AsPaymentOperationVectorStorageAlt(std.PaymentOperationVectorAlloc* holder)
 	{
 		return (std.PaymentOperationVectorStorage*)holder;
 	}
 
-	internal static unsafe std.StringPairListStorage* AsAgePointerFromAei(std.StringPairListPair* handle)
+	internal static unsafe std.StringPairListStorage* AsStringPairListStorage(std.StringPairListPair* handle)
 	{
 		return (std.StringPairListStorage*)handle;
 	}
 
-	internal static unsafe void NoOpAssignAek(std.StringPairListUncheckedIteratorVectorAlloc* handle, std.StringPairListUncheckedIteratorVectorAlloc* _Right)
+	internal static unsafe void NoOpSwapAllStringPairListUncheckedIteratorVectorAllocAlt(std.StringPairListUncheckedIteratorVectorAlloc* handle, std.StringPairListUncheckedIteratorVectorAlloc* _Right)
 	{
 	}
 
 	/// <summary>
-	/// Sets the vector to empty, then allocates room for _Newcapacity ints. It returns false only
+	/// Sets the vector to empty, then allocates room for _Newcapacity 4-byte iterators. It returns false only
 	/// for a zero request, and then the three words stay zero.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool AllocateXs(std.StringPairListUncheckedIteratorVector* vector, uint _Newcapacity)
+	internal static unsafe bool InitializeVectorCapacityAlt(std.StringPairListUncheckedIteratorVector* vector, uint _Newcapacity)
 	{
 		*(int*)vector = 0;
 		*(int*)((byte*)vector + 4) = 0;
@@ -1118,7 +1118,7 @@ internal partial class Module1
 		}
 		// After this call, first and last both point at the start of the buffer, so the size is 0.
 		// The end of capacity is set _Newcapacity * 4 bytes further on.
-		std.StringPairListUncheckedIterator* buffer = AllocateNodes((std.StringPairListUncheckedIteratorAllocator*)vector, _Newcapacity);
+		std.StringPairListUncheckedIterator* buffer = AllocateNativeBufferAlt((std.StringPairListUncheckedIteratorAllocator*)vector, _Newcapacity);
 		*(int*)vector = (int)buffer;
 		*(int*)((byte*)vector + 4) = (int)buffer;
 		*(int*)((byte*)vector + 8) = (int)_Newcapacity * 4 + (int)buffer;
@@ -1126,10 +1126,10 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Picks the new capacity for a vector that must hold _Newsize ints. It grows by half the
+	/// Picks the new capacity for a vector that must hold _Newsize 4-byte iterators. It grows by half the
 	/// current capacity, or jumps to _Newsize when that is larger.
 	/// </summary>
-	internal static unsafe uint GrowCapacityXs(std.StringPairListUncheckedIteratorVector* vector, uint _Newsize)
+	internal static unsafe uint GrowVectorCapacityAlt(std.StringPairListUncheckedIteratorVector* vector, uint _Newsize)
 	{
 		// The capacity is counted in four-byte slots, from the word at offset 8 less the word at
 		// offset 0.
@@ -1153,85 +1153,85 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// This is the largest int count whose byte size, count * 4, fits in 32 bits.
+	/// This is the largest iterator count whose byte size, count * 4, fits in 32 bits.
 	/// </summary>
-	internal static unsafe uint MaxSizeXs(std.StringPairListUncheckedIteratorVector* vector)
+	internal static unsafe uint GetMaxVectorSizeAlt(std.StringPairListUncheckedIteratorVector* vector)
 	{
 		return 1073741823u;
 	}
 
 	/// <summary>
-	/// The element count is (word4 - word0) / 4. For example, words 0x1000 and 0x1010 give 4 ints.
+	/// The element count is (word4 - word0) / 4. For example, words 0x1000 and 0x1010 give 4 iterators.
 	/// </summary>
-	internal static unsafe uint CountXs(std.StringPairListUncheckedIteratorVector* vector)
+	internal static unsafe uint GetVectorCountAlt(std.StringPairListUncheckedIteratorVector* vector)
 	{
 		return (uint)(*(int*)((byte*)vector + 4) - *(int*)vector >> 2);
 	}
 
-	internal static unsafe std.StringPairListStorage* AsAghFromAgl(std.StringPairListPair* holder)
+	internal static unsafe std.StringPairListStorage* AsStringPairListStorageAlt(std.StringPairListPair* holder)
 	{
 		return (std.StringPairListStorage*)holder;
 	}
 
-	internal static unsafe void NoOpAssignAbi(std.StringPairListAlloc* holder, std.StringPairListAlloc* _Right)
+	internal static unsafe void NoOpSwapAllStringPairListAllocAlt(std.StringPairListAlloc* holder, std.StringPairListAlloc* _Right)
 	{
 	}
 
-	internal static unsafe std.StringPairListUncheckedIterator* CopyXtToQe(std.StringPairList* list, std.StringPairListUncheckedIterator* result)
+	internal static unsafe std.StringPairListUncheckedIterator* ReadNodeHeadAlt(std.StringPairList* list, std.StringPairListUncheckedIterator* result)
 	{
 		*(int*)result = *(int*)list;
 		return result;
 	}
 
-	internal static unsafe std.StringKeyEqualPair* AsAkuPointer(std.StringHasherPair* source)
+	internal static unsafe std.StringKeyEqualPair* AsStringKeyEqualPair(std.StringHasherPair* source)
 	{
 		return (std.StringKeyEqualPair*)source;
 	}
 
-	internal static unsafe float* AsFloatPointerAku(std.StringKeyEqualPair* handle)
+	internal static unsafe float* AsFloatPointer(std.StringKeyEqualPair* handle)
 	{
 		return (float*)handle;
 	}
 
-	internal static unsafe std.ReconciliationTotalRefVectorStorage* AsAkmFromAklAlt(std.ReconciliationTotalRefVectorPair* source)
+	internal static unsafe std.ReconciliationTotalRefVectorStorage* AsReconciliationTotalRefVectorStorageAlt(std.ReconciliationTotalRefVectorPair* source)
 	{
 		return (std.ReconciliationTotalRefVectorStorage*)source;
 	}
 
-	internal static unsafe std.PaymentOperationHistoryVectorStorage* AsAkoFromAknAlt(std.PaymentOperationHistoryVectorPair* source)
+	internal static unsafe std.PaymentOperationHistoryVectorStorage* AsPaymentOperationHistoryVectorStorageAlt(std.PaymentOperationHistoryVectorPair* source)
 	{
 		return (std.PaymentOperationHistoryVectorStorage*)source;
 	}
 
-	internal static unsafe std.DynamicCurrencyConversionVectorStorage* AsAkqFromAkpAlt(std.DynamicCurrencyConversionVectorPair* source)
+	internal static unsafe std.DynamicCurrencyConversionVectorStorage* AsDynamicCurrencyConversionVectorStorageAlt(std.DynamicCurrencyConversionVectorPair* source)
 	{
 		return (std.DynamicCurrencyConversionVectorStorage*)source;
 	}
 
-	internal static unsafe std.PaymentOperationVectorStorage* AsAksFromAkrAlt(std.PaymentOperationVectorPair* source)
+	internal static unsafe std.PaymentOperationVectorStorage* AsPaymentOperationVectorStorageAlt(std.PaymentOperationVectorPair* source)
 	{
 		return (std.PaymentOperationVectorStorage*)source;
 	}
 
-	internal static unsafe uint MaxSizeAel(std.StringPairListUncheckedIteratorAllocator* allocator)
+	internal static unsafe uint GetMaxAllocationCountAlt(std.StringPairListUncheckedIteratorAllocator* allocator)
 	{
 		return 1073741823u;
 	}
 
-	internal static unsafe std.StringPairListUncheckedIterator** GetQePointerAtOffset4(std.StringPairListUncheckedIteratorVectorAlloc* handle)
+	internal static unsafe std.StringPairListUncheckedIterator** GetStringPairListUncheckedIteratorVectorLastAlt(std.StringPairListUncheckedIteratorVectorAlloc* handle)
 	{
 		return (std.StringPairListUncheckedIterator**)((byte*)handle + 4);
 	}
 
-	internal static unsafe std.StringPairListUncheckedIteratorAllocator* AsAelPointer(std.StringPairListUncheckedIteratorVectorAlloc* handle)
+	internal static unsafe std.StringPairListUncheckedIteratorAllocator* GetStringPairListUncheckedIteratorVectorAllocatorAlt(std.StringPairListUncheckedIteratorVectorAlloc* handle)
 	{
 		return (std.StringPairListUncheckedIteratorAllocator*)handle;
 	}
 
 	/// <summary>
-	/// Hands the range and destination to memmove, with the vector viewed as its allocator.
+	/// Hands the range and destination to memmove; the vector is not used.
 	/// </summary>
-	internal static unsafe void MoveRangeXs(std.StringPairListUncheckedIteratorVector* vector, std.StringPairListUncheckedIterator* _First, std.StringPairListUncheckedIterator* _Last, std.StringPairListUncheckedIterator* _Dest)
+	internal static unsafe void MoveRangeToDestinationAlt(std.StringPairListUncheckedIteratorVector* vector, std.StringPairListUncheckedIterator* _First, std.StringPairListUncheckedIterator* _Last, std.StringPairListUncheckedIterator* _Dest)
 	{
 		memmove(_Dest, _First, (uint)((byte*)_Last - (byte*)_First));
 	}
@@ -1240,7 +1240,7 @@ internal partial class Module1
 	/// Allocates raw storage for _Count four-byte slots. The size is never rounded up; a count of 3
 	/// asks for 12 bytes. The result is null only when the count is zero.
 	/// </summary>
-	internal static unsafe std.StringPairListUncheckedIterator* AllocateNodes(std.StringPairListUncheckedIteratorAllocator* allocator, uint _Count)
+	internal static unsafe std.StringPairListUncheckedIterator* AllocateNativeBufferAlt(std.StringPairListUncheckedIteratorAllocator* allocator, uint _Count)
 	{
 		// The shift wraps for counts above 1073741823. For example, 1073741824 << 2 is 0 in 32
 		// bits, so the check below must replace that value.

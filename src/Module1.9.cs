@@ -13,52 +13,52 @@ internal partial class Module1 {
         return self;
     }
 
-    internal static unsafe StringPairListUncheckedIteratorAllocator* ReinterpretAsNode(NodeAllocatorBase* self) {
+    internal static unsafe StringPairListUncheckedIteratorAllocator* AsStringPairListUncheckedIteratorAllocator(NodeAllocatorBase* self) {
         return (StringPairListUncheckedIteratorAllocator*)self;
     }
 
-    internal static unsafe void CopyRangeToAllocator(StringPairListUncheckedIteratorVector* self, StringPairListUncheckedIterator* _First, StringPairListUncheckedIterator* _Last, StringPairListUncheckedIterator* _Dest, TrueType tag) {
-        // The StringPairListUncheckedIteratorVector is passed as the allocator itself, and the tag argument is not used.
+    internal static unsafe void MoveRangeToDestinationWithTagAlt(StringPairListUncheckedIteratorVector* self, StringPairListUncheckedIterator* _First, StringPairListUncheckedIterator* _Last, StringPairListUncheckedIterator* _Dest, TrueType tag) {
+        // The vector argument and the tag argument are not used; the range goes to _Dest.
         memmove(_Dest, _First, (uint)((byte*)_Last - (byte*)_First));
     }
 
-    internal static unsafe OptionalDecimal* ForwardDecimalPointer(OptionalDecimal* _Arg) {
+    internal static unsafe OptionalDecimal* ForwardOptionalDecimalPointer(OptionalDecimal* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe NativeOptionalString* ForwardQuPointer(NativeOptionalString* _Arg) {
+    internal static unsafe NativeOptionalString* ForwardNativeOptionalStringPointer(NativeOptionalString* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe OptionalDecimal* ForwardDecimalPointerAlt(OptionalDecimal* _Arg) {
+    internal static unsafe OptionalDecimal* ForwardOptionalDecimalPointerAlt(OptionalDecimal* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe NativeOptionalString* ForwardQuPointerAlt(NativeOptionalString* _Arg) {
+    internal static unsafe NativeOptionalString* ForwardNativeOptionalStringPointerAlt(NativeOptionalString* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe OptionalStringMap* ForwardSgPointer(OptionalStringMap* _Arg) {
+    internal static unsafe OptionalStringMap* ForwardOptionalStringMapPointer(OptionalStringMap* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe OptionalStringMap* ForwardSgPointerAlt(OptionalStringMap* _Arg) {
+    internal static unsafe OptionalStringMap* ForwardOptionalStringMapPointerAlt(OptionalStringMap* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe OptionalPresentationMethodVector* ForwardUePointer(OptionalPresentationMethodVector* _Arg) {
+    internal static unsafe OptionalPresentationMethodVector* ForwardOptionalPresentationMethodVectorPointer(OptionalPresentationMethodVector* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe OptionalStringVector* ForwardUdPointer(OptionalStringVector* _Arg) {
+    internal static unsafe OptionalStringVector* ForwardOptionalStringVectorPointer(OptionalStringVector* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe OptionalPresentationMethodVector* ForwardUePointerAlt(OptionalPresentationMethodVector* _Arg) {
+    internal static unsafe OptionalPresentationMethodVector* ForwardOptionalPresentationMethodVectorPointerAlt(OptionalPresentationMethodVector* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe OptionalStringVector* ForwardUdPointerAlt(OptionalStringVector* _Arg) {
+    internal static unsafe OptionalStringVector* ForwardOptionalStringVectorPointerAlt(OptionalStringVector* _Arg) {
         return _Arg;
     }
 
@@ -148,15 +148,15 @@ internal partial class Module1 {
         return self;
     }
 
-    internal static unsafe fenlezo.Decimal* AssignDecimalValue(OptionalDecimal* self, fenlezo.Decimal* source) {
+    internal static unsafe fenlezo.Decimal* CopyConstructOptionalDecimalValue(OptionalDecimal* self, fenlezo.Decimal* source) {
         // The decimal occupies the first 24 bytes, and its "has value" flag lives at offset 24.
         // The flag is set only after the copy finishes.
-        CopyDecimal2((fenlezo.Decimal*)self, source);
+        CopyConstructDecimal((fenlezo.Decimal*)self, source);
         *(sbyte*)((long)self + 24L) = 1;
         return (fenlezo.Decimal*)self;
     }
 
-    internal static unsafe NativeString* AssignCoValue(NativeOptionalString* self, NativeString* source) {
+    internal static unsafe NativeString* CopyConstructNativeOptionalStringValue(NativeOptionalString* self, NativeString* source) {
         // The string occupies the first 24 bytes, and its "has value" flag lives at offset 24.
         CopyNativeString((NativeString*)self, source);
         *(sbyte*)((long)self + 24L) = 1;
@@ -181,8 +181,8 @@ internal partial class Module1 {
         return self;
     }
 
-    internal static unsafe fenlezo.Decimal* AssignDecimalCopy(OptionalDecimal* self, fenlezo.Decimal* source) {
-        CopyDecimal2((fenlezo.Decimal*)self, source);
+    internal static unsafe fenlezo.Decimal* CopyConstructOptionalDecimalValueAlt(OptionalDecimal* self, fenlezo.Decimal* source) {
+        CopyConstructDecimal((fenlezo.Decimal*)self, source);
         *(sbyte*)((long)self + 24L) = 1;
         return (fenlezo.Decimal*)self;
     }
@@ -440,7 +440,7 @@ internal partial class Module1 {
         return self;
     }
 
-    internal static unsafe StringMap* AssignSgFromQz(OptionalStringMap* self, StringMap* source) {
+    internal static unsafe StringMap* CopyConstructOptionalStringMapValue(OptionalStringMap* self, StringMap* source) {
         StringMap* result = (StringMap*)self;
         // The dictionary occupies 32 bytes, and its flag is at offset 32. The result local is not
         // used further.
@@ -542,31 +542,31 @@ internal partial class Module1 {
         return (Roles)@managed;
     }
 
-    internal static unsafe PresentationMethodVector* AssignXuFromUe(OptionalPresentationMethodVector* self, PresentationMethodVector* source) {
+    internal static unsafe PresentationMethodVector* MoveConstructOptionalPresentationMethodVectorValue(OptionalPresentationMethodVector* self, PresentationMethodVector* source) {
         // This moves the buffer rather than copying it, so source gives up its contents. The flag
         // follows the 12-byte buffer.
-        MoveXuFrom((PresentationMethodVector*)self, source);
+        MovePresentationMethodVector((PresentationMethodVector*)self, source);
         *(sbyte*)((long)self + 12L) = 1;
         return (PresentationMethodVector*)self;
     }
 
-    internal static unsafe StringVector* AssignWmFromUd(OptionalStringVector* self, StringVector* source) {
+    internal static unsafe StringVector* MoveConstructOptionalStringVectorValue(OptionalStringVector* self, StringVector* source) {
         // This moves the vector, so source gives up its contents. The flag is at offset 12.
-        MoveXuFrom((PresentationMethodVector*)self, (PresentationMethodVector*)source);
+        MovePresentationMethodVector((PresentationMethodVector*)self, (PresentationMethodVector*)source);
         *(sbyte*)((long)self + 12L) = 1;
         return (StringVector*)self;
     }
 
-    internal static unsafe PresentationMethodVector* AssignXuFromUeCopy(OptionalPresentationMethodVector* self, PresentationMethodVector* source) {
+    internal static unsafe PresentationMethodVector* CopyConstructOptionalPresentationMethodVectorValue(OptionalPresentationMethodVector* self, PresentationMethodVector* source) {
         // This variant copies, so source keeps its contents. The flag is at offset 12.
-        CopyDynamicBuffer((PresentationMethodVector*)self, source);
+        CopyConstructPresentationMethodVector((PresentationMethodVector*)self, source);
         *(sbyte*)((long)self + 12L) = 1;
         return (PresentationMethodVector*)self;
     }
 
-    internal static unsafe StringVector* AssignWmFromUdCopy(OptionalStringVector* self, StringVector* source) {
+    internal static unsafe StringVector* CopyConstructOptionalStringVectorValue(OptionalStringVector* self, StringVector* source) {
         // This variant copies, so source keeps its contents. The flag is at offset 12.
-        CopyCoVector((StringVector*)self, source);
+        CopyConstructStringVector((StringVector*)self, source);
         *(sbyte*)((long)self + 12L) = 1;
         return (StringVector*)self;
     }
@@ -583,7 +583,7 @@ internal partial class Module1 {
         return self;
     }
 
-    internal static unsafe MerchantAllocator* ForwardYuPointer(MerchantAllocator* _Arg) {
+    internal static unsafe MerchantAllocator* ForwardMerchantAllocatorPointer(MerchantAllocator* _Arg) {
         return _Arg;
     }
 
@@ -605,14 +605,14 @@ internal partial class Module1 {
         return (*(int*)_Last - *(int*)_First) / 320;
     }
 
-    internal static unsafe AcquirerAllocator* ForwardYxPointer(AcquirerAllocator* _Arg) {
+    internal static unsafe AcquirerAllocator* ForwardAcquirerAllocatorPointer(AcquirerAllocator* _Arg) {
         return _Arg;
     }
 
     /// <summary>
     /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
     /// </summary>
-    internal static unsafe AcquirerVectorPair* ClearVectorPointersAlt(AcquirerVectorPair* self, _One_then_variadic_args_t tag, AcquirerAllocator* _Val1) {
+    internal static unsafe AcquirerVectorPair* ConstructAcquirerVectorPair(AcquirerVectorPair* self, _One_then_variadic_args_t tag, AcquirerAllocator* _Val1) {
         *(int*)self = 0;
         *(int*)((long)self + 4L) = 0;
         *(int*)((long)self + 8L) = 0;
@@ -625,52 +625,52 @@ internal partial class Module1 {
         return (*(int*)_Last - *(int*)_First) / 116;
     }
 
-    internal static unsafe StringPairAllocator* PassThroughAllocatorA(StringPairAllocator* self, StringPairListNodeAllocator* allocator) {
+    internal static unsafe StringPairAllocator* ConstructStringPairAllocator(StringPairAllocator* self, StringPairListNodeAllocator* allocator) {
         return self;
     }
 
-    internal static unsafe StringPairListUncheckedIteratorAllocator* PassThroughAllocatorB(StringPairListUncheckedIteratorAllocator* self, StringPairListNodeAllocator* allocator) {
+    internal static unsafe StringPairListUncheckedIteratorAllocator* ConstructStringPairListUncheckedIteratorAllocator(StringPairListUncheckedIteratorAllocator* self, StringPairListNodeAllocator* allocator) {
         return self;
     }
 
-    internal static unsafe ByteAllocator* ForwardDnPointer(ByteAllocator* _Arg) {
+    internal static unsafe ByteAllocator* ForwardByteAllocatorPointer(ByteAllocator* _Arg) {
         return _Arg;
     }
 
     /// <summary>
     /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
     /// </summary>
-    internal static unsafe ByteVectorPair* InitDnVector(ByteVectorPair* self, _One_then_variadic_args_t tag, ByteAllocator* _Val1) {
+    internal static unsafe ByteVectorPair* ConstructByteVectorPair(ByteVectorPair* self, _One_then_variadic_args_t tag, ByteAllocator* _Val1) {
         *(int*)self = 0;
         *(int*)((long)self + 4L) = 0;
         *(int*)((long)self + 8L) = 0;
         return self;
     }
 
-    internal static unsafe ByteAllocator* ForwardDnPointerAlt(ByteAllocator* _Arg) {
+    internal static unsafe ByteAllocator* ForwardByteAllocatorPointerAlt(ByteAllocator* _Arg) {
         return _Arg;
     }
 
     /// <summary>
     /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
     /// </summary>
-    internal static unsafe ByteVectorPair* InitDnVectorAlt(ByteVectorPair* self, _One_then_variadic_args_t tag, ByteAllocator* _Val1) {
+    internal static unsafe ByteVectorPair* ConstructByteVectorPairAlt(ByteVectorPair* self, _One_then_variadic_args_t tag, ByteAllocator* _Val1) {
         *(int*)self = 0;
         *(int*)((long)self + 4L) = 0;
         *(int*)((long)self + 8L) = 0;
         return self;
     }
 
-    internal static unsafe void NoOpCopyDeliveryMethod(fenlezo.DeliveryMethod* first, fenlezo.DeliveryMethod* last, DeliveryMethodAllocator* allocator, TrueType tag) {
+    internal static unsafe void NoOpDestroyDeliveryMethodRange(fenlezo.DeliveryMethod* first, fenlezo.DeliveryMethod* last, DeliveryMethodAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe void NoOpCopyRoles(fenlezo.Roles* first, fenlezo.Roles* last, RolesAllocator* allocator, TrueType tag) {
+    internal static unsafe void NoOpDestroyRolesRange(fenlezo.Roles* first, fenlezo.Roles* last, RolesAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe void NoOpCopyInt(int* first, int* last, IntAllocator* allocator, TrueType tag) {
+    internal static unsafe void NoOpDestroyIntRange(int* first, int* last, IntAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe void DestroyOtRange(MenuEntryRef* _First, MenuEntryRef* _Last, MenuEntryRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyMenuEntryRefRange(MenuEntryRef* _First, MenuEntryRef* _Last, MenuEntryRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Each element in this range is 8 bytes, and its owned pointer sits in the second
             // 4-byte word. The cursor therefore starts at _First + 4 and steps by 8, and it stops
@@ -682,153 +682,153 @@ internal partial class Module1 {
                 // are freed. An empty range (_First == _Last) is rejected by the check above
                 // before the loop starts.
                 if (ptr2 != null) {
-                    bpa((uint)ptr2);
+                    ReleaseSharedReference((uint)ptr2);
                 }
             }
         }
     }
 
-    internal static unsafe void DestroyOjRange(ReconciliationRef* _First, ReconciliationRef* _Last, ReconciliationRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyReconciliationRefRange(ReconciliationRef* _First, ReconciliationRef* _Last, ReconciliationRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
-            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
             for (ReconciliationRef* ptr = (ReconciliationRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (ReconciliationRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    bpa((uint)ptr2);
+                    ReleaseSharedReference((uint)ptr2);
                 }
             }
         }
     }
 
-    internal static unsafe void DestroyNzRange(LoyaltyIdentifierRef* _First, LoyaltyIdentifierRef* _Last, LoyaltyIdentifierRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyLoyaltyIdentifierRefRange(LoyaltyIdentifierRef* _First, LoyaltyIdentifierRef* _Last, LoyaltyIdentifierRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
-            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
             for (LoyaltyIdentifierRef* ptr = (LoyaltyIdentifierRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (LoyaltyIdentifierRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    bpa((uint)ptr2);
+                    ReleaseSharedReference((uint)ptr2);
                 }
             }
         }
     }
 
-    internal static unsafe void DestroyOaRange(LoyaltyAdjustmentRef* _First, LoyaltyAdjustmentRef* _Last, LoyaltyAdjustmentRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyLoyaltyAdjustmentRefRange(LoyaltyAdjustmentRef* _First, LoyaltyAdjustmentRef* _Last, LoyaltyAdjustmentRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
-            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
             for (LoyaltyAdjustmentRef* ptr = (LoyaltyAdjustmentRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (LoyaltyAdjustmentRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    bpa((uint)ptr2);
+                    ReleaseSharedReference((uint)ptr2);
                 }
             }
         }
     }
 
-    internal static unsafe void DestroyNiRange(ItemPointer* _First, ItemPointer* _Last, BasketItemRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyBasketItemRefRange(ItemPointer* _First, ItemPointer* _Last, BasketItemRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
-            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
             for (ItemPointer* ptr = (ItemPointer*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (ItemPointer*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    bpa((uint)ptr2);
+                    ReleaseSharedReference((uint)ptr2);
                 }
             }
         }
     }
 
-    internal static unsafe void DestroyMtRange(MtHandle* _First, MtHandle* _Last, ModifierRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyModifierRefRange(MtHandle* _First, MtHandle* _Last, ModifierRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
-            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
             for (MtHandle* ptr = (MtHandle*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (MtHandle*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    bpa((uint)ptr2);
+                    ReleaseSharedReference((uint)ptr2);
                 }
             }
         }
     }
 
-    internal static unsafe void DestroyMsRange(MsElement* _First, MsElement* _Last, DonationRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyDonationRefRange(MsElement* _First, MsElement* _Last, DonationRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
-            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
             for (MsElement* ptr = (MsElement*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (MsElement*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    bpa((uint)ptr2);
+                    ReleaseSharedReference((uint)ptr2);
                 }
             }
         }
     }
 
-    internal static unsafe void DestroyMvRange(MvElement* _First, MvElement* _Last, OfferRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyOfferRefRange(MvElement* _First, MvElement* _Last, OfferRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
-            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
             for (MvElement* ptr = (MvElement*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (MvElement*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    bpa((uint)ptr2);
+                    ReleaseSharedReference((uint)ptr2);
                 }
             }
         }
     }
 
-    internal static unsafe void DestroyMuRange(EntryPair* _First, EntryPair* _Last, MerchandiseRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyMerchandiseRefRange(EntryPair* _First, EntryPair* _Last, MerchandiseRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
-            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
             for (EntryPair* ptr = (EntryPair*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (EntryPair*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    bpa((uint)ptr2);
+                    ReleaseSharedReference((uint)ptr2);
                 }
             }
         }
     }
 
-    internal static unsafe void NoOpCopyKeyedEntryPromptOption(fenlezo.KeyedEntryPromptOption* first, fenlezo.KeyedEntryPromptOption* last, KeyedEntryPromptOptionAllocator* allocator, TrueType tag) {
+    internal static unsafe void NoOpDestroyKeyedEntryPromptOptionRange(fenlezo.KeyedEntryPromptOption* first, fenlezo.KeyedEntryPromptOption* last, KeyedEntryPromptOptionAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe void DestroyMlRange(BufferItemValue* _First, BufferItemValue* _Last, PaymentRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyPaymentRefRange(BufferItemValue* _First, BufferItemValue* _Last, PaymentRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
-            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
             for (BufferItemValue* ptr = (BufferItemValue*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (BufferItemValue*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    bpa((uint)ptr2);
+                    ReleaseSharedReference((uint)ptr2);
                 }
             }
         }
     }
 
-    internal static unsafe void NoOpCopyAed(KeyedRefListUncheckedIterator* first, KeyedRefListUncheckedIterator* last, KeyedRefListUncheckedIteratorAllocator* allocator, TrueType tag) {
+    internal static unsafe void NoOpDestroyKeyedRefListUncheckedIteratorRange(KeyedRefListUncheckedIterator* first, KeyedRefListUncheckedIterator* last, KeyedRefListUncheckedIteratorAllocator* allocator, TrueType tag) {
     }
 
     internal static unsafe KeyedRefListNode** PassThroughPointerSlot(KeyedRefListNode** _Val) {
         return _Val;
     }
 
-    internal static unsafe void NoOpSetPointer(KeyedRefListNodeAllocator* owner, KeyedRefListNode** _Ptr) {
+    internal static unsafe void NoOpDestroyKeyedRefListNodePointer(KeyedRefListNodeAllocator* owner, KeyedRefListNode** _Ptr) {
     }
 
-    internal static unsafe void NoOpCopyQg(StringPairListUncheckedIterator* first, StringPairListUncheckedIterator* last, StringPairListUncheckedIteratorAllocator* allocator, TrueType tag) {
+    internal static unsafe void NoOpDestroyStringPairListUncheckedIteratorRange(StringPairListUncheckedIterator* first, StringPairListUncheckedIterator* last, StringPairListUncheckedIteratorAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe StringPairListUncheckedIteratorAllocator* ForwardAehPointer(StringPairListUncheckedIteratorAllocator* _Arg) {
+    internal static unsafe StringPairListUncheckedIteratorAllocator* ForwardStringPairListUncheckedIteratorAllocatorPointer(StringPairListUncheckedIteratorAllocator* _Arg) {
         return _Arg;
     }
 
     /// <summary>
     /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
     /// </summary>
-    internal static unsafe StringPairListUncheckedIteratorVectorPair* InitAgcVector(StringPairListUncheckedIteratorVectorPair* self, _One_then_variadic_args_t tag, StringPairListUncheckedIteratorAllocator* _Val1) {
+    internal static unsafe StringPairListUncheckedIteratorVectorPair* ConstructStringPairListUncheckedIteratorVectorPair(StringPairListUncheckedIteratorVectorPair* self, _One_then_variadic_args_t tag, StringPairListUncheckedIteratorAllocator* _Val1) {
         *(int*)self = 0;
         *(int*)((long)self + 4L) = 0;
         *(int*)((long)self + 8L) = 0;
@@ -839,10 +839,10 @@ internal partial class Module1 {
         return _Val;
     }
 
-    internal static unsafe void NoOpSetPointerAlt(StringPairListNodeAllocator* owner, StringPairListNode** _Ptr) {
+    internal static unsafe void NoOpDestroyStringPairListNodePointer(StringPairListNodeAllocator* owner, StringPairListNode** _Ptr) {
     }
 
-    internal static unsafe StringPairListNodeAllocator* ForwardAbfPointer(StringPairListNodeAllocator* _Arg) {
+    internal static unsafe StringPairListNodeAllocator* ForwardStringPairListNodeAllocatorPointer(StringPairListNodeAllocator* _Arg) {
         return _Arg;
     }
 
@@ -850,55 +850,55 @@ internal partial class Module1 {
     /// Both words are cleared before the head node is allocated. If allocation throws, the holder
     /// is left empty rather than holding stale words.
     /// </summary>
-    internal static unsafe StringPairListAlloc* InitWithHashResult(StringPairListAlloc* self, StringPairListNodeAllocator* _Al) {
+    internal static unsafe StringPairListAlloc* ConstructStringPairListAlloc(StringPairListAlloc* self, StringPairListNodeAllocator* _Al) {
         *(int*)self = 0;
         *(int*)((long)self + 4L) = 0;
-        *(int*)self = (int)AllocateHeadNode(self, null, null);
+        *(int*)self = (int)AllocateStringPairListNode(self, null, null);
         return self;
     }
 
-    internal static unsafe void NoOpCopyQe(StringPairListUncheckedIterator* first, StringPairListUncheckedIterator* last, StringPairListUncheckedIteratorAllocator* allocator, TrueType tag) {
+    internal static unsafe void NoOpDestroyStringPairListUncheckedIteratorRangeAlt(StringPairListUncheckedIterator* first, StringPairListUncheckedIterator* last, StringPairListUncheckedIteratorAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe StringPairListNode** PassThroughAemSlot(StringPairListNode** _Val) {
+    internal static unsafe StringPairListNode** PassThroughStringPairListNodePointerSlot(StringPairListNode** _Val) {
         return _Val;
     }
 
-    internal static unsafe void NoOpSetAemPointer(StringPairListNodeAllocator* owner, StringPairListNode** _Ptr) {
+    internal static unsafe void NoOpDestroyStringPairListNodePointerAlt(StringPairListNodeAllocator* owner, StringPairListNode** _Ptr) {
     }
 
-    internal static unsafe void NoOpCopyPresentationMethod(fenlezo.PresentationMethod* first, fenlezo.PresentationMethod* last, PresentationMethodAllocator* allocator, TrueType tag) {
+    internal static unsafe void NoOpDestroyPresentationMethodRange(fenlezo.PresentationMethod* first, fenlezo.PresentationMethod* last, PresentationMethodAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe void DestroyLhRange(AmountAdjustmentRef* _First, AmountAdjustmentRef* _Last, AmountAdjustmentRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyAmountAdjustmentRefRange(AmountAdjustmentRef* _First, AmountAdjustmentRef* _Last, AmountAdjustmentRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
-            // Uses the same 8-byte element layout as DestroyOtRange: it frees the second word of
+            // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
             for (AmountAdjustmentRef* ptr = (AmountAdjustmentRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (AmountAdjustmentRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
-                    bpa((uint)ptr2);
+                    ReleaseSharedReference((uint)ptr2);
                 }
             }
         }
     }
 
-    internal static unsafe void NoOpCopyBytes(byte* first, byte* last, ByteAllocator* allocator, TrueType tag) {
+    internal static unsafe void NoOpDestroyByteRange(byte* first, byte* last, ByteAllocator* allocator, TrueType tag) {
     }
 
     internal static unsafe uint* ForwardUintPointer(uint* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe StringPairListUncheckedIterator* ForwardQgPointer(StringPairListUncheckedIterator* _Ptr) {
+    internal static unsafe StringPairListUncheckedIterator* ForwardStringPairListUncheckedIteratorPointer(StringPairListUncheckedIterator* _Ptr) {
         return _Ptr;
     }
 
-    internal static unsafe StringPairListUncheckedIterator* ForwardQgPointerAlt(StringPairListUncheckedIterator* _Src, int ignored) {
+    internal static unsafe StringPairListUncheckedIterator* ForwardStringPairListUncheckedIteratorPointerAlt(StringPairListUncheckedIterator* _Src, int ignored) {
         return _Src;
     }
 
-    internal static unsafe _Unused_parameter* ForwardUnusedParameter(_Unused_parameter* self, TrueType* tag) {
+    internal static unsafe _Unused_parameter* ConstructUnusedParameter(_Unused_parameter* self, TrueType* tag) {
         return self;
     }
 
@@ -925,14 +925,14 @@ internal partial class Module1 {
         *(int*)_Ptr = *(int*)value;
     }
 
-    internal static unsafe DeliveryMethodAllocator* ForwardAcqPointer(DeliveryMethodAllocator* _Arg) {
+    internal static unsafe DeliveryMethodAllocator* ForwardDeliveryMethodAllocatorPointer(DeliveryMethodAllocator* _Arg) {
         return _Arg;
     }
 
     /// <summary>
     /// A vector is three words (begin, end, capacity end), and zeroing them gives an empty vector.
     /// </summary>
-    internal static unsafe DeliveryMethodVectorAlloc* InitAcpVector(DeliveryMethodVectorAlloc* self, DeliveryMethodAllocator* _Al) {
+    internal static unsafe DeliveryMethodVectorAlloc* ConstructDeliveryMethodVectorAlloc(DeliveryMethodVectorAlloc* self, DeliveryMethodAllocator* _Al) {
         *(int*)self = 0;
         *(int*)((long)self + 4L) = 0;
         *(int*)((long)self + 8L) = 0;

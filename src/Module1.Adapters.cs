@@ -10,8 +10,8 @@ internal partial class Module1
     internal static unsafe void DestroyCommerceListenerAdapter(FenleZo.CommerceListener2Adapter* adapter)
     {
         byte* a = (byte*)adapter;
-        FreeEventHandle7((UserInputDelegateHolder*)(a + 160));
-        FreeEventHandle8((TransactionQueryDelegateHolder*)(a + 152));
+        FreeUserInputEventHandle((UserInputDelegateHolder*)(a + 160));
+        FreeTransactionQueryEventHandle((TransactionQueryDelegateHolder*)(a + 152));
         FreeTransactionEventHandle((TransactionAdapter*)(a + 144));
         FreeStoredValueCardEventHandle((StoredValueCardAdapter*)(a + 136));
         FreeStatusEventHandle((StatusAdapter*)(a + 128));
@@ -39,12 +39,12 @@ internal partial class Module1
     internal static unsafe void DestroyConnectionInterfaceAdapter(FenleZo.ConnectionInterfaceAdapter* adapter)
     {
         byte* a = (byte*)adapter;
-        FreeEventHandle1((CurrentStatusAdapter*)(a + 40));
-        FreeEventHandle2((ConnectionIdAdapter*)(a + 32));
-        FreeEventHandle3((WriteDelegateHolder*)(a + 24));
-        FreeEventHandle4((FinishedDelegateHolder*)(a + 16));
-        FreeEventHandle5((ConnectionCallbackAdapter*)(a + 8));
-        FreeEventHandle6((ConnectionInterfaceSlot*)(a + 4));
+        FreeCurrentStatusHandle((CurrentStatusAdapter*)(a + 40));
+        FreeConnectionIdHandle((ConnectionIdAdapter*)(a + 32));
+        FreeWriteHandle((WriteDelegateHolder*)(a + 24));
+        FreeFinishedHandle((FinishedDelegateHolder*)(a + 16));
+        FreeConnectionCallbackHandle((ConnectionCallbackAdapter*)(a + 8));
+        FreeConnectionInterfaceHandle((ConnectionInterfaceSlot*)(a + 4));
     }
 
     /// <summary>
@@ -74,8 +74,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseAccessibilityListenerAdapter(void* block)
     {
-        FreeGCHandleAbo((GCHandleHolder*)((byte*)block + 20));
-        FreeGCHandleAgj((AccessibilityListenerConverterHolder*)((byte*)block + 16));
+        FreeAccessibilityEventDelegateHandle((GCHandleHolder*)((byte*)block + 20));
+        FreeAccessibilityListenerConverterHandle((AccessibilityListenerConverterHolder*)((byte*)block + 16));
     }
 
     /// <summary>

@@ -47,7 +47,7 @@ internal partial class Module1
     /// Buys a 56-byte list node and sets its links (next +0, prev +4); with a null _Next the node
     /// links to itself, which makes it the head (end) node of an empty list.
     /// </summary>
-    internal static unsafe std.StringPairListNode* AllocateHeadNode(std.StringPairListAlloc* list, std.StringPairListNode* _Next, std.StringPairListNode* _Prev)
+    internal static unsafe std.StringPairListNode* AllocateStringPairListNode(std.StringPairListAlloc* list, std.StringPairListNode* _Next, std.StringPairListNode* _Prev)
     {
         std.StringPairListNode* node = (std.StringPairListNode*)@new(56u);
         if (_Next == null)
@@ -65,7 +65,7 @@ internal partial class Module1
     /// slots that all hold the list head, the mask at +24 becomes _Buckets - 1 and the bucket count
     /// at +28 becomes _Buckets. The element list at +4 is left alone.
     /// </summary>
-    internal static unsafe void cwl(std.StringMapHash* a, uint _Buckets)
+    internal static unsafe void InitStringMapBuckets(std.StringMapHash* a, uint _Buckets)
     {
         std.StringPairListUncheckedIteratorVector* vec = (std.StringPairListUncheckedIteratorVector*)((byte*)a + 12);
         uint slots = _Buckets * 2u;
@@ -87,7 +87,7 @@ internal partial class Module1
     /// front of its bucket's first node (the list end for an empty bucket) and becomes that
     /// bucket's low entry. Nodes are next +0, prev +4, key string +8.
     /// </summary>
-    internal static unsafe void ftt(std.StringMapHash* a)
+    internal static unsafe void ReinsertStringMapNodes(std.StringMapHash* a)
     {
         byte* head = *(byte**)((byte*)a + 4);
         if (*(byte**)head == head)
@@ -101,7 +101,7 @@ internal partial class Module1
             byte* node = *(byte**)head;
             done = node == last;
             uint bucket = GetBucketIndex(a, (std.NativeString*)(node + 8));
-            byte** lo = (byte**)GetBucketNode(a, bucket);
+            byte** lo = (byte**)GetBucketLow(a, bucket);
             byte* where = *lo;
             byte* next = *(byte**)node;
             if (where != next)
@@ -117,7 +117,7 @@ internal partial class Module1
             }
             if (where == head)
             {
-                *(byte**)GetBucketNodeAddress(a, bucket) = node;
+                *(byte**)GetBucketHigh(a, bucket) = node;
             }
             *lo = node;
         }
@@ -131,7 +131,7 @@ internal partial class Module1
     {
         for (; _First != _Last; _First = (std.NativeString*)((byte*)_First + 24), _Dest = (std.NativeString*)((byte*)_Dest + 24))
         {
-            CopyEntry(_Dest, _First);
+            CopyNativeStringInPlace(_Dest, _First);
         }
         return _Dest;
     }
@@ -139,7 +139,7 @@ internal partial class Module1
     /// <summary>
     /// Copy-constructs 192-byte conversion records into raw memory and returns the end of the copies.
     /// </summary>
-    internal static unsafe fenlezo.DynamicCurrencyConversion* gay(fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest, std.DynamicCurrencyConversionAllocator* _Al)
+    internal static unsafe fenlezo.DynamicCurrencyConversion* CopyConstructConversions(fenlezo.DynamicCurrencyConversion* _First, fenlezo.DynamicCurrencyConversion* _Last, fenlezo.DynamicCurrencyConversion* _Dest, std.DynamicCurrencyConversionAllocator* _Al)
     {
         for (; _First != _Last; _First = (fenlezo.DynamicCurrencyConversion*)((byte*)_First + 192), _Dest = (fenlezo.DynamicCurrencyConversion*)((byte*)_Dest + 192))
         {
@@ -152,7 +152,7 @@ internal partial class Module1
     /// Copy-constructs 8-byte shared pointers into raw memory: both words are copied and a non-null
     /// control block gains one use at +4. Returns the end of the copies.
     /// </summary>
-    internal static unsafe std.AmountAdjustmentRef* gas(std.AmountAdjustmentRef* _First, std.AmountAdjustmentRef* _Last, std.AmountAdjustmentRef* _Dest, std.AmountAdjustmentRefAllocator* _Al)
+    internal static unsafe std.AmountAdjustmentRef* CopyConstructAmountAdjustmentRefs(std.AmountAdjustmentRef* _First, std.AmountAdjustmentRef* _Last, std.AmountAdjustmentRef* _Dest, std.AmountAdjustmentRefAllocator* _Al)
     {
         for (; _First != _Last; _First = (std.AmountAdjustmentRef*)((byte*)_First + 8), _Dest = (std.AmountAdjustmentRef*)((byte*)_Dest + 8))
         {
@@ -175,7 +175,7 @@ internal partial class Module1
         target[24] = 0;
         if (source[24] != 0)
         {
-            AssignCoValue((std.NativeOptionalString*)target, (std.NativeString*)source);
+            CopyConstructNativeOptionalStringValue((std.NativeOptionalString*)target, (std.NativeString*)source);
         }
     }
 
@@ -183,7 +183,7 @@ internal partial class Module1
     /// Copy-constructs 116-byte Acquirers (a header word, then optional strings at 4, 32, 60 and
     /// 88) into raw memory and returns the end of the copies.
     /// </summary>
-    internal static unsafe fenlezo.Acquirer* eta(fenlezo.Acquirer* _First, fenlezo.Acquirer* _Last, fenlezo.Acquirer* _Dest, std.AcquirerAllocator* _Al)
+    internal static unsafe fenlezo.Acquirer* CopyConstructAcquirers(fenlezo.Acquirer* _First, fenlezo.Acquirer* _Last, fenlezo.Acquirer* _Dest, std.AcquirerAllocator* _Al)
     {
         for (; _First != _Last; _First = (fenlezo.Acquirer*)((byte*)_First + 116), _Dest = (fenlezo.Acquirer*)((byte*)_Dest + 116))
         {
@@ -202,7 +202,7 @@ internal partial class Module1
     /// optional decimals at 152 and 200, optional bools in 148-152, 184-200, 232-236 and 264-276,
     /// the Acquirer vector at 276 and the dictionary at 288. The first 8 bytes are copied as they are.
     /// </summary>
-    internal static unsafe fenlezo.Merchant* esw(fenlezo.Merchant* _First, fenlezo.Merchant* _Last, fenlezo.Merchant* _Dest, std.MerchantAllocator* _Al)
+    internal static unsafe fenlezo.Merchant* CopyConstructMerchants(fenlezo.Merchant* _First, fenlezo.Merchant* _Last, fenlezo.Merchant* _Dest, std.MerchantAllocator* _Al)
     {
         for (; _First != _Last; _First = (fenlezo.Merchant*)((byte*)_First + 320), _Dest = (fenlezo.Merchant*)((byte*)_Dest + 320))
         {

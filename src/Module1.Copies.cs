@@ -7,7 +7,7 @@ internal partial class Module1
     /// marshal_as&lt;String^&gt; of _count bytes in the thread's ANSI code page: measures, converts
     /// into a terminated UTF-16 buffer and keeps the characters before the terminator.
     /// </summary>
-    internal static unsafe string blk(sbyte* _str, uint _count)
+    internal static unsafe string ToManagedStringFromAnsi(sbyte* _str, uint _count)
     {
         uint size = GetWideCharCount(_str, _count);
         var buffer = new char[size];
@@ -70,7 +70,7 @@ internal partial class Module1
     /// <summary>
     /// string::append(_Count, _Ch).
     /// </summary>
-    internal static unsafe std.NativeString* bnh(std.NativeString* a, uint _Count, sbyte _Ch)
+    internal static unsafe std.NativeString* AppendRepeatedNativeChar(std.NativeString* a, uint _Count, sbyte _Ch)
     {
         uint size = GetLength(a);
         if (_Count > 2147483647u - size)
@@ -94,7 +94,7 @@ internal partial class Module1
     /// optional&lt;string&gt; copy assignment (has-value byte at +24): assigns, constructs or
     /// resets the left string to match the right one.
     /// </summary>
-    internal static unsafe void byt(std.NativeOptionalString* a, std.NativeOptionalString* _Right)
+    internal static unsafe void AssignOptionalString(std.NativeOptionalString* a, std.NativeOptionalString* _Right)
     {
         if (*((byte*)_Right + 24) != 0)
         {
@@ -118,7 +118,7 @@ internal partial class Module1
     /// <summary>
     /// Copies all 24 bytes of the decimal: the vtable word, the value at +8 and the scale at +16.
     /// </summary>
-    internal static unsafe void CopyDecimal2(fenlezo.Decimal* a, fenlezo.Decimal* _Right)
+    internal static unsafe void CopyConstructDecimal(fenlezo.Decimal* a, fenlezo.Decimal* _Right)
     {
         ((long*)a)[0] = ((long*)_Right)[0];
         ((long*)a)[1] = ((long*)_Right)[1];
@@ -128,7 +128,7 @@ internal partial class Module1
     /// <summary>
     /// The key and value strings of a map node (pair&lt;const string, string&gt;, 48 bytes).
     /// </summary>
-    internal static unsafe void ConstructProxyNodeRef(std.StringPair* target, std.StringPair* source)
+    internal static unsafe void CopyConstructStringPair(std.StringPair* target, std.StringPair* source)
     {
         CopyNativeString((std.NativeString*)target, (std.NativeString*)source);
         CopyNativeString((std.NativeString*)((byte*)target + 24), (std.NativeString*)((byte*)source + 24));
@@ -138,11 +138,11 @@ internal partial class Module1
     /// vector&lt;PresentationMethod&gt; copy constructor: room for the source's count, then the
     /// 4-byte values copied over.
     /// </summary>
-    internal static unsafe void CopyDynamicBuffer(std.PresentationMethodVector* a, std.PresentationMethodVector* _Right)
+    internal static unsafe void CopyConstructPresentationMethodVector(std.PresentationMethodVector* a, std.PresentationMethodVector* _Right)
     {
         var first = (fenlezo.PresentationMethod*)*(int*)_Right;
         var last = (fenlezo.PresentationMethod*)*(int*)((byte*)_Right + 4);
-        if (ReserveDynamicBuffer(a, (uint)((byte*)last - (byte*)first) >> 2))
+        if (ReserveBuffer(a, (uint)((byte*)last - (byte*)first) >> 2))
         {
             *(int*)((byte*)a + 4) = (int)CopyRange(first, last, (fenlezo.PresentationMethod*)*(int*)a, (std.PresentationMethodAllocator*)a, default, default);
         }
@@ -152,7 +152,7 @@ internal partial class Module1
     /// vector&lt;string&gt; copy constructor: room for the source's count, then each 24-byte string
     /// copy-constructed.
     /// </summary>
-    internal static unsafe void CopyCoVector(std.StringVector* a, std.StringVector* _Right)
+    internal static unsafe void CopyConstructStringVector(std.StringVector* a, std.StringVector* _Right)
     {
         var first = (std.NativeString*)*(int*)_Right;
         var last = (std.NativeString*)*(int*)((byte*)_Right + 4);
@@ -170,19 +170,19 @@ internal partial class Module1
     internal static unsafe void CopyDictionary(std.StringMapHash* a, std.StringMapHash* _Right)
     {
         *(float*)a = *(float*)_Right;
-        InitXrFromHash((std.StringPairList*)((byte*)a + 4), null);
-        InitEmptyXq((std.StringPairListUncheckedIteratorVector*)((byte*)a + 12), null);
-        cwl(a, *(uint*)((byte*)_Right + 28));
+        ConstructStringPairList((std.StringPairList*)((byte*)a + 4), null);
+        ConstructStringPairListUncheckedIteratorVector((std.StringPairListUncheckedIteratorVector*)((byte*)a + 12), null);
+        InitStringMapBuckets(a, *(uint*)((byte*)_Right + 28));
         byte* head = (byte*)*(int*)((byte*)a + 4);
         byte* sourceHead = (byte*)*(int*)((byte*)_Right + 4);
         for (byte* from = (byte*)*(int*)sourceHead; from != sourceHead; from = (byte*)*(int*)from)
         {
-            byte* node = (byte*)AllocateHeadNode((std.StringPairListAlloc*)((byte*)a + 4), (std.StringPairListNode*)head, (std.StringPairListNode*)*(int*)(head + 4));
-            ConstructProxyNodeRef((std.StringPair*)(node + 8), (std.StringPair*)(from + 8));
+            byte* node = (byte*)AllocateStringPairListNode((std.StringPairListAlloc*)((byte*)a + 4), (std.StringPairListNode*)head, (std.StringPairListNode*)*(int*)(head + 4));
+            CopyConstructStringPair((std.StringPair*)(node + 8), (std.StringPair*)(from + 8));
             *(int*)*(int*)(head + 4) = (int)node;
             *(int*)(head + 4) = (int)node;
             *(int*)((byte*)a + 8) += 1;
-            int* bucket = (int*)GetBucketNode(a, GetBucketIndex(a, (std.NativeString*)(node + 8)));
+            int* bucket = (int*)GetBucketLow(a, GetBucketIndex(a, (std.NativeString*)(node + 8)));
             if (bucket[0] == (int)head)
             {
                 bucket[0] = (int)node;
@@ -195,12 +195,12 @@ internal partial class Module1
     /// Move-constructs the unordered_map: a takes all 32 bytes, and _Right is left a valid empty map
     /// with a new head node and 8 empty buckets.
     /// </summary>
-    internal static unsafe void cga(std.StringMapHash* a, std.StringMapHash* _Right)
+    internal static unsafe void MoveConstructStringMapHash(std.StringMapHash* a, std.StringMapHash* _Right)
     {
         Buffer.MemoryCopy(_Right, a, 32, 32);
-        InitXrFromHash((std.StringPairList*)((byte*)_Right + 4), null);
-        InitEmptyXq((std.StringPairListUncheckedIteratorVector*)((byte*)_Right + 12), null);
-        cwl(_Right, 8u);
+        ConstructStringPairList((std.StringPairList*)((byte*)_Right + 4), null);
+        ConstructStringPairListUncheckedIteratorVector((std.StringPairListUncheckedIteratorVector*)((byte*)_Right + 12), null);
+        InitStringMapBuckets(_Right, 8u);
     }
 
     /// <summary>
@@ -212,7 +212,7 @@ internal partial class Module1
         byte* head = (byte*)*(int*)((byte*)native + 4);
         for (byte* node = (byte*)*(int*)head; node != head; node = (byte*)*(int*)node)
         {
-            result.Add(ReadStringFromCo((std.NativeString*)(node + 8)), ReadStringFromCo((std.NativeString*)(node + 32)));
+            result.Add(ReadNativeString((std.NativeString*)(node + 8)), ReadNativeString((std.NativeString*)(node + 32)));
         }
         return result;
     }
@@ -274,7 +274,7 @@ internal partial class Module1
     /// vector::_Emplace_reallocate for the 8-byte two-word elements: grows by half, moves value into
     /// slot _Whereptr (zeroing the source) and returns the new element.
     /// </summary>
-    internal static unsafe std.MsElement* exa(std.DonationRefVector* a, int _Whereptr, std.MsElement* value)
+    internal static unsafe std.MsElement* EmplaceReallocateDonationRef(std.DonationRefVector* a, int _Whereptr, std.MsElement* value)
     {
         int* v = (int*)a;
         uint size = (uint)(v[1] - v[0]) >> 3;
@@ -282,8 +282,8 @@ internal partial class Module1
         {
             ThrowVectorLengthError();
         }
-        uint newCapacity = CalculateGrowCapacityLh((std.AmountAdjustmentRefVector*)a, size + 1u);
-        byte* newVec = (byte*)AllocateLhBuffer((std.AmountAdjustmentRefAllocator*)a, newCapacity);
+        uint newCapacity = CalculateGrowCapacity((std.AmountAdjustmentRefVector*)a, size + 1u);
+        byte* newVec = (byte*)AllocateAmountAdjustmentRefBuffer((std.AmountAdjustmentRefAllocator*)a, newCapacity);
         int* slot = (int*)(newVec + (_Whereptr - v[0]));
         slot[0] = ((int*)value)[0];
         slot[1] = ((int*)value)[1];
@@ -296,7 +296,7 @@ internal partial class Module1
     /// <summary>
     /// vector::_Emplace_reallocate for 4-byte enum elements.
     /// </summary>
-    internal static unsafe fenlezo.PresentationMethod* eyt(std.PresentationMethodVector* a, int _Whereptr, fenlezo.PresentationMethod* value)
+    internal static unsafe fenlezo.PresentationMethod* EmplaceReallocatePresentationMethod(std.PresentationMethodVector* a, int _Whereptr, fenlezo.PresentationMethod* value)
     {
         int* v = (int*)a;
         uint size = (uint)(v[1] - v[0]) >> 2;
@@ -315,7 +315,7 @@ internal partial class Module1
     /// <summary>
     /// emplace_back with spare room: the 4-byte value goes at the end, which moves up by 4.
     /// </summary>
-    internal static unsafe fenlezo.PresentationMethod* eci(std.PresentationMethodVector* a, fenlezo.PresentationMethod* value)
+    internal static unsafe fenlezo.PresentationMethod* AppendPresentationMethod(std.PresentationMethodVector* a, fenlezo.PresentationMethod* value)
     {
         var last = (fenlezo.PresentationMethod*)((int*)a)[1];
         *(int*)last = *(int*)value;
@@ -326,13 +326,13 @@ internal partial class Module1
     /// <summary>
     /// _Make_iter: the iterator takes the node pointer of the unchecked one.
     /// </summary>
-    internal static unsafe std.StringPairListIterator* gby(std.StringMapHash* a, std.StringPairListIterator* e, std.StringPairListUncheckedConstIterator _Where)
+    internal static unsafe std.StringPairListIterator* MakeStringMapIterator(std.StringMapHash* a, std.StringPairListIterator* e, std.StringPairListUncheckedConstIterator _Where)
     {
         *(int*)e = *(int*)&_Where;
         return e;
     }
 
-    internal static unsafe std.StringPairListIterator* gbw(std.StringMapHash* a, std.StringPairListIterator* e, std.StringPairListUncheckedConstIterator _Where)
+    internal static unsafe std.StringPairListIterator* MakeStringMapIteratorAlt(std.StringMapHash* a, std.StringPairListIterator* e, std.StringPairListUncheckedConstIterator _Where)
     {
         *(int*)e = *(int*)&_Where;
         return e;

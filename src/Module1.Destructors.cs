@@ -71,36 +71,36 @@ internal partial class Module1
     }
 
     // Vectors whose elements need no destruction.
-    internal static unsafe void cdl(std.IntList* a) => FreeVectorStorage(a);
-    internal static unsafe void cgc(std.StringPairListUncheckedIteratorVector* a) => FreeVectorStorage(a);
-    internal static unsafe void cca(DeliveryMethodList* a) => FreeVectorStorage(a);
-    internal static unsafe void ccm(std.RolesVector* a) => FreeVectorStorage(a);
-    internal static unsafe void cfk(std.KeyedEntryPromptOptionVector* a) => FreeVectorStorage(a);
-    internal static unsafe void cgn(std.PresentationMethodVector* a) => FreeVectorStorage(a);
-    internal static unsafe void cix(std.ByteBuffer* a) => FreeVectorStorage(a);
-    internal static unsafe void ekl(std.PaymentOperationVector* a) => FreeVectorStorage(a);
-    internal static unsafe void cfv(std.StringPairListUncheckedIteratorVector* a) => FreeVectorStorage(a);
+    internal static unsafe void DestructIntList(std.IntList* a) => FreeVectorStorage(a);
+    internal static unsafe void DestructStringPairListUncheckedIteratorVectorAlt(std.StringPairListUncheckedIteratorVector* a) => FreeVectorStorage(a);
+    internal static unsafe void DestructDeliveryMethodList(DeliveryMethodList* a) => FreeVectorStorage(a);
+    internal static unsafe void DestructRolesVector(std.RolesVector* a) => FreeVectorStorage(a);
+    internal static unsafe void DestructKeyedEntryPromptOptionVector(std.KeyedEntryPromptOptionVector* a) => FreeVectorStorage(a);
+    internal static unsafe void DestructPresentationMethodVector(std.PresentationMethodVector* a) => FreeVectorStorage(a);
+    internal static unsafe void DestructByteBuffer(std.ByteBuffer* a) => FreeVectorStorage(a);
+    internal static unsafe void DestructPaymentOperationVector(std.PaymentOperationVector* a) => FreeVectorStorage(a);
+    internal static unsafe void DestructStringPairListUncheckedIteratorVector(std.StringPairListUncheckedIteratorVector* a) => FreeVectorStorage(a);
     internal static unsafe void cfm(NativeXiHandle* a) => FreeVectorStorage(a);
 
     // Vectors of shared pointers (8-byte elements, control block at +4).
-    internal static unsafe void cdo(std.MenuEntryRefVector* a) { ReleaseOtRange(*(std.MenuEntryRef**)a, *(std.MenuEntryRef**)((byte*)a + 4), (std.MenuEntryRefAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cdw(std.ReconciliationRefVector* a) { ReleaseOjRange(*(std.ReconciliationRef**)a, *(std.ReconciliationRef**)((byte*)a + 4), (std.ReconciliationRefAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cef(std.LoyaltyIdentifierRefVector* a) { ReleaseNzRange(*(std.LoyaltyIdentifierRef**)a, *(std.LoyaltyIdentifierRef**)((byte*)a + 4), (std.LoyaltyIdentifierRefAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cei(std.LoyaltyAdjustmentRefVector* a) { ReleaseOaRange(*(std.LoyaltyAdjustmentRef**)a, *(std.LoyaltyAdjustmentRef**)((byte*)a + 4), (std.LoyaltyAdjustmentRefAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cen(std.BasketItemRefVector* a) { ReleaseNiRange(*(std.ItemPointer**)a, *(std.ItemPointer**)((byte*)a + 4), (std.BasketItemRefAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cfa(std.ModifierRefVector* a) { ReleaseMtRange(*(std.MtHandle**)a, *(std.MtHandle**)((byte*)a + 4), (std.ModifierRefAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cfd(std.DonationRefVector* a) { ReleaseMsRange(*(std.MsElement**)a, *(std.MsElement**)((byte*)a + 4), (std.DonationRefAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cff(std.OfferRefVector* a) { ReleaseMvRange(*(std.MvElement**)a, *(std.MvElement**)((byte*)a + 4), (std.OfferRefAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cfh(std.MerchandiseRefVector* a) { ReleaseMuRange(*(std.EntryPair**)a, *(std.EntryPair**)((byte*)a + 4), (std.MerchandiseRefAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cfl(std.PaymentRefVector* a) { ReleaseMlRange(*(std.BufferItemValue**)a, *(std.BufferItemValue**)((byte*)a + 4), (std.PaymentRefAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void cgv(std.AmountAdjustmentRefVector* a) { ReleaseLhRange(*(std.AmountAdjustmentRef**)a, *(std.AmountAdjustmentRef**)((byte*)a + 4), (std.AmountAdjustmentRefAllocator*)a); FreeVectorStorage(a); }
-    internal static unsafe void egr(std.ReconciliationTotalRefVector* a) { AssignRangeAgn(a, *(std.ReconciliationTotalRef**)a, *(std.ReconciliationTotalRef**)((byte*)a + 4)); FreeVectorStorage(a); }
+    internal static unsafe void DestructMenuEntryRefVector(std.MenuEntryRefVector* a) { ReleaseMenuEntryRefRange(*(std.MenuEntryRef**)a, *(std.MenuEntryRef**)((byte*)a + 4), (std.MenuEntryRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void DestructReconciliationRefVector(std.ReconciliationRefVector* a) { ReleaseReconciliationRefRange(*(std.ReconciliationRef**)a, *(std.ReconciliationRef**)((byte*)a + 4), (std.ReconciliationRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void DestructLoyaltyIdentifierRefVector(std.LoyaltyIdentifierRefVector* a) { ReleaseLoyaltyIdentifierRefRange(*(std.LoyaltyIdentifierRef**)a, *(std.LoyaltyIdentifierRef**)((byte*)a + 4), (std.LoyaltyIdentifierRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void DestructLoyaltyAdjustmentRefVector(std.LoyaltyAdjustmentRefVector* a) { ReleaseLoyaltyAdjustmentRefRange(*(std.LoyaltyAdjustmentRef**)a, *(std.LoyaltyAdjustmentRef**)((byte*)a + 4), (std.LoyaltyAdjustmentRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void DestructBasketItemRefVector(std.BasketItemRefVector* a) { ReleaseBasketItemRefRange(*(std.ItemPointer**)a, *(std.ItemPointer**)((byte*)a + 4), (std.BasketItemRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void DestructModifierRefVector(std.ModifierRefVector* a) { ReleaseModifierRefRange(*(std.MtHandle**)a, *(std.MtHandle**)((byte*)a + 4), (std.ModifierRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void DestructDonationRefVector(std.DonationRefVector* a) { ReleaseDonationRefRange(*(std.MsElement**)a, *(std.MsElement**)((byte*)a + 4), (std.DonationRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void DestructOfferRefVector(std.OfferRefVector* a) { ReleaseOfferRefRange(*(std.MvElement**)a, *(std.MvElement**)((byte*)a + 4), (std.OfferRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void DestructMerchandiseRefVector(std.MerchandiseRefVector* a) { ReleaseMerchandiseRefRange(*(std.EntryPair**)a, *(std.EntryPair**)((byte*)a + 4), (std.MerchandiseRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void DestructPaymentRefVector(std.PaymentRefVector* a) { ReleasePaymentRefRange(*(std.BufferItemValue**)a, *(std.BufferItemValue**)((byte*)a + 4), (std.PaymentRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void DestructAmountAdjustmentRefVector(std.AmountAdjustmentRefVector* a) { ReleaseAmountAdjustmentRefRange(*(std.AmountAdjustmentRef**)a, *(std.AmountAdjustmentRef**)((byte*)a + 4), (std.AmountAdjustmentRefAllocator*)a); FreeVectorStorage(a); }
+    internal static unsafe void DestructReconciliationTotalRefVector(std.ReconciliationTotalRefVector* a) { DestroyReconciliationTotalRefVectorRange(a, *(std.ReconciliationTotalRef**)a, *(std.ReconciliationTotalRef**)((byte*)a + 4)); FreeVectorStorage(a); }
 
     // Vectors of records.
-    internal static unsafe void ekk(std.PaymentOperationHistoryVector* a) { DestroyHistoryRange(a, *(fenlezo.PaymentOperationHistory**)a, *(fenlezo.PaymentOperationHistory**)((byte*)a + 4)); FreeVectorStorage(a); }
-    internal static unsafe void ekj(std.DynamicCurrencyConversionVector* a) { DestroyDccRange(a, *(fenlezo.DynamicCurrencyConversion**)a, *(fenlezo.DynamicCurrencyConversion**)((byte*)a + 4)); FreeVectorStorage(a); }
+    internal static unsafe void DestructPaymentOperationHistoryVector(std.PaymentOperationHistoryVector* a) { DestroyHistoryRange(a, *(fenlezo.PaymentOperationHistory**)a, *(fenlezo.PaymentOperationHistory**)((byte*)a + 4)); FreeVectorStorage(a); }
+    internal static unsafe void DestructDynamicCurrencyConversionVector(std.DynamicCurrencyConversionVector* a) { DestroyDccRange(a, *(fenlezo.DynamicCurrencyConversion**)a, *(fenlezo.DynamicCurrencyConversion**)((byte*)a + 4)); FreeVectorStorage(a); }
 
-    internal static unsafe void cee(std.StringVector* a)
+    internal static unsafe void DestructStringVector(std.StringVector* a)
     {
         for (byte* text = *(byte**)a; text != *(byte**)((byte*)a + 4); text += 24)
         {
@@ -109,7 +109,7 @@ internal partial class Module1
         FreeVectorStorage(a);
     }
 
-    internal static unsafe void ccs(std.MerchantList* a)
+    internal static unsafe void DestructMerchantList(std.MerchantList* a)
     {
         for (byte* merchant = *(byte**)a; merchant != *(byte**)((byte*)a + 4); merchant += 320)
         {
@@ -118,7 +118,7 @@ internal partial class Module1
         FreeVectorStorage(a);
     }
 
-    internal static unsafe void cda(std.AcquirerList* a)
+    internal static unsafe void DestructAcquirerList(std.AcquirerList* a)
     {
         for (byte* acquirer = *(byte**)a; acquirer != *(byte**)((byte*)a + 4); acquirer += 116)
         {
@@ -128,10 +128,10 @@ internal partial class Module1
     }
 
     // list::clear: frees every node and keeps the head node.
-    internal static unsafe void ctc(std.StringPairList* a) => ClearStringPairList(a);
-    internal static unsafe void ctp(std.StringPairList* a) => ClearStringPairList(a);
+    internal static unsafe void ClearStringPairListNodes(std.StringPairList* a) => ClearStringPairList(a);
+    internal static unsafe void ClearStringPairListNodesAlt(std.StringPairList* a) => ClearStringPairList(a);
 
-    internal static unsafe void csp(std.KeyedRefList* a)
+    internal static unsafe void ClearKeyedRefList(std.KeyedRefList* a)
     {
         byte* head = *(byte**)a;
         for (byte* node = DetachListNodes(a); node != head;)
@@ -146,10 +146,10 @@ internal partial class Module1
     /// Destroys the 32-byte unordered_map of strings: the bucket vector at +12, then the node list at
     /// +4 with its head node. Bit 0 of flags also frees the map itself.
     /// </summary>
-    internal static unsafe void dqk(std.StringMap* a, uint flags)
+    internal static unsafe void DeleteStringMap(std.StringMap* a, uint flags)
     {
-        cfv((std.StringPairListUncheckedIteratorVector*)((byte*)a + 12));
-        ctc((std.StringPairList*)((byte*)a + 4));
+        DestructStringPairListUncheckedIteratorVector((std.StringPairListUncheckedIteratorVector*)((byte*)a + 12));
+        ClearStringPairListNodes((std.StringPairList*)((byte*)a + 4));
         FreeFiftySixByteBlock((std.StringPairListAlloc*)((byte*)a + 4));
         if ((flags & 1u) != 0u)
         {
@@ -158,46 +158,46 @@ internal partial class Module1
     }
 
     // Records: each non-trivial field destroyed in place; the record's memory stays with the caller.
-    internal static unsafe void brk(fenlezo.HostPaymentContext* a) => DestroyOptionalStrings((byte*)a + 44, 1);
+    internal static unsafe void DestructHostPaymentContext(fenlezo.HostPaymentContext* a) => DestroyOptionalStrings((byte*)a + 44, 1);
 
-    internal static unsafe void bsa(fenlezo.HostSalesData* a) => DestroyOptionalStrings((byte*)a, 7);
+    internal static unsafe void DestructHostSalesData(fenlezo.HostSalesData* a) => DestroyOptionalStrings((byte*)a, 7);
 
-    internal static unsafe void bsd(fenlezo.HostTransaction* a)
+    internal static unsafe void DestructHostTransaction(fenlezo.HostTransaction* a)
     {
         DestroyOptionalStrings((byte*)a + 36, 12);
         DestroyOptionalStrings((byte*)a, 1);
     }
 
-    internal static unsafe void brw(fenlezo.HostPaymentData* a)
+    internal static unsafe void DestructHostPaymentData(fenlezo.HostPaymentData* a)
     {
         var raw = (byte*)a;
         DestroyOptionalStrings(raw + 304, 10);
         DestroyOptionalStrings(raw + 268, 1);
-        ReleaseFlaggedSbQz((std.OptionalStringMap*)(raw + 232));
+        ReleaseOptionalStringMapA((std.OptionalStringMap*)(raw + 232));
         DestroyOptionalStrings(raw + 204, 1);
         DestroyOptionalStrings(raw, 7);
     }
 
-    internal static unsafe void btq(fenlezo.AcquirerBase* a) => DestroyOptionalStrings((byte*)a + 4, 4);
+    internal static unsafe void DestructAcquirerBase(fenlezo.AcquirerBase* a) => DestroyOptionalStrings((byte*)a + 4, 4);
 
-    internal static unsafe void bua(fenlezo.DeviceBase* a) => DestroyOptionalStrings((byte*)a + 4, 2);
+    internal static unsafe void DestructDeviceBase(fenlezo.DeviceBase* a) => DestroyOptionalStrings((byte*)a + 4, 2);
 
     /// <summary>
     /// Merchant (320 bytes): the string map at +288, the acquirers at +276 and the optional strings
     /// at +236 and +8..+120; the decimals and optional bools need nothing.
     /// </summary>
-    internal static unsafe void bts(fenlezo.MerchantBase* a)
+    internal static unsafe void DestructMerchantBase(fenlezo.MerchantBase* a)
     {
         var raw = (byte*)a;
-        dqk((std.StringMap*)(raw + 288), 0u);
-        cda((std.AcquirerList*)(raw + 276));
+        DeleteStringMap((std.StringMap*)(raw + 288), 0u);
+        DestructAcquirerList((std.AcquirerList*)(raw + 276));
         DestroyOptionalStrings(raw + 236, 1);
         DestroyOptionalStrings(raw + 8, 5);
     }
 
-    internal static unsafe void bqc(fenlezo.DynamicCurrencyConversion* a) => DestroyOptionalStrings((byte*)a + 136, 2);
+    internal static unsafe void DestructDynamicCurrencyConversion(fenlezo.DynamicCurrencyConversion* a) => DestroyOptionalStrings((byte*)a + 136, 2);
 
-    internal static unsafe void bqh(fenlezo.PaymentOperationHistory* a) => DestroyNativeString((byte*)a + 36);
+    internal static unsafe void DestructPaymentOperationHistory(fenlezo.PaymentOperationHistory* a) => DestroyNativeString((byte*)a + 36);
 
     /// <summary>
     /// PsdkDeviceInformation (216 bytes): the merchants at +204 and the strings at +172..+100 and
@@ -206,7 +206,7 @@ internal partial class Module1
     internal static unsafe void DestructDeviceInformation(fenlezo.PsdkDeviceInformation* a)
     {
         var raw = (byte*)a;
-        ccs((std.MerchantList*)(raw + 204));
+        DestructMerchantList((std.MerchantList*)(raw + 204));
         for (int offset = 172; offset >= 100; offset -= 24)
         {
             DestroyNativeString(raw + offset);

@@ -5,7 +5,7 @@ internal partial class Module1
     /// <summary>
     /// Copies a shared pointer (object pointer at +0, control block at +4) into a new 8-byte block
     /// and takes a reference on the control block's use count at +4; the wrapper that keeps the
-    /// copy gives that reference back through bpa when it is disposed.
+    /// copy gives that reference back through ReleaseSharedReference when it is disposed.
     /// </summary>
     internal static unsafe T* CopySharedPointer<T>(T* source) where T : unmanaged
     {
@@ -25,7 +25,7 @@ internal partial class Module1
     /// native stand-in make every block). The use count at +4 drops first, and at zero the
     /// object is destroyed; then the weak count at +8 drops, and at zero the block is freed.
     /// </summary>
-    internal static unsafe void bpa(uint controlBlock)
+    internal static unsafe void ReleaseSharedReference(uint controlBlock)
     {
         var block = (int*)controlBlock;
         if (Interlocked.Decrement(ref block[1]) == 0)

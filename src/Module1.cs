@@ -16,7 +16,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static std.exception_ptr* AssignExceptionPtr(std.exception_ptr* a, std.exception_ptr* _Rhs)
+	internal unsafe static std.exception_ptr* CopyExceptionPtr(std.exception_ptr* a, std.exception_ptr* _Rhs)
 	{
 		__ExceptionPtrCopy(a, _Rhs);
 		return a;
@@ -32,16 +32,16 @@ internal partial class Module1
 		*_Left = *_Right;
 	}
 
-	internal unsafe static void ReleaseContainerBase(std._Container_base0* a)
+	internal unsafe static void NoOpOrphanAllContainerBase(std._Container_base0* a)
 	{
 	}
 
 	/// <summary>
-	/// Sets the proxy field to zero instead of copying it, so the assigned object is never linked
+	/// Sets the proxy field to zero instead of copying it, so the new copy is never linked
 	/// to the source's iterators.
 	/// </summary>
 	[SpecialName]
-	internal unsafe static std._Container_base12* AssignContainerBaseZero(std._Container_base12* a, std._Container_base12* A_0)
+	internal unsafe static std._Container_base12* CopyContainerBase12(std._Container_base12* a, std._Container_base12* A_0)
 	{
 		*(int*)(a) = 0;
 		return a;
@@ -74,7 +74,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void ReleaseDecimalBase(fenlezo.DecimalBase* a)
+	internal unsafe static void NoOpDestroyDecimalBase(fenlezo.DecimalBase* a)
 	{
 	}
 
@@ -135,7 +135,7 @@ internal partial class Module1
 	/// 16 or more means the text is on the heap and offset 0 holds its pointer. Otherwise the text
 	/// is stored inline from offset 0.
 	/// </summary>
-	internal unsafe static string ReadStringFromCo(NativeString* _from_obj)
+	internal unsafe static string ReadNativeString(NativeString* _from_obj)
 	{
 		sbyte* ptr;
 		var num = (uint)(*(int*)((byte*)_from_obj + 16));
@@ -147,7 +147,7 @@ internal partial class Module1
 		{
 			ptr = (sbyte*)(*(int*)_from_obj);
 		}
-		return blk(ptr, num);
+		return ToManagedStringFromAnsi(ptr, num);
 	}
 
 	/// <summary>
@@ -166,7 +166,7 @@ internal partial class Module1
 	/// needs a valid VARIANT there rather than garbage.
 	/// </summary>
 	[SpecialName]
-	internal unsafe static _variant_t* AssignVariant(
+	internal unsafe static _variant_t* CopyVariant(
 		_variant_t* a,
 		_variant_t* varSrc)
 	{
@@ -182,10 +182,10 @@ internal partial class Module1
 
 	internal unsafe static string ToManagedString(NativeString* value)
 	{
-		return ReadStringFromCo(value);
+		return ReadNativeString(value);
 	}
 
-	internal unsafe static void ReleaseDecimal(fenlezo.Decimal* a)
+	internal unsafe static void NoOpDestroyDecimal(fenlezo.Decimal* a)
 	{
 	}
 
@@ -265,7 +265,7 @@ internal partial class Module1
 		}
 		else
 		{
-			bnh(a, _Newsize - num, _Ch);
+			AppendRepeatedNativeChar(a, _Newsize - num, _Ch);
 		}
 	}
 
@@ -299,19 +299,19 @@ internal partial class Module1
 		return result + _Off;
 	}
 
-	internal unsafe static void ReleaseEr(NativeStringPair* a)
+	internal unsafe static void NoOpReleaseNativeStringPair(NativeStringPair* a)
 	{
 	}
 
-	internal unsafe static void ReleaseEv(NativeStringPair* a)
+	internal unsafe static void NoOpReleaseNativeStringPairAlt(NativeStringPair* a)
 	{
 	}
 
-	internal unsafe static void ReleaseEz(StringBuffer* a)
+	internal unsafe static void NoOpDestroyStringBuffer(StringBuffer* a)
 	{
 	}
 
-	internal unsafe static void ReleaseBxty(BufferProxy* a)
+	internal unsafe static void NoOpDestroyBufferProxy(BufferProxy* a)
 	{
 	}
 
@@ -343,32 +343,32 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static Allocator* AssignAllocator(Allocator* a, Allocator* _Al)
+	internal unsafe static Allocator* NoOpCopyAllocator(Allocator* a, Allocator* _Al)
 	{
 		return a;
 	}
 
-	internal unsafe static StringBuffer* AsEz(NativeStringPair* a)
+	internal unsafe static StringBuffer* GetNativeStringStorage(NativeStringPair* a)
 	{
 		return (StringBuffer*)a;
 	}
 
-	internal unsafe static StringBuffer* AsEzView(NativeStringPair* a)
+	internal unsafe static StringBuffer* GetNativeStringStorageConst(NativeStringPair* a)
 	{
 		return (StringBuffer*)a;
 	}
 
-	internal unsafe static Allocator* AsFe(NativeStringPair* a)
+	internal unsafe static Allocator* GetNativeStringAllocator(NativeStringPair* a)
 	{
 		return (Allocator*)a;
 	}
 
-	internal unsafe static Allocator* AsFeView(NativeStringPair* a)
+	internal unsafe static Allocator* GetNativeStringAllocatorConst(NativeStringPair* a)
 	{
 		return (Allocator*)a;
 	}
 
-	internal unsafe static void DestroyEr(NativeStringPair* a)
+	internal unsafe static void NoOpDestroyNativeStringPair(NativeStringPair* a)
 	{
 	}
 
@@ -444,22 +444,22 @@ internal partial class Module1
 		return (sbyte*)result;
 	}
 
-	internal unsafe static StringBuffer* AsEzFromEv(NativeStringPair* a)
+	internal unsafe static StringBuffer* GetNativeStringStorageAlt(NativeStringPair* a)
 	{
 		return (StringBuffer*)a;
 	}
 
-	internal unsafe static StringBuffer* AsStringView(NativeStringPair* a)
+	internal unsafe static StringBuffer* GetNativeStringStorageConstAlt(NativeStringPair* a)
 	{
 		return (StringBuffer*)a;
 	}
 
-	internal unsafe static Allocator* AsFeFromEv(NativeStringPair* a)
+	internal unsafe static Allocator* GetNativeStringAllocatorAlt(NativeStringPair* a)
 	{
 		return (Allocator*)a;
 	}
 
-	internal unsafe static Allocator* AsFeFromEvView(NativeStringPair* a)
+	internal unsafe static Allocator* GetNativeStringAllocatorConstAlt(NativeStringPair* a)
 	{
 		return (Allocator*)a;
 	}
@@ -516,7 +516,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void ReleasePointerRef(Allocator* __unnamed000, sbyte** _Ptr)
+	internal unsafe static void NoOpDestroyCharPointer(Allocator* __unnamed000, sbyte** _Ptr)
 	{
 	}
 
@@ -525,7 +525,7 @@ internal partial class Module1
 		*(int*)_Ptr = *(int*)a;
 	}
 
-	internal unsafe static StringBuffer* PassStringView(StringBuffer* _Val)
+	internal unsafe static StringBuffer* PassStringBuffer(StringBuffer* _Val)
 	{
 		return _Val;
 	}
@@ -560,22 +560,22 @@ internal partial class Module1
 		return (fenlezo.Decimal*)a;
 	}
 
-	internal unsafe static Allocator* PassFe(Allocator* a)
+	internal unsafe static Allocator* NoOpInitAllocator(Allocator* a)
 	{
 		return a;
 	}
 
-	internal unsafe static fenlezo.Decimal* AsDecimalFromDj(OptionalDecimal* a)
+	internal unsafe static fenlezo.Decimal* GetOptionalDecimalValue(OptionalDecimal* a)
 	{
 		return (fenlezo.Decimal*)a;
 	}
 
-	internal unsafe static BufferProxy* PassBxty(BufferProxy* a)
+	internal unsafe static BufferProxy* NoOpInitBufferProxy(BufferProxy* a)
 	{
 		return a;
 	}
 
-	internal unsafe static Allocator* PassFeArg(Allocator* _Arg)
+	internal unsafe static Allocator* ForwardAllocator(Allocator* _Arg)
 	{
 		return _Arg;
 	}
@@ -682,11 +682,11 @@ internal partial class Module1
 		return num2;
 	}
 
-	internal unsafe static void CopyContainerBase(std._Container_base0* a, std._Container_base0* A_0)
+	internal unsafe static void NoOpSwapAllContainerBase(std._Container_base0* a, std._Container_base0* A_0)
 	{
 	}
 
-	internal unsafe static void InitIteratorBase(std._Iterator_base0* a, void* A_0)
+	internal unsafe static void NoOpAdoptIteratorBase(std._Iterator_base0* a, void* A_0)
 	{
 	}
 
@@ -706,11 +706,11 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void ReleaseRefCount(std._Ref_count_base* a)
+	internal unsafe static void NoOpDestroyRefCountBase(std._Ref_count_base* a)
 	{
 	}
 
-	internal unsafe static void* GetTypeInfoPointer(std._Ref_count_base* a, type_info* A_0)
+	internal unsafe static void* GetDeleter(std._Ref_count_base* a, type_info* A_0)
 	{
 		return null;
 	}
@@ -746,30 +746,30 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static NativeOptionalString* AssignQo(NativeOptionalString* a, NativeOptionalString* A_0)
+	internal unsafe static NativeOptionalString* AssignNativeOptionalStringA(NativeOptionalString* a, NativeOptionalString* A_0)
 	{
-		byt((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
+		AssignOptionalString((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
 		return a;
 	}
 
 	[SpecialName]
-	internal unsafe static std.NativeOptionalString* AssignQq(std.NativeOptionalString* a, std.NativeOptionalString* A_0)
+	internal unsafe static std.NativeOptionalString* AssignNativeOptionalStringB(std.NativeOptionalString* a, std.NativeOptionalString* A_0)
 	{
-		byt((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
+		AssignOptionalString((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
 		return a;
 	}
 
 	[SpecialName]
-	internal unsafe static std.NativeOptionalString* AssignQr(std.NativeOptionalString* a, std.NativeOptionalString* A_0)
+	internal unsafe static std.NativeOptionalString* AssignNativeOptionalStringC(std.NativeOptionalString* a, std.NativeOptionalString* A_0)
 	{
-		byt((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
+		AssignOptionalString((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
 		return a;
 	}
 
 	[SpecialName]
-	internal unsafe static std.NativeOptionalString* AssignQs(std.NativeOptionalString* a, std.NativeOptionalString* A_0)
+	internal unsafe static std.NativeOptionalString* AssignNativeOptionalStringD(std.NativeOptionalString* a, std.NativeOptionalString* A_0)
 	{
-		byt((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
+		AssignOptionalString((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
 		return a;
 	}
 
@@ -785,198 +785,198 @@ internal partial class Module1
 
 	/// <summary>
 	/// The byte at offset 12 flags whether the optional value is present. Release runs only when it
-	/// is set, so an empty or already reset value is never released. The ReleaseFlagged methods
+	/// is set, so an empty or already reset value is never released. The ReleaseOptional*A..F methods
 	/// below all follow this pattern.
 	/// </summary>
-	internal unsafe static void ReleaseFlaggedRbOne(OptionalPaymentOperationVector* a)
+	internal unsafe static void ReleaseOptionalPaymentOperationVectorA(OptionalPaymentOperationVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekl((PaymentOperationVector*)a);
+			DestructPaymentOperationVector((PaymentOperationVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRcTwo(OptionalDynamicCurrencyConversionVector* a)
+	internal unsafe static void ReleaseOptionalDynamicCurrencyConversionVectorA(OptionalDynamicCurrencyConversionVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekj((DynamicCurrencyConversionVector*)a);
+			DestructDynamicCurrencyConversionVector((DynamicCurrencyConversionVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRdThree(OptionalPaymentOperationHistoryVector* a)
+	internal unsafe static void ReleaseOptionalPaymentOperationHistoryVectorA(OptionalPaymentOperationHistoryVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekk((PaymentOperationHistoryVector*)a);
+			DestructPaymentOperationHistoryVector((PaymentOperationHistoryVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRfOne(std.OptionalPaymentOperationVector* a)
+	internal unsafe static void ReleaseOptionalPaymentOperationVectorB(std.OptionalPaymentOperationVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekl((PaymentOperationVector*)a);
+			DestructPaymentOperationVector((PaymentOperationVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRgTwo(std.OptionalDynamicCurrencyConversionVector* a)
+	internal unsafe static void ReleaseOptionalDynamicCurrencyConversionVectorB(std.OptionalDynamicCurrencyConversionVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekj((DynamicCurrencyConversionVector*)a);
+			DestructDynamicCurrencyConversionVector((DynamicCurrencyConversionVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRhThree(std.OptionalPaymentOperationHistoryVector* a)
+	internal unsafe static void ReleaseOptionalPaymentOperationHistoryVectorB(std.OptionalPaymentOperationHistoryVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekk((PaymentOperationHistoryVector*)a);
+			DestructPaymentOperationHistoryVector((PaymentOperationHistoryVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRjOne(std.OptionalPaymentOperationVector* a)
+	internal unsafe static void ReleaseOptionalPaymentOperationVectorC(std.OptionalPaymentOperationVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekl((PaymentOperationVector*)a);
+			DestructPaymentOperationVector((PaymentOperationVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRkTwo(std.OptionalDynamicCurrencyConversionVector* a)
+	internal unsafe static void ReleaseOptionalDynamicCurrencyConversionVectorC(std.OptionalDynamicCurrencyConversionVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekj((DynamicCurrencyConversionVector*)a);
+			DestructDynamicCurrencyConversionVector((DynamicCurrencyConversionVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRlThree(std.OptionalPaymentOperationHistoryVector* a)
+	internal unsafe static void ReleaseOptionalPaymentOperationHistoryVectorC(std.OptionalPaymentOperationHistoryVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekk((PaymentOperationHistoryVector*)a);
+			DestructPaymentOperationHistoryVector((PaymentOperationHistoryVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRmOne(std.OptionalPaymentOperationVector* a)
+	internal unsafe static void ReleaseOptionalPaymentOperationVectorD(std.OptionalPaymentOperationVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekl((PaymentOperationVector*)a);
+			DestructPaymentOperationVector((PaymentOperationVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRnTwo(std.OptionalDynamicCurrencyConversionVector* a)
+	internal unsafe static void ReleaseOptionalDynamicCurrencyConversionVectorD(std.OptionalDynamicCurrencyConversionVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekj((DynamicCurrencyConversionVector*)a);
+			DestructDynamicCurrencyConversionVector((DynamicCurrencyConversionVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRoThree(std.OptionalPaymentOperationHistoryVector* a)
+	internal unsafe static void ReleaseOptionalPaymentOperationHistoryVectorD(std.OptionalPaymentOperationHistoryVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekk((PaymentOperationHistoryVector*)a);
+			DestructPaymentOperationHistoryVector((PaymentOperationHistoryVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRpOne(std.OptionalPaymentOperationVector* a)
+	internal unsafe static void ReleaseOptionalPaymentOperationVectorE(std.OptionalPaymentOperationVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekl((PaymentOperationVector*)a);
+			DestructPaymentOperationVector((PaymentOperationVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRqTwo(std.OptionalDynamicCurrencyConversionVector* a)
+	internal unsafe static void ReleaseOptionalDynamicCurrencyConversionVectorE(std.OptionalDynamicCurrencyConversionVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekj((DynamicCurrencyConversionVector*)a);
+			DestructDynamicCurrencyConversionVector((DynamicCurrencyConversionVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRrThree(std.OptionalPaymentOperationHistoryVector* a)
+	internal unsafe static void ReleaseOptionalPaymentOperationHistoryVectorE(std.OptionalPaymentOperationHistoryVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekk((PaymentOperationHistoryVector*)a);
+			DestructPaymentOperationHistoryVector((PaymentOperationHistoryVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRsOne(OptionalPaymentOperationVector* a)
+	internal unsafe static void ReleaseOptionalPaymentOperationVectorF(OptionalPaymentOperationVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekl((PaymentOperationVector*)a);
+			DestructPaymentOperationVector((PaymentOperationVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRtTwo(OptionalDynamicCurrencyConversionVector* a)
+	internal unsafe static void ReleaseOptionalDynamicCurrencyConversionVectorF(OptionalDynamicCurrencyConversionVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekj((DynamicCurrencyConversionVector*)a);
+			DestructDynamicCurrencyConversionVector((DynamicCurrencyConversionVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRuThree(OptionalPaymentOperationHistoryVector* a)
+	internal unsafe static void ReleaseOptionalPaymentOperationHistoryVectorF(OptionalPaymentOperationHistoryVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			ekk((PaymentOperationHistoryVector*)a);
+			DestructPaymentOperationHistoryVector((PaymentOperationHistoryVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRvXw(std.OptionalAmountAdjustmentRefVector* a)
+	internal unsafe static void ReleaseOptionalAmountAdjustmentRefVectorA(std.OptionalAmountAdjustmentRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgv((AmountAdjustmentRefVector*)a);
+			DestructAmountAdjustmentRefVector((AmountAdjustmentRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRwXw(std.OptionalAmountAdjustmentRefVector* a)
+	internal unsafe static void ReleaseOptionalAmountAdjustmentRefVectorB(std.OptionalAmountAdjustmentRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgv((AmountAdjustmentRefVector*)a);
+			DestructAmountAdjustmentRefVector((AmountAdjustmentRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRxXw(std.OptionalAmountAdjustmentRefVector* a)
+	internal unsafe static void ReleaseOptionalAmountAdjustmentRefVectorC(std.OptionalAmountAdjustmentRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgv((AmountAdjustmentRefVector*)a);
+			DestructAmountAdjustmentRefVector((AmountAdjustmentRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRyXw(std.OptionalAmountAdjustmentRefVector* a)
+	internal unsafe static void ReleaseOptionalAmountAdjustmentRefVectorD(std.OptionalAmountAdjustmentRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgv((AmountAdjustmentRefVector*)a);
+			DestructAmountAdjustmentRefVector((AmountAdjustmentRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedRzXw(std.OptionalAmountAdjustmentRefVector* a)
+	internal unsafe static void ReleaseOptionalAmountAdjustmentRefVectorE(std.OptionalAmountAdjustmentRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgv((AmountAdjustmentRefVector*)a);
+			DestructAmountAdjustmentRefVector((AmountAdjustmentRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedSaXw(std.OptionalAmountAdjustmentRefVector* a)
+	internal unsafe static void ReleaseOptionalAmountAdjustmentRefVectorF(std.OptionalAmountAdjustmentRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgv((AmountAdjustmentRefVector*)a);
+			DestructAmountAdjustmentRefVector((AmountAdjustmentRefVector*)a);
 		}
 	}
 
@@ -988,51 +988,51 @@ internal partial class Module1
 	/// <summary>
 	/// This record kind keeps its presence flag at offset 32, after the dictionary it guards.
 	/// </summary>
-	internal unsafe static void ReleaseFlaggedSbQz(OptionalStringMap* a)
+	internal unsafe static void ReleaseOptionalStringMapA(OptionalStringMap* a)
 	{
 		if (*((byte*)a + 32) != 0)
 		{
-			dqk((StringMap*)a, 0u);
+			DeleteStringMap((StringMap*)a, 0u);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedScQz(std.OptionalStringMap* a)
+	internal unsafe static void ReleaseOptionalStringMapB(std.OptionalStringMap* a)
 	{
 		if (*((byte*)a + 32) != 0)
 		{
-			dqk((StringMap*)a, 0u);
+			DeleteStringMap((StringMap*)a, 0u);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedSdQz(std.OptionalStringMap* a)
+	internal unsafe static void ReleaseOptionalStringMapC(std.OptionalStringMap* a)
 	{
 		if (*((byte*)a + 32) != 0)
 		{
-			dqk((StringMap*)a, 0u);
+			DeleteStringMap((StringMap*)a, 0u);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedSeQz(std.OptionalStringMap* a)
+	internal unsafe static void ReleaseOptionalStringMapD(std.OptionalStringMap* a)
 	{
 		if (*((byte*)a + 32) != 0)
 		{
-			dqk((StringMap*)a, 0u);
+			DeleteStringMap((StringMap*)a, 0u);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedSfQz(OptionalStringMap* a)
+	internal unsafe static void ReleaseOptionalStringMapE(OptionalStringMap* a)
 	{
 		if (*((byte*)a + 32) != 0)
 		{
-			dqk((StringMap*)a, 0u);
+			DeleteStringMap((StringMap*)a, 0u);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedSgQz(OptionalStringMap* a)
+	internal unsafe static void ReleaseOptionalStringMapF(OptionalStringMap* a)
 	{
 		if (*((byte*)a + 32) != 0)
 		{
-			dqk((StringMap*)a, 0u);
+			DeleteStringMap((StringMap*)a, 0u);
 		}
 	}
 
@@ -1060,7 +1060,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 72) != 0)
 		{
-			brk((fenlezo.HostPaymentContext*)a);
+			DestructHostPaymentContext((fenlezo.HostPaymentContext*)a);
 		}
 	}
 
@@ -1068,7 +1068,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 584) != 0)
 		{
-			brw((fenlezo.HostPaymentData*)a);
+			DestructHostPaymentData((fenlezo.HostPaymentData*)a);
 		}
 	}
 
@@ -1076,7 +1076,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 204) != 0)
 		{
-			bsa((fenlezo.HostSalesData*)a);
+			DestructHostSalesData((fenlezo.HostSalesData*)a);
 		}
 	}
 
@@ -1084,7 +1084,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 372) != 0)
 		{
-			bsd((fenlezo.HostTransaction*)a);
+			DestructHostTransaction((fenlezo.HostTransaction*)a);
 		}
 	}
 
@@ -1092,7 +1092,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 72) != 0)
 		{
-			brk((fenlezo.HostPaymentContext*)a);
+			DestructHostPaymentContext((fenlezo.HostPaymentContext*)a);
 		}
 	}
 
@@ -1100,7 +1100,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 584) != 0)
 		{
-			brw((fenlezo.HostPaymentData*)a);
+			DestructHostPaymentData((fenlezo.HostPaymentData*)a);
 		}
 	}
 
@@ -1108,7 +1108,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 204) != 0)
 		{
-			bsa((fenlezo.HostSalesData*)a);
+			DestructHostSalesData((fenlezo.HostSalesData*)a);
 		}
 	}
 
@@ -1116,7 +1116,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 372) != 0)
 		{
-			bsd((fenlezo.HostTransaction*)a);
+			DestructHostTransaction((fenlezo.HostTransaction*)a);
 		}
 	}
 
@@ -1124,7 +1124,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 72) != 0)
 		{
-			brk((fenlezo.HostPaymentContext*)a);
+			DestructHostPaymentContext((fenlezo.HostPaymentContext*)a);
 		}
 	}
 
@@ -1132,7 +1132,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 584) != 0)
 		{
-			brw((fenlezo.HostPaymentData*)a);
+			DestructHostPaymentData((fenlezo.HostPaymentData*)a);
 		}
 	}
 
@@ -1140,7 +1140,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 204) != 0)
 		{
-			bsa((fenlezo.HostSalesData*)a);
+			DestructHostSalesData((fenlezo.HostSalesData*)a);
 		}
 	}
 
@@ -1148,7 +1148,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 372) != 0)
 		{
-			bsd((fenlezo.HostTransaction*)a);
+			DestructHostTransaction((fenlezo.HostTransaction*)a);
 		}
 	}
 
@@ -1156,7 +1156,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 72) != 0)
 		{
-			brk((fenlezo.HostPaymentContext*)a);
+			DestructHostPaymentContext((fenlezo.HostPaymentContext*)a);
 		}
 	}
 
@@ -1164,7 +1164,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 584) != 0)
 		{
-			brw((fenlezo.HostPaymentData*)a);
+			DestructHostPaymentData((fenlezo.HostPaymentData*)a);
 		}
 	}
 
@@ -1172,7 +1172,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 204) != 0)
 		{
-			bsa((fenlezo.HostSalesData*)a);
+			DestructHostSalesData((fenlezo.HostSalesData*)a);
 		}
 	}
 
@@ -1180,7 +1180,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 372) != 0)
 		{
-			bsd((fenlezo.HostTransaction*)a);
+			DestructHostTransaction((fenlezo.HostTransaction*)a);
 		}
 	}
 
@@ -1188,7 +1188,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 72) != 0)
 		{
-			brk((fenlezo.HostPaymentContext*)a);
+			DestructHostPaymentContext((fenlezo.HostPaymentContext*)a);
 		}
 	}
 
@@ -1196,7 +1196,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 584) != 0)
 		{
-			brw((fenlezo.HostPaymentData*)a);
+			DestructHostPaymentData((fenlezo.HostPaymentData*)a);
 		}
 	}
 
@@ -1204,7 +1204,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 204) != 0)
 		{
-			bsa((fenlezo.HostSalesData*)a);
+			DestructHostSalesData((fenlezo.HostSalesData*)a);
 		}
 	}
 
@@ -1212,7 +1212,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 372) != 0)
 		{
-			bsd((fenlezo.HostTransaction*)a);
+			DestructHostTransaction((fenlezo.HostTransaction*)a);
 		}
 	}
 
@@ -1220,7 +1220,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 72) != 0)
 		{
-			brk((fenlezo.HostPaymentContext*)a);
+			DestructHostPaymentContext((fenlezo.HostPaymentContext*)a);
 		}
 	}
 
@@ -1228,7 +1228,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 584) != 0)
 		{
-			brw((fenlezo.HostPaymentData*)a);
+			DestructHostPaymentData((fenlezo.HostPaymentData*)a);
 		}
 	}
 
@@ -1236,7 +1236,7 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 204) != 0)
 		{
-			bsa((fenlezo.HostSalesData*)a);
+			DestructHostSalesData((fenlezo.HostSalesData*)a);
 		}
 	}
 
@@ -1244,109 +1244,109 @@ internal partial class Module1
 	{
 		if (*((byte*)a + 372) != 0)
 		{
-			bsd((fenlezo.HostTransaction*)a);
+			DestructHostTransaction((fenlezo.HostTransaction*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTfAgn(std.OptionalReconciliationTotalRefVector* a)
+	internal unsafe static void ReleaseOptionalReconciliationTotalRefVectorA(std.OptionalReconciliationTotalRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			egr((ReconciliationTotalRefVector*)a);
+			DestructReconciliationTotalRefVector((ReconciliationTotalRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTgAgn(std.OptionalReconciliationTotalRefVector* a)
+	internal unsafe static void ReleaseOptionalReconciliationTotalRefVectorB(std.OptionalReconciliationTotalRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			egr((ReconciliationTotalRefVector*)a);
+			DestructReconciliationTotalRefVector((ReconciliationTotalRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedThAgn(std.OptionalReconciliationTotalRefVector* a)
+	internal unsafe static void ReleaseOptionalReconciliationTotalRefVectorC(std.OptionalReconciliationTotalRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			egr((ReconciliationTotalRefVector*)a);
+			DestructReconciliationTotalRefVector((ReconciliationTotalRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTiAgn(std.OptionalReconciliationTotalRefVector* a)
+	internal unsafe static void ReleaseOptionalReconciliationTotalRefVectorD(std.OptionalReconciliationTotalRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			egr((ReconciliationTotalRefVector*)a);
+			DestructReconciliationTotalRefVector((ReconciliationTotalRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTjAgn(std.OptionalReconciliationTotalRefVector* a)
+	internal unsafe static void ReleaseOptionalReconciliationTotalRefVectorE(std.OptionalReconciliationTotalRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			egr((ReconciliationTotalRefVector*)a);
+			DestructReconciliationTotalRefVector((ReconciliationTotalRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTkAgn(std.OptionalReconciliationTotalRefVector* a)
+	internal unsafe static void ReleaseOptionalReconciliationTotalRefVectorF(std.OptionalReconciliationTotalRefVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			egr((ReconciliationTotalRefVector*)a);
+			DestructReconciliationTotalRefVector((ReconciliationTotalRefVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTlDm(std.OptionalByteVector* a)
+	internal unsafe static void ReleaseOptionalByteVectorA(std.OptionalByteVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cix((ByteBuffer*)a);
+			DestructByteBuffer((ByteBuffer*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTmDm(std.OptionalByteVector* a)
+	internal unsafe static void ReleaseOptionalByteVectorB(std.OptionalByteVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cix((ByteBuffer*)a);
+			DestructByteBuffer((ByteBuffer*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTnDm(std.OptionalByteVector* a)
+	internal unsafe static void ReleaseOptionalByteVectorC(std.OptionalByteVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cix((ByteBuffer*)a);
+			DestructByteBuffer((ByteBuffer*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedToDm(std.OptionalByteVector* a)
+	internal unsafe static void ReleaseOptionalByteVectorD(std.OptionalByteVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cix((ByteBuffer*)a);
+			DestructByteBuffer((ByteBuffer*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTpDm(std.OptionalByteVector* a)
+	internal unsafe static void ReleaseOptionalByteVectorE(std.OptionalByteVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cix((ByteBuffer*)a);
+			DestructByteBuffer((ByteBuffer*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTqDm(std.OptionalByteVector* a)
+	internal unsafe static void ReleaseOptionalByteVectorF(std.OptionalByteVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cix((ByteBuffer*)a);
+			DestructByteBuffer((ByteBuffer*)a);
 		}
 	}
 
 	internal unsafe static void ReleaseAcquirer(fenlezo.Acquirer* a)
 	{
-		btq((fenlezo.AcquirerBase*)a);
+		DestructAcquirerBase((fenlezo.AcquirerBase*)a);
 	}
 
 	internal unsafe static FenleZo.Acquirer ConvertAcquirer(fenlezo.Acquirer* value)
@@ -1356,7 +1356,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseMerchant(fenlezo.Merchant* a)
 	{
-		bts((fenlezo.MerchantBase*)a);
+		DestructMerchantBase((fenlezo.MerchantBase*)a);
 	}
 
 	internal unsafe static FenleZo.Merchant ConvertMerchant(fenlezo.Merchant* value)
@@ -1371,7 +1371,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseDevice(fenlezo.Device* a)
 	{
-		bua((fenlezo.DeviceBase*)a);
+		DestructDeviceBase((fenlezo.DeviceBase*)a);
 	}
 
 	/// <summary>
@@ -1383,103 +1383,103 @@ internal partial class Module1
 		var raw = (OptionalStringMap*)((byte*)a + 4);
 		if (*((byte*)raw + 32) != 0)
 		{
-			dqk((StringMap*)raw, 0u);
+			DeleteStringMap((StringMap*)raw, 0u);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTuWm(std.OptionalStringVector* a)
+	internal unsafe static void ReleaseOptionalStringVectorA(std.OptionalStringVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cee((StringVector*)a);
+			DestructStringVector((StringVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTtXu(std.OptionalPresentationMethodVector* a)
+	internal unsafe static void ReleaseOptionalPresentationMethodVectorA(std.OptionalPresentationMethodVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgn((PresentationMethodVector*)a);
+			DestructPresentationMethodVector((PresentationMethodVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTvWm(std.OptionalStringVector* a)
+	internal unsafe static void ReleaseOptionalStringVectorB(std.OptionalStringVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cee((StringVector*)a);
+			DestructStringVector((StringVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTwXu(std.OptionalPresentationMethodVector* a)
+	internal unsafe static void ReleaseOptionalPresentationMethodVectorB(std.OptionalPresentationMethodVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgn((PresentationMethodVector*)a);
+			DestructPresentationMethodVector((PresentationMethodVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTxWm(std.OptionalStringVector* a)
+	internal unsafe static void ReleaseOptionalStringVectorC(std.OptionalStringVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cee((StringVector*)a);
+			DestructStringVector((StringVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTyXu(std.OptionalPresentationMethodVector* a)
+	internal unsafe static void ReleaseOptionalPresentationMethodVectorC(std.OptionalPresentationMethodVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgn((PresentationMethodVector*)a);
+			DestructPresentationMethodVector((PresentationMethodVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedTzWm(std.OptionalStringVector* a)
+	internal unsafe static void ReleaseOptionalStringVectorD(std.OptionalStringVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cee((StringVector*)a);
+			DestructStringVector((StringVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedUaXu(std.OptionalPresentationMethodVector* a)
+	internal unsafe static void ReleaseOptionalPresentationMethodVectorD(std.OptionalPresentationMethodVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgn((PresentationMethodVector*)a);
+			DestructPresentationMethodVector((PresentationMethodVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedUbWm(OptionalStringVector* a)
+	internal unsafe static void ReleaseOptionalStringVectorE(OptionalStringVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cee((StringVector*)a);
+			DestructStringVector((StringVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedUcXu(OptionalPresentationMethodVector* a)
+	internal unsafe static void ReleaseOptionalPresentationMethodVectorE(OptionalPresentationMethodVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgn((PresentationMethodVector*)a);
+			DestructPresentationMethodVector((PresentationMethodVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedUdWm(OptionalStringVector* a)
+	internal unsafe static void ReleaseOptionalStringVectorF(OptionalStringVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cee((StringVector*)a);
+			DestructStringVector((StringVector*)a);
 		}
 	}
 
-	internal unsafe static void ReleaseFlaggedUeXu(OptionalPresentationMethodVector* a)
+	internal unsafe static void ReleaseOptionalPresentationMethodVectorF(OptionalPresentationMethodVector* a)
 	{
 		if (*((byte*)a + 12) != 0)
 		{
-			cgn((PresentationMethodVector*)a);
+			DestructPresentationMethodVector((PresentationMethodVector*)a);
 		}
 	}
 }

@@ -186,19 +186,19 @@ internal static unsafe partial class NativeSdk
     private static void WriteMap(byte* at, IDictionary<string, string> entries)
     {
         *(float*)at = 1f;
-        Module1.InitXrFromHash((std.StringPairList*)(at + 4), null);
-        Module1.InitEmptyXq((std.StringPairListUncheckedIteratorVector*)(at + 12), null);
+        Module1.ConstructStringPairList((std.StringPairList*)(at + 4), null);
+        Module1.ConstructStringPairListUncheckedIteratorVector((std.StringPairListUncheckedIteratorVector*)(at + 12), null);
         var head = *(byte**)(at + 4);
         foreach (var entry in entries)
         {
-            var node = (byte*)Module1.AllocateHeadNode((std.StringPairListAlloc*)(at + 4), (std.StringPairListNode*)head, *(std.StringPairListNode**)(head + 4));
+            var node = (byte*)Module1.AllocateStringPairListNode((std.StringPairListAlloc*)(at + 4), (std.StringPairListNode*)head, *(std.StringPairListNode**)(head + 4));
             WriteString(node + 8, entry.Key);
             WriteString(node + 32, entry.Value);
             **(byte***)(head + 4) = node;
             *(byte**)(head + 4) = node;
             *(int*)(at + 8) += 1;
         }
-        Module1.cwl((std.StringMapHash*)at, 8u);
-        Module1.ftt((std.StringMapHash*)at);
+        Module1.InitStringMapBuckets((std.StringMapHash*)at, 8u);
+        Module1.ReinsertStringMapNodes((std.StringMapHash*)at);
     }
 }

@@ -59,7 +59,7 @@ internal static unsafe partial class NativeSdk
         *(long*)slot = 0;
         if (block != 0u)
         {
-            Module1.bpa(block);
+            Module1.ReleaseSharedReference(block);
         }
     }
 

@@ -84,7 +84,7 @@ internal partial class Module1
         var block = *((uint*)pointer + 1);
         if (block != 0u)
         {
-            bpa(block);
+            ReleaseSharedReference(block);
         }
     }
 }

@@ -174,7 +174,7 @@ namespace FenleZo
             }
             else
             {
-                metadata_1 = Module1.ReadStringFromCo((std.NativeString*)(void*)ptr);
+                metadata_1 = Module1.ReadNativeString((std.NativeString*)(void*)ptr);
             }
             // Arguments follow the constructor's order, not the order in which the fields were
             // read.

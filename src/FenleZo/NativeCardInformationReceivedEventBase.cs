@@ -35,12 +35,12 @@ namespace FenleZo
             std.CardInformationReceivedEventRef* ptr = target_;
             if (ptr != null)
             {
-                // A nonzero int four bytes into the block is passed to Module1.bpa before the
+                // A nonzero int four bytes into the block is passed to Module1.ReleaseSharedReference before the
                 // 8-byte block itself is deleted.
                 int num = *(int*)((byte*)ptr + 4);
                 if (num != 0)
                 {
-                    Module1.bpa((uint)num);
+                    Module1.ReleaseSharedReference((uint)num);
                 }
                 Module1.delete(ptr, 8);
                 target_ = null;

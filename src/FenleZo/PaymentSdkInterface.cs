@@ -31,7 +31,7 @@ namespace FenleZo
             long created = 0;
             NativeSdk.create((std.NativeSdkObject*)&created);
             var sdk = new PaymentSdkInterface((std.NativeSdkObject*)&created);
-            Module1.ReleaseNativeBufferPy((std.PaymentSdkInterfaceRef*)&created);
+            Module1.ReleasePaymentSdkInterfaceRef((std.PaymentSdkInterfaceRef*)&created);
             return sdk;
         }
 
@@ -68,7 +68,7 @@ namespace FenleZo
             long manager = 0;
             NativeSdk.getTransactionManager(Native, (std.TransactionManagerRef*)&manager);
             var result = Module1.WrapTransactionManager((std.TransactionManagerRef*)&manager);
-            Module1.ReleaseNativeBufferPk((std.TransactionManagerRef*)&manager);
+            Module1.ReleaseTransactionManagerRef((std.TransactionManagerRef*)&manager);
             return result;
         }
 
@@ -77,7 +77,7 @@ namespace FenleZo
             long manager = 0;
             NativeSdk.getBasketManager(Native, (std.BasketManagerRef*)&manager);
             var result = Module1.WrapBasketManager((std.BasketManagerRef*)&manager);
-            Module1.FreeBufferPh((BasketManagerRef*)&manager);
+            Module1.ReleaseBasketManagerRef((BasketManagerRef*)&manager);
             return result;
         }
 
@@ -86,7 +86,7 @@ namespace FenleZo
             long manager = 0;
             NativeSdk.getReportManager(Native, (std.ReportManagerRef*)&manager);
             var result = Module1.WrapReportManager((std.ReportManagerRef*)&manager);
-            Module1.FreeBufferPj((ReportManagerRef*)&manager);
+            Module1.ReleaseReportManagerRef((ReportManagerRef*)&manager);
             return result;
         }
 
@@ -107,7 +107,7 @@ namespace FenleZo
             long scanner = 0;
             NativeSdk.getDeviceScanner(Native, (std.DeviceScannerInterfaceRef*)&scanner);
             var result = Module1.GetDeviceScannerInterfacePointer((std.DeviceScannerInterfaceRef*)&scanner) == null ? null : new DeviceScannerInterface((std.NativeSdkObject*)&scanner);
-            Module1.FreeBufferPz((DeviceScannerInterfaceRef*)&scanner);
+            Module1.ReleaseDeviceScannerInterfaceRef((DeviceScannerInterfaceRef*)&scanner);
             return result;
         }
 
@@ -121,7 +121,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;

@@ -30,7 +30,7 @@ public partial class ReceiptDeliveryMethodEventHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.bpa(controlBlock);
+        Module1.ReleaseSharedReference(controlBlock);
       }
       // The size passed here matches the eight-byte block layout read above; changing the layout
       // means changing both.

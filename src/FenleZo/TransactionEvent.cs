@@ -30,7 +30,7 @@ public partial class TransactionEventHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.bpa(controlBlock);
+        Module1.ReleaseSharedReference(controlBlock);
       }
       // The eight bytes here must match the block size implied by the offset four read above.
       Module1.delete((void*)target, 8u);

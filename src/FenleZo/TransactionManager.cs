@@ -26,7 +26,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;

@@ -30,7 +30,7 @@ public partial class TransactionQueryHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.bpa(controlBlock);
+        Module1.ReleaseSharedReference(controlBlock);
       }
       // The size passed to delete is tied to the eight-byte layout read above.
       Module1.delete((void*)target, 8u);

@@ -33,7 +33,7 @@ public partial class TransactionQueryEventHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.bpa(controlBlock);
+        Module1.ReleaseSharedReference(controlBlock);
       }
       // This size must stay equal to the block layout that places the control word at offset four.
       Module1.delete((void*)target, 8u);

@@ -29,7 +29,7 @@ public partial class UserInputEventHandle : IDisposable
     if (target != null) {
       uint controlBlock = *(uint*)((byte*)target + 4);
       if (controlBlock != 0u) {
-        Module1.bpa(controlBlock);
+        Module1.ReleaseSharedReference(controlBlock);
       }
       Module1.delete((void*)target, 8u);
       target_ = null;

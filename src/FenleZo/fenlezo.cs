@@ -28,7 +28,7 @@ namespace FenleZo
     }
     /// <summary>
     /// Frees the native block this handle points to, if it has one. The second 32-bit int of the
-    /// block is read as a count, and when it is above 0 that count is passed to bpa. The block
+    /// block is read as a count, and when it is above 0 that count is passed to ReleaseSharedReference. The block
     /// itself is then passed to delete with size 8.
     /// </summary>
     private
@@ -45,7 +45,7 @@ namespace FenleZo
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
         if (refCount > 0)
         {
-          global::Module1.bpa(refCount);
+          global::Module1.ReleaseSharedReference(refCount);
         }
         // delete always runs once the pointer is non-null, even when the count is 0.
         global::Module1.delete(target, 8);
@@ -125,7 +125,7 @@ namespace FenleZo
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
         if (refCount > 0)
         {
-          global::Module1.bpa(refCount);
+          global::Module1.ReleaseSharedReference(refCount);
         }
         global::Module1.delete(target, 8);
         this.target_ = null;
@@ -186,7 +186,7 @@ namespace FenleZo
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
         if (refCount > 0)
         {
-          global::Module1.bpa(refCount);
+          global::Module1.ReleaseSharedReference(refCount);
         }
         global::Module1.delete(target, 8);
         this.target_ = null;
@@ -252,7 +252,7 @@ namespace FenleZo
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
         if (refCount > 0)
         {
-          global::Module1.bpa(refCount);
+          global::Module1.ReleaseSharedReference(refCount);
         }
         global::Module1.delete(target, 8);
         this.target_ = null;
@@ -317,7 +317,7 @@ namespace FenleZo
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
         if (refCount > 0)
         {
-          global::Module1.bpa(refCount);
+          global::Module1.ReleaseSharedReference(refCount);
         }
         global::Module1.delete(target, 8);
         this.target_ = null;
@@ -378,7 +378,7 @@ namespace FenleZo
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
         if (refCount > 0)
         {
-          global::Module1.bpa(refCount);
+          global::Module1.ReleaseSharedReference(refCount);
         }
         global::Module1.delete(target, 8);
         this.target_ = null;
@@ -444,7 +444,7 @@ namespace FenleZo
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
         if (refCount > 0)
         {
-          global::Module1.bpa(refCount);
+          global::Module1.ReleaseSharedReference(refCount);
         }
         global::Module1.delete(target, 8);
         this.target_ = null;
@@ -509,7 +509,7 @@ namespace FenleZo
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
         if (refCount > 0)
         {
-          global::Module1.bpa(refCount);
+          global::Module1.ReleaseSharedReference(refCount);
         }
         global::Module1.delete(target, 8);
         this.target_ = null;
@@ -570,7 +570,7 @@ namespace FenleZo
         uint refCount = (global::System.UInt32) (*(((int*) target) + 1));
         if (refCount > 0)
         {
-          global::Module1.bpa(refCount);
+          global::Module1.ReleaseSharedReference(refCount);
         }
         global::Module1.delete(target, 8);
         this.target_ = null;
@@ -836,7 +836,7 @@ namespace FenleZo
       }
       else
       {
-        billingStreet = global::Module1.ReadStringFromCo(((global::std.NativeString*) value));
+        billingStreet = global::Module1.ReadNativeString(((global::std.NativeString*) value));
       }
       string billingCity;
       // The second slot starts at 28, one 28-byte slot after the first. Its presence byte is
@@ -848,7 +848,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* billingCityNative = ((std.NativeOptionalString*) (((byte*) value) + 28));
-        billingCity = global::Module1.ReadStringFromCo(((global::std.NativeString*) billingCityNative));
+        billingCity = global::Module1.ReadNativeString(((global::std.NativeString*) billingCityNative));
       }
       string billingCountrySubdivision;
       if (*(((byte*) value) + 56 + 24) == 0)
@@ -858,7 +858,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* billingCountrySubdivisionNative = ((std.NativeOptionalString*) (((byte*) value) + 56));
-        billingCountrySubdivision = global::Module1.ReadStringFromCo(((global::std.NativeString*) billingCountrySubdivisionNative));
+        billingCountrySubdivision = global::Module1.ReadNativeString(((global::std.NativeString*) billingCountrySubdivisionNative));
       }
       string billingPostCode;
       if (*(((byte*) value) + 84 + 24) == 0)
@@ -868,7 +868,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* billingPostCodeNative = ((std.NativeOptionalString*) (((byte*) value) + 84));
-        billingPostCode = global::Module1.ReadStringFromCo(((global::std.NativeString*) billingPostCodeNative));
+        billingPostCode = global::Module1.ReadNativeString(((global::std.NativeString*) billingPostCodeNative));
       }
       string billingCountry;
       if (*(((byte*) value) + 112 + 24) == 0)
@@ -878,7 +878,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* billingCountryNative = ((std.NativeOptionalString*) (((byte*) value) + 112));
-        billingCountry = global::Module1.ReadStringFromCo(((global::std.NativeString*) billingCountryNative));
+        billingCountry = global::Module1.ReadNativeString(((global::std.NativeString*) billingCountryNative));
       }
       string pinEncrytpedData;
       if (*(((byte*) value) + 140 + 24) == 0)
@@ -888,7 +888,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* pinEncrytpedDataNative = ((std.NativeOptionalString*) (((byte*) value) + 140));
-        pinEncrytpedData = global::Module1.ReadStringFromCo(((global::std.NativeString*) pinEncrytpedDataNative));
+        pinEncrytpedData = global::Module1.ReadNativeString(((global::std.NativeString*) pinEncrytpedDataNative));
       }
       string pinKeySerialNumber;
       if (*(((byte*) value) + 168 + 24) == 0)
@@ -898,7 +898,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* pinKeySerialNumberNative = ((std.NativeOptionalString*) (((byte*) value) + 168));
-        pinKeySerialNumber = global::Module1.ReadStringFromCo(((global::std.NativeString*) pinKeySerialNumberNative));
+        pinKeySerialNumber = global::Module1.ReadNativeString(((global::std.NativeString*) pinKeySerialNumberNative));
       }
       global::System.Nullable<FenleZo.InstrumentType> instrumentType;
       // An optional 32-bit enum takes 8 bytes: the value is at the slot start and the presence
@@ -923,7 +923,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* maskedCardNumberNative = ((std.NativeOptionalString*) (((byte*) value) + 204));
-        maskedCardNumber = global::Module1.ReadStringFromCo(((global::std.NativeString*) maskedCardNumberNative));
+        maskedCardNumber = global::Module1.ReadNativeString(((global::std.NativeString*) maskedCardNumberNative));
       }
       System.Collections.Generic.IDictionary<string,string> cardDataEmvTags;
       // The EMV tag dictionary takes 36 bytes, with its presence byte 32 bytes in. It starts at
@@ -947,7 +947,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* cardDataEparmsNative = ((std.NativeOptionalString*) (((byte*) value) + 268));
-        cardDataEparms = global::Module1.ReadStringFromCo(((global::std.NativeString*) cardDataEparmsNative));
+        cardDataEparms = global::Module1.ReadNativeString(((global::std.NativeString*) cardDataEparmsNative));
       }
       global::System.Nullable<FenleZo.CardEncryptionType> cardDataEncryptionType;
       // The encryption type slot is at 296, so its presence byte is at 300.
@@ -968,7 +968,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* cardDataTrack2Native = ((std.NativeOptionalString*) (((byte*) value) + 304));
-        cardDataTrack2 = global::Module1.ReadStringFromCo(((global::std.NativeString*) cardDataTrack2Native));
+        cardDataTrack2 = global::Module1.ReadNativeString(((global::std.NativeString*) cardDataTrack2Native));
       }
       string cardDataTrack2Ksn;
       if (*(((byte*) value) + 332 + 24) == 0)
@@ -978,7 +978,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* cardDataTrack2KsnNative = ((std.NativeOptionalString*) (((byte*) value) + 332));
-        cardDataTrack2Ksn = global::Module1.ReadStringFromCo(((global::std.NativeString*) cardDataTrack2KsnNative));
+        cardDataTrack2Ksn = global::Module1.ReadNativeString(((global::std.NativeString*) cardDataTrack2KsnNative));
       }
       string cardDataPan;
       if (*(((byte*) value) + 360 + 24) == 0)
@@ -988,7 +988,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* cardDataPanNative = ((std.NativeOptionalString*) (((byte*) value) + 360));
-        cardDataPan = global::Module1.ReadStringFromCo(((global::std.NativeString*) cardDataPanNative));
+        cardDataPan = global::Module1.ReadNativeString(((global::std.NativeString*) cardDataPanNative));
       }
       string cardDataPanKsn;
       if (*(((byte*) value) + 388 + 24) == 0)
@@ -998,7 +998,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* cardDataPanKsnNative = ((std.NativeOptionalString*) (((byte*) value) + 388));
-        cardDataPanKsn = global::Module1.ReadStringFromCo(((global::std.NativeString*) cardDataPanKsnNative));
+        cardDataPanKsn = global::Module1.ReadNativeString(((global::std.NativeString*) cardDataPanKsnNative));
       }
       string cardDataExpiry;
       if (*(((byte*) value) + 416 + 24) == 0)
@@ -1008,7 +1008,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* cardDataExpiryNative = ((std.NativeOptionalString*) (((byte*) value) + 416));
-        cardDataExpiry = global::Module1.ReadStringFromCo(((global::std.NativeString*) cardDataExpiryNative));
+        cardDataExpiry = global::Module1.ReadNativeString(((global::std.NativeString*) cardDataExpiryNative));
       }
       string cardDataExpiryKsn;
       if (*(((byte*) value) + 444 + 24) == 0)
@@ -1018,7 +1018,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* cardDataExpiryKsnNative = ((std.NativeOptionalString*) (((byte*) value) + 444));
-        cardDataExpiryKsn = global::Module1.ReadStringFromCo(((global::std.NativeString*) cardDataExpiryKsnNative));
+        cardDataExpiryKsn = global::Module1.ReadNativeString(((global::std.NativeString*) cardDataExpiryKsnNative));
       }
       string cardDataCvv;
       if (*(((byte*) value) + 472 + 24) == 0)
@@ -1028,7 +1028,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* cardDataCvvNative = ((std.NativeOptionalString*) (((byte*) value) + 472));
-        cardDataCvv = global::Module1.ReadStringFromCo(((global::std.NativeString*) cardDataCvvNative));
+        cardDataCvv = global::Module1.ReadNativeString(((global::std.NativeString*) cardDataCvvNative));
       }
       string cardDataCvvKsn;
       if (*(((byte*) value) + 500 + 24) == 0)
@@ -1038,7 +1038,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* cardDataCvvKsnNative = ((std.NativeOptionalString*) (((byte*) value) + 500));
-        cardDataCvvKsn = global::Module1.ReadStringFromCo(((global::std.NativeString*) cardDataCvvKsnNative));
+        cardDataCvvKsn = global::Module1.ReadNativeString(((global::std.NativeString*) cardDataCvvKsnNative));
       }
       string cardBrand;
       if (*(((byte*) value) + 528 + 24) == 0)
@@ -1048,7 +1048,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* cardBrandNative = ((std.NativeOptionalString*) (((byte*) value) + 528));
-        cardBrand = global::Module1.ReadStringFromCo(((global::std.NativeString*) cardBrandNative));
+        cardBrand = global::Module1.ReadNativeString(((global::std.NativeString*) cardBrandNative));
       }
       string cardproduct;
       if (*(((byte*) value) + 556 + 24) == 0)
@@ -1058,7 +1058,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* cardproductNative = ((std.NativeOptionalString*) (((byte*) value) + 556));
-        cardproduct = global::Module1.ReadStringFromCo(((global::std.NativeString*) cardproductNative));
+        cardproduct = global::Module1.ReadNativeString(((global::std.NativeString*) cardproductNative));
       }
       // The constructor's parameter order differs from the field order above it, so arguments must
       // be passed by position exactly as the constructor declares them.
@@ -1161,7 +1161,7 @@ namespace FenleZo
       }
       else
       {
-        salesIdentifier = global::Module1.ReadStringFromCo(((global::std.NativeString*) value));
+        salesIdentifier = global::Module1.ReadNativeString(((global::std.NativeString*) value));
       }
       string salesReferenceNumber;
       if (*(((byte*) value) + 28 + 24) == 0)
@@ -1171,7 +1171,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* salesReferenceNumberNative = ((std.NativeOptionalString*) (((byte*) value) + 28));
-        salesReferenceNumber = global::Module1.ReadStringFromCo(((global::std.NativeString*) salesReferenceNumberNative));
+        salesReferenceNumber = global::Module1.ReadNativeString(((global::std.NativeString*) salesReferenceNumberNative));
       }
       string storeIdentifier;
       if (*(((byte*) value) + 56 + 24) == 0)
@@ -1181,7 +1181,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* storeIdentifierNative = ((std.NativeOptionalString*) (((byte*) value) + 56));
-        storeIdentifier = global::Module1.ReadStringFromCo(((global::std.NativeString*) storeIdentifierNative));
+        storeIdentifier = global::Module1.ReadNativeString(((global::std.NativeString*) storeIdentifierNative));
       }
       string invoiceNumber;
       if (*(((byte*) value) + 84 + 24) == 0)
@@ -1191,7 +1191,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* invoiceNumberNative = ((std.NativeOptionalString*) (((byte*) value) + 84));
-        invoiceNumber = global::Module1.ReadStringFromCo(((global::std.NativeString*) invoiceNumberNative));
+        invoiceNumber = global::Module1.ReadNativeString(((global::std.NativeString*) invoiceNumberNative));
       }
       string cashierId;
       if (*(((byte*) value) + 112 + 24) == 0)
@@ -1201,7 +1201,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* cashierIdNative = ((std.NativeOptionalString*) (((byte*) value) + 112));
-        cashierId = global::Module1.ReadStringFromCo(((global::std.NativeString*) cashierIdNative));
+        cashierId = global::Module1.ReadNativeString(((global::std.NativeString*) cashierIdNative));
       }
       string cashierName;
       if (*(((byte*) value) + 140 + 24) == 0)
@@ -1211,7 +1211,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* cashierNameNative = ((std.NativeOptionalString*) (((byte*) value) + 140));
-        cashierName = global::Module1.ReadStringFromCo(((global::std.NativeString*) cashierNameNative));
+        cashierName = global::Module1.ReadNativeString(((global::std.NativeString*) cashierNameNative));
       }
       string laneNumber;
       if (*(((byte*) value) + 168 + 24) == 0)
@@ -1221,7 +1221,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* laneNumberNative = ((std.NativeOptionalString*) (((byte*) value) + 168));
-        laneNumber = global::Module1.ReadStringFromCo(((global::std.NativeString*) laneNumberNative));
+        laneNumber = global::Module1.ReadNativeString(((global::std.NativeString*) laneNumberNative));
       }
       global::System.Nullable<int> shiftNumber;
       // The shift number slot is at 196, so its flag is at 200.
@@ -1386,7 +1386,7 @@ namespace FenleZo
       }
       else
       {
-        referenceId = global::Module1.ReadStringFromCo(((global::std.NativeString*) value));
+        referenceId = global::Module1.ReadNativeString(((global::std.NativeString*) value));
       }
       global::System.Nullable<FenleZo.TransactionType> transactionType;
       // The transaction type slot is at 28, so its flag is at 32. The next string begins at 28 + 8
@@ -1410,7 +1410,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* currencyCodeNative = ((std.NativeOptionalString*) (((byte*) value) + 36));
-        currencyCode = global::Module1.ReadStringFromCo(((global::std.NativeString*) currencyCodeNative));
+        currencyCode = global::Module1.ReadNativeString(((global::std.NativeString*) currencyCodeNative));
       }
       string totalAmount;
       if (*(((byte*) value) + 64 + 24) == 0)
@@ -1420,7 +1420,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* totalAmountNative = ((std.NativeOptionalString*) (((byte*) value) + 64));
-        totalAmount = global::Module1.ReadStringFromCo(((global::std.NativeString*) totalAmountNative));
+        totalAmount = global::Module1.ReadNativeString(((global::std.NativeString*) totalAmountNative));
       }
       string gratuityAmount;
       if (*(((byte*) value) + 92 + 24) == 0)
@@ -1430,7 +1430,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* gratuityAmountNative = ((std.NativeOptionalString*) (((byte*) value) + 92));
-        gratuityAmount = global::Module1.ReadStringFromCo(((global::std.NativeString*) gratuityAmountNative));
+        gratuityAmount = global::Module1.ReadNativeString(((global::std.NativeString*) gratuityAmountNative));
       }
       string cashbackAmount;
       if (*(((byte*) value) + 120 + 24) == 0)
@@ -1440,7 +1440,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* cashbackAmountNative = ((std.NativeOptionalString*) (((byte*) value) + 120));
-        cashbackAmount = global::Module1.ReadStringFromCo(((global::std.NativeString*) cashbackAmountNative));
+        cashbackAmount = global::Module1.ReadNativeString(((global::std.NativeString*) cashbackAmountNative));
       }
       string discountAmount;
       if (*(((byte*) value) + 148 + 24) == 0)
@@ -1450,7 +1450,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* discountAmountNative = ((std.NativeOptionalString*) (((byte*) value) + 148));
-        discountAmount = global::Module1.ReadStringFromCo(((global::std.NativeString*) discountAmountNative));
+        discountAmount = global::Module1.ReadNativeString(((global::std.NativeString*) discountAmountNative));
       }
       string taxAmount;
       if (*(((byte*) value) + 176 + 24) == 0)
@@ -1460,7 +1460,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* taxAmountNative = ((std.NativeOptionalString*) (((byte*) value) + 176));
-        taxAmount = global::Module1.ReadStringFromCo(((global::std.NativeString*) taxAmountNative));
+        taxAmount = global::Module1.ReadNativeString(((global::std.NativeString*) taxAmountNative));
       }
       string createdDateTime;
       if (*(((byte*) value) + 204 + 24) == 0)
@@ -1470,7 +1470,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* createdDateTimeNative = ((std.NativeOptionalString*) (((byte*) value) + 204));
-        createdDateTime = global::Module1.ReadStringFromCo(((global::std.NativeString*) createdDateTimeNative));
+        createdDateTime = global::Module1.ReadNativeString(((global::std.NativeString*) createdDateTimeNative));
       }
       string merchantId;
       if (*(((byte*) value) + 232 + 24) == 0)
@@ -1480,7 +1480,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* merchantIdNative = ((std.NativeOptionalString*) (((byte*) value) + 232));
-        merchantId = global::Module1.ReadStringFromCo(((global::std.NativeString*) merchantIdNative));
+        merchantId = global::Module1.ReadNativeString(((global::std.NativeString*) merchantIdNative));
       }
       string poiId;
       if (*(((byte*) value) + 260 + 24) == 0)
@@ -1490,7 +1490,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* poiIdNative = ((std.NativeOptionalString*) (((byte*) value) + 260));
-        poiId = global::Module1.ReadStringFromCo(((global::std.NativeString*) poiIdNative));
+        poiId = global::Module1.ReadNativeString(((global::std.NativeString*) poiIdNative));
       }
       string poiName;
       if (*(((byte*) value) + 288 + 24) == 0)
@@ -1500,7 +1500,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* poiNameNative = ((std.NativeOptionalString*) (((byte*) value) + 288));
-        poiName = global::Module1.ReadStringFromCo(((global::std.NativeString*) poiNameNative));
+        poiName = global::Module1.ReadNativeString(((global::std.NativeString*) poiNameNative));
       }
       string poiSerialNumber;
       if (*(((byte*) value) + 316 + 24) == 0)
@@ -1510,7 +1510,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* poiSerialNumberNative = ((std.NativeOptionalString*) (((byte*) value) + 316));
-        poiSerialNumber = global::Module1.ReadStringFromCo(((global::std.NativeString*) poiSerialNumberNative));
+        poiSerialNumber = global::Module1.ReadNativeString(((global::std.NativeString*) poiSerialNumberNative));
       }
       string poiDeviceType;
       if (*(((byte*) value) + 344 + 24) == 0)
@@ -1520,7 +1520,7 @@ namespace FenleZo
       else
       {
         std.NativeOptionalString* poiDeviceTypeNative = ((std.NativeOptionalString*) (((byte*) value) + 344));
-        poiDeviceType = global::Module1.ReadStringFromCo(((global::std.NativeString*) poiDeviceTypeNative));
+        poiDeviceType = global::Module1.ReadNativeString(((global::std.NativeString*) poiDeviceTypeNative));
       }
       // As in the other records, arguments follow the constructor's parameter order, not the field
       // order.

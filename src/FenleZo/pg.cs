@@ -10,7 +10,7 @@ namespace FenleZo
 			{
 				return null;
 			}
-			return Module1.ReadStringFromCo((std.NativeString*)source);
+			return Module1.ReadNativeString((std.NativeString*)source);
 		}
 
 		internal static System.Nullable<bool> ReadOptionalBool(byte* source)
@@ -562,15 +562,15 @@ namespace FenleZo
 		{
 			byte* raw = (byte*)value;
             PsdkDeviceInformation result_ = new PsdkDeviceInformation(
-				Module1.ReadStringFromCo((std.NativeString*)raw),
-				Module1.ReadStringFromCo((std.NativeString*)(raw + 24)),
-				Module1.ReadStringFromCo((std.NativeString*)(raw + 48)),
-				Module1.ReadStringFromCo((std.NativeString*)(raw + 72)),
+				Module1.ReadNativeString((std.NativeString*)raw),
+				Module1.ReadNativeString((std.NativeString*)(raw + 24)),
+				Module1.ReadNativeString((std.NativeString*)(raw + 48)),
+				Module1.ReadNativeString((std.NativeString*)(raw + 72)),
 				NativeFieldReader.ReadOptionalBool(raw + 96),
-				Module1.ReadStringFromCo((std.NativeString*)(raw + 100)),
-				Module1.ReadStringFromCo((std.NativeString*)(raw + 124)),
-				Module1.ReadStringFromCo((std.NativeString*)(raw + 148)),
-				Module1.ReadStringFromCo((std.NativeString*)(raw + 172)),
+				Module1.ReadNativeString((std.NativeString*)(raw + 100)),
+				Module1.ReadNativeString((std.NativeString*)(raw + 124)),
+				Module1.ReadNativeString((std.NativeString*)(raw + 148)),
+				Module1.ReadNativeString((std.NativeString*)(raw + 172)),
 				(PaymentDeviceState)(*(int*)(raw + 196)),
 				*(raw + 200) != 0,
 				Module1.ReadMerchantList((std.MerchantList*)(raw + 204)));
@@ -664,7 +664,7 @@ namespace FenleZo
 				uint controlBlock = (uint)(*(int*)((byte*)target + 4));
 				if (controlBlock != 0u)
 				{
-					Module1.bpa(controlBlock);
+					Module1.ReleaseSharedReference(controlBlock);
 				}
 				Module1.delete((void*)target, 8u);
 				target_ = null;
@@ -725,7 +725,7 @@ namespace FenleZo
 				uint controlBlock = (uint)(*(int*)((byte*)target + 4));
 				if (controlBlock != 0u)
 				{
-					Module1.bpa(controlBlock);
+					Module1.ReleaseSharedReference(controlBlock);
 				}
 				Module1.delete((void*)target, 8u);
 				target_ = null;
@@ -786,7 +786,7 @@ namespace FenleZo
 				uint controlBlock = (uint)(*(int*)((byte*)target + 4));
 				if (controlBlock != 0u)
 				{
-					Module1.bpa(controlBlock);
+					Module1.ReleaseSharedReference(controlBlock);
 				}
 				Module1.delete((void*)target, 8u);
 				target_ = null;
@@ -940,7 +940,7 @@ namespace FenleZo
 				uint controlBlock = (uint)(*(int*)((byte*)target + 4));
 				if (controlBlock != 0u)
 				{
-					Module1.bpa(controlBlock);
+					Module1.ReleaseSharedReference(controlBlock);
 				}
 				Module1.delete((void*)target, 8u);
 				target_ = null;

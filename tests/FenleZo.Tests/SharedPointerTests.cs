@@ -37,7 +37,7 @@ public unsafe class SharedPointerTests
         status.Dispose();
         Assert.Equal(1, block[1]);
         Assert.Equal(0, destroyed);
-        Module1.bpa((uint)block);
+        Module1.ReleaseSharedReference((uint)block);
         Assert.Equal((0, 1, 1), (block[1], destroyed, freed));
     }
 
@@ -47,7 +47,7 @@ public unsafe class SharedPointerTests
         int* block = stackalloc int[4], pointer = stackalloc int[2];
         MakeShared(pointer, block, 2);
         new Status((std.StatusRef*)pointer).Dispose();
-        Module1.bpa((uint)block);
+        Module1.ReleaseSharedReference((uint)block);
         Assert.Equal((0, 1, 1, 0), (block[1], block[2], destroyed, freed));
     }
 }

@@ -490,7 +490,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;
@@ -591,7 +591,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;
@@ -641,7 +641,7 @@ namespace FenleZo
             long pointer;
             Module1.AssignSharedAccessibility((std.AccessibilityListenerAdapterRef*)&pointer, adapter, block);
             NativeSdk.addAccessibilityListener(Module1.GetAccessibilityManagerPointer(Target), (std.AccessibilityListenerAdapterRef*)&pointer);
-            Module1.FreeBufferXx((std.AccessibilityListenerAdapterRef*)&pointer);
+            Module1.ReleaseAccessibilityListenerAdapterRef((std.AccessibilityListenerAdapterRef*)&pointer);
         }
     }
 
@@ -662,7 +662,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;
@@ -719,7 +719,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;
@@ -827,7 +827,7 @@ namespace FenleZo
             }
             else
             {
-                declaration = Module1.ReadStringFromCo((std.NativeString*)psdk_value2__);
+                declaration = Module1.ReadNativeString((std.NativeString*)psdk_value2__);
             }
 
             var psdk_value__ = (std.NativeOptionalString*)((nint)value + 136);
@@ -837,7 +837,7 @@ namespace FenleZo
             }
             else
             {
-                customerCurrency = Module1.ReadStringFromCo((std.NativeString*)psdk_value__);
+                customerCurrency = Module1.ReadNativeString((std.NativeString*)psdk_value__);
             }
             // Decimals are read in reverse offset order. In constructor order, offset 8 is the
             // amount, 40 the markup, 72 the conversion rate and 104 the commission.
@@ -863,7 +863,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;
@@ -932,7 +932,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;
@@ -989,7 +989,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;
@@ -1046,7 +1046,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;
@@ -1136,7 +1136,7 @@ namespace FenleZo
             amount = Module1.ReadNullableDecimal((std.OptionalDecimal*)value);
             payment_operation = *(int*)((nint)value + 60);
             // The timestamp has no has-value check; it is always read as a string.
-            timestamp = Module1.ReadStringFromCo((std.NativeString*)((nint)value + 36));
+            timestamp = Module1.ReadNativeString((std.NativeString*)((nint)value + 36));
             // The raw int is cast to PaymentOperation without range checking, so unknown codes
             // pass through as undefined enum values.
             result = new PaymentOperationHistory(amount, authorized, timestamp, (PaymentOperation)payment_operation);
@@ -1161,7 +1161,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;
@@ -1218,7 +1218,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;
@@ -1275,7 +1275,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;
@@ -1333,7 +1333,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;
@@ -1390,7 +1390,7 @@ namespace FenleZo
                 var sharedCount = (uint)(*(int*)((nint)target + 4));
                 if (sharedCount != 0u)
                 {
-                    Module1.bpa(sharedCount);
+                    Module1.ReleaseSharedReference(sharedCount);
                 }
                 Module1.delete((void*)target, 8u);
                 target_ = null;
