@@ -126,17 +126,17 @@ internal partial class Module1
     internal static unsafe void DestroyLoyaltyIdentifierRef(std.LoyaltyIdentifierRefAllocator* allocator, std.LoyaltyIdentifierRef* _Ptr) { uint storage; storage = *((uint*)((byte*)_Ptr + 4)); if (storage != 0U) { ReleaseSharedReference(storage); } }
     internal static unsafe std.LoyaltyAdjustmentRef* ForwardLoyaltyAdjustmentRef(std.LoyaltyAdjustmentRef* _Ptr) { return _Ptr; }
     internal static unsafe void DestroyLoyaltyAdjustmentRef(std.LoyaltyAdjustmentRefAllocator* allocator, std.LoyaltyAdjustmentRef* _Ptr) { uint storage; storage = *((uint*)((byte*)_Ptr + 4)); if (storage != 0U) { ReleaseSharedReference(storage); } }
-    internal static unsafe std.ItemPointer* ForwardBasketItemRef(std.ItemPointer* _Ptr) { return _Ptr; }
-    internal static unsafe void DestroyBasketItemRef(std.BasketItemRefAllocator* allocator, std.ItemPointer* _Ptr) { uint storage; storage = *((uint*)((byte*)_Ptr + 4)); if (storage != 0U) { ReleaseSharedReference(storage); } }
-    internal static unsafe std.MtHandle* ForwardModifierRef(std.MtHandle* _Ptr) { return _Ptr; }
-    internal static unsafe void DestroyModifierRef(std.ModifierRefAllocator* allocator, std.MtHandle* _Ptr) { uint storage; storage = *((uint*)((byte*)_Ptr + 4)); if (storage != 0U) { ReleaseSharedReference(storage); } }
-    internal static unsafe void DestroyDonationRef(std.DonationRefAllocator* allocator, std.MsElement* _Ptr) { uint storage; storage = *((uint*)((byte*)_Ptr + 4)); if (storage != 0U) { ReleaseSharedReference(storage); } }
-    internal static unsafe void DestroyOfferRef(std.OfferRefAllocator* allocator, std.MvElement* _Ptr) { uint storage; storage = *((uint*)((byte*)_Ptr + 4)); if (storage != 0U) { ReleaseSharedReference(storage); } }
+    internal static unsafe std.BasketItemRef* ForwardBasketItemRef(std.BasketItemRef* _Ptr) { return _Ptr; }
+    internal static unsafe void DestroyBasketItemRef(std.BasketItemRefAllocator* allocator, std.BasketItemRef* _Ptr) { uint storage; storage = *((uint*)((byte*)_Ptr + 4)); if (storage != 0U) { ReleaseSharedReference(storage); } }
+    internal static unsafe std.ModifierRef* ForwardModifierRef(std.ModifierRef* _Ptr) { return _Ptr; }
+    internal static unsafe void DestroyModifierRef(std.ModifierRefAllocator* allocator, std.ModifierRef* _Ptr) { uint storage; storage = *((uint*)((byte*)_Ptr + 4)); if (storage != 0U) { ReleaseSharedReference(storage); } }
+    internal static unsafe void DestroyDonationRef(std.DonationRefAllocator* allocator, std.DonationRef* _Ptr) { uint storage; storage = *((uint*)((byte*)_Ptr + 4)); if (storage != 0U) { ReleaseSharedReference(storage); } }
+    internal static unsafe void DestroyOfferRef(std.OfferRefAllocator* allocator, std.OfferRef* _Ptr) { uint storage; storage = *((uint*)((byte*)_Ptr + 4)); if (storage != 0U) { ReleaseSharedReference(storage); } }
     /// <summary>
     /// This follows the same layout: the control block at offset 4 is released only when nonzero.
     /// </summary>
-    internal static unsafe void DestroyMerchandiseRef(std.MerchandiseRefAllocator* allocator, std.EntryPair* _Ptr) { uint storage; storage = *((uint*)((byte*)_Ptr + 4)); if (storage != 0U) { ReleaseSharedReference(storage); } }
-    internal static unsafe void DestroyPaymentRef(std.PaymentRefAllocator* allocator, std.BufferItemValue* _Ptr) { uint storage; storage = *((uint*)((byte*)_Ptr + 4)); if (storage != 0U) { ReleaseSharedReference(storage); } }
+    internal static unsafe void DestroyMerchandiseRef(std.MerchandiseRefAllocator* allocator, std.MerchandiseRef* _Ptr) { uint storage; storage = *((uint*)((byte*)_Ptr + 4)); if (storage != 0U) { ReleaseSharedReference(storage); } }
+    internal static unsafe void DestroyPaymentRef(std.PaymentRefAllocator* allocator, std.PaymentRef* _Ptr) { uint storage; storage = *((uint*)((byte*)_Ptr + 4)); if (storage != 0U) { ReleaseSharedReference(storage); } }
     /// <summary>
     /// Both words (head pointer and size) start at zero.
     /// </summary>
@@ -265,14 +265,14 @@ internal partial class Module1
     internal static uint MaxNativeStringAllocation(uint _Count) { uint size; size = _Count * 24U; uint result; if (_Count <= 178956970U) result = size; else result = 4294967295U; size = result; return size; }
     internal static unsafe int CountLoyaltyIdentifierRefElements(std.LoyaltyIdentifierRef** _First, std.LoyaltyIdentifierRef** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
     internal static unsafe void MoveTwoWordValue(std.aak* target, std.aak* _Right) { *((int*)target) = *((int*)_Right); *((int*)((byte*)target + 4)) = *((int*)((byte*)_Right + 4)); *((int*)_Right) = 0; *((int*)((byte*)_Right + 4)) = 0; }
-    internal static unsafe int CountDonationRefElements(std.MsElement** _First, std.MsElement** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
+    internal static unsafe int CountDonationRefElements(std.DonationRef** _First, std.DonationRef** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
     internal static unsafe void MoveDonationRef(std.DonationRef* target, std.DonationRef* _Right) { *((int*)target) = *((int*)_Right); *((int*)((byte*)target + 4)) = *((int*)((byte*)_Right + 4)); *((int*)_Right) = 0; *((int*)((byte*)_Right + 4)) = 0; }
-    internal static unsafe int CountOfferRefElements(std.MvElement** _First, std.MvElement** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
+    internal static unsafe int CountOfferRefElements(std.OfferRef** _First, std.OfferRef** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
     internal static unsafe void MoveOfferRef(std.OfferRef* target, std.OfferRef* _Right) { *((int*)target) = *((int*)_Right); *((int*)((byte*)target + 4)) = *((int*)((byte*)_Right + 4)); *((int*)_Right) = 0; *((int*)((byte*)_Right + 4)) = 0; }
-    internal static unsafe int CountMerchandiseRefElements(std.EntryPair** _First, std.EntryPair** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
+    internal static unsafe int CountMerchandiseRefElements(std.MerchandiseRef** _First, std.MerchandiseRef** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
     internal static unsafe void MoveMerchandiseRef(std.MerchandiseRef* target, std.MerchandiseRef* _Right) { *((int*)target) = *((int*)_Right); *((int*)((byte*)target + 4)) = *((int*)((byte*)_Right + 4)); *((int*)_Right) = 0; *((int*)((byte*)_Right + 4)) = 0; }
     internal static unsafe int CountKeyedEntryPromptOptions(fenlezo.KeyedEntryPromptOption** _First, fenlezo.KeyedEntryPromptOption** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 2)); }
-    internal static unsafe int CountPaymentRefElements(std.BufferItemValue** _First, std.BufferItemValue** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
+    internal static unsafe int CountPaymentRefElements(std.PaymentRef** _First, std.PaymentRef** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
     internal static unsafe fenlezo.DynamicCurrencyConversion* ForwardDynamicCurrencyConversion(fenlezo.DynamicCurrencyConversion* _Arg) { return _Arg; }
     internal static unsafe fenlezo.DynamicCurrencyConversion* ForwardDynamicCurrencyConversionAlt(fenlezo.DynamicCurrencyConversion* _Arg) { return _Arg; }
     internal static unsafe fenlezo.DynamicCurrencyConversion* ForwardDynamicCurrencyConversionAlt2(fenlezo.DynamicCurrencyConversion* _Ptr) { return _Ptr; }

@@ -1174,47 +1174,47 @@ internal partial class Module1
         *_It = _UIt;
     }
 
-    internal static unsafe std.MsElement* IdentityDonationRefPtr(std.MsElement* _Ptr)
+    internal static unsafe std.DonationRef* IdentityDonationRefPtr(std.DonationRef* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.MsElement* IdentityDonationRefSrc(std.MsElement* _Src, int __unnamed001)
+    internal static unsafe std.DonationRef* IdentityDonationRefSrc(std.DonationRef* _Src, int __unnamed001)
     {
         return _Src;
     }
 
-    internal static unsafe void SetDonationRefIterator(std.MsElement** _It, std.MsElement* _UIt)
+    internal static unsafe void SetDonationRefIterator(std.DonationRef** _It, std.DonationRef* _UIt)
     {
         *_It = _UIt;
     }
 
-    internal static unsafe std.MvElement* IdentityOfferRefPtr(std.MvElement* _Ptr)
+    internal static unsafe std.OfferRef* IdentityOfferRefPtr(std.OfferRef* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.MvElement* IdentityOfferRefSrc(std.MvElement* _Src, int __unnamed001)
+    internal static unsafe std.OfferRef* IdentityOfferRefSrc(std.OfferRef* _Src, int __unnamed001)
     {
         return _Src;
     }
 
-    internal static unsafe void SetOfferRefIterator(std.MvElement** _It, std.MvElement* _UIt)
+    internal static unsafe void SetOfferRefIterator(std.OfferRef** _It, std.OfferRef* _UIt)
     {
         *_It = _UIt;
     }
 
-    internal static unsafe std.EntryPair* IdentityMerchandiseRefPtr(std.EntryPair* _Ptr)
+    internal static unsafe std.MerchandiseRef* IdentityMerchandiseRefPtr(std.MerchandiseRef* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.EntryPair* IdentityMerchandiseRefSrc(std.EntryPair* _Src, int __unnamed001)
+    internal static unsafe std.MerchandiseRef* IdentityMerchandiseRefSrc(std.MerchandiseRef* _Src, int __unnamed001)
     {
         return _Src;
     }
 
-    internal static unsafe void SetMerchandiseRefIterator(std.EntryPair** _It, std.EntryPair* _UIt)
+    internal static unsafe void SetMerchandiseRefIterator(std.MerchandiseRef** _It, std.MerchandiseRef* _UIt)
     {
         *_It = _UIt;
     }
@@ -1242,17 +1242,17 @@ internal partial class Module1
         *_It = _UIt;
     }
 
-    internal static unsafe std.BufferItemValue* IdentityPaymentRefPtr(std.BufferItemValue* _Ptr)
+    internal static unsafe std.PaymentRef* IdentityPaymentRefPtr(std.PaymentRef* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.BufferItemValue* IdentityPaymentRefSrc(std.BufferItemValue* _Src, int __unnamed001)
+    internal static unsafe std.PaymentRef* IdentityPaymentRefSrc(std.PaymentRef* _Src, int __unnamed001)
     {
         return _Src;
     }
 
-    internal static unsafe void SetPaymentRefIterator(std.BufferItemValue** _It, std.BufferItemValue* _UIt)
+    internal static unsafe void SetPaymentRefIterator(std.PaymentRef** _It, std.PaymentRef* _UIt)
     {
         *_It = _UIt;
     }

@@ -154,10 +154,10 @@ internal partial class Module1
     /// covers an empty range, and ownership stays with the caller. The end pointer that comes back
     /// is one past the last constructed element.
     /// </summary>
-    internal static unsafe std.BufferItemValue* TakeBufferEnd(std.ItemBufferStorage* storage)
+    internal static unsafe std.PaymentRef* TakeBufferEnd(std.ItemBufferStorage* storage)
     {
-        std.BufferItemValue* end = *(std.BufferItemValue**)((byte*)storage + 4);
-        *(std.BufferItemValue**)storage = end;
+        std.PaymentRef* end = *(std.PaymentRef**)((byte*)storage + 4);
+        *(std.PaymentRef**)storage = end;
         return end;
     }
 
@@ -167,77 +167,77 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseBuffer(std.ItemBufferStorage* storage)
     {
-        ReleasePaymentRefRange(*(std.BufferItemValue**)storage, *(std.BufferItemValue**)((byte*)storage + 4), *(std.PaymentRefAllocator**)((byte*)storage + 8));
+        ReleasePaymentRefRange(*(std.PaymentRef**)storage, *(std.PaymentRef**)((byte*)storage + 4), *(std.PaymentRefAllocator**)((byte*)storage + 8));
     }
 
     /// <summary>
     /// Starts a guard over uninitialized memory: begin and end both point at dest, and the
     /// allocator sits at byte 8. An empty range means a release at this point destroys nothing.
     /// </summary>
-    internal static unsafe std.ItemBufferStorage* InitBuffer(std.ItemBufferStorage* storage, std.BufferItemValue* dest, std.PaymentRefAllocator* allocator)
+    internal static unsafe std.ItemBufferStorage* InitBuffer(std.ItemBufferStorage* storage, std.PaymentRef* dest, std.PaymentRefAllocator* allocator)
     {
-        *(std.BufferItemValue**)storage = dest;
-        *(std.BufferItemValue**)((byte*)storage + 4) = dest;
+        *(std.PaymentRef**)storage = dest;
+        *(std.PaymentRef**)((byte*)storage + 4) = dest;
         *(std.PaymentRefAllocator**)((byte*)storage + 8) = allocator;
         return storage;
     }
 
-    internal static unsafe std.EntryPair* TakeMarkerEnd(std.MarkerBufferStorage* storage)
+    internal static unsafe std.MerchandiseRef* TakeMarkerEnd(std.MarkerBufferStorage* storage)
     {
-        std.EntryPair* end = *(std.EntryPair**)((byte*)storage + 4);
-        *(std.EntryPair**)storage = end;
+        std.MerchandiseRef* end = *(std.MerchandiseRef**)((byte*)storage + 4);
+        *(std.MerchandiseRef**)storage = end;
         return end;
     }
 
     internal static unsafe void ReleaseMarkerBuffer(std.MarkerBufferStorage* storage)
     {
-        ReleaseMerchandiseRefRange(*(std.EntryPair**)storage, *(std.EntryPair**)((byte*)storage + 4), *(std.MerchandiseRefAllocator**)((byte*)storage + 8));
+        ReleaseMerchandiseRefRange(*(std.MerchandiseRef**)storage, *(std.MerchandiseRef**)((byte*)storage + 4), *(std.MerchandiseRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.MarkerBufferStorage* InitMarkerBuffer(std.MarkerBufferStorage* storage, std.EntryPair* dest, std.MerchandiseRefAllocator* allocator)
+    internal static unsafe std.MarkerBufferStorage* InitMarkerBuffer(std.MarkerBufferStorage* storage, std.MerchandiseRef* dest, std.MerchandiseRefAllocator* allocator)
     {
-        *(std.EntryPair**)storage = dest;
-        *(std.EntryPair**)((byte*)storage + 4) = dest;
+        *(std.MerchandiseRef**)storage = dest;
+        *(std.MerchandiseRef**)((byte*)storage + 4) = dest;
         *(std.MerchandiseRefAllocator**)((byte*)storage + 8) = allocator;
         return storage;
     }
 
-    internal static unsafe std.MvElement* TakeSlotEnd(std.SlotBufferStorage* storage)
+    internal static unsafe std.OfferRef* TakeSlotEnd(std.SlotBufferStorage* storage)
     {
-        std.MvElement* end = *(std.MvElement**)((byte*)storage + 4);
-        *(std.MvElement**)storage = end;
+        std.OfferRef* end = *(std.OfferRef**)((byte*)storage + 4);
+        *(std.OfferRef**)storage = end;
         return end;
     }
 
     internal static unsafe void ReleaseSlotBuffer(std.SlotBufferStorage* storage)
     {
-        ReleaseOfferRefRange(*(std.MvElement**)storage, *(std.MvElement**)((byte*)storage + 4), *(std.OfferRefAllocator**)((byte*)storage + 8));
+        ReleaseOfferRefRange(*(std.OfferRef**)storage, *(std.OfferRef**)((byte*)storage + 4), *(std.OfferRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.SlotBufferStorage* InitSlotBuffer(std.SlotBufferStorage* storage, std.MvElement* dest, std.OfferRefAllocator* allocator)
+    internal static unsafe std.SlotBufferStorage* InitSlotBuffer(std.SlotBufferStorage* storage, std.OfferRef* dest, std.OfferRefAllocator* allocator)
     {
-        *(std.MvElement**)storage = dest;
-        *(std.MvElement**)((byte*)storage + 4) = dest;
+        *(std.OfferRef**)storage = dest;
+        *(std.OfferRef**)((byte*)storage + 4) = dest;
         *(std.OfferRefAllocator**)((byte*)storage + 8) = allocator;
         return storage;
     }
 
-    internal static unsafe std.MsElement* TakeTokenEnd(std.TokenBufferStorage* storage)
+    internal static unsafe std.DonationRef* TakeTokenEnd(std.TokenBufferStorage* storage)
     {
-        std.MsElement* end = *(std.MsElement**)((byte*)storage + 4);
-        *(std.MsElement**)storage = end;
+        std.DonationRef* end = *(std.DonationRef**)((byte*)storage + 4);
+        *(std.DonationRef**)storage = end;
         return end;
     }
 
     internal static unsafe void ReleaseTokenBuffer(std.TokenBufferStorage* storage)
     {
-        ReleaseDonationRefRange(*(std.MsElement**)storage, *(std.MsElement**)((byte*)storage + 4), *(std.DonationRefAllocator**)((byte*)storage + 8));
+        ReleaseDonationRefRange(*(std.DonationRef**)storage, *(std.DonationRef**)((byte*)storage + 4), *(std.DonationRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.TokenBufferStorage* InitTokenBuffer(std.TokenBufferStorage* storage, std.MsElement* dest, std.DonationRefAllocator* allocator)
+    internal static unsafe std.TokenBufferStorage* InitTokenBuffer(std.TokenBufferStorage* storage, std.DonationRef* dest, std.DonationRefAllocator* allocator)
     {
-        *(std.MsElement**)storage = dest;
-        *(std.MsElement**)((byte*)storage + 4) = dest;
+        *(std.DonationRef**)storage = dest;
+        *(std.DonationRef**)((byte*)storage + 4) = dest;
         *(std.DonationRefAllocator**)((byte*)storage + 8) = allocator;
         return storage;
     }
@@ -458,9 +458,9 @@ internal partial class Module1
         *(byte**)((byte*)storage + 4) += 8;
     }
 
-    internal static unsafe void PushToken(std.TokenBufferStorage* storage, std.MsElement* source)
+    internal static unsafe void PushToken(std.TokenBufferStorage* storage, std.DonationRef* source)
     {
-        int* targetSlots = (int*)*(std.MsElement**)((byte*)storage + 4);
+        int* targetSlots = (int*)*(std.DonationRef**)((byte*)storage + 4);
         int* sourceSlots = (int*)source;
         targetSlots[0] = 0;
         targetSlots[1] = 0;
@@ -471,9 +471,9 @@ internal partial class Module1
         *(byte**)((byte*)storage + 4) += 8;
     }
 
-    internal static unsafe void PushSlot(std.SlotBufferStorage* storage, std.MvElement* source)
+    internal static unsafe void PushSlot(std.SlotBufferStorage* storage, std.OfferRef* source)
     {
-        int* targetSlots = (int*)*(std.MvElement**)((byte*)storage + 4);
+        int* targetSlots = (int*)*(std.OfferRef**)((byte*)storage + 4);
         int* sourceSlots = (int*)source;
         targetSlots[0] = 0;
         targetSlots[1] = 0;
@@ -484,9 +484,9 @@ internal partial class Module1
         *(byte**)((byte*)storage + 4) += 8;
     }
 
-    internal static unsafe void PushMarker(std.MarkerBufferStorage* storage, std.EntryPair* source)
+    internal static unsafe void PushMarker(std.MarkerBufferStorage* storage, std.MerchandiseRef* source)
     {
-        int* targetSlots = (int*)*(std.EntryPair**)((byte*)storage + 4);
+        int* targetSlots = (int*)*(std.MerchandiseRef**)((byte*)storage + 4);
         int* sourceSlots = (int*)source;
         targetSlots[0] = 0;
         targetSlots[1] = 0;
@@ -504,9 +504,9 @@ internal partial class Module1
         return (KeyedEntryPromptOption*)((byte*)dest + byteCount);
     }
 
-    internal static unsafe void PushBufferItem(std.ItemBufferStorage* storage, std.BufferItemValue* source)
+    internal static unsafe void PushBufferItem(std.ItemBufferStorage* storage, std.PaymentRef* source)
     {
-        int* targetSlots = (int*)*(std.BufferItemValue**)((byte*)storage + 4);
+        int* targetSlots = (int*)*(std.PaymentRef**)((byte*)storage + 4);
         int* sourceSlots = (int*)source;
         targetSlots[0] = 0;
         targetSlots[1] = 0;

@@ -404,7 +404,7 @@ internal partial class Module1
 		DestructBasketItemRefVector(a);
 	}
 
-	unsafe internal static void ReleaseBasketItemRefAlt(ItemPointer* a)
+	unsafe internal static void ReleaseBasketItemRefAlt(BasketItemRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -413,7 +413,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseBasketAdjustedEventResponseRefAlt(HandleSlot* a)
+	unsafe internal static void ReleaseBasketAdjustedEventResponseRefAlt(BasketAdjustedEventResponseRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -422,7 +422,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseBasketAdjustmentRefAlt(NativeBufferNe* a)
+	unsafe internal static void ReleaseBasketAdjustmentRefAlt(BasketAdjustmentRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -447,7 +447,7 @@ internal partial class Module1
 		DestructModifierRefVector(a);
 	}
 
-	unsafe internal static void ReleaseModifierRefAlt(MtHandle* a)
+	unsafe internal static void ReleaseModifierRefAlt(ModifierRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -461,7 +461,7 @@ internal partial class Module1
 		DestructDonationRefVector(a);
 	}
 
-	unsafe internal static void ReleaseDonationRefAlt(MsElement* a)
+	unsafe internal static void ReleaseDonationRefAlt(DonationRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -475,7 +475,7 @@ internal partial class Module1
 		DestructOfferRefVector(a);
 	}
 
-	unsafe internal static void ReleaseOfferRefAlt(MvElement* a)
+	unsafe internal static void ReleaseOfferRefAlt(OfferRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -489,7 +489,7 @@ internal partial class Module1
 		DestructMerchandiseRefVector(a);
 	}
 
-	unsafe internal static void ReleaseMerchandiseRefAlt(EntryPair* a)
+	unsafe internal static void ReleaseMerchandiseRefAlt(MerchandiseRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -498,7 +498,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseBasketRefAlt(MxHandle* a)
+	unsafe internal static void ReleaseBasketRefAlt(BasketRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -575,7 +575,7 @@ internal partial class Module1
 		DestructStringPairListUncheckedIteratorVectorAlt(a);
 	}
 
-	unsafe internal static void ReleaseMerchantAccountRefAlt(MbHandle* a)
+	unsafe internal static void ReleaseMerchantAccountRefAlt(MerchantAccountRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -584,7 +584,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseInstallmentRefAlt(LyHandle* a)
+	unsafe internal static void ReleaseInstallmentRefAlt(InstallmentRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -593,7 +593,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseAmountTotalsRefAlt(LlHandle* a)
+	unsafe internal static void ReleaseAmountTotalsRefAlt(AmountTotalsRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -602,7 +602,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseImageRefAlt(LwHandle* a)
+	unsafe internal static void ReleaseImageRefAlt(ImageRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -611,7 +611,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseReceiptRefAlt(MhHandle* a)
+	unsafe internal static void ReleaseReceiptRefAlt(ReceiptRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -620,7 +620,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseStoredValueCardInformationRefAlt(MjHandle* a)
+	unsafe internal static void ReleaseStoredValueCardInformationRefAlt(StoredValueCardInformationRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -629,7 +629,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseCardInformationRefAlt(LqHandle* a)
+	unsafe internal static void ReleaseCardInformationRefAlt(CardInformationRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -652,7 +652,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseTransactionEventResponseRefAlt(NativeBufferNb* a)
+	unsafe internal static void ReleaseTransactionEventResponseRefAlt(TransactionEventResponseRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -661,7 +661,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseAmountAdjustedEventResponseRefAlt(NativeBufferNc* a)
+	unsafe internal static void ReleaseAmountAdjustedEventResponseRefAlt(AmountAdjustedEventResponseRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -670,7 +670,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleasePaymentRefAlt(BufferItemValue* a)
+	unsafe internal static void ReleasePaymentRefAlt(PaymentRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -693,7 +693,7 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void ReleaseTransactionRefAlt(NativeBufferMz* a)
+	unsafe internal static void ReleaseTransactionRefAlt(TransactionRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1439,7 +1439,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteBasketItemRef(ItemPointer* a, uint A_0)
+	unsafe internal static void* DeleteBasketItemRef(BasketItemRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1467,7 +1467,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteBasketAdjustedEventResponseRef(HandleSlot* a, uint A_0)
+	unsafe internal static void* DeleteBasketAdjustedEventResponseRef(BasketAdjustedEventResponseRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1481,7 +1481,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteBasketAdjustmentRef(NativeBufferNe* a, uint A_0)
+	unsafe internal static void* DeleteBasketAdjustmentRef(BasketAdjustmentRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1509,7 +1509,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteAmountAdjustedEventResponseRef(NativeBufferNc* a, uint A_0)
+	unsafe internal static void* DeleteAmountAdjustedEventResponseRef(AmountAdjustedEventResponseRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1523,7 +1523,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteTransactionEventResponseRef(NativeBufferNb* a, uint A_0)
+	unsafe internal static void* DeleteTransactionEventResponseRef(TransactionEventResponseRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1537,7 +1537,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteTransactionRef(NativeBufferMz* a, uint A_0)
+	unsafe internal static void* DeleteTransactionRef(TransactionRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1551,7 +1551,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteBasketRef(MxHandle* a, uint A_0)
+	unsafe internal static void* DeleteBasketRef(BasketRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1565,7 +1565,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteOfferRef(MvElement* a, uint A_0)
+	unsafe internal static void* DeleteOfferRef(OfferRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1579,7 +1579,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteMerchandiseRef(EntryPair* a, uint A_0)
+	unsafe internal static void* DeleteMerchandiseRef(MerchandiseRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1593,7 +1593,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteModifierRef(MtHandle* a, uint A_0)
+	unsafe internal static void* DeleteModifierRef(ModifierRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1607,7 +1607,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteDonationRef(MsElement* a, uint A_0)
+	unsafe internal static void* DeleteDonationRef(DonationRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -1629,7 +1629,7 @@ internal partial class Module1
 		FreeTwentyByteBlock((KeyedRefListAlloc*)a);
 	}
 
-	unsafe internal static void* DeletePaymentRef(BufferItemValue* a, uint A_0)
+	unsafe internal static void* DeletePaymentRef(PaymentRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)

@@ -10,7 +10,7 @@ internal partial class Module1
     /// way, and after deletion the caller must not use it.
     /// </summary>
     internal unsafe static void* DeleteStoredValueCardInformationRef(
-        std.MjHandle* target,
+        std.StoredValueCardInformationRef* target,
         uint flags)
     {
         // This reads the word at byte offset 4. The first word is not touched here.
@@ -31,7 +31,7 @@ internal partial class Module1
     /// nonzero, and flag bit 0 deletes the 8 bytes.
     /// </summary>
     internal unsafe static void* DeleteReceiptRef(
-        std.MhHandle* target,
+        std.ReceiptRef* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
@@ -46,7 +46,7 @@ internal partial class Module1
         return target;
     }
     internal unsafe static void* DeleteMerchantAccountRef(
-        std.MbHandle* target,
+        std.MerchantAccountRef* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
@@ -61,7 +61,7 @@ internal partial class Module1
         return target;
     }
     internal unsafe static void* DeleteInstallmentRef(
-        std.LyHandle* target,
+        std.InstallmentRef* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
@@ -76,7 +76,7 @@ internal partial class Module1
         return target;
     }
     internal unsafe static void* DeleteImageRef(
-        std.LwHandle* target,
+        std.ImageRef* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
@@ -100,7 +100,7 @@ internal partial class Module1
         FreeFiftySixByteBlock((std.StringPairListAlloc*)target);
     }
     internal unsafe static void* DeleteCardInformationRef(
-        std.LqHandle* target,
+        std.CardInformationRef* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));
@@ -124,7 +124,7 @@ internal partial class Module1
         FreeFiftySixByteBuffer((std.StringPairListAlloc*)target);
     }
     internal unsafe static void* DeleteAmountTotalsRef(
-        std.LlHandle* target,
+        std.AmountTotalsRef* target,
         uint flags)
     {
         uint num = (uint)(*((int*)target + 1));

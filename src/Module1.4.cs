@@ -24,36 +24,36 @@ internal static std.NativeString** GetStringVectorEnd(std.StringVectorAlloc* a) 
 internal static std.NativeString** GetStringVectorFirst(std.StringVectorAlloc* a) { return (std.NativeString**)( a ); }
 internal static std.StringVectorStorage* GetStringVectorStorage(std.StringVectorAlloc* a) { return (std.StringVectorStorage*)( a ); }
 internal static std.BasketItemRefAllocator* GetBasketItemRefVectorAllocator(std.BasketItemRefVectorPair* a) { return (std.BasketItemRefAllocator*)( a ); }
-internal static std.ItemPointer** GetBasketItemRefVectorEnd(std.BasketItemRefVectorAlloc* a) { return (std.ItemPointer**)( ((sbyte*)a) + 8 ); }
-internal static std.ItemPointer** GetBasketItemRefVectorFirst(std.BasketItemRefVectorAlloc* a) { return (std.ItemPointer**)( a ); }
+internal static std.BasketItemRef** GetBasketItemRefVectorEnd(std.BasketItemRefVectorAlloc* a) { return (std.BasketItemRef**)( ((sbyte*)a) + 8 ); }
+internal static std.BasketItemRef** GetBasketItemRefVectorFirst(std.BasketItemRefVectorAlloc* a) { return (std.BasketItemRef**)( a ); }
 internal static std.BasketItemRefVectorStorage* GetBasketItemRefVectorStorage(std.BasketItemRefVectorAlloc* a) { return (std.BasketItemRefVectorStorage*)( a ); }
 internal static std.AmountAdjustmentRefAllocator* GetAmountAdjustmentRefVectorAllocator(std.AmountAdjustmentRefVectorPair* a) { return (std.AmountAdjustmentRefAllocator*)( a ); }
 internal static std.AmountAdjustmentRef** GetAmountAdjustmentRefVectorEnd(std.AmountAdjustmentRefVectorAlloc* a) { return (std.AmountAdjustmentRef**)( ((sbyte*)a) + 8 ); }
 internal static std.AmountAdjustmentRef** GetAmountAdjustmentRefVectorFirst(std.AmountAdjustmentRefVectorAlloc* a) { return (std.AmountAdjustmentRef**)( a ); }
 internal static std.AmountAdjustmentRefVectorStorage* GetAmountAdjustmentRefVectorStorage(std.AmountAdjustmentRefVectorAlloc* a) { return (std.AmountAdjustmentRefVectorStorage*)( a ); }
 internal static std.PaymentRefAllocator* GetPaymentRefVectorAllocator(std.PaymentRefVectorPair* a) { return (std.PaymentRefAllocator*)( a ); }
-internal static std.BufferItemValue** GetPaymentRefVectorEnd(std.PaymentRefVectorAlloc* a) { return (std.BufferItemValue**)( ((sbyte*)a) + 8 ); }
-internal static std.BufferItemValue** GetPaymentRefVectorFirst(std.PaymentRefVectorAlloc* a) { return (std.BufferItemValue**)( a ); }
+internal static std.PaymentRef** GetPaymentRefVectorEnd(std.PaymentRefVectorAlloc* a) { return (std.PaymentRef**)( ((sbyte*)a) + 8 ); }
+internal static std.PaymentRef** GetPaymentRefVectorFirst(std.PaymentRefVectorAlloc* a) { return (std.PaymentRef**)( a ); }
 internal static std.PaymentRefVectorStorage* GetPaymentRefVectorStorage(std.PaymentRefVectorAlloc* a) { return (std.PaymentRefVectorStorage*)( a ); }
 internal static std.KeyedEntryPromptOptionAllocator* GetKeyedEntryPromptOptionVectorAllocator(std.KeyedEntryPromptOptionVectorPair* a) { return (std.KeyedEntryPromptOptionAllocator*)( a ); }
 internal static fenlezo.KeyedEntryPromptOption** GetKeyedEntryPromptOptionVectorEnd(std.KeyedEntryPromptOptionVectorAlloc* a) { return (fenlezo.KeyedEntryPromptOption**)( ((sbyte*)a) + 8 ); }
 internal static fenlezo.KeyedEntryPromptOption** GetKeyedEntryPromptOptionVectorFirst(std.KeyedEntryPromptOptionVectorAlloc* a) { return (fenlezo.KeyedEntryPromptOption**)( a ); }
 internal static std.KeyedEntryPromptOptionVectorStorage* GetKeyedEntryPromptOptionVectorStorage(std.KeyedEntryPromptOptionVectorAlloc* a) { return (std.KeyedEntryPromptOptionVectorStorage*)( a ); }
 internal static std.OfferRefAllocator* GetOfferRefVectorAllocator(std.OfferRefVectorPair* a) { return (std.OfferRefAllocator*)( a ); }
-internal static std.MvElement** GetOfferRefVectorEnd(std.OfferRefVectorAlloc* a) { return (std.MvElement**)( ((sbyte*)a) + 8 ); }
-internal static std.MvElement** GetOfferRefVectorFirst(std.OfferRefVectorAlloc* a) { return (std.MvElement**)( a ); }
+internal static std.OfferRef** GetOfferRefVectorEnd(std.OfferRefVectorAlloc* a) { return (std.OfferRef**)( ((sbyte*)a) + 8 ); }
+internal static std.OfferRef** GetOfferRefVectorFirst(std.OfferRefVectorAlloc* a) { return (std.OfferRef**)( a ); }
 internal static std.OfferRefVectorStorage* GetOfferRefVectorStorage(std.OfferRefVectorAlloc* a) { return (std.OfferRefVectorStorage*)( a ); }
 internal static std.MerchandiseRefAllocator* GetMerchandiseRefVectorAllocator(std.MerchandiseRefVectorPair* a) { return (std.MerchandiseRefAllocator*)( a ); }
-internal static std.EntryPair** GetMerchandiseRefVectorEnd(std.MerchandiseRefVectorAlloc* a) { return (std.EntryPair**)( ((sbyte*)a) + 8 ); }
-internal static std.EntryPair** GetMerchandiseRefVectorFirst(std.MerchandiseRefVectorAlloc* a) { return (std.EntryPair**)( a ); }
+internal static std.MerchandiseRef** GetMerchandiseRefVectorEnd(std.MerchandiseRefVectorAlloc* a) { return (std.MerchandiseRef**)( ((sbyte*)a) + 8 ); }
+internal static std.MerchandiseRef** GetMerchandiseRefVectorFirst(std.MerchandiseRefVectorAlloc* a) { return (std.MerchandiseRef**)( a ); }
 internal static std.MerchandiseRefVectorStorage* GetMerchandiseRefVectorStorage(std.MerchandiseRefVectorAlloc* a) { return (std.MerchandiseRefVectorStorage*)( a ); }
 internal static std.DonationRefAllocator* GetDonationRefVectorAllocator(std.DonationRefVectorPair* a) { return (std.DonationRefAllocator*)( a ); }
-internal static std.MsElement** GetDonationRefVectorEnd(std.DonationRefVectorAlloc* a) { return (std.MsElement**)( ((sbyte*)a) + 8 ); }
-internal static std.MsElement** GetDonationRefVectorFirst(std.DonationRefVectorAlloc* a) { return (std.MsElement**)( a ); }
+internal static std.DonationRef** GetDonationRefVectorEnd(std.DonationRefVectorAlloc* a) { return (std.DonationRef**)( ((sbyte*)a) + 8 ); }
+internal static std.DonationRef** GetDonationRefVectorFirst(std.DonationRefVectorAlloc* a) { return (std.DonationRef**)( a ); }
 internal static std.DonationRefVectorStorage* GetDonationRefVectorStorage(std.DonationRefVectorAlloc* a) { return (std.DonationRefVectorStorage*)( a ); }
 internal static std.ModifierRefAllocator* GetModifierRefVectorAllocator(std.ModifierRefVectorPair* a) { return (std.ModifierRefAllocator*)( a ); }
-internal static std.MtHandle** GetModifierRefVectorEnd(std.ModifierRefVectorAlloc* a) { return (std.MtHandle**)( ((sbyte*)a) + 8 ); }
-internal static std.MtHandle** GetModifierRefVectorFirst(std.ModifierRefVectorAlloc* a) { return (std.MtHandle**)( a ); }
+internal static std.ModifierRef** GetModifierRefVectorEnd(std.ModifierRefVectorAlloc* a) { return (std.ModifierRef**)( ((sbyte*)a) + 8 ); }
+internal static std.ModifierRef** GetModifierRefVectorFirst(std.ModifierRefVectorAlloc* a) { return (std.ModifierRef**)( a ); }
 internal static std.ModifierRefVectorStorage* GetModifierRefVectorStorage(std.ModifierRefVectorAlloc* a) { return (std.ModifierRefVectorStorage*)( a ); }
 internal static std.PresentationMethodAllocator* GetPresentationMethodVectorAllocator(std.PresentationMethodVectorPair* a) { return (std.PresentationMethodAllocator*)( a ); }
 internal static fenlezo.PresentationMethod** GetPresentationMethodVectorEnd(std.PresentationMethodVectorAlloc* a) { return (fenlezo.PresentationMethod**)( ((sbyte*)a) + 8 ); }
@@ -319,16 +319,16 @@ internal static FenleZo.AmountAdjustment ReadAmountAdjustment(std.AmountAdjustme
 }
 internal static fenlezo.AmountAdjustment* GetAmountAdjustmentPointer(std.AmountAdjustmentRef* a) { return (fenlezo.AmountAdjustment*)( *(int*)a ); }
 internal static fenlezo.CommerceResponse* GetCommerceResponsePointer(std.CommerceResponseRef* a) { return (fenlezo.CommerceResponse*)( *(int*)a ); }
-internal static FenleZo.AmountTotals ReadAmountTotals(std.LlHandle* native)
+internal static FenleZo.AmountTotals ReadAmountTotals(std.AmountTotalsRef* native)
 {
     return (*(int*)native == 0) ? null : new FenleZo.AmountTotals(native);
 }
-internal static fenlezo.AmountTotals* GetAmountTotalsPointer(std.LlHandle* a) { return (fenlezo.AmountTotals*)( *(int*)a ); }
-internal static FenleZo.CardInformation ReadCardInformation(std.LqHandle* native)
+internal static fenlezo.AmountTotals* GetAmountTotalsPointer(std.AmountTotalsRef* a) { return (fenlezo.AmountTotals*)( *(int*)a ); }
+internal static FenleZo.CardInformation ReadCardInformation(std.CardInformationRef* native)
 {
     return (*(int*)native == 0) ? null : new FenleZo.CardInformation(native);
 }
-internal static fenlezo.CardInformation* GetCardInformationPointer(std.LqHandle* a) { return (fenlezo.CardInformation*)( *(int*)a ); }
+internal static fenlezo.CardInformation* GetCardInformationPointer(std.CardInformationRef* a) { return (fenlezo.CardInformation*)( *(int*)a ); }
 /// <summary>
 /// Optional enums store the value as an int at offset 0 and a has-value byte at offset 4. A zero
 /// flag yields null no matter what the int holds. The int is cast directly, so it is not checked
@@ -356,26 +356,26 @@ internal static void CopyOptionalString(std.NativeOptionalString* a,std.NativeOp
 /// </summary>
 internal static System.Nullable<bool> ReadNullableBool(std.OptionalBool* native) { return (*(byte*)( ((sbyte*)native) + 1 ) != 0) ? (*(byte*)native != 0) : new System.Nullable<bool>(); }
 internal static void CopyOptionalDecimalAlt(std.OptionalDecimal* a,std.OptionalDecimal* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { CopyConstructDecimal((fenlezo.Decimal*)a,(fenlezo.Decimal*)( _Right ));*(sbyte*)( ((sbyte*)a) + 24 )=1; } }
-internal static FenleZo.Image ReadImage(std.LwHandle* native)
+internal static FenleZo.Image ReadImage(std.ImageRef* native)
 {
     return (*(int*)native == 0) ? null : new FenleZo.Image(native);
 }
-internal static fenlezo.Image* GetImagePointer(std.LwHandle* a) { return (fenlezo.Image*)( *(int*)a ); }
-internal static FenleZo.Installment ReadInstallment(std.LyHandle* native)
+internal static fenlezo.Image* GetImagePointer(std.ImageRef* a) { return (fenlezo.Image*)( *(int*)a ); }
+internal static FenleZo.Installment ReadInstallment(std.InstallmentRef* native)
 {
     return (*(int*)native == 0) ? null : new FenleZo.Installment(native);
 }
-internal static fenlezo.Installment* GetInstallmentPointer(std.LyHandle* a) { return (fenlezo.Installment*)( *(int*)a ); }
+internal static fenlezo.Installment* GetInstallmentPointer(std.InstallmentRef* a) { return (fenlezo.Installment*)( *(int*)a ); }
 internal static System.Nullable<FenleZo.InstallmentType> ReadNullableInstallmentType(std.OptionalInstallmentType* native) { return (*(byte*)( ((sbyte*)native) + 4 ) != 0) ? (FenleZo.InstallmentType)( *(int*)native ) : new System.Nullable<FenleZo.InstallmentType>(); }
 /// <summary>
 /// Same layout as the optional enums: an int at offset 0 and the flag at offset 4.
 /// </summary>
 internal static System.Nullable<int> ReadNullableInt(std.OptionalInt* native) { return (*(byte*)( ((sbyte*)native) + 4 ) != 0) ? *(int*)native : new System.Nullable<int>(); }
-internal static FenleZo.MerchantAccount ReadMerchantAccount(std.MbHandle* native)
+internal static FenleZo.MerchantAccount ReadMerchantAccount(std.MerchantAccountRef* native)
 {
     return (*(int*)native == 0) ? null : new FenleZo.MerchantAccount(native);
 }
-internal static fenlezo.MerchantAccount* GetMerchantAccountPointer(std.MbHandle* a) { return (fenlezo.MerchantAccount*)( *(int*)a ); }
+internal static fenlezo.MerchantAccount* GetMerchantAccountPointer(std.MerchantAccountRef* a) { return (fenlezo.MerchantAccount*)( *(int*)a ); }
 internal static fenlezo.PaymentOperation* ReturnPaymentOperationPointer(fenlezo.PaymentOperation* _Arg) { return _Arg; }
 /// <summary>
 /// These conversions cast the underlying integer directly, so both enums must keep the same numeric
@@ -386,30 +386,30 @@ internal static fenlezo.PaymentOperation ToNativePaymentOperation(FenleZo.Paymen
 /// <summary>
 /// A zero receipt pointer gives null.
 /// </summary>
-internal static FenleZo.Receipt ReadReceipt(std.MhHandle* native) {
+internal static FenleZo.Receipt ReadReceipt(std.ReceiptRef* native) {
     return (*(int*)native == 0) ? null : new FenleZo.Receipt(native);
 }
-internal static fenlezo.Receipt* GetReceiptPointer(std.MhHandle* a) { return (fenlezo.Receipt*)( *(int*)a ); }
+internal static fenlezo.Receipt* GetReceiptPointer(std.ReceiptRef* a) { return (fenlezo.Receipt*)( *(int*)a ); }
 /// <summary>
 /// Same direct cast for receipt sections. A managed value with no native counterpart passes through
 /// unchanged.
 /// </summary>
 internal static fenlezo.ReceiptSection ToNativeReceiptSection(FenleZo.ReceiptSection managed) { return (fenlezo.ReceiptSection)managed; }
 internal static System.Nullable<FenleZo.ReceiptType> ReadNullableReceiptType(std.OptionalReceiptType* native) { return (*(byte*)( ((sbyte*)native) + 4 ) != 0) ? (FenleZo.ReceiptType)( *(int*)native ) : new System.Nullable<FenleZo.ReceiptType>(); }
-internal static FenleZo.StoredValueCardInformation ReadStoredValueCardInformation(std.MjHandle* native)
+internal static FenleZo.StoredValueCardInformation ReadStoredValueCardInformation(std.StoredValueCardInformationRef* native)
 {
     return (*(int*)native == 0) ? null : new FenleZo.StoredValueCardInformation(native);
 }
-internal static fenlezo.StoredValueCardInformation* GetStoredValueCardInformationPointer(std.MjHandle* a) { return (fenlezo.StoredValueCardInformation*)( *(int*)a ); }
+internal static fenlezo.StoredValueCardInformation* GetStoredValueCardInformationPointer(std.StoredValueCardInformationRef* a) { return (fenlezo.StoredValueCardInformation*)( *(int*)a ); }
 internal static System.Nullable<FenleZo.CardType> ReadNullableCardType(std.OptionalCardType* native) { return (*(byte*)( ((sbyte*)native) + 4 ) != 0) ? (FenleZo.CardType)( *(int*)native ) : new System.Nullable<FenleZo.CardType>(); }
 /// <summary>
 /// A zero native payment pointer gives null, and no wrapper is created.
 /// </summary>
-internal static FenleZo.Payment ReadPayment(std.BufferItemValue* native)
+internal static FenleZo.Payment ReadPayment(std.PaymentRef* native)
 {
     return (*(int*)native == 0) ? null : new FenleZo.Payment(native);
 }
-internal static fenlezo.Payment* GetPaymentPointer(std.BufferItemValue* a) { return (fenlezo.Payment*)( *(int*)a ); }
+internal static fenlezo.Payment* GetPaymentPointer(std.PaymentRef* a) { return (fenlezo.Payment*)( *(int*)a ); }
 /// <summary>
 /// The list is present only when the flag at byte 12 is set. An absent list gives null, not an
 /// empty list, so callers must handle null separately.

@@ -109,7 +109,7 @@ internal partial class Module1
     /// null and anything else is wrapped without copying. The other Read... wrappers in this class
     /// follow the same rule.
     /// </summary>
-    internal unsafe static Donation ReadDonation(std.MsElement* native)
+    internal unsafe static Donation ReadDonation(std.DonationRef* native)
     {
         if (*(int*)native == 0)
             return null;
@@ -120,31 +120,31 @@ internal partial class Module1
     /// Returns the raw native pointer stored at offset 0 of the slot, with no null check, so it may
     /// be null.
     /// </summary>
-    internal unsafe static fenlezo.Donation* DonationNative(std.MsElement* a)
+    internal unsafe static fenlezo.Donation* DonationNative(std.DonationRef* a)
     {
         return *(fenlezo.Donation**)a;
     }
 
-    internal unsafe static Modifier ReadModifier(std.MtHandle* native)
+    internal unsafe static Modifier ReadModifier(std.ModifierRef* native)
     {
         if (*(int*)native == 0)
             return null;
         return new Modifier(native);
     }
 
-    internal unsafe static fenlezo.Modifier* ModifierNative(std.MtHandle* a)
+    internal unsafe static fenlezo.Modifier* ModifierNative(std.ModifierRef* a)
     {
         return *(fenlezo.Modifier**)a;
     }
 
-    internal unsafe static Merchandise ReadMerchandise(std.EntryPair* native)
+    internal unsafe static Merchandise ReadMerchandise(std.MerchandiseRef* native)
     {
         if (*(int*)native == 0)
             return null;
         return new Merchandise(native);
     }
 
-    internal unsafe static fenlezo.Merchandise* MerchandiseNative(std.EntryPair* a)
+    internal unsafe static fenlezo.Merchandise* MerchandiseNative(std.MerchandiseRef* a)
     {
         return *(fenlezo.Merchandise**)a;
     }
@@ -157,10 +157,10 @@ internal partial class Module1
     internal unsafe static IList<Modifier> ReadModifierList(std.ModifierRefVector* list)
     {
         var resultList = new List<Modifier>();
-        std.MtHandle* currentFirst = *(std.MtHandle**)list;
+        std.ModifierRef* currentFirst = *(std.ModifierRef**)list;
         // If first and last are not a whole number of 8-byte steps apart, the loop never meets
         // last and runs past the buffer.
-        std.MtHandle* currentLast = *(std.MtHandle**)((byte*)list + 4);
+        std.ModifierRef* currentLast = *(std.ModifierRef**)((byte*)list + 4);
         if (currentFirst != currentLast)
         {
             do
@@ -168,20 +168,20 @@ internal partial class Module1
                 // A slot holding a zero pointer adds a null entry rather than being skipped, so
                 // the list length always equals the native element count.
                 resultList.Add(ReadModifier(currentFirst));
-                currentFirst = (std.MtHandle*)((byte*)currentFirst + 8);
+                currentFirst = (std.ModifierRef*)((byte*)currentFirst + 8);
             } while (currentFirst != currentLast);
         }
         return resultList;
     }
 
-    internal unsafe static Offer ReadOffer(std.MvElement* native)
+    internal unsafe static Offer ReadOffer(std.OfferRef* native)
     {
         if (*(int*)native == 0)
             return null;
         return new Offer(native);
     }
 
-    internal unsafe static fenlezo.Offer* OfferNative(std.MvElement* a)
+    internal unsafe static fenlezo.Offer* OfferNative(std.OfferRef* a)
     {
         return *(fenlezo.Offer**)a;
     }
@@ -194,14 +194,14 @@ internal partial class Module1
         return (OfferType)(*(int*)native);
     }
 
-    internal unsafe static Basket ReadBasket(std.MxHandle* native)
+    internal unsafe static Basket ReadBasket(std.BasketRef* native)
     {
         if (*(int*)native == 0)
             return null;
         return new Basket(native);
     }
 
-    internal unsafe static fenlezo.Basket* BasketNative(std.MxHandle* a)
+    internal unsafe static fenlezo.Basket* BasketNative(std.BasketRef* a)
     {
         return *(fenlezo.Basket**)a;
     }
@@ -209,14 +209,14 @@ internal partial class Module1
     internal unsafe static IList<Donation> ReadDonationList(std.DonationRefVector* list)
     {
         var resultList = new List<Donation>();
-        std.MsElement* currentFirst = *(std.MsElement**)list;
-        std.MsElement* currentLast = *(std.MsElement**)((byte*)list + 4);
+        std.DonationRef* currentFirst = *(std.DonationRef**)list;
+        std.DonationRef* currentLast = *(std.DonationRef**)((byte*)list + 4);
         if (currentFirst != currentLast)
         {
             do
             {
                 resultList.Add(ReadDonation(currentFirst));
-                currentFirst = (std.MsElement*)((byte*)currentFirst + 8);
+                currentFirst = (std.DonationRef*)((byte*)currentFirst + 8);
             } while (currentFirst != currentLast);
         }
         return resultList;
@@ -225,14 +225,14 @@ internal partial class Module1
     internal unsafe static IList<Merchandise> ReadMerchandiseList(std.MerchandiseRefVector* list)
     {
         var resultList = new List<Merchandise>();
-        std.EntryPair* currentFirst = *(std.EntryPair**)list;
-        std.EntryPair* currentLast = *(std.EntryPair**)((byte*)list + 4);
+        std.MerchandiseRef* currentFirst = *(std.MerchandiseRef**)list;
+        std.MerchandiseRef* currentLast = *(std.MerchandiseRef**)((byte*)list + 4);
         if (currentFirst != currentLast)
         {
             do
             {
                 resultList.Add(ReadMerchandise(currentFirst));
-                currentFirst = (std.EntryPair*)((byte*)currentFirst + 8);
+                currentFirst = (std.MerchandiseRef*)((byte*)currentFirst + 8);
             } while (currentFirst != currentLast);
         }
         return resultList;
@@ -241,27 +241,27 @@ internal partial class Module1
     internal unsafe static IList<Offer> ReadOfferList(std.OfferRefVector* list)
     {
         var resultList = new List<Offer>();
-        std.MvElement* currentFirst = *(std.MvElement**)list;
-        std.MvElement* currentLast = *(std.MvElement**)((byte*)list + 4);
+        std.OfferRef* currentFirst = *(std.OfferRef**)list;
+        std.OfferRef* currentLast = *(std.OfferRef**)((byte*)list + 4);
         if (currentFirst != currentLast)
         {
             do
             {
                 resultList.Add(ReadOffer(currentFirst));
-                currentFirst = (std.MvElement*)((byte*)currentFirst + 8);
+                currentFirst = (std.OfferRef*)((byte*)currentFirst + 8);
             } while (currentFirst != currentLast);
         }
         return resultList;
     }
 
-    internal unsafe static Transaction ReadTransaction(std.NativeBufferMz* native)
+    internal unsafe static Transaction ReadTransaction(std.TransactionRef* native)
     {
         if (*(int*)native == 0)
             return null;
         return new Transaction(native);
     }
 
-    internal unsafe static fenlezo.Transaction* TransactionNative(std.NativeBufferMz* a)
+    internal unsafe static fenlezo.Transaction* TransactionNative(std.TransactionRef* a)
     {
         return *(fenlezo.Transaction**)a;
     }
@@ -293,8 +293,8 @@ internal partial class Module1
     internal unsafe static IList<Payment> ReadPaymentList(std.PaymentRefVector* list)
     {
         var resultList = new List<Payment>();
-        std.BufferItemValue* currentFirst = *(std.BufferItemValue**)list;
-        std.BufferItemValue* currentLast = *(std.BufferItemValue**)((byte*)list + 4);
+        std.PaymentRef* currentFirst = *(std.PaymentRef**)list;
+        std.PaymentRef* currentLast = *(std.PaymentRef**)((byte*)list + 4);
         if (currentFirst != currentLast)
         {
             do
@@ -302,7 +302,7 @@ internal partial class Module1
                 // Same null test as the single-item readers, done inline: a zero pointer at offset
                 // 0 adds null to keep positions aligned.
                 resultList.Add(*(int*)currentFirst == 0 ? null : new Payment(currentFirst));
-                currentFirst = (std.BufferItemValue*)((byte*)currentFirst + 8);
+                currentFirst = (std.PaymentRef*)((byte*)currentFirst + 8);
             } while (currentFirst != currentLast);
         }
         return resultList;
@@ -315,19 +315,19 @@ internal partial class Module1
         return new CommerceResponse(native);
     }
 
-    internal unsafe static fenlezo.TransactionEventResponse* TransactionEventResponseNative(std.NativeBufferNb* a)
+    internal unsafe static fenlezo.TransactionEventResponse* TransactionEventResponseNative(std.TransactionEventResponseRef* a)
     {
         return *(fenlezo.TransactionEventResponse**)a;
     }
 
-    internal unsafe static TransactionEventResponse ReadTransactionEventResponse(std.NativeBufferNb* native)
+    internal unsafe static TransactionEventResponse ReadTransactionEventResponse(std.TransactionEventResponseRef* native)
     {
         if (*(int*)native == 0)
             return null;
         return new TransactionEventResponse(native);
     }
 
-    internal unsafe static fenlezo.AmountAdjustedEventResponse* AmountAdjustedEventResponseNative(std.NativeBufferNc* a)
+    internal unsafe static fenlezo.AmountAdjustedEventResponse* AmountAdjustedEventResponseNative(std.AmountAdjustedEventResponseRef* a)
     {
         return *(fenlezo.AmountAdjustedEventResponse**)a;
     }
@@ -337,7 +337,7 @@ internal partial class Module1
         return *(fenlezo.AmountAdjustedEvent**)a;
     }
 
-    internal unsafe static AmountAdjustedEventResponse ReadAmountAdjustedEventResponse(std.NativeBufferNc* native)
+    internal unsafe static AmountAdjustedEventResponse ReadAmountAdjustedEventResponse(std.AmountAdjustedEventResponseRef* native)
     {
         if (*(int*)native == 0)
             return null;
@@ -360,19 +360,19 @@ internal partial class Module1
         return resultList;
     }
 
-    internal unsafe static BasketAdjustment ReadBasketAdjustment(std.NativeBufferNe* native)
+    internal unsafe static BasketAdjustment ReadBasketAdjustment(std.BasketAdjustmentRef* native)
     {
         if (*(int*)native == 0)
             return null;
         return new BasketAdjustment(native);
     }
 
-    internal unsafe static fenlezo.BasketAdjustment* BasketAdjustmentNative(std.NativeBufferNe* a)
+    internal unsafe static fenlezo.BasketAdjustment* BasketAdjustmentNative(std.BasketAdjustmentRef* a)
     {
         return *(fenlezo.BasketAdjustment**)a;
     }
 
-    internal unsafe static fenlezo.BasketAdjustedEventResponse* BasketAdjustedEventResponseNative(std.HandleSlot* a)
+    internal unsafe static fenlezo.BasketAdjustedEventResponse* BasketAdjustedEventResponseNative(std.BasketAdjustedEventResponseRef* a)
     {
         return *(fenlezo.BasketAdjustedEventResponse**)a;
     }
@@ -382,21 +382,21 @@ internal partial class Module1
         return *(fenlezo.BasketAdjustedEvent**)a;
     }
 
-    internal unsafe static BasketAdjustedEventResponse ReadBasketAdjustedEventResponse(std.HandleSlot* native)
+    internal unsafe static BasketAdjustedEventResponse ReadBasketAdjustedEventResponse(std.BasketAdjustedEventResponseRef* native)
     {
         if (*(int*)native == 0)
             return null;
         return new BasketAdjustedEventResponse(native);
     }
 
-    internal unsafe static BasketItem ReadBasketItem(std.ItemPointer* native)
+    internal unsafe static BasketItem ReadBasketItem(std.BasketItemRef* native)
     {
         if (*(int*)native == 0)
             return null;
         return new BasketItem(native);
     }
 
-    internal unsafe static fenlezo.BasketItem* BasketItemNative(std.ItemPointer* a)
+    internal unsafe static fenlezo.BasketItem* BasketItemNative(std.BasketItemRef* a)
     {
         return *(fenlezo.BasketItem**)a;
     }
@@ -418,14 +418,14 @@ internal partial class Module1
     internal unsafe static IList<BasketItem> ReadBasketItemList(std.BasketItemRefVector* list)
     {
         var resultList = new List<BasketItem>();
-        std.ItemPointer* currentFirst = *(std.ItemPointer**)list;
-        std.ItemPointer* currentLast = *(std.ItemPointer**)((byte*)list + 4);
+        std.BasketItemRef* currentFirst = *(std.BasketItemRef**)list;
+        std.BasketItemRef* currentLast = *(std.BasketItemRef**)((byte*)list + 4);
         if (currentFirst != currentLast)
         {
             do
             {
                 resultList.Add(ReadBasketItem(currentFirst));
-                currentFirst = (std.ItemPointer*)((byte*)currentFirst + 8);
+                currentFirst = (std.BasketItemRef*)((byte*)currentFirst + 8);
             } while (currentFirst != currentLast);
         }
         return resultList;

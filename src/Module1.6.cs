@@ -808,7 +808,7 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseBasketItemRefRange(global::std.ItemPointer* _First, global::std.ItemPointer* _Last, global::std.BasketItemRefAllocator* _Al)
+    internal unsafe static void ReleaseBasketItemRefRange(global::std.BasketItemRef* _First, global::std.BasketItemRef* _Last, global::std.BasketItemRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -829,7 +829,7 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseModifierRefRange(global::std.MtHandle* _First, global::std.MtHandle* _Last, global::std.ModifierRefAllocator* _Al)
+    internal unsafe static void ReleaseModifierRefRange(global::std.ModifierRef* _First, global::std.ModifierRef* _Last, global::std.ModifierRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -850,7 +850,7 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseDonationRefRange(global::std.MsElement* _First, global::std.MsElement* _Last, global::std.DonationRefAllocator* _Al)
+    internal unsafe static void ReleaseDonationRefRange(global::std.DonationRef* _First, global::std.DonationRef* _Last, global::std.DonationRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -871,7 +871,7 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseOfferRefRange(global::std.MvElement* _First, global::std.MvElement* _Last, global::std.OfferRefAllocator* _Al)
+    internal unsafe static void ReleaseOfferRefRange(global::std.OfferRef* _First, global::std.OfferRef* _Last, global::std.OfferRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -892,7 +892,7 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseMerchandiseRefRange(global::std.EntryPair* _First, global::std.EntryPair* _Last, global::std.MerchandiseRefAllocator* _Al)
+    internal unsafe static void ReleaseMerchandiseRefRange(global::std.MerchandiseRef* _First, global::std.MerchandiseRef* _Last, global::std.MerchandiseRefAllocator* _Al)
     {
         if (_First != _Last)
         {
@@ -917,7 +917,7 @@ internal partial class Module1
     /// <summary>
     /// Same 8-byte walk as ReleaseMenuEntryRefRange: the non-zero second word of each element goes to ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleasePaymentRefRange(global::std.BufferItemValue* _First, global::std.BufferItemValue* _Last, global::std.PaymentRefAllocator* _Al)
+    internal unsafe static void ReleasePaymentRefRange(global::std.PaymentRef* _First, global::std.PaymentRef* _Last, global::std.PaymentRefAllocator* _Al)
     {
         if (_First != _Last)
         {

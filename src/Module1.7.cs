@@ -13,23 +13,23 @@ internal partial class Module1 {
     /// <summary>
     /// Reads word 1 (byte offset 4) of the vector: the last pointer, the end of the used part.
     /// </summary>
-    internal static unsafe std.ItemPointer* ReadBasketItemRefVectorLast(std.BasketItemRefVector* self) { return (std.ItemPointer*)((int*)self)[1]; }
-    internal static unsafe std.ItemPointer* ReadBasketItemRefVectorFirst(std.BasketItemRefVector* self) { return (std.ItemPointer*)*(int*)self; }
+    internal static unsafe std.BasketItemRef* ReadBasketItemRefVectorLast(std.BasketItemRefVector* self) { return (std.BasketItemRef*)((int*)self)[1]; }
+    internal static unsafe std.BasketItemRef* ReadBasketItemRefVectorFirst(std.BasketItemRefVector* self) { return (std.BasketItemRef*)*(int*)self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasBasketItem(std.ItemPointer* self) { return *(int*)self != 0; }
+    internal static unsafe bool HasBasketItem(std.BasketItemRef* self) { return *(int*)self != 0; }
     internal static unsafe fenlezo.BasketAdjustedEvent* GetBasketAdjustedEvent(std.BasketAdjustedEventRef* self) { return (fenlezo.BasketAdjustedEvent*)*(int*)self; }
     internal static unsafe fenlezo.BasketAdjustedEventResponse* GetBasketAdjustedEventResponse(std.BasketAdjustedEventResponseRef* self) { return (fenlezo.BasketAdjustedEventResponse*)*(int*)self; }
     internal static unsafe fenlezo.BasketAdjustment* GetBasketAdjustment(std.BasketAdjustmentRef* self) { return (fenlezo.BasketAdjustment*)*(int*)self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasBasketAdjustedEventResponse(std.HandleSlot* self) { return *(int*)self != 0; }
+    internal static unsafe bool HasBasketAdjustedEventResponse(std.BasketAdjustedEventResponseRef* self) { return *(int*)self != 0; }
     /// <summary>
     /// The second parameter is ignored. Both words are zeroed, which is the state the matching
     /// Has... check reports as unset.
     /// </summary>
-    internal static unsafe std.HandleSlot* InitEmptyBasketAdjustedEventResponseRef(std.HandleSlot* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
+    internal static unsafe std.BasketAdjustedEventResponseRef* InitEmptyBasketAdjustedEventResponseRef(std.BasketAdjustedEventResponseRef* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasBasketAdjustment(std.NativeBufferNe* self) { return *(int*)self != 0; }
-    internal static unsafe std.NativeBufferNe* InitEmptyBasketAdjustmentRef(std.NativeBufferNe* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
+    internal static unsafe bool HasBasketAdjustment(std.BasketAdjustmentRef* self) { return *(int*)self != 0; }
+    internal static unsafe std.BasketAdjustmentRef* InitEmptyBasketAdjustmentRef(std.BasketAdjustmentRef* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
     internal static unsafe fenlezo.AmountAdjustedEvent* GetAmountAdjustedEvent(std.AmountAdjustedEventRef* self) { return (fenlezo.AmountAdjustedEvent*)*(int*)self; }
     internal static unsafe fenlezo.AmountAdjustedEventResponse* GetAmountAdjustedEventResponse(std.AmountAdjustedEventResponseRef* self) { return (fenlezo.AmountAdjustedEventResponse*)*(int*)self; }
     internal static unsafe fenlezo.TransactionEventResponse* GetTransactionEventResponse(std.TransactionEventResponseRef* self) { return (fenlezo.TransactionEventResponse*)*(int*)self; }
@@ -50,28 +50,28 @@ internal partial class Module1 {
     internal static unsafe std.OptionalOfferType* InitEmptyOptionalOfferTypeAlt(std.OptionalOfferType* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
     internal static unsafe fenlezo.Merchandise* GetMerchandise(std.MerchandiseRef* self) { return (fenlezo.Merchandise*)*(int*)self; }
     internal static unsafe fenlezo.Modifier* GetModifier(std.ModifierRef* self) { return (fenlezo.Modifier*)*(int*)self; }
-    internal static unsafe std.MtHandle* ReadModifierRefVectorLast(std.ModifierRefVector* self) { return (std.MtHandle*)((int*)self)[1]; }
-    internal static unsafe std.MtHandle* ReadModifierRefVectorFirst(std.ModifierRefVector* self) { return (std.MtHandle*)*(int*)self; }
+    internal static unsafe std.ModifierRef* ReadModifierRefVectorLast(std.ModifierRefVector* self) { return (std.ModifierRef*)((int*)self)[1]; }
+    internal static unsafe std.ModifierRef* ReadModifierRefVectorFirst(std.ModifierRefVector* self) { return (std.ModifierRef*)*(int*)self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasModifier(std.MtHandle* self) { return *(int*)self != 0; }
-    internal static unsafe std.MtHandle* InitEmptyModifierRef(std.MtHandle* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
+    internal static unsafe bool HasModifier(std.ModifierRef* self) { return *(int*)self != 0; }
+    internal static unsafe std.ModifierRef* InitEmptyModifierRef(std.ModifierRef* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
     internal static unsafe fenlezo.Donation* GetDonation(std.DonationRef* self) { return (fenlezo.Donation*)*(int*)self; }
     /// <summary>
     /// The second word is the end of the used part. The element count is (end - start) / 8.
     /// </summary>
-    internal static unsafe std.MsElement* ReadDonationRefVectorLast(std.DonationRefVector* self) { return (std.MsElement*)((int*)self)[1]; }
-    internal static unsafe std.MsElement* ReadDonationRefVectorFirst(std.DonationRefVector* self) { return (std.MsElement*)*(int*)self; }
+    internal static unsafe std.DonationRef* ReadDonationRefVectorLast(std.DonationRefVector* self) { return (std.DonationRef*)((int*)self)[1]; }
+    internal static unsafe std.DonationRef* ReadDonationRefVectorFirst(std.DonationRefVector* self) { return (std.DonationRef*)*(int*)self; }
     /// <summary>
     /// The address returned by EmplaceBackDonationRef is discarded.
     /// </summary>
-    internal static unsafe void PushBackDonationRef(std.DonationRefVector* self, std.MsElement* value) { EmplaceBackDonationRef(self, value); }
+    internal static unsafe void PushBackDonationRef(std.DonationRefVector* self, std.DonationRef* value) { EmplaceBackDonationRef(self, value); }
     /// <summary>
     /// Buffers of this kind hold three 32-bit words: word 0 is the start of the storage, word 1 is
     /// the end of the used part and word 2 is the end of the allocated storage. When word 1 differs
     /// from word 2 there is spare room, so the value is added in place. When they are equal the
     /// buffer is full and the work goes to EmplaceReallocateDonationRef, which receives the current end address.
     /// </summary>
-    internal static unsafe std.MsElement* EmplaceBackDonationRef(std.DonationRefVector* self, std.MsElement* value) {
+    internal static unsafe std.DonationRef* EmplaceBackDonationRef(std.DonationRefVector* self, std.DonationRef* value) {
         uint temp = (uint)(((int*)self)[1]);
         if (((int*)self)[2] != (int)temp) return EmplaceBackDonationRefWithUnusedCapacity(self, value);
         int temp2 = (int)temp;
@@ -82,15 +82,15 @@ internal partial class Module1 {
     /// capacity. Each element is two 32-bit words (8 bytes), so the end moves forward by 8. For
     /// example, an end of 0x1000 becomes 0x1008 and the new element sits at 0x1000.
     /// </summary>
-    internal static unsafe std.MsElement* EmplaceBackDonationRefWithUnusedCapacity(std.DonationRefVector* self, std.MsElement* value) {
-        std.MsElement* temp = (std.MsElement*)((int*)self)[1];
+    internal static unsafe std.DonationRef* EmplaceBackDonationRefWithUnusedCapacity(std.DonationRefVector* self, std.DonationRef* value) {
+        std.DonationRef* temp = (std.DonationRef*)((int*)self)[1];
         *(int*)temp = 0; ((int*)temp)[1] = 0;
         *(int*)temp = *(int*)value; ((int*)temp)[1] = ((int*)value)[1];
         *(int*)value = 0; ((int*)value)[1] = 0;
         // The end is read again after the element is written, and the address of the new element
         // is returned to the caller. Push ignores that return value.
         int temp2 = ((int*)self)[1];
-        std.MsElement* temp3 = (std.MsElement*)temp2;
+        std.DonationRef* temp3 = (std.DonationRef*)temp2;
         ((int*)self)[1] = temp2 + 8;
         return temp3;
     }
@@ -106,75 +106,75 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe std.DonationRefVector* InitEmptyDonationRefVector(std.DonationRefVector* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasDonation(std.MsElement* self) { return *(int*)self != 0; }
-    internal static unsafe std.MsElement* InitEmptyDonationRef(std.MsElement* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
-    internal static unsafe std.MvElement* ReadOfferRefVectorLast(std.OfferRefVector* self) { return (std.MvElement*)((int*)self)[1]; }
-    internal static unsafe std.MvElement* ReadOfferRefVectorFirst(std.OfferRefVector* self) { return (std.MvElement*)*(int*)self; }
-    internal static unsafe void PushBackOfferRef(std.OfferRefVector* self, std.MvElement* value) { EmplaceBackOfferRef(self, value); }
+    internal static unsafe bool HasDonation(std.DonationRef* self) { return *(int*)self != 0; }
+    internal static unsafe std.DonationRef* InitEmptyDonationRef(std.DonationRef* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
+    internal static unsafe std.OfferRef* ReadOfferRefVectorLast(std.OfferRefVector* self) { return (std.OfferRef*)((int*)self)[1]; }
+    internal static unsafe std.OfferRef* ReadOfferRefVectorFirst(std.OfferRefVector* self) { return (std.OfferRef*)*(int*)self; }
+    internal static unsafe void PushBackOfferRef(std.OfferRefVector* self, std.OfferRef* value) { EmplaceBackOfferRef(self, value); }
     /// <summary>
     /// This is the same three-word layout and room check as EmplaceBackDonationRef. A full buffer is handled
     /// by EmplaceReallocateDonationRef.
     /// </summary>
-    internal static unsafe std.MvElement* EmplaceBackOfferRef(std.OfferRefVector* self, std.MvElement* value) {
+    internal static unsafe std.OfferRef* EmplaceBackOfferRef(std.OfferRefVector* self, std.OfferRef* value) {
         uint temp = (uint)(((int*)self)[1]);
         if (((int*)self)[2] != (int)temp) return EmplaceBackOfferRefWithUnusedCapacity(self, value);
         int temp2 = (int)temp;
-        return (std.MvElement*)EmplaceReallocateDonationRef((std.DonationRefVector*)self, temp2, (std.MsElement*)value);
+        return (std.OfferRef*)EmplaceReallocateDonationRef((std.DonationRefVector*)self, temp2, (std.DonationRef*)value);
     }
     /// <summary>
     /// This is the same in-place move as EmplaceBackDonationRefWithUnusedCapacity, using 8-byte elements. The caller must make
     /// sure there is room first.
     /// </summary>
-    internal static unsafe std.MvElement* EmplaceBackOfferRefWithUnusedCapacity(std.OfferRefVector* self, std.MvElement* value) {
-        std.MvElement* temp = (std.MvElement*)((int*)self)[1];
+    internal static unsafe std.OfferRef* EmplaceBackOfferRefWithUnusedCapacity(std.OfferRefVector* self, std.OfferRef* value) {
+        std.OfferRef* temp = (std.OfferRef*)((int*)self)[1];
         *(int*)temp = 0; ((int*)temp)[1] = 0;
         *(int*)temp = *(int*)value; ((int*)temp)[1] = ((int*)value)[1];
         *(int*)value = 0; ((int*)value)[1] = 0;
         int temp2 = ((int*)self)[1];
-        std.MvElement* temp3 = (std.MvElement*)temp2;
+        std.OfferRef* temp3 = (std.OfferRef*)temp2;
         ((int*)self)[1] = temp2 + 8;
         return temp3;
     }
     internal static unsafe std.OfferRefVector* MoveOfferRefVector(std.OfferRefVector* self, std.OfferRefVector* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
     internal static unsafe std.OfferRefVector* InitEmptyOfferRefVector(std.OfferRefVector* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasOffer(std.MvElement* self) { return *(int*)self != 0; }
-    internal static unsafe std.MvElement* InitEmptyOfferRef(std.MvElement* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
-    internal static unsafe std.EntryPair* ReadMerchandiseRefVectorLast(std.MerchandiseRefVector* self) { return (std.EntryPair*)((int*)self)[1]; }
-    internal static unsafe std.EntryPair* ReadMerchandiseRefVectorFirst(std.MerchandiseRefVector* self) { return (std.EntryPair*)*(int*)self; }
-    internal static unsafe void PushBackMerchandiseRef(std.MerchandiseRefVector* self, std.EntryPair* value) { EmplaceBackMerchandiseRef(self, value); }
+    internal static unsafe bool HasOffer(std.OfferRef* self) { return *(int*)self != 0; }
+    internal static unsafe std.OfferRef* InitEmptyOfferRef(std.OfferRef* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
+    internal static unsafe std.MerchandiseRef* ReadMerchandiseRefVectorLast(std.MerchandiseRefVector* self) { return (std.MerchandiseRef*)((int*)self)[1]; }
+    internal static unsafe std.MerchandiseRef* ReadMerchandiseRefVectorFirst(std.MerchandiseRefVector* self) { return (std.MerchandiseRef*)*(int*)self; }
+    internal static unsafe void PushBackMerchandiseRef(std.MerchandiseRefVector* self, std.MerchandiseRef* value) { EmplaceBackMerchandiseRef(self, value); }
     /// <summary>
     /// This is the same three-word layout and room check as EmplaceBackDonationRef. A full buffer is handled
     /// by EmplaceReallocateDonationRef.
     /// </summary>
-    internal static unsafe std.EntryPair* EmplaceBackMerchandiseRef(std.MerchandiseRefVector* self, std.EntryPair* value) {
+    internal static unsafe std.MerchandiseRef* EmplaceBackMerchandiseRef(std.MerchandiseRefVector* self, std.MerchandiseRef* value) {
         uint temp = (uint)(((int*)self)[1]);
         if (((int*)self)[2] != (int)temp) return EmplaceBackMerchandiseRefWithUnusedCapacity(self, value);
         int temp2 = (int)temp;
-        return (std.EntryPair*)EmplaceReallocateDonationRef((std.DonationRefVector*)self, temp2, (std.MsElement*)value);
+        return (std.MerchandiseRef*)EmplaceReallocateDonationRef((std.DonationRefVector*)self, temp2, (std.DonationRef*)value);
     }
     /// <summary>
     /// This is the same in-place move as EmplaceBackDonationRefWithUnusedCapacity, using 8-byte elements. The caller must make
     /// sure there is room first.
     /// </summary>
-    internal static unsafe std.EntryPair* EmplaceBackMerchandiseRefWithUnusedCapacity(std.MerchandiseRefVector* self, std.EntryPair* value) {
-        std.EntryPair* temp = (std.EntryPair*)((int*)self)[1];
+    internal static unsafe std.MerchandiseRef* EmplaceBackMerchandiseRefWithUnusedCapacity(std.MerchandiseRefVector* self, std.MerchandiseRef* value) {
+        std.MerchandiseRef* temp = (std.MerchandiseRef*)((int*)self)[1];
         *(int*)temp = 0; ((int*)temp)[1] = 0;
         *(int*)temp = *(int*)value; ((int*)temp)[1] = ((int*)value)[1];
         *(int*)value = 0; ((int*)value)[1] = 0;
         int temp2 = ((int*)self)[1];
-        std.EntryPair* temp3 = (std.EntryPair*)temp2;
+        std.MerchandiseRef* temp3 = (std.MerchandiseRef*)temp2;
         ((int*)self)[1] = temp2 + 8;
         return temp3;
     }
     internal static unsafe std.MerchandiseRefVector* MoveMerchandiseRefVector(std.MerchandiseRefVector* self, std.MerchandiseRefVector* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
     internal static unsafe std.MerchandiseRefVector* InitEmptyMerchandiseRefVector(std.MerchandiseRefVector* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasMerchandise(std.EntryPair* self) { return *(int*)self != 0; }
-    internal static unsafe std.EntryPair* InitEmptyMerchandiseRef(std.EntryPair* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
+    internal static unsafe bool HasMerchandise(std.MerchandiseRef* self) { return *(int*)self != 0; }
+    internal static unsafe std.MerchandiseRef* InitEmptyMerchandiseRef(std.MerchandiseRef* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasBasket(std.MxHandle* self) { return *(int*)self != 0; }
-    internal static unsafe std.MxHandle* InitEmptyBasketRef(std.MxHandle* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
+    internal static unsafe bool HasBasket(std.BasketRef* self) { return *(int*)self != 0; }
+    internal static unsafe std.BasketRef* InitEmptyBasketRef(std.BasketRef* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
     internal static unsafe fenlezo.KeyedEntryPromptOption* ReadKeyedEntryPromptOptionVectorLast(std.KeyedEntryPromptOptionVector* self) { return (fenlezo.KeyedEntryPromptOption*)((int*)self)[1]; }
     internal static unsafe fenlezo.KeyedEntryPromptOption* ReadKeyedEntryPromptOptionVectorFirst(std.KeyedEntryPromptOptionVector* self) { return (fenlezo.KeyedEntryPromptOption*)*(int*)self; }
     internal static unsafe void PushBackKeyedEntryPromptOption(std.KeyedEntryPromptOptionVector* self, fenlezo.KeyedEntryPromptOption* value) { EmplaceBackKeyedEntryPromptOption(self, value); }
@@ -190,30 +190,30 @@ internal partial class Module1 {
     }
     internal static unsafe std.KeyedEntryPromptOptionVector* MoveKeyedEntryPromptOptionVector(std.KeyedEntryPromptOptionVector* self, std.KeyedEntryPromptOptionVector* other) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; *(int*)self = *(int*)other; ((int*)self)[1] = ((int*)other)[1]; ((int*)self)[2] = ((int*)other)[2]; *(int*)other = 0; ((int*)other)[1] = 0; ((int*)other)[2] = 0; return self; }
     internal static unsafe std.KeyedEntryPromptOptionVector* InitEmptyKeyedEntryPromptOptionVector(std.KeyedEntryPromptOptionVector* self) { *(int*)self = 0; ((int*)self)[1] = 0; ((int*)self)[2] = 0; return self; }
-    internal static unsafe std.BufferItemValue* ReadPaymentRefVectorLast(std.PaymentRefVector* self) { return (std.BufferItemValue*)((int*)self)[1]; }
-    internal static unsafe std.BufferItemValue* ReadPaymentRefVectorFirst(std.PaymentRefVector* self) { return (std.BufferItemValue*)*(int*)self; }
-    internal static unsafe void PushBackPaymentRef(std.PaymentRefVector* self, std.BufferItemValue* value) { EmplaceBackPaymentRef(self, value); }
+    internal static unsafe std.PaymentRef* ReadPaymentRefVectorLast(std.PaymentRefVector* self) { return (std.PaymentRef*)((int*)self)[1]; }
+    internal static unsafe std.PaymentRef* ReadPaymentRefVectorFirst(std.PaymentRefVector* self) { return (std.PaymentRef*)*(int*)self; }
+    internal static unsafe void PushBackPaymentRef(std.PaymentRefVector* self, std.PaymentRef* value) { EmplaceBackPaymentRef(self, value); }
     /// <summary>
     /// This is the same three-word layout and room check as EmplaceBackDonationRef. A full buffer is handled
     /// by EmplaceReallocateDonationRef.
     /// </summary>
-    internal static unsafe std.BufferItemValue* EmplaceBackPaymentRef(std.PaymentRefVector* self, std.BufferItemValue* value) {
+    internal static unsafe std.PaymentRef* EmplaceBackPaymentRef(std.PaymentRefVector* self, std.PaymentRef* value) {
         uint temp = (uint)(((int*)self)[1]);
         if (((int*)self)[2] != (int)temp) return EmplaceBackPaymentRefWithUnusedCapacity(self, value);
         int temp2 = (int)temp;
-        return (std.BufferItemValue*)EmplaceReallocateDonationRef((std.DonationRefVector*)self, temp2, (std.MsElement*)value);
+        return (std.PaymentRef*)EmplaceReallocateDonationRef((std.DonationRefVector*)self, temp2, (std.DonationRef*)value);
     }
     /// <summary>
     /// This is the same in-place move as EmplaceBackDonationRefWithUnusedCapacity, using 8-byte elements. The caller must make
     /// sure there is room first.
     /// </summary>
-    internal static unsafe std.BufferItemValue* EmplaceBackPaymentRefWithUnusedCapacity(std.PaymentRefVector* self, std.BufferItemValue* value) {
-        std.BufferItemValue* temp = (std.BufferItemValue*)((int*)self)[1];
+    internal static unsafe std.PaymentRef* EmplaceBackPaymentRefWithUnusedCapacity(std.PaymentRefVector* self, std.PaymentRef* value) {
+        std.PaymentRef* temp = (std.PaymentRef*)((int*)self)[1];
         *(int*)temp = 0; ((int*)temp)[1] = 0;
         *(int*)temp = *(int*)value; ((int*)temp)[1] = ((int*)value)[1];
         *(int*)value = 0; ((int*)value)[1] = 0;
         int temp2 = ((int*)self)[1];
-        std.BufferItemValue* temp3 = (std.BufferItemValue*)temp2;
+        std.PaymentRef* temp3 = (std.PaymentRef*)temp2;
         ((int*)self)[1] = temp2 + 8;
         return temp3;
     }
@@ -344,26 +344,26 @@ internal partial class Module1 {
     internal static unsafe fenlezo.TransactionType* ReadTransactionType(std.OptionalTransactionType* self) { return (fenlezo.TransactionType*)self; }
     internal static unsafe std.OptionalTransactionType* InitEmptyOptionalTransactionTypeAlt(std.OptionalTransactionType* self) { *(sbyte*)self = 0; ((sbyte*)self)[4] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasMerchantAccount(std.MbHandle* self) { return *(int*)self != 0; }
-    internal static unsafe std.MbHandle* InitEmptyMerchantAccountRef(std.MbHandle* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
+    internal static unsafe bool HasMerchantAccount(std.MerchantAccountRef* self) { return *(int*)self != 0; }
+    internal static unsafe std.MerchantAccountRef* InitEmptyMerchantAccountRef(std.MerchantAccountRef* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasInstallment(std.LyHandle* self) { return *(int*)self != 0; }
-    internal static unsafe std.LyHandle* InitEmptyInstallmentRef(std.LyHandle* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
+    internal static unsafe bool HasInstallment(std.InstallmentRef* self) { return *(int*)self != 0; }
+    internal static unsafe std.InstallmentRef* InitEmptyInstallmentRef(std.InstallmentRef* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasAmountTotals(std.LlHandle* self) { return *(int*)self != 0; }
-    internal static unsafe std.LlHandle* InitEmptyAmountTotalsRef(std.LlHandle* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
+    internal static unsafe bool HasAmountTotals(std.AmountTotalsRef* self) { return *(int*)self != 0; }
+    internal static unsafe std.AmountTotalsRef* InitEmptyAmountTotalsRef(std.AmountTotalsRef* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasImage(std.LwHandle* self) { return *(int*)self != 0; }
-    internal static unsafe std.LwHandle* InitEmptyImageRef(std.LwHandle* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
+    internal static unsafe bool HasImage(std.ImageRef* self) { return *(int*)self != 0; }
+    internal static unsafe std.ImageRef* InitEmptyImageRef(std.ImageRef* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasReceipt(std.MhHandle* self) { return *(int*)self != 0; }
-    internal static unsafe std.MhHandle* InitEmptyReceiptRef(std.MhHandle* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
+    internal static unsafe bool HasReceipt(std.ReceiptRef* self) { return *(int*)self != 0; }
+    internal static unsafe std.ReceiptRef* InitEmptyReceiptRef(std.ReceiptRef* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasStoredValueCardInformation(std.MjHandle* self) { return *(int*)self != 0; }
-    internal static unsafe std.MjHandle* InitEmptyStoredValueCardInformationRef(std.MjHandle* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
+    internal static unsafe bool HasStoredValueCardInformation(std.StoredValueCardInformationRef* self) { return *(int*)self != 0; }
+    internal static unsafe std.StoredValueCardInformationRef* InitEmptyStoredValueCardInformationRef(std.StoredValueCardInformationRef* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasCardInformation(std.LqHandle* self) { return *(int*)self != 0; }
-    internal static unsafe std.LqHandle* InitEmptyCardInformationRef(std.LqHandle* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
+    internal static unsafe bool HasCardInformation(std.CardInformationRef* self) { return *(int*)self != 0; }
+    internal static unsafe std.CardInformationRef* InitEmptyCardInformationRef(std.CardInformationRef* self, void* unused) { *(int*)self = 0; ((int*)self)[1] = 0; return self; }
     /// <summary>
     /// The second word is the end of the used part of the buffer.
     /// </summary>

@@ -17,9 +17,9 @@ internal partial class Module1
 	/// Returns the address of the pointer field at offset 4, so writes through it change the holder
 	/// itself.
 	/// </summary>
-	internal static unsafe std.ItemPointer** GetBasketItemRefVectorLast(std.BasketItemRefVectorAlloc* holder)
+	internal static unsafe std.BasketItemRef** GetBasketItemRefVectorLast(std.BasketItemRefVectorAlloc* holder)
 	{
-		return (std.ItemPointer**)((byte*)holder + 4);
+		return (std.BasketItemRef**)((byte*)holder + 4);
 	}
 
 	/// <summary>
@@ -37,9 +37,9 @@ internal partial class Module1
 		return (std.AmountAdjustmentRef**)((byte*)holder + 4);
 	}
 
-	internal static unsafe std.BufferItemValue** GetPaymentRefVectorLast(std.PaymentRefVectorAlloc* pointers)
+	internal static unsafe std.PaymentRef** GetPaymentRefVectorLast(std.PaymentRefVectorAlloc* pointers)
 	{
-		return (std.BufferItemValue**)((byte*)pointers + 4);
+		return (std.PaymentRef**)((byte*)pointers + 4);
 	}
 
 	/// <summary>
@@ -79,9 +79,9 @@ internal partial class Module1
 		return pointers;
 	}
 
-	internal static unsafe std.MvElement** GetOfferRefVectorLast(std.OfferRefVectorAlloc* pointers)
+	internal static unsafe std.OfferRef** GetOfferRefVectorLast(std.OfferRefVectorAlloc* pointers)
 	{
-		return (std.MvElement**)((byte*)pointers + 4);
+		return (std.OfferRef**)((byte*)pointers + 4);
 	}
 
 	internal static unsafe std.OfferRefVectorAlloc* InitEmptyOfferRefVectorAlloc(std.OfferRefVectorAlloc* pointers)
@@ -92,9 +92,9 @@ internal partial class Module1
 		return pointers;
 	}
 
-	internal static unsafe std.EntryPair** GetMerchandiseRefVectorLast(std.MerchandiseRefVectorAlloc* pointers)
+	internal static unsafe std.MerchandiseRef** GetMerchandiseRefVectorLast(std.MerchandiseRefVectorAlloc* pointers)
 	{
-		return (std.EntryPair**)((byte*)pointers + 4);
+		return (std.MerchandiseRef**)((byte*)pointers + 4);
 	}
 
 	internal static unsafe std.MerchandiseRefVectorAlloc* InitEmptyMerchandiseRefVectorAlloc(std.MerchandiseRefVectorAlloc* pointers)
@@ -105,9 +105,9 @@ internal partial class Module1
 		return pointers;
 	}
 
-	internal static unsafe std.MsElement** GetDonationRefVectorLast(std.DonationRefVectorAlloc* pointers)
+	internal static unsafe std.DonationRef** GetDonationRefVectorLast(std.DonationRefVectorAlloc* pointers)
 	{
-		return (std.MsElement**)((byte*)pointers + 4);
+		return (std.DonationRef**)((byte*)pointers + 4);
 	}
 
 	internal static unsafe std.DonationRefVectorAlloc* InitEmptyDonationRefVectorAlloc(std.DonationRefVectorAlloc* pointers)
@@ -130,15 +130,15 @@ internal partial class Module1
 		return (fenlezo.OfferType*)pair;
 	}
 
-	internal static unsafe std.MtHandle** GetModifierRefVectorLast(std.ModifierRefVectorAlloc* holder)
+	internal static unsafe std.ModifierRef** GetModifierRefVectorLast(std.ModifierRefVectorAlloc* holder)
 	{
-		return (std.MtHandle**)((byte*)holder + 4);
+		return (std.ModifierRef**)((byte*)holder + 4);
 	}
 
 	/// <summary>
 	/// Orphaning a range needs no work without iterator debugging, so the body is empty on purpose.
 	/// </summary>
-	internal static unsafe void NoOpOrphanDonationRefVectorRange(std.DonationRefVector* vector, std.MsElement* first, std.MsElement* last)
+	internal static unsafe void NoOpOrphanDonationRefVectorRange(std.DonationRefVector* vector, std.DonationRef* first, std.DonationRef* last)
 	{
 	}
 
@@ -165,7 +165,7 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe void NoOpOrphanOfferRefVectorRange(std.OfferRefVector* vector, std.MvElement* first, std.MvElement* last)
+	internal static unsafe void NoOpOrphanOfferRefVectorRange(std.OfferRefVector* vector, std.OfferRef* first, std.OfferRef* last)
 	{
 	}
 
@@ -185,7 +185,7 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe void NoOpOrphanMerchandiseRefVectorRange(std.MerchandiseRefVector* vector, std.EntryPair* first, std.EntryPair* last)
+	internal static unsafe void NoOpOrphanMerchandiseRefVectorRange(std.MerchandiseRefVector* vector, std.MerchandiseRef* first, std.MerchandiseRef* last)
 	{
 	}
 
@@ -225,7 +225,7 @@ internal partial class Module1
 		*(int*)((byte*)_Right + 8) = 0;
 	}
 
-	internal static unsafe void NoOpOrphanPaymentRefVectorRange(std.PaymentRefVector* vector, std.BufferItemValue* first, std.BufferItemValue* last)
+	internal static unsafe void NoOpOrphanPaymentRefVectorRange(std.PaymentRefVector* vector, std.PaymentRef* first, std.PaymentRef* last)
 	{
 	}
 

@@ -727,11 +727,11 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void DestroyBasketItemRefRange(ItemPointer* _First, ItemPointer* _Last, BasketItemRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyBasketItemRefRange(BasketItemRef* _First, BasketItemRef* _Last, BasketItemRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
-            for (ItemPointer* ptr = (ItemPointer*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (ItemPointer*)((long)ptr + 8L)) {
+            for (BasketItemRef* ptr = (BasketItemRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (BasketItemRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
                     ReleaseSharedReference((uint)ptr2);
@@ -740,11 +740,11 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void DestroyModifierRefRange(MtHandle* _First, MtHandle* _Last, ModifierRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyModifierRefRange(ModifierRef* _First, ModifierRef* _Last, ModifierRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
-            for (MtHandle* ptr = (MtHandle*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (MtHandle*)((long)ptr + 8L)) {
+            for (ModifierRef* ptr = (ModifierRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (ModifierRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
                     ReleaseSharedReference((uint)ptr2);
@@ -753,11 +753,11 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void DestroyDonationRefRange(MsElement* _First, MsElement* _Last, DonationRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyDonationRefRange(DonationRef* _First, DonationRef* _Last, DonationRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
-            for (MsElement* ptr = (MsElement*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (MsElement*)((long)ptr + 8L)) {
+            for (DonationRef* ptr = (DonationRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (DonationRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
                     ReleaseSharedReference((uint)ptr2);
@@ -766,11 +766,11 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void DestroyOfferRefRange(MvElement* _First, MvElement* _Last, OfferRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyOfferRefRange(OfferRef* _First, OfferRef* _Last, OfferRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
-            for (MvElement* ptr = (MvElement*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (MvElement*)((long)ptr + 8L)) {
+            for (OfferRef* ptr = (OfferRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (OfferRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
                     ReleaseSharedReference((uint)ptr2);
@@ -779,11 +779,11 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void DestroyMerchandiseRefRange(EntryPair* _First, EntryPair* _Last, MerchandiseRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyMerchandiseRefRange(MerchandiseRef* _First, MerchandiseRef* _Last, MerchandiseRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
-            for (EntryPair* ptr = (EntryPair*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (EntryPair*)((long)ptr + 8L)) {
+            for (MerchandiseRef* ptr = (MerchandiseRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (MerchandiseRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
                     ReleaseSharedReference((uint)ptr2);
@@ -795,11 +795,11 @@ internal partial class Module1 {
     internal static unsafe void NoOpDestroyKeyedEntryPromptOptionRange(fenlezo.KeyedEntryPromptOption* first, fenlezo.KeyedEntryPromptOption* last, KeyedEntryPromptOptionAllocator* allocator, TrueType tag) {
     }
 
-    internal static unsafe void DestroyPaymentRefRange(BufferItemValue* _First, BufferItemValue* _Last, PaymentRefAllocator* _Al, DestroyTag tag) {
+    internal static unsafe void DestroyPaymentRefRange(PaymentRef* _First, PaymentRef* _Last, PaymentRefAllocator* _Al, DestroyTag tag) {
         if (_First != _Last) {
             // Uses the same 8-byte element layout as DestroyMenuEntryRefRange: it frees the second word of
             // each element and skips null ones.
-            for (BufferItemValue* ptr = (BufferItemValue*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (BufferItemValue*)((long)ptr + 8L)) {
+            for (PaymentRef* ptr = (PaymentRef*)((long)_First + 4L); (long)ptr - 4L != (long)_Last; ptr = (PaymentRef*)((long)ptr + 8L)) {
                 void* ptr2 = (void*)(*(int*)ptr);
                 if (ptr2 != null) {
                     ReleaseSharedReference((uint)ptr2);

@@ -274,7 +274,7 @@ internal partial class Module1
     /// vector::_Emplace_reallocate for the 8-byte two-word elements: grows by half, moves value into
     /// slot _Whereptr (zeroing the source) and returns the new element.
     /// </summary>
-    internal static unsafe std.MsElement* EmplaceReallocateDonationRef(std.DonationRefVector* a, int _Whereptr, std.MsElement* value)
+    internal static unsafe std.DonationRef* EmplaceReallocateDonationRef(std.DonationRefVector* a, int _Whereptr, std.DonationRef* value)
     {
         int* v = (int*)a;
         uint size = (uint)(v[1] - v[0]) >> 3;
@@ -290,7 +290,7 @@ internal partial class Module1
         ((int*)value)[0] = 0;
         ((int*)value)[1] = 0;
         MoveAroundGap(v, _Whereptr, newVec, 8u, newCapacity);
-        return (std.MsElement*)slot;
+        return (std.DonationRef*)slot;
     }
 
     /// <summary>

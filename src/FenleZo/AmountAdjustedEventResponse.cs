@@ -12,7 +12,7 @@ namespace FenleZo
         /// <summary>
         /// The base class takes over releasing the native object.
         /// </summary>
-        internal AmountAdjustedEventResponse(std.NativeBufferNc* psdk_value): base(psdk_value)
+        internal AmountAdjustedEventResponse(std.AmountAdjustedEventResponseRef* psdk_value): base(psdk_value)
         {
         }
     }

@@ -12,7 +12,7 @@ namespace FenleZo
         /// <summary>
         /// The base class takes over releasing the native object.
         /// </summary>
-        internal Basket(std.MxHandle* psdk_value): base(psdk_value)
+        internal Basket(std.BasketRef* psdk_value): base(psdk_value)
         {
         }
     }

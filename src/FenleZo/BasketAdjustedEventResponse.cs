@@ -12,7 +12,7 @@ namespace FenleZo
         /// <summary>
         /// The base class takes over releasing the native object.
         /// </summary>
-        internal BasketAdjustedEventResponse(std.HandleSlot* psdk_value): base(psdk_value)
+        internal BasketAdjustedEventResponse(std.BasketAdjustedEventResponseRef* psdk_value): base(psdk_value)
         {
         }
     }

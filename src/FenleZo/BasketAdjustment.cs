@@ -12,7 +12,7 @@ namespace FenleZo
         /// <summary>
         /// The base class takes over releasing the native object.
         /// </summary>
-        internal BasketAdjustment(std.NativeBufferNe* psdk_value): base(psdk_value)
+        internal BasketAdjustment(std.BasketAdjustmentRef* psdk_value): base(psdk_value)
         {
         }
     }

@@ -14,7 +14,7 @@ namespace FenleZo
         {
         }
         
-        internal BasketItem(std.ItemPointer* psdk_value): base(psdk_value)
+        internal BasketItem(std.BasketItemRef* psdk_value): base(psdk_value)
         {
         }
     }

@@ -12,7 +12,7 @@ namespace FenleZo
         /// <summary>
         /// The base class takes over releasing the native object.
         /// </summary>
-        internal Merchandise(std.EntryPair* psdk_value): base(psdk_value)
+        internal Merchandise(std.MerchandiseRef* psdk_value): base(psdk_value)
         {
         }
     }

@@ -12,7 +12,7 @@ namespace FenleZo
         /// <summary>
         /// The base class takes over releasing the native object.
         /// </summary>
-        internal Modifier(std.MtHandle* psdk_value): base(psdk_value)
+        internal Modifier(std.ModifierRef* psdk_value): base(psdk_value)
         {
         }
     }

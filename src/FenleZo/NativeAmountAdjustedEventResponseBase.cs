@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.NativeBufferNc* target_;
+        private std.AmountAdjustedEventResponseRef* target_;
 
         internal unsafe NativeAmountAdjustedEventResponseBase(NativeAmountAdjustedEventResponseBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeAmountAdjustedEventResponseBase(std.NativeBufferNc* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeAmountAdjustedEventResponseBase(std.AmountAdjustedEventResponseRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.NativeBufferNc* Target
+        internal std.AmountAdjustedEventResponseRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.NativeBufferNc* ptr = target_;
+            std.AmountAdjustedEventResponseRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.ReleaseSharedReference before the

@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.HandleSlot* target_;
+        private std.BasketAdjustedEventResponseRef* target_;
 
         internal unsafe NativeBasketAdjustedEventResponseBase(NativeBasketAdjustedEventResponseBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeBasketAdjustedEventResponseBase(std.HandleSlot* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeBasketAdjustedEventResponseBase(std.BasketAdjustedEventResponseRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.HandleSlot* Target
+        internal std.BasketAdjustedEventResponseRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.HandleSlot* ptr = target_;
+            std.BasketAdjustedEventResponseRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.ReleaseSharedReference before the

@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.NativeBufferNe* target_;
+        private std.BasketAdjustmentRef* target_;
 
         internal unsafe NativeBasketAdjustmentBase(NativeBasketAdjustmentBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeBasketAdjustmentBase(std.NativeBufferNe* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeBasketAdjustmentBase(std.BasketAdjustmentRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.NativeBufferNe* Target
+        internal std.BasketAdjustmentRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.NativeBufferNe* ptr = target_;
+            std.BasketAdjustmentRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.ReleaseSharedReference before the

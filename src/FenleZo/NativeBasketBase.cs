@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.MxHandle* target_;
+        private std.BasketRef* target_;
 
         internal unsafe NativeBasketBase(NativeBasketBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeBasketBase(std.MxHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeBasketBase(std.BasketRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.MxHandle* Target
+        internal std.BasketRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.MxHandle* ptr = target_;
+            std.BasketRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.ReleaseSharedReference before the

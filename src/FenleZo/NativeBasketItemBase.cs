@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.ItemPointer* target_;
+        private std.BasketItemRef* target_;
 
         internal unsafe NativeBasketItemBase(NativeBasketItemBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeBasketItemBase(std.ItemPointer* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeBasketItemBase(std.BasketItemRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.ItemPointer* Target
+        internal std.BasketItemRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.ItemPointer* ptr = target_;
+            std.BasketItemRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.ReleaseSharedReference before the

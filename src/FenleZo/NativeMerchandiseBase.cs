@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.EntryPair* target_;
+        private std.MerchandiseRef* target_;
 
         internal unsafe NativeMerchandiseBase(NativeMerchandiseBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeMerchandiseBase(std.EntryPair* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeMerchandiseBase(std.MerchandiseRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.EntryPair* Target
+        internal std.MerchandiseRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.EntryPair* ptr = target_;
+            std.MerchandiseRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.ReleaseSharedReference before the

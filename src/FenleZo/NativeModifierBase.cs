@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.MtHandle* target_;
+        private std.ModifierRef* target_;
 
         internal unsafe NativeModifierBase(NativeModifierBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeModifierBase(std.MtHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeModifierBase(std.ModifierRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.MtHandle* Target
+        internal std.ModifierRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.MtHandle* ptr = target_;
+            std.ModifierRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.ReleaseSharedReference before the

@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.MvElement* target_;
+        private std.OfferRef* target_;
 
         internal unsafe NativeOfferBase(NativeOfferBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeOfferBase(std.MvElement* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeOfferBase(std.OfferRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.MvElement* Target
+        internal std.OfferRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.MvElement* ptr = target_;
+            std.OfferRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.ReleaseSharedReference before the

@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.NativeBufferMz* target_;
+        private std.TransactionRef* target_;
 
         internal unsafe NativeTransactionBase(NativeTransactionBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeTransactionBase(std.NativeBufferMz* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeTransactionBase(std.TransactionRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.NativeBufferMz* Target
+        internal std.TransactionRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.NativeBufferMz* ptr = target_;
+            std.TransactionRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.ReleaseSharedReference before the

@@ -9,17 +9,17 @@ namespace FenleZo
         /// <summary>
         /// Owns the wrapped native object, which is freed when this handle is released.
         /// </summary>
-        private std.NativeBufferNb* target_;
+        private std.TransactionEventResponseRef* target_;
 
         internal unsafe NativeTransactionEventResponseBase(NativeTransactionEventResponseBase windows_value) : this(windows_value.target_) { }
-        internal unsafe NativeTransactionEventResponseBase(std.NativeBufferNb* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe NativeTransactionEventResponseBase(std.TransactionEventResponseRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()
         {
             ReleaseTarget();
         }
         
-        internal std.NativeBufferNb* Target
+        internal std.TransactionEventResponseRef* Target
         {
             get
             {
@@ -32,7 +32,7 @@ namespace FenleZo
         /// </summary>
         void ReleaseTarget()
         {
-            std.NativeBufferNb* ptr = target_;
+            std.TransactionEventResponseRef* ptr = target_;
             if (ptr != null)
             {
                 // A nonzero int four bytes into the block is passed to Module1.ReleaseSharedReference before the

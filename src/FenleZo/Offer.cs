@@ -12,7 +12,7 @@ namespace FenleZo
         /// <summary>
         /// The base class takes over releasing the native object.
         /// </summary>
-        internal Offer(std.MvElement* psdk_value): base(psdk_value)
+        internal Offer(std.OfferRef* psdk_value): base(psdk_value)
         {
         }
     }

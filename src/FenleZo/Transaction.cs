@@ -12,7 +12,7 @@ namespace FenleZo
         /// <summary>
         /// The base class takes over releasing the native object.
         /// </summary>
-        internal Transaction(std.NativeBufferMz* psdk_value): base(psdk_value)
+        internal Transaction(std.TransactionRef* psdk_value): base(psdk_value)
         {
         }
     }

@@ -12,7 +12,7 @@ namespace FenleZo
         /// <summary>
         /// The base class takes over releasing the native object.
         /// </summary>
-        internal TransactionEventResponse(std.NativeBufferNb* psdk_value): base(psdk_value)
+        internal TransactionEventResponse(std.TransactionEventResponseRef* psdk_value): base(psdk_value)
         {
         }
     }

@@ -31,7 +31,6 @@ namespace std
     internal struct BasketItemRefVectorStorage { }
     internal struct BasketManagerRef { }
     internal struct BasketRef { }
-    internal struct BufferItemValue { }
     internal struct BufferState { }
     internal struct ByteAllocator { }
     internal struct ByteBuffer { }
@@ -79,14 +78,12 @@ namespace std
     internal struct DynamicCurrencyConversionVectorPair { }
     internal struct DynamicCurrencyConversionVectorStorage { }
     internal struct EntryBufferStorage { }
-    internal struct EntryPair { }
     internal struct FalseType { }
     internal struct FloatValue { }
     internal struct HandleOwner1 { }
     internal struct HandleOwner2 { }
     internal struct HandleOwner3 { }
     internal struct HandleOwner4 { }
-    internal struct HandleSlot { }
     internal struct HashArgument { }
     internal struct HostAuthorizationEventRef { }
     internal struct HostFinalizeTransactionEventRef { }
@@ -98,7 +95,6 @@ namespace std
     internal struct IntVectorPair { }
     internal struct IntVectorStorage { }
     internal struct ItemBufferStorage { }
-    internal struct ItemPointer { }
     internal struct ItemVectorStorage { }
     internal struct KeyComparer { }
     internal struct KeyOffsetSource { }
@@ -122,7 +118,6 @@ namespace std
     internal struct KeyedRefListUncheckedIteratorVectorPair { }
     internal struct KeyedRefListUncheckedIteratorVectorStorage { }
     internal struct ListenerRefHandle { }
-    internal struct LlHandle { }
     internal struct LoginCredentialsRef { }
     internal struct LoyaltyAdjustmentRef { }
     internal struct LoyaltyAdjustmentRefAllocator { }
@@ -138,11 +133,7 @@ namespace std
     internal struct LoyaltyIdentifierRefVectorStorage { }
     internal struct LoyaltyReceivedEventRef { }
     internal struct LoyaltyReceivedEventResponseRef { }
-    internal struct LqHandle { }
-    internal struct LwHandle { }
-    internal struct LyHandle { }
     internal struct MarkerBufferStorage { }
-    internal struct MbHandle { }
     internal struct MenuEntryRef { }
     internal struct MenuEntryRefAllocator { }
     internal struct MenuEntryRefVector { }
@@ -159,24 +150,14 @@ namespace std
     internal struct MerchantAllocator { }
     internal struct MerchantList { }
     internal struct MerchantVectorAlloc { }
-    internal struct MhHandle { }
-    internal struct MjHandle { }
     internal struct ModifierRef { }
     internal struct ModifierRefAllocator { }
     internal struct ModifierRefVector { }
     internal struct ModifierRefVectorAlloc { }
     internal struct ModifierRefVectorPair { }
     internal struct ModifierRefVectorStorage { }
-    internal struct MsElement { }
-    internal struct MtHandle { }
-    internal struct MvElement { }
-    internal struct MxHandle { }
     internal struct NativeAccessibilityManager { }
     internal struct NativeBuffer { }
-    internal struct NativeBufferMz { }
-    internal struct NativeBufferNb { }
-    internal struct NativeBufferNc { }
-    internal struct NativeBufferNe { }
     [StructLayout(LayoutKind.Sequential, Size = 28)]
     internal struct NativeOptionalString { }
     internal struct NativeQvHandle { }

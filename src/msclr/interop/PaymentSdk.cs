@@ -704,12 +704,12 @@ namespace FenleZo
 
     public partial class AmountTotalsBase : IDisposable
     {
-        private unsafe std.LlHandle* target_;
+        private unsafe std.AmountTotalsRef* target_;
 
         internal unsafe AmountTotalsBase(AmountTotalsBase windows_value) : this(windows_value.target_) { }
-        internal unsafe AmountTotalsBase(std.LlHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe AmountTotalsBase(std.AmountTotalsRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-        internal unsafe std.LlHandle* Target => target_;
+        internal unsafe std.AmountTotalsRef* Target => target_;
 
         private unsafe void ReleaseTarget()
         {
@@ -753,7 +753,7 @@ namespace FenleZo
         {
         }
 
-        internal unsafe AmountTotals(std.LlHandle* psdk_value)
+        internal unsafe AmountTotals(std.AmountTotalsRef* psdk_value)
             : base(psdk_value)
         {
         }
@@ -848,12 +848,12 @@ namespace FenleZo
 
     public partial class CardInformationBase : IDisposable
     {
-        private unsafe std.LqHandle* target_;
+        private unsafe std.CardInformationRef* target_;
 
         internal unsafe CardInformationBase(CardInformationBase windows_value) : this(windows_value.target_) { }
-        internal unsafe CardInformationBase(std.LqHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe CardInformationBase(std.CardInformationRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-        internal unsafe std.LqHandle* Target => target_;
+        internal unsafe std.CardInformationRef* Target => target_;
 
         private unsafe void ReleaseTarget()
         {
@@ -909,7 +909,7 @@ namespace FenleZo
         {
         }
 
-        internal unsafe CardInformation(std.LqHandle* psdk_value)
+        internal unsafe CardInformation(std.CardInformationRef* psdk_value)
             : base(psdk_value)
         {
         }
@@ -917,12 +917,12 @@ namespace FenleZo
 
     public partial class ImageBase : IDisposable
     {
-        private unsafe std.LwHandle* target_;
+        private unsafe std.ImageRef* target_;
 
         internal unsafe ImageBase(ImageBase windows_value) : this(windows_value.target_) { }
-        internal unsafe ImageBase(std.LwHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe ImageBase(std.ImageRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-        internal unsafe std.LwHandle* Target => target_;
+        internal unsafe std.ImageRef* Target => target_;
 
         private unsafe void ReleaseTarget()
         {
@@ -966,7 +966,7 @@ namespace FenleZo
         {
         }
 
-        internal unsafe Image(std.LwHandle* psdk_value)
+        internal unsafe Image(std.ImageRef* psdk_value)
             : base(psdk_value)
         {
         }
@@ -974,12 +974,12 @@ namespace FenleZo
 
     public partial class InstallmentBase : IDisposable
     {
-        private unsafe std.LyHandle* target_;
+        private unsafe std.InstallmentRef* target_;
 
         internal unsafe InstallmentBase(InstallmentBase windows_value) : this(windows_value.target_) { }
-        internal unsafe InstallmentBase(std.LyHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe InstallmentBase(std.InstallmentRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-        internal unsafe std.LyHandle* Target => target_;
+        internal unsafe std.InstallmentRef* Target => target_;
 
         private unsafe void ReleaseTarget()
         {
@@ -1023,7 +1023,7 @@ namespace FenleZo
         {
         }
 
-        internal unsafe Installment(std.LyHandle* psdk_value)
+        internal unsafe Installment(std.InstallmentRef* psdk_value)
             : base(psdk_value)
         {
         }
@@ -1031,12 +1031,12 @@ namespace FenleZo
 
     public partial class MerchantAccountBase : IDisposable
     {
-        private unsafe std.MbHandle* target_;
+        private unsafe std.MerchantAccountRef* target_;
 
         internal unsafe MerchantAccountBase(MerchantAccountBase windows_value) : this(windows_value.target_) { }
-        internal unsafe MerchantAccountBase(std.MbHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe MerchantAccountBase(std.MerchantAccountRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-        internal unsafe std.MbHandle* Target => target_;
+        internal unsafe std.MerchantAccountRef* Target => target_;
 
         private unsafe void ReleaseTarget()
         {
@@ -1080,7 +1080,7 @@ namespace FenleZo
         {
         }
 
-        internal unsafe MerchantAccount(std.MbHandle* psdk_value)
+        internal unsafe MerchantAccount(std.MerchantAccountRef* psdk_value)
             : base(psdk_value)
         {
         }
@@ -1146,12 +1146,12 @@ namespace FenleZo
 
     public partial class PaymentBase : IDisposable
     {
-        private unsafe std.BufferItemValue* target_;
+        private unsafe std.PaymentRef* target_;
 
         internal unsafe PaymentBase(PaymentBase windows_value) : this(windows_value.target_) { }
-        internal unsafe PaymentBase(std.BufferItemValue* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe PaymentBase(std.PaymentRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-        internal unsafe std.BufferItemValue* Target => target_;
+        internal unsafe std.PaymentRef* Target => target_;
 
         private unsafe void ReleaseTarget()
         {
@@ -1195,7 +1195,7 @@ namespace FenleZo
         {
         }
 
-        internal unsafe Payment(std.BufferItemValue* psdk_value)
+        internal unsafe Payment(std.PaymentRef* psdk_value)
             : base(psdk_value)
         {
         }
@@ -1203,12 +1203,12 @@ namespace FenleZo
 
     public partial class ReceiptBase : IDisposable
     {
-        private unsafe std.MhHandle* target_;
+        private unsafe std.ReceiptRef* target_;
 
         internal unsafe ReceiptBase(ReceiptBase windows_value) : this(windows_value.target_) { }
-        internal unsafe ReceiptBase(std.MhHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe ReceiptBase(std.ReceiptRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-        internal unsafe std.MhHandle* Target => target_;
+        internal unsafe std.ReceiptRef* Target => target_;
 
         private unsafe void ReleaseTarget()
         {
@@ -1252,7 +1252,7 @@ namespace FenleZo
         {
         }
 
-        internal unsafe Receipt(std.MhHandle* psdk_value)
+        internal unsafe Receipt(std.ReceiptRef* psdk_value)
             : base(psdk_value)
         {
         }
@@ -1260,12 +1260,12 @@ namespace FenleZo
 
     public partial class StoredValueCardInformationBase : IDisposable
     {
-        private unsafe std.MjHandle* target_;
+        private unsafe std.StoredValueCardInformationRef* target_;
 
         internal unsafe StoredValueCardInformationBase(StoredValueCardInformationBase windows_value) : this(windows_value.target_) { }
-        internal unsafe StoredValueCardInformationBase(std.MjHandle* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe StoredValueCardInformationBase(std.StoredValueCardInformationRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-        internal unsafe std.MjHandle* Target => target_;
+        internal unsafe std.StoredValueCardInformationRef* Target => target_;
 
         private unsafe void ReleaseTarget()
         {
@@ -1310,7 +1310,7 @@ namespace FenleZo
         
         }
 
-        internal unsafe StoredValueCardInformation(std.MjHandle* psdk_value)
+        internal unsafe StoredValueCardInformation(std.StoredValueCardInformationRef* psdk_value)
             : base(psdk_value)
         {
         }
@@ -1318,12 +1318,12 @@ namespace FenleZo
 
     public partial class DonationBase : IDisposable
     {
-        private unsafe std.MsElement* target_;
+        private unsafe std.DonationRef* target_;
 
         internal unsafe DonationBase(DonationBase windows_value) : this(windows_value.target_) { }
-        internal unsafe DonationBase(std.MsElement* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+        internal unsafe DonationBase(std.DonationRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-        internal unsafe std.MsElement* Target => target_;
+        internal unsafe std.DonationRef* Target => target_;
 
         private unsafe void ReleaseTarget()
         {
@@ -1367,7 +1367,7 @@ namespace FenleZo
         {
         }
 
-        internal unsafe Donation(std.MsElement* psdk_value)
+        internal unsafe Donation(std.DonationRef* psdk_value)
             : base(psdk_value)
         {
         }
