@@ -95,7 +95,7 @@ internal partial class Module1
     internal static unsafe void CopyPresentationMethodVectorInPlace(std.PresentationMethodVector* _Obj, std.PresentationMethodVector* source) { CopyConstructPresentationMethodVector(_Obj, source); }
     internal static unsafe std.StringVector* ForwardStringVectorAlt(std.StringVector* _Arg) { return _Arg; }
     internal static unsafe void CopyStringVectorInPlace(std.StringVector* _Obj, std.StringVector* source) { CopyConstructStringVector(_Obj, source); }
-    internal static unsafe std.IntList* ForwardIntList(std.IntList* _Arg) { return _Arg; }
+    internal static unsafe std.IntVector* ForwardIntVector(std.IntVector* _Arg) { return _Arg; }
     internal static unsafe fenlezo.ReceiptType* ForwardReceiptType(fenlezo.ReceiptType* _Arg) { return _Arg; }
     internal static unsafe std.OptionalReceiptType* ConstructOptionalReceiptType(std.OptionalReceiptType* target, std.in_place_t tag, fenlezo.ReceiptType* value) { *((int*)target) = *((int*)value); *((sbyte*)((byte*)target + 4)) = 1; return target; }
     internal static unsafe std.OptionalDeliveryMethod* ConstructOptionalDeliveryMethod(std.OptionalDeliveryMethod* target, std.in_place_t tag, fenlezo.DeliveryMethod* value) { *((int*)target) = *((int*)value); *((sbyte*)((byte*)target + 4)) = 1; return target; }

@@ -12,7 +12,7 @@ internal partial class Module1
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			DestructIntList((IntList*)a);
+			DestructIntVector((IntVector*)a);
 		}
 	}
 
@@ -20,7 +20,7 @@ internal partial class Module1
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			DestructIntList((IntList*)a);
+			DestructIntVector((IntVector*)a);
 		}
 	}
 
@@ -28,7 +28,7 @@ internal partial class Module1
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			DestructIntList((IntList*)a);
+			DestructIntVector((IntVector*)a);
 		}
 	}
 
@@ -36,7 +36,7 @@ internal partial class Module1
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			DestructIntList((IntList*)a);
+			DestructIntVector((IntVector*)a);
 		}
 	}
 
@@ -44,7 +44,7 @@ internal partial class Module1
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			DestructIntList((IntList*)a);
+			DestructIntVector((IntVector*)a);
 		}
 	}
 
@@ -52,7 +52,7 @@ internal partial class Module1
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			DestructIntList((IntList*)a);
+			DestructIntVector((IntVector*)a);
 		}
 	}
 
@@ -73,7 +73,7 @@ internal partial class Module1
 	{
 		if (*((sbyte*)a + 12) != 0)
 		{
-			DestructIntList((IntList*)a);
+			DestructIntVector((IntVector*)a);
 		}
 	}
 
@@ -109,9 +109,9 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void DestroyDeliveryMethodList(DeliveryMethodList* a)
+	unsafe internal static void DestroyDeliveryMethodVector(DeliveryMethodVector* a)
 	{
-		DestructDeliveryMethodList(a);
+		DestructDeliveryMethodVector(a);
 	}
 
 	unsafe internal static void ReleaseOnlineAuthorizationResponseRef(OnlineAuthorizationResponseRef* a)
@@ -164,9 +164,9 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void DestroyMerchantList(MerchantList* a)
+	unsafe internal static void DestroyMerchantVector(MerchantVector* a)
 	{
-		DestructMerchantList(a);
+		DestructMerchantVector(a);
 	}
 
 	/// <summary>
@@ -174,7 +174,7 @@ internal partial class Module1
 	/// same pattern as MoveConstructByteBuffer, and a's previous words are overwritten without being
 	/// released.
 	/// </summary>
-	unsafe internal static MerchantList* MoveConstructMerchantList(MerchantList* a, MerchantList* _Right)
+	unsafe internal static MerchantVector* MoveConstructMerchantVector(MerchantVector* a, MerchantVector* _Right)
 	{
 		*(int*)a = 0;
 		*((int*)a + 1) = 0;
@@ -188,16 +188,16 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void DestroyAcquirerList(AcquirerList* a)
+	unsafe internal static void DestroyAcquirerVector(AcquirerVector* a)
 	{
-		DestructAcquirerList(a);
+		DestructAcquirerVector(a);
 	}
 
 	/// <summary>
 	/// Moves the three words from _Right into a and leaves _Right all-zero. a's old contents are
 	/// overwritten, not released.
 	/// </summary>
-	unsafe internal static AcquirerList* MoveConstructAcquirerList(AcquirerList* a, AcquirerList* _Right)
+	unsafe internal static AcquirerVector* MoveConstructAcquirerVector(AcquirerVector* a, AcquirerVector* _Right)
 	{
 		*(int*)a = 0;
 		*((int*)a + 1) = 0;
@@ -222,9 +222,9 @@ internal partial class Module1
 		}
 	}
 
-	unsafe internal static void DestroyIntList(IntList* a)
+	unsafe internal static void DestroyIntVector(IntVector* a)
 	{
-		DestructIntList(a);
+		DestructIntVector(a);
 	}
 
 	unsafe internal static void DestroyMenuEntryRefVector(MenuEntryRefVector* a)

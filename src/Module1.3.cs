@@ -375,7 +375,7 @@ internal partial class Module1
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool AllocateMerchantVector(
-        std.MerchantList* target,
+        std.MerchantVector* target,
         uint _Newcapacity)
     {
         *(ulong*)target = 0;
@@ -404,7 +404,7 @@ internal partial class Module1
     /// size. For example, a span of 960 bytes gives 3. Capacity is not counted.
     /// </summary>
     internal unsafe static uint GetMerchantVectorCount(
-        std.MerchantList* target)
+        std.MerchantVector* target)
     {
         return (uint)((*((int*)target + 1) - *(int*)target) / 320);
     }
@@ -414,8 +414,8 @@ internal partial class Module1
     /// the move is overwritten without being released.
     /// </summary>
     internal unsafe static void MoveMerchantVector(
-        std.MerchantList* target,
-        std.MerchantList* _Right,
+        std.MerchantVector* target,
+        std.MerchantVector* _Right,
         std.TrueType tag)
     {
         *(int*)target = *(int*)_Right;
@@ -468,7 +468,7 @@ internal partial class Module1
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool AllocateAcquirerVector(
-        std.AcquirerList* target,
+        std.AcquirerVector* target,
         uint _Newcapacity)
     {
         *(ulong*)target = 0;
@@ -496,7 +496,7 @@ internal partial class Module1
     /// bytes gives 3.
     /// </summary>
     internal unsafe static uint GetAcquirerVectorCount(
-        std.AcquirerList* target)
+        std.AcquirerVector* target)
     {
         return (uint)((*((int*)target + 1) - *(int*)target) / 116);
     }
@@ -505,8 +505,8 @@ internal partial class Module1
     /// afterwards. tag is ignored, and target's old storage is not released.
     /// </summary>
     internal unsafe static void MoveAcquirerVector(
-        std.AcquirerList* target,
-        std.AcquirerList* _Right,
+        std.AcquirerVector* target,
+        std.AcquirerVector* _Right,
         std.TrueType tag)
     {
         *(int*)target = *(int*)_Right;

@@ -95,7 +95,7 @@ internal partial class Module1
     /// Copies each 4-byte int between the begin pointer (offset 0) and the end pointer (offset 4).
     /// The managed list is a snapshot, so later native changes are not reflected in it.
     /// </summary>
-    internal unsafe static global::System.Collections.Generic.IList<int> ReadIntList(global::std.IntList* list)
+    internal unsafe static global::System.Collections.Generic.IList<int> ReadIntList(global::std.IntVector* list)
     {
         global::System.Collections.Generic.IList<int> result = new global::System.Collections.Generic.List<int>();
         int* ptr = *(int**)list;
@@ -242,7 +242,7 @@ internal partial class Module1
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.ConnectionCallback(native);
     }
 
-    internal unsafe static global::std.AcquirerList* PassAcquirerListPointer(global::std.AcquirerList* _Arg)
+    internal unsafe static global::std.AcquirerVector* PassAcquirerVectorPointer(global::std.AcquirerVector* _Arg)
     {
         return _Arg;
     }
@@ -262,7 +262,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static global::std.MerchantList* PassMerchantListPointer(global::std.MerchantList* _Arg)
+    internal unsafe static global::std.MerchantVector* PassMerchantVectorPointer(global::std.MerchantVector* _Arg)
     {
         return _Arg;
     }
@@ -271,7 +271,7 @@ internal partial class Module1
     /// Acquirer records are 116 bytes apart. Each one becomes a managed Acquirer through the
     /// implicit conversion from the native pointer on the next lines.
     /// </summary>
-    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.Acquirer> ReadAcquirerList(global::std.AcquirerList* list)
+    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.Acquirer> ReadAcquirerList(global::std.AcquirerVector* list)
     {
         global::System.Collections.Generic.IList<global::FenleZo.Acquirer> result = new global::System.Collections.Generic.List<global::FenleZo.Acquirer>();
         global::fenlezo.Acquirer* ptr = *(global::fenlezo.Acquirer**)list;
@@ -299,7 +299,7 @@ internal partial class Module1
     /// <summary>
     /// Merchant records are 320 bytes apart, the same size ComputeMerchantByteSize uses.
     /// </summary>
-    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.Merchant> ReadMerchantList(global::std.MerchantList* list)
+    internal unsafe static global::System.Collections.Generic.IList<global::FenleZo.Merchant> ReadMerchantList(global::std.MerchantVector* list)
     {
         global::System.Collections.Generic.IList<global::FenleZo.Merchant> result = new global::System.Collections.Generic.List<global::FenleZo.Merchant>();
         global::fenlezo.Merchant* ptr = *(global::fenlezo.Merchant**)list;
@@ -529,9 +529,9 @@ internal partial class Module1
         return *(global::fenlezo.DeviceScannerInterface**)native;
     }
 
-    internal unsafe static void ReleaseIntList(global::std.IntList* _Obj)
+    internal unsafe static void ReleaseIntVector(global::std.IntVector* _Obj)
     {
-        DestructIntList(_Obj);
+        DestructIntVector(_Obj);
     }
 
     internal unsafe static void ReleaseStringList(global::std.StringVector* _Obj)
@@ -561,7 +561,7 @@ internal partial class Module1
         return _Filled;
     }
 
-    internal unsafe static global::fenlezo.Merchant* UninitializedCopyMerchants(global::std.MerchantList* _Al, global::fenlezo.Merchant* _First, global::fenlezo.Merchant* _Last, global::fenlezo.Merchant* _Dest)
+    internal unsafe static global::fenlezo.Merchant* UninitializedCopyMerchants(global::std.MerchantVector* _Al, global::fenlezo.Merchant* _First, global::fenlezo.Merchant* _Last, global::fenlezo.Merchant* _Dest)
     {
         return CopyConstructMerchants(_First, _Last, _Dest, (global::std.MerchantAllocator*)_Al);
     }
@@ -579,7 +579,7 @@ internal partial class Module1
         return _Filled;
     }
 
-    internal unsafe static global::fenlezo.Acquirer* UninitializedCopyAcquirers(global::std.AcquirerList* _Al, global::fenlezo.Acquirer* _First, global::fenlezo.Acquirer* _Last, global::fenlezo.Acquirer* _Dest)
+    internal unsafe static global::fenlezo.Acquirer* UninitializedCopyAcquirers(global::std.AcquirerVector* _Al, global::fenlezo.Acquirer* _First, global::fenlezo.Acquirer* _Last, global::fenlezo.Acquirer* _Dest)
     {
         return CopyConstructAcquirers(_First, _Last, _Dest, (global::std.AcquirerAllocator*)_Al);
     }

@@ -224,8 +224,8 @@ internal partial class Module1
             CopyConstructOptionalString(target + 236, source + 236);
             *(long*)(target + 264) = *(long*)(source + 264);
             *(int*)(target + 272) = *(int*)(source + 272);
-            std.AcquirerList* acquirers = (std.AcquirerList*)(target + 276);
-            std.AcquirerList* sourceAcquirers = (std.AcquirerList*)(source + 276);
+            std.AcquirerVector* acquirers = (std.AcquirerVector*)(target + 276);
+            std.AcquirerVector* sourceAcquirers = (std.AcquirerVector*)(source + 276);
             if (AllocateAcquirerVector(acquirers, GetAcquirerVectorCount(sourceAcquirers)))
             {
                 *((int*)acquirers + 1) = (int)UninitializedCopyAcquirers(acquirers, *(fenlezo.Acquirer**)sourceAcquirers, *((fenlezo.Acquirer**)sourceAcquirers + 1), *(fenlezo.Acquirer**)acquirers);

@@ -71,9 +71,9 @@ internal partial class Module1
     }
 
     // Vectors whose elements need no destruction.
-    internal static unsafe void DestructIntList(std.IntList* a) => FreeVectorStorage(a);
+    internal static unsafe void DestructIntVector(std.IntVector* a) => FreeVectorStorage(a);
     internal static unsafe void DestructStringPairListUncheckedIteratorVectorAlt(std.StringPairListUncheckedIteratorVector* a) => FreeVectorStorage(a);
-    internal static unsafe void DestructDeliveryMethodList(DeliveryMethodList* a) => FreeVectorStorage(a);
+    internal static unsafe void DestructDeliveryMethodVector(DeliveryMethodVector* a) => FreeVectorStorage(a);
     internal static unsafe void DestructRolesVector(std.RolesVector* a) => FreeVectorStorage(a);
     internal static unsafe void DestructKeyedEntryPromptOptionVector(std.KeyedEntryPromptOptionVector* a) => FreeVectorStorage(a);
     internal static unsafe void DestructPresentationMethodVector(std.PresentationMethodVector* a) => FreeVectorStorage(a);
@@ -109,7 +109,7 @@ internal partial class Module1
         FreeVectorStorage(a);
     }
 
-    internal static unsafe void DestructMerchantList(std.MerchantList* a)
+    internal static unsafe void DestructMerchantVector(std.MerchantVector* a)
     {
         for (byte* merchant = *(byte**)a; merchant != *(byte**)((byte*)a + 4); merchant += 320)
         {
@@ -118,7 +118,7 @@ internal partial class Module1
         FreeVectorStorage(a);
     }
 
-    internal static unsafe void DestructAcquirerList(std.AcquirerList* a)
+    internal static unsafe void DestructAcquirerVector(std.AcquirerVector* a)
     {
         for (byte* acquirer = *(byte**)a; acquirer != *(byte**)((byte*)a + 4); acquirer += 116)
         {
@@ -190,7 +190,7 @@ internal partial class Module1
     {
         var raw = (byte*)a;
         DeleteStringMap((std.StringMap*)(raw + 288), 0u);
-        DestructAcquirerList((std.AcquirerList*)(raw + 276));
+        DestructAcquirerVector((std.AcquirerVector*)(raw + 276));
         DestroyOptionalStrings(raw + 236, 1);
         DestroyOptionalStrings(raw + 8, 5);
     }
@@ -206,7 +206,7 @@ internal partial class Module1
     internal static unsafe void DestructDeviceInformation(fenlezo.PsdkDeviceInformation* a)
     {
         var raw = (byte*)a;
-        DestructMerchantList((std.MerchantList*)(raw + 204));
+        DestructMerchantVector((std.MerchantVector*)(raw + 204));
         for (int offset = 172; offset >= 100; offset -= 24)
         {
             DestroyNativeString(raw + offset);

@@ -394,7 +394,7 @@ namespace FenleZo
 				NativeFieldReader.ReadOptionalBool(raw + 270),
 				NativeFieldReader.ReadOptionalBool(raw + 272),
 				NativeFieldReader.ReadOptionalBool(raw + 274),
-				Module1.ReadAcquirerList((std.AcquirerList*)(raw + 276)),
+				Module1.ReadAcquirerList((std.AcquirerVector*)(raw + 276)),
 				Module1.ToManagedDictionary((std.StringMap*)(raw + 288)));
 			return result_;
 		}
@@ -573,7 +573,7 @@ namespace FenleZo
 				Module1.ReadNativeString((std.NativeString*)(raw + 172)),
 				(PaymentDeviceState)(*(int*)(raw + 196)),
 				*(raw + 200) != 0,
-				Module1.ReadMerchantList((std.MerchantList*)(raw + 204)));
+				Module1.ReadMerchantList((std.MerchantVector*)(raw + 204)));
 			return result_;
 		}
 

@@ -2,7 +2,7 @@
 global using AccessibilityListenerAdapterRef = std.AccessibilityListenerAdapterRef;
 global using AccessibilityListenerConverterHolder = msclr.AccessibilityListenerConverterHolder;
 global using AcquirerAllocator = std.AcquirerAllocator;
-global using AcquirerList = std.AcquirerList;
+global using AcquirerVector = std.AcquirerVector;
 global using AdeEncryptionRef = std.AdeEncryptionRef;
 global using AmountAdjustedEventRef = std.AmountAdjustedEventRef;
 global using AmountAdjustedEventResponseRef = std.AmountAdjustedEventResponseRef;
@@ -49,7 +49,7 @@ global using HostFinalizeTransactionHolder = msclr.HostFinalizeTransactionHolder
 global using ImageRef = std.ImageRef;
 global using InstallmentRef = std.InstallmentRef;
 global using IntAllocator = std.IntAllocator;
-global using IntList = std.IntList;
+global using IntVector = std.IntVector;
 global using KeyedEntryPromptOptionAllocator = std.KeyedEntryPromptOptionAllocator;
 global using KeyedEntryPromptOptionVector = std.KeyedEntryPromptOptionVector;
 global using KeyedRefListAlloc = std.KeyedRefListAlloc;
@@ -78,7 +78,7 @@ global using MerchandiseRefAllocator = std.MerchandiseRefAllocator;
 global using MerchandiseRefVector = std.MerchandiseRefVector;
 global using MerchantAccountRef = std.MerchantAccountRef;
 global using MerchantAllocator = std.MerchantAllocator;
-global using MerchantList = std.MerchantList;
+global using MerchantVector = std.MerchantVector;
 global using ModifierRef = std.ModifierRef;
 global using ModifierRefAllocator = std.ModifierRefAllocator;
 global using ModifierRefVector = std.ModifierRefVector;
@@ -218,7 +218,7 @@ internal struct ConnectionIdAdapter { }
 internal struct ConnectionInterfaceSlot { }
 internal struct CurrentStatusAdapter { }
 internal struct CxHandle { }
-internal struct DeliveryMethodList { }
+internal struct DeliveryMethodVector { }
 internal struct DestroyTag { }
 internal struct DeviceFoundHandle { }
 internal struct DeviceLostHandle { }

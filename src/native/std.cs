@@ -7,7 +7,7 @@ namespace std
     internal struct AccessibilityListenerAdapterRef { }
     internal struct AccessibilityModeStatusRef { }
     internal struct AcquirerAllocator { }
-    internal struct AcquirerList { }
+    internal struct AcquirerVector { }
     internal struct AcquirerVectorAlloc { }
     internal struct AdeEncryptionRef { }
     internal struct AmountAdjustedEventRef { }
@@ -90,7 +90,7 @@ namespace std
     internal struct ImageRef { }
     internal struct InstallmentRef { }
     internal struct IntAllocator { }
-    internal struct IntList { }
+    internal struct IntVector { }
     internal struct IntVectorAlloc { }
     internal struct IntVectorPair { }
     internal struct IntVectorStorage { }
@@ -148,7 +148,7 @@ namespace std
     internal struct MerchandiseRefVectorStorage { }
     internal struct MerchantAccountRef { }
     internal struct MerchantAllocator { }
-    internal struct MerchantList { }
+    internal struct MerchantVector { }
     internal struct MerchantVectorAlloc { }
     internal struct ModifierRef { }
     internal struct ModifierRefAllocator { }
