@@ -185,14 +185,14 @@ internal partial class Module1
     internal static unsafe void NoOpRangeDestroy(std.StringPairListUncheckedConstIterator* _First, std.StringPairListUncheckedConstIterator* _Last) { }
     internal static unsafe std.PresentationMethodAllocator* ForwardPresentationMethodAllocator(std.PresentationMethodAllocator* _Arg) { return _Arg; }
     internal static unsafe std.PresentationMethodVectorPair* ConstructPresentationMethodVectorPair(std.PresentationMethodVectorPair* target, std._One_then_variadic_args_t tag, std.PresentationMethodAllocator* _Val1) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)((byte*)target + 8)) = 0; return target; }
-    internal static unsafe std.HashArgument* ForwardStringHasher(std.HashArgument* _Arg) { return _Arg; }
+    internal static unsafe std.StringHasher* ForwardStringHasher(std.StringHasher* _Arg) { return _Arg; }
     internal static unsafe std._One_then_variadic_args_t* ForwardOneThenVariadicArgs(std._One_then_variadic_args_t* _Arg) { return _Arg; }
-    internal static unsafe std.KeyComparer* ForwardStringKeyEqual(std.KeyComparer* _Arg) { return _Arg; }
+    internal static unsafe std.StringKeyEqual* ForwardStringKeyEqual(std.StringKeyEqual* _Arg) { return _Arg; }
     internal static unsafe float* ForwardFloat(float* _Arg) { return _Arg; }
     /// <summary>
     /// Only the float is stored. The comparer argument leaves no bytes in the target.
     /// </summary>
-    internal static unsafe std.StringKeyEqualPair* ConstructStringKeyEqualPair(std.StringKeyEqualPair* target, std._One_then_variadic_args_t tag, std.KeyComparer* _Val1, float* value) { *((float*)target) = *value; return target; }
+    internal static unsafe std.StringKeyEqualPair* ConstructStringKeyEqualPair(std.StringKeyEqualPair* target, std._One_then_variadic_args_t tag, std.StringKeyEqual* _Val1, float* value) { *((float*)target) = *value; return target; }
     /// <summary>
     /// Each element is 8 bytes and its control block sits at offset 4, so the cursor starts at First
     /// + 4 and moves 8 bytes per step. It stops when the cursor minus 4 reaches Last. For example,
@@ -324,5 +324,5 @@ internal partial class Module1
     /// This is the same pattern as ReleaseStringPairListUncheckedIteratorBackout: the second word becomes the first and is
     /// returned.
     /// </summary>
-    internal static unsafe fenlezo.Acquirer* ReleaseAcquirerBackout(std.PairRefBlock* block) { int head; head = *(int*)((byte*)block + 4); *((int*)block) = head; return (fenlezo.Acquirer*)head; }
+    internal static unsafe fenlezo.Acquirer* ReleaseAcquirerBackout(std.AcquirerBackout* block) { int head; head = *(int*)((byte*)block + 4); *((int*)block) = head; return (fenlezo.Acquirer*)head; }
 }

@@ -10,7 +10,7 @@ internal partial class Module1
     /// Sets the first two pointer slots to _Dest, making the range empty, and stores the allocator
     /// in the third slot at offset 8.
     /// </summary>
-    internal static unsafe std.PairRefBlock* ConstructAcquirerBackout(std.PairRefBlock* a, fenlezo.Acquirer* _Dest, std.AcquirerAllocator* _Al_)
+    internal static unsafe std.AcquirerBackout* ConstructAcquirerBackout(std.AcquirerBackout* a, fenlezo.Acquirer* _Dest, std.AcquirerAllocator* _Al_)
     {
         *(fenlezo.Acquirer**)a = _Dest;
         *(fenlezo.Acquirer**)((byte*)a + 4) = _Dest;
@@ -21,7 +21,7 @@ internal partial class Module1
     /// <summary>
     /// Copies the pointer at offset 4 into offset 0 and returns it.
     /// </summary>
-    internal static unsafe fenlezo.Merchant* ReleaseMerchantBackout(std.PairRefSource* a)
+    internal static unsafe fenlezo.Merchant* ReleaseMerchantBackout(std.MerchantBackout* a)
     {
         fenlezo.Merchant* p;
         
@@ -29,7 +29,7 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe std.PairRefSource* ConstructMerchantBackout(std.PairRefSource* a, fenlezo.Merchant* _Dest, std.MerchantAllocator* _Al_)
+    internal static unsafe std.MerchantBackout* ConstructMerchantBackout(std.MerchantBackout* a, fenlezo.Merchant* _Dest, std.MerchantAllocator* _Al_)
     {
         *(fenlezo.Merchant**)a = _Dest;
         *(fenlezo.Merchant**)((byte*)a + 4) = _Dest;
@@ -128,7 +128,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint GetBucketIndex(std.StringMapHash* a, std.NativeString* _Keyval)
     {
-        uint _Ans = ComputeFnvHash((std.HashArgument*)a, _Keyval);
+        uint _Ans = ComputeFnvHash((std.StringHasher*)a, _Keyval);
         return (*(uint*)((byte*)a + 24)) & _Ans;
     }
 
@@ -189,7 +189,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint GetBucketIndexMap(std.StringMapHash* a, std.NativeString* _Keyval)
     {
-        uint _Ans = ComputeFnvHash((std.HashArgument*)a, _Keyval);
+        uint _Ans = ComputeFnvHash((std.StringHasher*)a, _Keyval);
         return (*(uint*)((byte*)a + 24)) & _Ans;
     }
 
@@ -198,7 +198,7 @@ internal partial class Module1
     /// the two apart.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool KeysNotEqual(std.FloatValue* a, std.NativeString* _Keyval1, std.NativeString* _Keyval2)
+    internal static unsafe bool KeysNotEqual(std.StringHashCompare* a, std.NativeString* _Keyval1, std.NativeString* _Keyval2)
     {
         return !EqualsNativeString(_Keyval1, _Keyval2);
     }
@@ -523,21 +523,21 @@ internal partial class Module1
         return *(uint*)((byte*)a + 28);
     }
 
-    internal static unsafe std.KeyComparer* GetStringKeyEqual(std.FloatValue* a)
+    internal static unsafe std.StringKeyEqual* GetStringKeyEqual(std.StringHashCompare* a)
     {
-        return (std.KeyComparer*)a;
+        return (std.StringKeyEqual*)a;
     }
 
-    internal static unsafe uint ComputeKeyHash(std.FloatValue* a, std.NativeString* _Keyval)
+    internal static unsafe uint ComputeKeyHash(std.StringHashCompare* a, std.NativeString* _Keyval)
     {
-        return ComputeFnvHash((std.HashArgument*)a, _Keyval);
+        return ComputeFnvHash((std.StringHasher*)a, _Keyval);
     }
 
     /// <summary>
     /// Returns the EqualsNativeString result unchanged.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool KeysEqual(std.KeyComparer* a, std.NativeString* _Left, std.NativeString* _Right)
+    internal static unsafe bool KeysEqual(std.StringKeyEqual* a, std.NativeString* _Left, std.NativeString* _Right)
     {
         return EqualsNativeString(_Left, _Right);
     }
@@ -661,9 +661,9 @@ internal partial class Module1
         return (std.StringKeyEqualPair*)a;
     }
 
-    internal static unsafe std.KeyComparer* GetStringKeyEqual(std.StringKeyEqualPair* a)
+    internal static unsafe std.StringKeyEqual* GetStringKeyEqual(std.StringKeyEqualPair* a)
     {
-        return (std.KeyComparer*)a;
+        return (std.StringKeyEqual*)a;
     }
 
     internal static unsafe float* GetMaxLoadFactorSlotAlt(std.StringMapHash* a)
@@ -676,9 +676,9 @@ internal partial class Module1
         return *(uint*)((byte*)a + 8);
     }
 
-    internal static unsafe std.HashArgument* GetStringHasher(std.FloatValue* a)
+    internal static unsafe std.StringHasher* GetStringHasher(std.StringHashCompare* a)
     {
-        return (std.HashArgument*)a;
+        return (std.StringHasher*)a;
     }
 
     /// <summary>
@@ -686,7 +686,7 @@ internal partial class Module1
     /// which is then multiplied by the FNV prime. Hash and bucket helpers in this file share it, so
     /// changing it changes every bucket index.
     /// </summary>
-    internal static unsafe uint ComputeFnvHash(std.HashArgument* a, std.NativeString* _Keyval)
+    internal static unsafe uint ComputeFnvHash(std.StringHasher* a, std.NativeString* _Keyval)
     {
         uint _Ans;
         uint _Count;
@@ -728,12 +728,12 @@ internal partial class Module1
         return *(uint*)((byte*)a + 4);
     }
 
-    internal static unsafe std.HashArgument* GetStringHasher(std.StringHasherPair* a)
+    internal static unsafe std.StringHasher* GetStringHasher(std.StringHasherPair* a)
     {
-        return (std.HashArgument*)a;
+        return (std.StringHasher*)a;
     }
 
-    internal static unsafe float* GetMaxLoadFactorSlot(std.FloatValue* a)
+    internal static unsafe float* GetMaxLoadFactorSlot(std.StringHashCompare* a)
     {
         return (float*)a;
     }

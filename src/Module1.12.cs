@@ -154,7 +154,7 @@ internal partial class Module1
     /// covers an empty range, and ownership stays with the caller. The end pointer that comes back
     /// is one past the last constructed element.
     /// </summary>
-    internal static unsafe std.PaymentRef* TakeBufferEnd(std.ItemBufferStorage* storage)
+    internal static unsafe std.PaymentRef* ReleasePaymentRefBackout(std.PaymentRefBackout* storage)
     {
         std.PaymentRef* end = *(std.PaymentRef**)((byte*)storage + 4);
         *(std.PaymentRef**)storage = end;
@@ -165,7 +165,7 @@ internal partial class Module1
     /// Destroys only the elements from begin up to end, meaning those pushed before a failure,
     /// using the allocator stored at byte 8.
     /// </summary>
-    internal static unsafe void ReleaseBuffer(std.ItemBufferStorage* storage)
+    internal static unsafe void DestroyPaymentRefBackout(std.PaymentRefBackout* storage)
     {
         ReleasePaymentRefRange(*(std.PaymentRef**)storage, *(std.PaymentRef**)((byte*)storage + 4), *(std.PaymentRefAllocator**)((byte*)storage + 8));
     }
@@ -174,7 +174,7 @@ internal partial class Module1
     /// Starts a guard over uninitialized memory: begin and end both point at dest, and the
     /// allocator sits at byte 8. An empty range means a release at this point destroys nothing.
     /// </summary>
-    internal static unsafe std.ItemBufferStorage* InitBuffer(std.ItemBufferStorage* storage, std.PaymentRef* dest, std.PaymentRefAllocator* allocator)
+    internal static unsafe std.PaymentRefBackout* ConstructPaymentRefBackout(std.PaymentRefBackout* storage, std.PaymentRef* dest, std.PaymentRefAllocator* allocator)
     {
         *(std.PaymentRef**)storage = dest;
         *(std.PaymentRef**)((byte*)storage + 4) = dest;
@@ -182,19 +182,19 @@ internal partial class Module1
         return storage;
     }
 
-    internal static unsafe std.MerchandiseRef* TakeMarkerEnd(std.MarkerBufferStorage* storage)
+    internal static unsafe std.MerchandiseRef* ReleaseMerchandiseRefBackout(std.MerchandiseRefBackout* storage)
     {
         std.MerchandiseRef* end = *(std.MerchandiseRef**)((byte*)storage + 4);
         *(std.MerchandiseRef**)storage = end;
         return end;
     }
 
-    internal static unsafe void ReleaseMarkerBuffer(std.MarkerBufferStorage* storage)
+    internal static unsafe void DestroyMerchandiseRefBackout(std.MerchandiseRefBackout* storage)
     {
         ReleaseMerchandiseRefRange(*(std.MerchandiseRef**)storage, *(std.MerchandiseRef**)((byte*)storage + 4), *(std.MerchandiseRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.MarkerBufferStorage* InitMarkerBuffer(std.MarkerBufferStorage* storage, std.MerchandiseRef* dest, std.MerchandiseRefAllocator* allocator)
+    internal static unsafe std.MerchandiseRefBackout* ConstructMerchandiseRefBackout(std.MerchandiseRefBackout* storage, std.MerchandiseRef* dest, std.MerchandiseRefAllocator* allocator)
     {
         *(std.MerchandiseRef**)storage = dest;
         *(std.MerchandiseRef**)((byte*)storage + 4) = dest;
@@ -202,19 +202,19 @@ internal partial class Module1
         return storage;
     }
 
-    internal static unsafe std.OfferRef* TakeSlotEnd(std.SlotBufferStorage* storage)
+    internal static unsafe std.OfferRef* ReleaseOfferRefBackout(std.OfferRefBackout* storage)
     {
         std.OfferRef* end = *(std.OfferRef**)((byte*)storage + 4);
         *(std.OfferRef**)storage = end;
         return end;
     }
 
-    internal static unsafe void ReleaseSlotBuffer(std.SlotBufferStorage* storage)
+    internal static unsafe void DestroyOfferRefBackout(std.OfferRefBackout* storage)
     {
         ReleaseOfferRefRange(*(std.OfferRef**)storage, *(std.OfferRef**)((byte*)storage + 4), *(std.OfferRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.SlotBufferStorage* InitSlotBuffer(std.SlotBufferStorage* storage, std.OfferRef* dest, std.OfferRefAllocator* allocator)
+    internal static unsafe std.OfferRefBackout* ConstructOfferRefBackout(std.OfferRefBackout* storage, std.OfferRef* dest, std.OfferRefAllocator* allocator)
     {
         *(std.OfferRef**)storage = dest;
         *(std.OfferRef**)((byte*)storage + 4) = dest;
@@ -222,19 +222,19 @@ internal partial class Module1
         return storage;
     }
 
-    internal static unsafe std.DonationRef* TakeTokenEnd(std.TokenBufferStorage* storage)
+    internal static unsafe std.DonationRef* ReleaseDonationRefBackout(std.DonationRefBackout* storage)
     {
         std.DonationRef* end = *(std.DonationRef**)((byte*)storage + 4);
         *(std.DonationRef**)storage = end;
         return end;
     }
 
-    internal static unsafe void ReleaseTokenBuffer(std.TokenBufferStorage* storage)
+    internal static unsafe void DestroyDonationRefBackout(std.DonationRefBackout* storage)
     {
         ReleaseDonationRefRange(*(std.DonationRef**)storage, *(std.DonationRef**)((byte*)storage + 4), *(std.DonationRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.TokenBufferStorage* InitTokenBuffer(std.TokenBufferStorage* storage, std.DonationRef* dest, std.DonationRefAllocator* allocator)
+    internal static unsafe std.DonationRefBackout* ConstructDonationRefBackout(std.DonationRefBackout* storage, std.DonationRef* dest, std.DonationRefAllocator* allocator)
     {
         *(std.DonationRef**)storage = dest;
         *(std.DonationRef**)((byte*)storage + 4) = dest;
@@ -242,19 +242,19 @@ internal partial class Module1
         return storage;
     }
 
-    internal static unsafe std.LoyaltyIdentifierRef* TakeEntryEnd(std.EntryBufferStorage* storage)
+    internal static unsafe std.LoyaltyIdentifierRef* ReleaseLoyaltyIdentifierRefBackout(std.LoyaltyIdentifierRefBackout* storage)
     {
         std.LoyaltyIdentifierRef* end = *(std.LoyaltyIdentifierRef**)((byte*)storage + 4);
         *(std.LoyaltyIdentifierRef**)storage = end;
         return end;
     }
 
-    internal static unsafe void ReleaseEntryBuffer(std.EntryBufferStorage* storage)
+    internal static unsafe void DestroyLoyaltyIdentifierRefBackout(std.LoyaltyIdentifierRefBackout* storage)
     {
         ReleaseLoyaltyIdentifierRefRange(*(std.LoyaltyIdentifierRef**)storage, *(std.LoyaltyIdentifierRef**)((byte*)storage + 4), *(std.LoyaltyIdentifierRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.EntryBufferStorage* InitEntryBuffer(std.EntryBufferStorage* storage, std.LoyaltyIdentifierRef* dest, std.LoyaltyIdentifierRefAllocator* allocator)
+    internal static unsafe std.LoyaltyIdentifierRefBackout* ConstructLoyaltyIdentifierRefBackout(std.LoyaltyIdentifierRefBackout* storage, std.LoyaltyIdentifierRef* dest, std.LoyaltyIdentifierRefAllocator* allocator)
     {
         *(std.LoyaltyIdentifierRef**)storage = dest;
         *(std.LoyaltyIdentifierRef**)((byte*)storage + 4) = dest;
@@ -262,14 +262,14 @@ internal partial class Module1
         return storage;
     }
 
-    internal static unsafe std.NativeString* TakeRecordEnd(std.RecordBufferStorage* storage)
+    internal static unsafe std.NativeString* ReleaseStringBackout(std.StringBackout* storage)
     {
         std.NativeString* end = *(std.NativeString**)((byte*)storage + 4);
         *(std.NativeString**)storage = end;
         return end;
     }
 
-    internal static unsafe std.RecordBufferStorage* InitRecordBuffer(std.RecordBufferStorage* storage, std.NativeString* dest, std.StringAllocator* allocator)
+    internal static unsafe std.StringBackout* ConstructStringBackout(std.StringBackout* storage, std.NativeString* dest, std.StringAllocator* allocator)
     {
         *(std.NativeString**)storage = dest;
         *(std.NativeString**)((byte*)storage + 4) = dest;
@@ -277,19 +277,19 @@ internal partial class Module1
         return storage;
     }
 
-    internal static unsafe std.MenuEntryRef* TakeItemEnd(std.ItemVectorStorage* storage)
+    internal static unsafe std.MenuEntryRef* ReleaseMenuEntryRefBackout(std.MenuEntryRefBackout* storage)
     {
         std.MenuEntryRef* end = *(std.MenuEntryRef**)((byte*)storage + 4);
         *(std.MenuEntryRef**)storage = end;
         return end;
     }
 
-    internal static unsafe void ReleaseItemBuffer(std.ItemVectorStorage* storage)
+    internal static unsafe void DestroyMenuEntryRefBackout(std.MenuEntryRefBackout* storage)
     {
         ReleaseMenuEntryRefRange(*(std.MenuEntryRef**)storage, *(std.MenuEntryRef**)((byte*)storage + 4), *(std.MenuEntryRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.ItemVectorStorage* InitItemBuffer(std.ItemVectorStorage* storage, std.MenuEntryRef* dest, std.MenuEntryRefAllocator* allocator)
+    internal static unsafe std.MenuEntryRefBackout* ConstructMenuEntryRefBackout(std.MenuEntryRefBackout* storage, std.MenuEntryRef* dest, std.MenuEntryRefAllocator* allocator)
     {
         *(std.MenuEntryRef**)storage = dest;
         *(std.MenuEntryRef**)((byte*)storage + 4) = dest;
@@ -423,7 +423,7 @@ internal partial class Module1
     /// and then the source is zeroed. The source ends up empty, so destroying it later releases
     /// nothing twice.
     /// </summary>
-    internal static unsafe void PushItem(std.ItemVectorStorage* storage, std.MenuEntryRef* source)
+    internal static unsafe void EmplaceBackMenuEntryRefBackout(std.MenuEntryRefBackout* storage, std.MenuEntryRef* source)
     {
         int* targetSlots = (int*)*(std.MenuEntryRef**)((byte*)storage + 4);
         int* sourceSlots = (int*)source;
@@ -439,13 +439,13 @@ internal partial class Module1
     /// <summary>
     /// Each record is 24 bytes, so the end moves by 24 only after construction has finished.
     /// </summary>
-    internal static unsafe void PushRecord(std.RecordBufferStorage* storage, std.NativeString* source)
+    internal static unsafe void EmplaceBackStringBackout(std.StringBackout* storage, std.NativeString* source)
     {
         CopyNativeString(*(std.NativeString**)((byte*)storage + 4), source);
         *(byte**)((byte*)storage + 4) += 24;
     }
 
-    internal static unsafe void PushEntry(std.EntryBufferStorage* storage, std.LoyaltyIdentifierRef* source)
+    internal static unsafe void EmplaceBackLoyaltyIdentifierRefBackout(std.LoyaltyIdentifierRefBackout* storage, std.LoyaltyIdentifierRef* source)
     {
         int* targetSlots = (int*)*(std.LoyaltyIdentifierRef**)((byte*)storage + 4);
         int* sourceSlots = (int*)source;
@@ -458,7 +458,7 @@ internal partial class Module1
         *(byte**)((byte*)storage + 4) += 8;
     }
 
-    internal static unsafe void PushToken(std.TokenBufferStorage* storage, std.DonationRef* source)
+    internal static unsafe void EmplaceBackDonationRefBackout(std.DonationRefBackout* storage, std.DonationRef* source)
     {
         int* targetSlots = (int*)*(std.DonationRef**)((byte*)storage + 4);
         int* sourceSlots = (int*)source;
@@ -471,7 +471,7 @@ internal partial class Module1
         *(byte**)((byte*)storage + 4) += 8;
     }
 
-    internal static unsafe void PushSlot(std.SlotBufferStorage* storage, std.OfferRef* source)
+    internal static unsafe void EmplaceBackOfferRefBackout(std.OfferRefBackout* storage, std.OfferRef* source)
     {
         int* targetSlots = (int*)*(std.OfferRef**)((byte*)storage + 4);
         int* sourceSlots = (int*)source;
@@ -484,7 +484,7 @@ internal partial class Module1
         *(byte**)((byte*)storage + 4) += 8;
     }
 
-    internal static unsafe void PushMarker(std.MarkerBufferStorage* storage, std.MerchandiseRef* source)
+    internal static unsafe void EmplaceBackMerchandiseRefBackout(std.MerchandiseRefBackout* storage, std.MerchandiseRef* source)
     {
         int* targetSlots = (int*)*(std.MerchandiseRef**)((byte*)storage + 4);
         int* sourceSlots = (int*)source;
@@ -504,7 +504,7 @@ internal partial class Module1
         return (KeyedEntryPromptOption*)((byte*)dest + byteCount);
     }
 
-    internal static unsafe void PushBufferItem(std.ItemBufferStorage* storage, std.PaymentRef* source)
+    internal static unsafe void EmplaceBackPaymentRefBackout(std.PaymentRefBackout* storage, std.PaymentRef* source)
     {
         int* targetSlots = (int*)*(std.PaymentRef**)((byte*)storage + 4);
         int* sourceSlots = (int*)source;
@@ -581,19 +581,19 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.AmountAdjustmentRef* TakeNodeEnd(std.NodeBufferStorage* storage)
+    internal static unsafe std.AmountAdjustmentRef* ReleaseAmountAdjustmentRefBackout(std.AmountAdjustmentRefBackout* storage)
     {
         std.AmountAdjustmentRef* end = *(std.AmountAdjustmentRef**)((byte*)storage + 4);
         *(std.AmountAdjustmentRef**)storage = end;
         return end;
     }
 
-    internal static unsafe void ReleaseNodeBuffer(std.NodeBufferStorage* storage)
+    internal static unsafe void DestroyAmountAdjustmentRefBackout(std.AmountAdjustmentRefBackout* storage)
     {
         ReleaseAmountAdjustmentRefRange(*(std.AmountAdjustmentRef**)storage, *(std.AmountAdjustmentRef**)((byte*)storage + 4), *(std.AmountAdjustmentRefAllocator**)((byte*)storage + 8));
     }
 
-    internal static unsafe std.NodeBufferStorage* InitNodeBuffer(std.NodeBufferStorage* storage, std.AmountAdjustmentRef* dest, std.AmountAdjustmentRefAllocator* allocator)
+    internal static unsafe std.AmountAdjustmentRefBackout* ConstructAmountAdjustmentRefBackout(std.AmountAdjustmentRefBackout* storage, std.AmountAdjustmentRef* dest, std.AmountAdjustmentRefAllocator* allocator)
     {
         *(std.AmountAdjustmentRef**)storage = dest;
         *(std.AmountAdjustmentRef**)((byte*)storage + 4) = dest;
@@ -601,7 +601,7 @@ internal partial class Module1
         return storage;
     }
 
-    internal static unsafe DynamicCurrencyConversion* TakeConversionEnd(std.ConversionBufferStorage* storage)
+    internal static unsafe DynamicCurrencyConversion* ReleaseDynamicCurrencyConversionBackout(std.DynamicCurrencyConversionBackout* storage)
     {
         DynamicCurrencyConversion* end = *(DynamicCurrencyConversion**)((byte*)storage + 4);
         *(DynamicCurrencyConversion**)storage = end;
@@ -612,7 +612,7 @@ internal partial class Module1
     /// Runs the destructor on each 192-byte conversion from begin up to end. It frees no memory,
     /// and an empty range does nothing.
     /// </summary>
-    internal static unsafe void DestroyConversions(std.ConversionBufferStorage* storage)
+    internal static unsafe void DestroyDynamicCurrencyConversionBackout(std.DynamicCurrencyConversionBackout* storage)
     {
         DynamicCurrencyConversion* end = *(DynamicCurrencyConversion**)((byte*)storage + 4);
         for (DynamicCurrencyConversion* current = *(DynamicCurrencyConversion**)storage; current != end; current = (DynamicCurrencyConversion*)((byte*)current + 192))
@@ -621,7 +621,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.ConversionBufferStorage* InitConversionBuffer(std.ConversionBufferStorage* storage, DynamicCurrencyConversion* dest, std.DynamicCurrencyConversionAllocator* allocator)
+    internal static unsafe std.DynamicCurrencyConversionBackout* ConstructDynamicCurrencyConversionBackout(std.DynamicCurrencyConversionBackout* storage, DynamicCurrencyConversion* dest, std.DynamicCurrencyConversionAllocator* allocator)
     {
         *(DynamicCurrencyConversion**)storage = dest;
         *(DynamicCurrencyConversion**)((byte*)storage + 4) = dest;
@@ -638,7 +638,7 @@ internal partial class Module1
     /// Move-constructs into the end slot and advances the end by 192 only after construction
     /// returns, so a failed construction is not later destroyed.
     /// </summary>
-    internal static unsafe void PushConversion(std.ConversionBufferStorage* storage, DynamicCurrencyConversion* source)
+    internal static unsafe void EmplaceBackDynamicCurrencyConversionBackout(std.DynamicCurrencyConversionBackout* storage, DynamicCurrencyConversion* source)
     {
         MoveConstructConversion(*(DynamicCurrencyConversion**)((byte*)storage + 4), source);
         *(byte**)((byte*)storage + 4) += 192;
@@ -651,7 +651,7 @@ internal partial class Module1
         return (PresentationMethod*)((byte*)dest + byteCount);
     }
 
-    internal static unsafe void PushNode(std.NodeBufferStorage* storage, std.AmountAdjustmentRef* source)
+    internal static unsafe void EmplaceBackAmountAdjustmentRefBackout(std.AmountAdjustmentRefBackout* storage, std.AmountAdjustmentRef* source)
     {
         int* targetSlots = (int*)*(std.AmountAdjustmentRef**)((byte*)storage + 4);
         int* sourceSlots = (int*)source;
@@ -667,7 +667,7 @@ internal partial class Module1
     /// <summary>
     /// Same as the move version, but the source is copied and left intact.
     /// </summary>
-    internal static unsafe void PushConversionCopy(std.ConversionBufferStorage* storage, DynamicCurrencyConversion* source)
+    internal static unsafe void EmplaceBackDynamicCurrencyConversionBackoutCopy(std.DynamicCurrencyConversionBackout* storage, DynamicCurrencyConversion* source)
     {
         CopyConstructConversion(*(DynamicCurrencyConversion**)((byte*)storage + 4), source);
         *(byte**)((byte*)storage + 4) += 192;

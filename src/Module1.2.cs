@@ -155,7 +155,7 @@ internal partial class Module1
 		DestructRolesVector(a);
 	}
 
-	unsafe internal static void ReleaseEmployeeRef(NativeBuffer* a)
+	unsafe internal static void ReleaseEmployeeRef(EmployeeRef* a)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)
@@ -998,7 +998,7 @@ internal partial class Module1
 		return a;
 	}
 
-	unsafe internal static void* DeleteEmployeeRef(NativeBuffer* a, uint A_0)
+	unsafe internal static void* DeleteEmployeeRef(EmployeeRef* a, uint A_0)
 	{
 		uint num = (uint)(*((int*)a + 1));
 		if (num != 0)

@@ -322,12 +322,12 @@ internal partial class Module1
         return (global::fenlezo.PaymentDeviceState)managed;
     }
 
-    internal unsafe static global::FenleZo.Employee WrapEmployee(global::std.NativeBuffer* native)
+    internal unsafe static global::FenleZo.Employee WrapEmployee(global::std.EmployeeRef* native)
     {
         return (!(*(int*)native != 0)) ? null : new global::FenleZo.Employee(native);
     }
 
-    internal unsafe static global::fenlezo.Employee* GetEmployeePointer(global::std.NativeBuffer* native)
+    internal unsafe static global::fenlezo.Employee* GetEmployeePointer(global::std.EmployeeRef* native)
     {
         return *(global::fenlezo.Employee**)native;
     }

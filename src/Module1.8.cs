@@ -505,7 +505,7 @@ internal partial class Module1
 	/// <summary>
 	/// Only the float at offset 0 is cleared. The hash and comparer arguments are not used.
 	/// </summary>
-	internal static unsafe std.FloatValue* InitFloatValue(std.FloatValue* value, std.HashArgument _Hasharg, std.KeyComparer _Keyeqarg)
+	internal static unsafe std.StringHashCompare* InitStringHashCompare(std.StringHashCompare* value, std.StringHasher _Hasharg, std.StringKeyEqual _Keyeqarg)
 	{
 		*(float*)value = 0f;
 		return value;
@@ -1037,7 +1037,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe float* AsFloatPointer(std.FloatValue* value)
+	internal static unsafe float* AsFloatPointer(std.StringHashCompare* value)
 	{
 		return (float*)value;
 	}

@@ -198,37 +198,37 @@ internal partial class Module1
 	/// Clears the holder after taking the pointer, so a later FreePointer on the same holder sees
 	/// null and does not release the detached buffer.
 	/// </summary>
-	internal unsafe static sbyte* DetachPointer(PointerHolder* a)
+	internal unsafe static sbyte* DetachPointer(CharBuffer* a)
 	{
 		var result = (sbyte*)(*(int*)a);
 		*(int*)a = 0;
 		return result;
 	}
 
-	internal unsafe static sbyte* GetPointer(PointerHolder* a)
+	internal unsafe static sbyte* GetPointer(CharBuffer* a)
 	{
 		var result = (sbyte*)(*(int*)a);
 		return result;
 	}
 
-	internal unsafe static void FreePointer(PointerHolder* a)
+	internal unsafe static void FreePointer(CharBuffer* a)
 	{
 		delete((sbyte*)(*(int*)a));
 	}
 
-	internal unsafe static PointerHolder* AllocatePointer(PointerHolder* a, uint _size)
+	internal unsafe static CharBuffer* AllocatePointer(CharBuffer* a, uint _size)
 	{
 		*(int*)a = (int)@new(_size);
 		return a;
 	}
 
-	internal unsafe static char* GetWidePointer(WidePointerHolder* a)
+	internal unsafe static char* GetWidePointer(WideCharBuffer* a)
 	{
 		var result = (char*)(*(int*)a);
 		return result;
 	}
 
-	internal unsafe static void FreeWideBuffer(WidePointerHolder* a)
+	internal unsafe static void FreeWideBuffer(WideCharBuffer* a)
 	{
 		delete((char*)(*(int*)a));
 	}
@@ -237,7 +237,7 @@ internal partial class Module1
 	/// The size counts wide characters, so it is doubled to get bytes. For example, 10 characters
 	/// gives 20 bytes. Above INT_MAX the byte count saturates to uint.MaxValue instead of wrapping.
 	/// </summary>
-	internal unsafe static WidePointerHolder* AllocateWideBuffer(WidePointerHolder* a, uint _size)
+	internal unsafe static WideCharBuffer* AllocateWideBuffer(WideCharBuffer* a, uint _size)
 	{
 		uint num;
 		if (_size <= 2147483647u)

@@ -643,12 +643,12 @@ namespace FenleZo
 
 	public partial class NativeBuffer : System.IDisposable
 	{
-		private unsafe std.NativeBuffer* target_;
+		private unsafe std.EmployeeRef* target_;
 
 		internal unsafe NativeBuffer(NativeBuffer windows_value) : this(windows_value.target_) { }
-		internal unsafe NativeBuffer(std.NativeBuffer* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
+		internal unsafe NativeBuffer(std.EmployeeRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
-		internal unsafe std.NativeBuffer* Target
+		internal unsafe std.EmployeeRef* Target
 		{
 			get
 			{
@@ -658,7 +658,7 @@ namespace FenleZo
 
 		private unsafe void ReleaseTarget()
 		{
-			std.NativeBuffer* target = target_;
+			std.EmployeeRef* target = target_;
 			if (target != null)
 			{
 				uint controlBlock = (uint)(*(int*)((byte*)target + 4));
@@ -696,7 +696,7 @@ namespace FenleZo
 		{
 		}
 		
-        internal unsafe Employee(std.NativeBuffer* psdk_value)
+        internal unsafe Employee(std.EmployeeRef* psdk_value)
 			: base(psdk_value)
 		{
 		}

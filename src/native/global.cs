@@ -41,6 +41,7 @@ global using DonationRef = std.DonationRef;
 global using DonationRefAllocator = std.DonationRefAllocator;
 global using DonationRefVector = std.DonationRefVector;
 global using DynamicCurrencyConversionVector = std.DynamicCurrencyConversionVector;
+global using EmployeeRef = std.EmployeeRef;
 global using FinishedDelegateHolder = msclr.FinishedDelegateHolder;
 global using HostAuthorizationEventRef = std.HostAuthorizationEventRef;
 global using HostAuthorizationHolder = msclr.HostAuthorizationHolder;
@@ -83,7 +84,6 @@ global using ModifierRef = std.ModifierRef;
 global using ModifierRefAllocator = std.ModifierRefAllocator;
 global using ModifierRefVector = std.ModifierRefVector;
 global using NativeAccessibilityManager = std.NativeAccessibilityManager;
-global using NativeBuffer = std.NativeBuffer;
 global using NativeOptionalString = std.NativeOptionalString;
 global using NativeQvHandle = std.NativeQvHandle;
 global using NativeString = std.NativeString;
@@ -211,6 +211,7 @@ internal struct BasketAdapter { }
 internal struct BasketAdjustedAdapter { }
 internal struct BufferProxy { }
 internal struct CardInformationAdapter { }
+internal struct CharBuffer { }
 internal struct CommerceAdapter { }
 internal struct CommerceListenerHandle { }
 internal struct ConnectionCallbackAdapter { }
@@ -235,7 +236,6 @@ internal struct NodeAllocatorBase { }
 internal struct NotificationAdapter { }
 internal struct OptionalIntVector { }
 internal struct PaymentCompletedAdapter { }
-internal struct PointerHolder { }
 internal struct PrintAdapter { }
 internal struct ReceiptDeliveryAdapter { }
 internal struct ReconciliationAdapter { }
@@ -247,7 +247,7 @@ internal struct StatusAdapter { }
 internal struct StoredValueCardAdapter { }
 internal struct StringBuffer { }
 internal struct TransactionAdapter { }
-internal struct WidePointerHolder { }
+internal struct WideCharBuffer { }
 internal struct _Unused_parameter { }
 internal struct _variant_t { }
 internal struct tagVARIANT { }

@@ -7,6 +7,7 @@ namespace std
     internal struct AccessibilityListenerAdapterRef { }
     internal struct AccessibilityModeStatusRef { }
     internal struct AcquirerAllocator { }
+    internal struct AcquirerBackout { }
     internal struct AcquirerVector { }
     internal struct AcquirerVectorAlloc { }
     internal struct AdeEncryptionRef { }
@@ -14,6 +15,7 @@ namespace std
     internal struct AmountAdjustedEventResponseRef { }
     internal struct AmountAdjustmentRef { }
     internal struct AmountAdjustmentRefAllocator { }
+    internal struct AmountAdjustmentRefBackout { }
     internal struct AmountAdjustmentRefVector { }
     internal struct AmountAdjustmentRefVectorAlloc { }
     internal struct AmountAdjustmentRefVectorPair { }
@@ -48,7 +50,6 @@ namespace std
     internal struct ConnectionInterfaceAdapterBuffer { }
     internal struct ConnectionInterfaceAdapterControlBlock { }
     internal struct ConnectionInterfaceAdapterPtr { }
-    internal struct ConversionBufferStorage { }
     internal struct ConverterHandleSlot { }
     internal struct DelegateHandleSlot { }
     internal struct DeleterTag { }
@@ -68,23 +69,23 @@ namespace std
     internal struct DeviceScannerInterfaceRef { }
     internal struct DonationRef { }
     internal struct DonationRefAllocator { }
+    internal struct DonationRefBackout { }
     internal struct DonationRefVector { }
     internal struct DonationRefVectorAlloc { }
     internal struct DonationRefVectorPair { }
     internal struct DonationRefVectorStorage { }
     internal struct DynamicCurrencyConversionAllocator { }
+    internal struct DynamicCurrencyConversionBackout { }
     internal struct DynamicCurrencyConversionVector { }
     internal struct DynamicCurrencyConversionVectorAlloc { }
     internal struct DynamicCurrencyConversionVectorPair { }
     internal struct DynamicCurrencyConversionVectorStorage { }
-    internal struct EntryBufferStorage { }
+    internal struct EmployeeRef { }
     internal struct FalseType { }
-    internal struct FloatValue { }
     internal struct HandleOwner1 { }
     internal struct HandleOwner2 { }
     internal struct HandleOwner3 { }
     internal struct HandleOwner4 { }
-    internal struct HashArgument { }
     internal struct HostAuthorizationEventRef { }
     internal struct HostFinalizeTransactionEventRef { }
     internal struct ImageRef { }
@@ -94,9 +95,6 @@ namespace std
     internal struct IntVectorAlloc { }
     internal struct IntVectorPair { }
     internal struct IntVectorStorage { }
-    internal struct ItemBufferStorage { }
-    internal struct ItemVectorStorage { }
-    internal struct KeyComparer { }
     internal struct KeyOffsetSource { }
     internal struct KeyedEntryPromptOptionAllocator { }
     internal struct KeyedEntryPromptOptionVector { }
@@ -127,27 +125,30 @@ namespace std
     internal struct LoyaltyAdjustmentRefVectorStorage { }
     internal struct LoyaltyIdentifierRef { }
     internal struct LoyaltyIdentifierRefAllocator { }
+    internal struct LoyaltyIdentifierRefBackout { }
     internal struct LoyaltyIdentifierRefVector { }
     internal struct LoyaltyIdentifierRefVectorAlloc { }
     internal struct LoyaltyIdentifierRefVectorPair { }
     internal struct LoyaltyIdentifierRefVectorStorage { }
     internal struct LoyaltyReceivedEventRef { }
     internal struct LoyaltyReceivedEventResponseRef { }
-    internal struct MarkerBufferStorage { }
     internal struct MenuEntryRef { }
     internal struct MenuEntryRefAllocator { }
+    internal struct MenuEntryRefBackout { }
     internal struct MenuEntryRefVector { }
     internal struct MenuEntryRefVectorAlloc { }
     internal struct MenuEntryRefVectorPair { }
     internal struct MenuEntryRefVectorStorage { }
     internal struct MerchandiseRef { }
     internal struct MerchandiseRefAllocator { }
+    internal struct MerchandiseRefBackout { }
     internal struct MerchandiseRefVector { }
     internal struct MerchandiseRefVectorAlloc { }
     internal struct MerchandiseRefVectorPair { }
     internal struct MerchandiseRefVectorStorage { }
     internal struct MerchantAccountRef { }
     internal struct MerchantAllocator { }
+    internal struct MerchantBackout { }
     internal struct MerchantVector { }
     internal struct MerchantVectorAlloc { }
     internal struct ModifierRef { }
@@ -157,17 +158,16 @@ namespace std
     internal struct ModifierRefVectorPair { }
     internal struct ModifierRefVectorStorage { }
     internal struct NativeAccessibilityManager { }
-    internal struct NativeBuffer { }
     [StructLayout(LayoutKind.Sequential, Size = 28)]
     internal struct NativeOptionalString { }
     internal struct NativeQvHandle { }
     internal struct NativeSdkObject { }
     [StructLayout(LayoutKind.Sequential, Size = 24)]
     internal struct NativeString { }
-    internal struct NodeBufferStorage { }
     internal struct NotificationEventRef { }
     internal struct OfferRef { }
     internal struct OfferRefAllocator { }
+    internal struct OfferRefBackout { }
     internal struct OfferRefVector { }
     internal struct OfferRefVectorAlloc { }
     internal struct OfferRefVectorPair { }
@@ -215,8 +215,6 @@ namespace std
     internal struct OptionalTokenizationMethod { }
     internal struct OptionalTransactionType { }
     internal struct OptionalValueHolder { }
-    internal struct PairRefBlock { }
-    internal struct PairRefSource { }
     internal struct PaymentCompletedEventRef { }
     internal struct PaymentOperationAllocator { }
     internal struct PaymentOperationHistoryAllocator { }
@@ -230,6 +228,7 @@ namespace std
     internal struct PaymentOperationVectorStorage { }
     internal struct PaymentRef { }
     internal struct PaymentRefAllocator { }
+    internal struct PaymentRefBackout { }
     internal struct PaymentRefVector { }
     internal struct PaymentRefVectorAlloc { }
     internal struct PaymentRefVectorPair { }
@@ -257,7 +256,6 @@ namespace std
     internal struct ReconciliationTotalRefVectorPair { }
     internal struct ReconciliationTotalRefVectorStorage { }
     internal struct ReconciliationsListEventRef { }
-    internal struct RecordBufferStorage { }
     internal struct ReleasableBuffer { }
     internal struct ReleasableCell { }
     internal struct ReleasableEntry { }
@@ -279,12 +277,15 @@ namespace std
     internal struct ScanAdapterWeakPtr { }
     internal struct ScanHandleSlot { }
     internal struct ScannerConfigurationRef { }
-    internal struct SlotBufferStorage { }
     internal struct StatusRef { }
     internal struct StoredValueCardEventRef { }
     internal struct StoredValueCardInformationRef { }
     internal struct StringAllocator { }
+    internal struct StringBackout { }
+    internal struct StringHashCompare { }
+    internal struct StringHasher { }
     internal struct StringHasherPair { }
+    internal struct StringKeyEqual { }
     internal struct StringKeyEqualPair { }
     internal struct StringMap { }
     internal struct StringMapHash { }
@@ -313,7 +314,6 @@ namespace std
     internal struct StringVectorAlloc { }
     internal struct StringVectorPair { }
     internal struct StringVectorStorage { }
-    internal struct TokenBufferStorage { }
     internal struct TransactionEventRef { }
     internal struct TransactionEventResponseRef { }
     internal struct TransactionManagerRef { }
