@@ -209,9 +209,9 @@ internal partial class Module1
     /// <summary>
     /// The holder is zeroed first, and then the first word takes the value returned by AllocateStringPairListNode.
     /// </summary>
-    internal static unsafe std.StringPairListAlloc* ConstructStringPairListAllocAlt(std.StringPairListAlloc* target, std.StringPairListNodeAllocator* _Al) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)target) = (int)AllocateStringPairListNode((std.StringPairListAlloc*)target, null, null); return target; }
+    internal static unsafe std.StringPairListAlloc* ConstructStringPairListAllocAlt(std.StringPairListAlloc* target, std.StringPairListNodeAllocator* _Al) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)target) = (int)AllocateStringPairListNode(target, null, null); return target; }
     internal static unsafe std.StringPairAllocator* ForwardStringPairAllocatorAlt(std.StringPairAllocator* _Arg) { return _Arg; }
-    internal static unsafe std.StringPairListAlloc* ConstructStringPairListAllocAlt(std.StringPairListAlloc* target, std.StringPairAllocator* _Al) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)target) = (int)AllocateStringPairListNode((std.StringPairListAlloc*)target, null, null); return target; }
+    internal static unsafe std.StringPairListAlloc* ConstructStringPairListAllocAlt(std.StringPairListAlloc* target, std.StringPairAllocator* _Al) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)target) = (int)AllocateStringPairListNode(target, null, null); return target; }
     /// <summary>
     /// This calls DestructDynamicCurrencyConversion on each 192-byte element from First up to Last. An empty range does nothing.
     /// Last must be reachable in whole 192-byte steps from First, or the loop will not stop at it.
@@ -233,12 +233,12 @@ internal partial class Module1
     /// example, 40 bytes gives 10. Both arguments are read as 32-bit addresses, so this relies on a
     /// 32-bit process.
     /// </summary>
-    internal static unsafe int CountDeliveryMethodElements(fenlezo.DeliveryMethod** _First, fenlezo.DeliveryMethod** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 2)); }
-    internal static unsafe int CountIntElements(int** _First, int** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 2)); }
+    internal static unsafe int CountDeliveryMethodElements(fenlezo.DeliveryMethod** _First, fenlezo.DeliveryMethod** _Last) { return unchecked(*(int*)_Last - *(int*)_First >> 2); }
+    internal static unsafe int CountIntElements(int** _First, int** _Last) { return unchecked(*(int*)_Last - *(int*)_First >> 2); }
     /// <summary>
     /// Elements here are 8 bytes, so the shift is 3. For example, a 24-byte span holds 3 elements.
     /// </summary>
-    internal static unsafe int CountMenuEntryRefElements(std.MenuEntryRef** _First, std.MenuEntryRef** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
+    internal static unsafe int CountMenuEntryRefElements(std.MenuEntryRef** _First, std.MenuEntryRef** _Last) { return unchecked(*(int*)_Last - *(int*)_First >> 3); }
     /// <summary>
     /// This returns the byte size for Count eight-byte elements, saturating at 0xFFFFFFFF instead
     /// of wrapping. 536870911 * 8 = 4294967288 still fits. The next count, 536870912, would wrap to
@@ -256,23 +256,23 @@ internal partial class Module1
     /// size. For example, 72 bytes gives 3 entries. The arithmetic is unchecked, so the caller must
     /// pass Last at or after First.
     /// </summary>
-    internal static unsafe int CountNativeStringElements(std.NativeString** _First, std.NativeString** _Last) { return (int)(unchecked((*(int*)_Last - *(int*)_First) / 24)); }
+    internal static unsafe int CountNativeStringElements(std.NativeString** _First, std.NativeString** _Last) { return unchecked((*(int*)_Last - *(int*)_First) / 24); }
     /// <summary>
     /// This returns the byte size for Count 24-byte entries, saturating at 0xFFFFFFFF on overflow.
     /// 178956970 * 24 = 4294967280 is the largest count that fits. Any larger count returns the
     /// saturated value, never a wrapped small size.
     /// </summary>
     internal static uint MaxNativeStringAllocation(uint _Count) { uint size; size = _Count * 24U; uint result; if (_Count <= 178956970U) result = size; else result = 4294967295U; size = result; return size; }
-    internal static unsafe int CountLoyaltyIdentifierRefElements(std.LoyaltyIdentifierRef** _First, std.LoyaltyIdentifierRef** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
+    internal static unsafe int CountLoyaltyIdentifierRefElements(std.LoyaltyIdentifierRef** _First, std.LoyaltyIdentifierRef** _Last) { return unchecked(*(int*)_Last - *(int*)_First >> 3); }
     internal static unsafe void MoveTwoWordValue(std.aak* target, std.aak* _Right) { *((int*)target) = *((int*)_Right); *((int*)((byte*)target + 4)) = *((int*)((byte*)_Right + 4)); *((int*)_Right) = 0; *((int*)((byte*)_Right + 4)) = 0; }
-    internal static unsafe int CountDonationRefElements(std.DonationRef** _First, std.DonationRef** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
+    internal static unsafe int CountDonationRefElements(std.DonationRef** _First, std.DonationRef** _Last) { return unchecked(*(int*)_Last - *(int*)_First >> 3); }
     internal static unsafe void MoveDonationRef(std.DonationRef* target, std.DonationRef* _Right) { *((int*)target) = *((int*)_Right); *((int*)((byte*)target + 4)) = *((int*)((byte*)_Right + 4)); *((int*)_Right) = 0; *((int*)((byte*)_Right + 4)) = 0; }
-    internal static unsafe int CountOfferRefElements(std.OfferRef** _First, std.OfferRef** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
+    internal static unsafe int CountOfferRefElements(std.OfferRef** _First, std.OfferRef** _Last) { return unchecked(*(int*)_Last - *(int*)_First >> 3); }
     internal static unsafe void MoveOfferRef(std.OfferRef* target, std.OfferRef* _Right) { *((int*)target) = *((int*)_Right); *((int*)((byte*)target + 4)) = *((int*)((byte*)_Right + 4)); *((int*)_Right) = 0; *((int*)((byte*)_Right + 4)) = 0; }
-    internal static unsafe int CountMerchandiseRefElements(std.MerchandiseRef** _First, std.MerchandiseRef** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
+    internal static unsafe int CountMerchandiseRefElements(std.MerchandiseRef** _First, std.MerchandiseRef** _Last) { return unchecked(*(int*)_Last - *(int*)_First >> 3); }
     internal static unsafe void MoveMerchandiseRef(std.MerchandiseRef* target, std.MerchandiseRef* _Right) { *((int*)target) = *((int*)_Right); *((int*)((byte*)target + 4)) = *((int*)((byte*)_Right + 4)); *((int*)_Right) = 0; *((int*)((byte*)_Right + 4)) = 0; }
-    internal static unsafe int CountKeyedEntryPromptOptions(fenlezo.KeyedEntryPromptOption** _First, fenlezo.KeyedEntryPromptOption** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 2)); }
-    internal static unsafe int CountPaymentRefElements(std.PaymentRef** _First, std.PaymentRef** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 3)); }
+    internal static unsafe int CountKeyedEntryPromptOptions(fenlezo.KeyedEntryPromptOption** _First, fenlezo.KeyedEntryPromptOption** _Last) { return unchecked(*(int*)_Last - *(int*)_First >> 2); }
+    internal static unsafe int CountPaymentRefElements(std.PaymentRef** _First, std.PaymentRef** _Last) { return unchecked(*(int*)_Last - *(int*)_First >> 3); }
     internal static unsafe fenlezo.DynamicCurrencyConversion* ForwardDynamicCurrencyConversion(fenlezo.DynamicCurrencyConversion* _Arg) { return _Arg; }
     internal static unsafe fenlezo.DynamicCurrencyConversion* ForwardDynamicCurrencyConversionAlt(fenlezo.DynamicCurrencyConversion* _Arg) { return _Arg; }
     internal static unsafe fenlezo.DynamicCurrencyConversion* ForwardDynamicCurrencyConversionAlt2(fenlezo.DynamicCurrencyConversion* _Ptr) { return _Ptr; }
@@ -280,7 +280,7 @@ internal partial class Module1
     internal static unsafe std.DynamicCurrencyConversionAllocator* ForwardDynamicCurrencyConversionAllocator(std.DynamicCurrencyConversionAllocator* _Arg) { return _Arg; }
     internal static unsafe std.DynamicCurrencyConversionVectorAlloc* ConstructDynamicCurrencyConversionVectorAlloc(std.DynamicCurrencyConversionVectorAlloc* target, std.DynamicCurrencyConversionAllocator* _Al) { *((int*)target) = 0; *((int*)((byte*)target + 4)) = 0; *((int*)((byte*)target + 8)) = 0; return target; }
     internal static unsafe std.DynamicCurrencyConversionVector* ForwardDynamicCurrencyConversionVectorAlt(std.DynamicCurrencyConversionVector* _Arg) { return _Arg; }
-    internal static unsafe int CountPresentationMethodElements(fenlezo.PresentationMethod** _First, fenlezo.PresentationMethod** _Last) { return (int)(unchecked(*(int*)_Last - *(int*)_First >> 2)); }
+    internal static unsafe int CountPresentationMethodElements(fenlezo.PresentationMethod** _First, fenlezo.PresentationMethod** _Last) { return unchecked(*(int*)_Last - *(int*)_First >> 2); }
     internal static unsafe void MovePaymentRef(std.PaymentRef* target, std.PaymentRef* _Right) { *((int*)target) = *((int*)_Right); *((int*)((byte*)target + 4)) = *((int*)((byte*)_Right + 4)); *((int*)_Right) = 0; *((int*)((byte*)_Right + 4)) = 0; }
     internal static unsafe std.AmountAdjustmentRef* ForwardAmountAdjustmentRefAlt(std.AmountAdjustmentRef* _Arg) { return _Arg; }
     internal static unsafe std.AmountAdjustmentRef* ForwardAmountAdjustmentRefAlt2(std.AmountAdjustmentRef* _Arg) { return _Arg; }

@@ -102,7 +102,7 @@ internal partial class Module1
         _Newsize = *(uint*)((byte*)a + 28);
         // The bucket count is divided as a float, so a zero bucket count would give infinity or
         // NaN rather than an exception.
-        if (_Maxload < (float)(*(uint*)((byte*)a + 8)) / (float)_Newsize)
+        if (_Maxload < *(uint*)((byte*)a + 8) / (float)_Newsize)
         {
             _Idx = _Newsize;
             // Small tables grow eightfold and larger ones double. For example, 8 buckets with a
@@ -153,7 +153,7 @@ internal partial class Module1
 
     internal static unsafe std.StringPairListNode* BuyStringPairListHeadNode(std.StringPairListAlloc* a)
     {
-        return (std.StringPairListNode*)AllocateStringPairListNode((std.StringPairListAlloc*)a, null, null);
+        return AllocateStringPairListNode(a, null, null);
     }
 
     /// <summary>
@@ -168,7 +168,7 @@ internal partial class Module1
         
         _Maxload = *(float*)a;
         _Newsize = *(uint*)((byte*)a + 28);
-        if (_Maxload < (float)(*(uint*)((byte*)a + 8)) / (float)_Newsize)
+        if (_Maxload < *(uint*)((byte*)a + 8) / (float)_Newsize)
         {
             _Idx = _Newsize;
             if (_Idx < 512u)
@@ -179,8 +179,8 @@ internal partial class Module1
             {
                 _Idx = _Idx << 1;
             }
-            InitStringMapBuckets((std.StringMapHash*)a, _Idx);
-            ReinsertStringMapNodes((std.StringMapHash*)a);
+            InitStringMapBuckets(a, _Idx);
+            ReinsertStringMapNodes(a);
         }
     }
 
@@ -476,7 +476,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe float GetLoadFactor(std.StringMapHash* a)
     {
-        return (float)(*(uint*)((byte*)a + 8)) / (float)(*(uint*)((byte*)a + 28));
+        return *(uint*)((byte*)a + 8) / (float)(*(uint*)((byte*)a + 28));
     }
 
     internal static unsafe uint GetBucketCount(std.StringMapHash* a)
@@ -515,7 +515,7 @@ internal partial class Module1
 
     internal static unsafe float GetLoadFactorAlt(std.StringMapHash* a)
     {
-        return (float)(*(uint*)((byte*)a + 8)) / (float)(*(uint*)((byte*)a + 28));
+        return *(uint*)((byte*)a + 8) / (float)(*(uint*)((byte*)a + 28));
     }
 
     internal static unsafe uint GetBucketCountAlt(std.StringMapHash* a)

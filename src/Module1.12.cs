@@ -886,7 +886,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void BindListenerConverter(msclr.ListenerConverterHolder* holder, DeviceScanListenerInterfaceConverter converter)
     {
-        if ((object)GetListenerConverter((ListenerHandle*)holder) != (object)converter)
+        if (GetListenerConverter((ListenerHandle*)holder) != converter)
         {
             GetListenerConverter((ListenerHandle*)holder);
             AssignListenerHandle((ListenerHandle*)holder, converter);

@@ -80,7 +80,7 @@ internal partial class Module1
     /// clear, only the destructor runs and the memory stays with the caller. The same pointer is
     /// returned in both cases.
     /// </summary>
-    internal unsafe static void * DeleteScanAdapter(FenleZo.DeviceScanListenerInterfaceAdapter* a, uint A_0) { DestroyScanAdapter(a); if(((uint)(A_0&1))!=0) { delete((void *)a,(uint)40); } return (void *)a; }
+    internal unsafe static void * DeleteScanAdapter(FenleZo.DeviceScanListenerInterfaceAdapter* a, uint A_0) { DestroyScanAdapter(a); if((A_0 & 1) !=0) { delete(a, 40); } return a; }
     /// <summary>
     /// Sets both fields to zero without decrementing any count.
     /// </summary>
@@ -146,28 +146,28 @@ internal partial class Module1
     /// Allocates a normal GCHandle that keeps the delegate reachable and stores the handle value in
     /// the holder. Each allocation needs a matching free, or the delegate is never collected.
     /// </summary>
-    internal unsafe static msclr.ScanStartedDelegateHolder * InitScanStartedHolder(msclr.ScanStartedDelegateHolder * a, FenleZo.DeviceScanListenerInterfaceConverterScanStartedDelegate _ptr) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((object)_ptr)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
-    internal unsafe static msclr.ScanEndedDelegateHolder * InitScanEndedHolder(msclr.ScanEndedDelegateHolder * a, FenleZo.DeviceScanListenerInterfaceConverterScanEndedDelegate _ptr) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((object)_ptr)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
-    internal unsafe static msclr.DeviceLostDelegateHolder * InitDeviceLostHolder(msclr.DeviceLostDelegateHolder * a, FenleZo.DeviceScanListenerInterfaceConverterDeviceLostDelegate _ptr) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((object)_ptr)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
-    internal unsafe static msclr.DeviceFoundDelegateHolder * InitDeviceFoundHolder(msclr.DeviceFoundDelegateHolder * a, FenleZo.DeviceScanListenerInterfaceConverterDeviceFoundDelegate _ptr) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((object)_ptr)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
+    internal unsafe static msclr.ScanStartedDelegateHolder * InitScanStartedHolder(msclr.ScanStartedDelegateHolder * a, FenleZo.DeviceScanListenerInterfaceConverterScanStartedDelegate _ptr) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_ptr)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
+    internal unsafe static msclr.ScanEndedDelegateHolder * InitScanEndedHolder(msclr.ScanEndedDelegateHolder * a, FenleZo.DeviceScanListenerInterfaceConverterScanEndedDelegate _ptr) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_ptr)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
+    internal unsafe static msclr.DeviceLostDelegateHolder * InitDeviceLostHolder(msclr.DeviceLostDelegateHolder * a, FenleZo.DeviceScanListenerInterfaceConverterDeviceLostDelegate _ptr) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_ptr)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
+    internal unsafe static msclr.DeviceFoundDelegateHolder * InitDeviceFoundHolder(msclr.DeviceFoundDelegateHolder * a, FenleZo.DeviceScanListenerInterfaceConverterDeviceFoundDelegate _ptr) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_ptr)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
     /// <summary>
     /// Allocates a GCHandle for the converter and stores its value in the holder. The converter
     /// stays reachable until that handle is freed.
     /// </summary>
-    internal unsafe static msclr.ListenerConverterHolder * InitListenerConverterHolder(msclr.ListenerConverterHolder * a, FenleZo.DeviceScanListenerInterfaceConverter _ptr) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((object)_ptr)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
+    internal unsafe static msclr.ListenerConverterHolder * InitListenerConverterHolder(msclr.ListenerConverterHolder * a, FenleZo.DeviceScanListenerInterfaceConverter _ptr) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(_ptr)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
     /// <summary>
     /// Allocates a new handle for the delegate in the slot. Any handle already in the slot is
     /// overwritten without being freed.
     /// </summary>
-    internal unsafe static ScanStartedHandle * AllocScanStartedHandle(ScanStartedHandle * a, FenleZo.DeviceScanListenerInterfaceConverterScanStartedDelegate t) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((object)t)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
-    internal unsafe static ScanEndedHandle * AllocScanEndedHandle(ScanEndedHandle * a, FenleZo.DeviceScanListenerInterfaceConverterScanEndedDelegate t) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((object)t)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
-    internal unsafe static DeviceLostHandle * AllocDeviceLostHandle(DeviceLostHandle * a, FenleZo.DeviceScanListenerInterfaceConverterDeviceLostDelegate t) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((object)t)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
-    internal unsafe static DeviceFoundHandle * AllocDeviceFoundHandle(DeviceFoundHandle * a, FenleZo.DeviceScanListenerInterfaceConverterDeviceFoundDelegate t) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((object)t)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
+    internal unsafe static ScanStartedHandle * AllocScanStartedHandle(ScanStartedHandle * a, FenleZo.DeviceScanListenerInterfaceConverterScanStartedDelegate t) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(t)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
+    internal unsafe static ScanEndedHandle * AllocScanEndedHandle(ScanEndedHandle * a, FenleZo.DeviceScanListenerInterfaceConverterScanEndedDelegate t) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(t)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
+    internal unsafe static DeviceLostHandle * AllocDeviceLostHandle(DeviceLostHandle * a, FenleZo.DeviceScanListenerInterfaceConverterDeviceLostDelegate t) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(t)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
+    internal unsafe static DeviceFoundHandle * AllocDeviceFoundHandle(DeviceFoundHandle * a, FenleZo.DeviceScanListenerInterfaceConverterDeviceFoundDelegate t) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(t)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
     /// <summary>
     /// Allocates a new handle for the converter and writes it into the slot, overwriting any
     /// previous value.
     /// </summary>
-    internal unsafe static ListenerHandle * AllocListenerHandle(ListenerHandle * a, FenleZo.DeviceScanListenerInterfaceConverter t) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc((object)t)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
+    internal unsafe static ListenerHandle * AllocListenerHandle(ListenerHandle * a, FenleZo.DeviceScanListenerInterfaceConverter t) { unsafe { System.IntPtr s=(System.IntPtr)(System.Runtime.InteropServices.GCHandle.Alloc(t)); *(IntPtr*)a=(IntPtr)s.ToPointer(); } return a; }
     internal unsafe static void NoOpEnableSharedFromThis(std.ScanAdapterPtr * _This, FenleZo.DeviceScanListenerInterfaceAdapter* _Ptr) { }
     internal unsafe static void NoOpEnableSharedFromThis(std.ScanAdapterPtr * A_0, FenleZo.DeviceScanListenerInterfaceAdapter* A_1, std.DeleterTag A_2) { }
     /// <summary>
@@ -368,8 +368,8 @@ internal partial class Module1
     /// <summary>
     /// A control block word of 0 means nothing is owned. Only a nonzero control block at +4 is released.
     /// </summary>
-    internal unsafe static void ReleaseHandleOwner(std.HandleOwner1 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { ReleaseSharedReference((uint)e); } }
-    internal unsafe static void ReleaseHandleOwner(std.HandleOwner2 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { ReleaseSharedReference((uint)e); } }
+    internal unsafe static void ReleaseHandleOwner(std.HandleOwner1 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(e != 0) { ReleaseSharedReference(e); } }
+    internal unsafe static void ReleaseHandleOwner(std.HandleOwner2 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(e != 0) { ReleaseSharedReference(e); } }
     /// <summary>
     /// Reads the stored delegate through the same load path the adapter initializer uses for this
     /// slot.
@@ -382,9 +382,9 @@ internal partial class Module1
     internal unsafe static msclr.CurrentStatusDelegateHolder * AssignCurrentStatusDelegate(msclr.CurrentStatusDelegateHolder * a, FenleZo.ConnectionInterfaceConverterCurrentStatusDelegate _right) { AssignCurrentStatus(a,_right); return a; }
     internal unsafe static FenleZo.ConnectionInterfaceConverterConnectionIdDelegate GetConnectionIdDelegate(msclr.ConnectionIdDelegateHolder * a) { return LoadConnectionId((ConnectionIdAdapter*)a); }
     internal unsafe static msclr.ConnectionIdDelegateHolder * AssignConnectionIdDelegate(msclr.ConnectionIdDelegateHolder * a, FenleZo.ConnectionInterfaceConverterConnectionIdDelegate _right) { AssignConnectionId(a,_right); return a; }
-    internal unsafe static FenleZo.ConnectionInterfaceConverterWriteDelegate GetWriteDelegate(msclr.WriteDelegateHolder * a) { return LoadWrite((WriteDelegateHolder*)a); }
+    internal unsafe static FenleZo.ConnectionInterfaceConverterWriteDelegate GetWriteDelegate(msclr.WriteDelegateHolder * a) { return LoadWrite(a); }
     internal unsafe static msclr.WriteDelegateHolder * AssignWriteDelegate(msclr.WriteDelegateHolder * a, FenleZo.ConnectionInterfaceConverterWriteDelegate _right) { AssignWrite(a,_right); return a; }
-    internal unsafe static FenleZo.ConnectionInterfaceConverterFinishedDelegate GetFinishedDelegate(msclr.FinishedDelegateHolder * a) { return LoadFinished((FinishedDelegateHolder*)a); }
+    internal unsafe static FenleZo.ConnectionInterfaceConverterFinishedDelegate GetFinishedDelegate(msclr.FinishedDelegateHolder * a) { return LoadFinished(a); }
     internal unsafe static msclr.FinishedDelegateHolder * AssignFinishedDelegate(msclr.FinishedDelegateHolder * a, FenleZo.ConnectionInterfaceConverterFinishedDelegate _right) { AssignFinished(a,_right); return a; }
     internal unsafe static FenleZo.ConnectionInterfaceConverterConnectionCallbackDelegate GetConnectionCallbackDelegate(msclr.ConnectionCallbackDelegateHolder * a) { return LoadConnectionCallback((ConnectionCallbackAdapter*)a); }
     internal unsafe static msclr.ConnectionCallbackDelegateHolder * AssignConnectionCallbackDelegate(msclr.ConnectionCallbackDelegateHolder * a, FenleZo.ConnectionInterfaceConverterConnectionCallbackDelegate _right) { AssignConnectionCallback(a,_right); return a; }
@@ -396,15 +396,15 @@ internal partial class Module1
     /// Zero at +4 means no control block is held, so it is skipped. Any other value is passed to
     /// ReleaseSharedReference.
     /// </summary>
-    internal unsafe static void ReleaseHandleOwner(std.HandleOwner3 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { ReleaseSharedReference((uint)e); } }
-    internal unsafe static void ReleaseHandleOwner(std.HandleOwner4 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(((uint)e)!=(uint)0) { ReleaseSharedReference((uint)e); } }
+    internal unsafe static void ReleaseHandleOwner(std.HandleOwner3 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(e != 0) { ReleaseSharedReference(e); } }
+    internal unsafe static void ReleaseHandleOwner(std.HandleOwner4 * a) { uint e=((uint) (*(int*)((byte*)a+4))); if(e != 0) { ReleaseSharedReference(e); } }
     /// <summary>
     /// Reads the user-input delegate from the holder at the adapter's +160 slot layout.
     /// </summary>
-    internal unsafe static FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate GetUserInputDelegate(msclr.UserInputDelegateHolder * a) { return LoadUserInput((UserInputDelegateHolder*)a); }
+    internal unsafe static FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate GetUserInputDelegate(msclr.UserInputDelegateHolder * a) { return LoadUserInput(a); }
     internal unsafe static msclr.UserInputDelegateHolder * AssignUserInputDelegate(msclr.UserInputDelegateHolder * a, FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate _right) { AssignUserInput(a,_right); return a; }
     /// <summary>
     /// Reads the transaction-query delegate stored in the holder.
     /// </summary>
-    internal unsafe static FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate GetTransactionQueryDelegate(msclr.TransactionQueryDelegateHolder * a) { return LoadTransactionQuery((TransactionQueryDelegateHolder*)a); }
+    internal unsafe static FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate GetTransactionQueryDelegate(msclr.TransactionQueryDelegateHolder * a) { return LoadTransactionQuery(a); }
 }

@@ -16,7 +16,7 @@ internal partial class Module1
     {
         // A_0 is returned unchanged after the store, matching assignment-operator semantics so the
         // result can be used in a chained expression.
-        Module1.StoreTransactionQuery((TransactionQueryDelegateHolder*)A_0, A_1);
+        Module1.StoreTransactionQuery(A_0, A_1);
         return A_0;
     }
 
@@ -332,7 +332,7 @@ internal partial class Module1
 
     internal unsafe static msclr.WriteDelegateHolder* AssignWrite(msclr.WriteDelegateHolder* A_0, FenleZo.ConnectionInterfaceConverterWriteDelegate A_1)
     {
-        Module1.StoreWrite((WriteDelegateHolder*)A_0, A_1);
+        Module1.StoreWrite(A_0, A_1);
         return A_0;
     }
 
@@ -346,7 +346,7 @@ internal partial class Module1
 
     internal unsafe static msclr.FinishedDelegateHolder* AssignFinished(msclr.FinishedDelegateHolder* A_0, FenleZo.ConnectionInterfaceConverterFinishedDelegate A_1)
     {
-        Module1.StoreFinished((FinishedDelegateHolder*)A_0, A_1);
+        Module1.StoreFinished(A_0, A_1);
         return A_0;
     }
 
@@ -406,7 +406,7 @@ internal partial class Module1
 
     internal unsafe static msclr.UserInputDelegateHolder* AssignUserInput(msclr.UserInputDelegateHolder* A_0, FenleZo.CommerceListener2ConverterHandleUserInputEventDelegate A_1)
     {
-        Module1.StoreUserInput((UserInputDelegateHolder*)A_0, A_1);
+        Module1.StoreUserInput(A_0, A_1);
         return A_0;
     }
 
@@ -423,7 +423,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static msclr.TransactionQueryDelegateHolder* RebindTransactionQuery(msclr.TransactionQueryDelegateHolder* A_0, FenleZo.CommerceListener2ConverterHandleTransactionQueryEventDelegate A_1)
     {
-        Module1.StoreTransactionQuery((TransactionQueryDelegateHolder*)A_0, A_1);
+        Module1.StoreTransactionQuery(A_0, A_1);
         return A_0;
     }
 
@@ -706,7 +706,7 @@ internal partial class Module1
         // The casts to object make this a reference-identity test. Delegate equality would also
         // treat two distinct delegates with the same target and method as equal, which would skip
         // a store that is needed.
-        if ((object)Module1.LoadConnectionInterface((ConnectionInterfaceSlot*)A_0) != (object)A_1)
+        if (Module1.LoadConnectionInterface((ConnectionInterfaceSlot*)A_0) != A_1)
         {
             Module1.LoadConnectionInterface((ConnectionInterfaceSlot*)A_0);
             // This retargets the handle already held at offset 0 of the slot. No new GCHandle is
@@ -720,7 +720,7 @@ internal partial class Module1
     {
         // Reference identity is compared through object for the same reason as in
         // SetConnectionInterface. An equal but distinct listener instance still gets stored.
-        if ((object)Module1.GetCommerceListener((CommerceListenerHandle*)A_0) != (object)A_1)
+        if (Module1.GetCommerceListener((CommerceListenerHandle*)A_0) != A_1)
         {
             Module1.GetCommerceListener((CommerceListenerHandle*)A_0);
             // This overload takes a CommerceListenerHandle pointer and is not the holder overload
@@ -788,7 +788,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool HasWrite(msclr.WriteDelegateHolder* A_0)
     {
-        return Module1.LoadWrite((WriteDelegateHolder*)A_0) != null;
+        return Module1.LoadWrite(A_0) != null;
     }
 
     /// <summary>
@@ -807,7 +807,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool HasFinished(msclr.FinishedDelegateHolder* A_0)
     {
-        return Module1.LoadFinished((FinishedDelegateHolder*)A_0) != null;
+        return Module1.LoadFinished(A_0) != null;
     }
 
     /// <summary>
@@ -861,7 +861,7 @@ internal partial class Module1
     {
         // The cast to object makes this a plain null-reference test on the converter stored in the
         // slot.
-        return (object)Module1.LoadConnectionInterface((ConnectionInterfaceSlot*)A_0) != null;
+        return Module1.LoadConnectionInterface((ConnectionInterfaceSlot*)A_0) != null;
     }
 
     /// <summary>
@@ -881,7 +881,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool HasUserInput(msclr.UserInputDelegateHolder* A_0)
     {
-        return Module1.LoadUserInput((UserInputDelegateHolder*)A_0) != null;
+        return Module1.LoadUserInput(A_0) != null;
     }
 
     /// <summary>
@@ -901,6 +901,6 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool HasTransactionQuery(msclr.TransactionQueryDelegateHolder* A_0)
     {
-        return Module1.LoadTransactionQuery((TransactionQueryDelegateHolder*)A_0) != null;
+        return Module1.LoadTransactionQuery(A_0) != null;
     }
 }

@@ -14,7 +14,7 @@ internal partial class Module1
     // the same handle, so native code that holds the adapter sees the new delegate without being
     // re-registered. The handle must not be freed yet.
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -32,7 +32,7 @@ internal partial class Module1
   internal static unsafe StoredValueCardAdapter* SetStoredValueCardEventTarget(StoredValueCardAdapter* handle, CommerceListener2ConverterHandleStoredValueCardEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -47,7 +47,7 @@ internal partial class Module1
   internal static unsafe StatusAdapter* SetStatusEventTarget(StatusAdapter* handle, CommerceListener2ConverterHandleStatusDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -62,7 +62,7 @@ internal partial class Module1
   internal static unsafe ReconciliationsListAdapter* SetReconciliationsListEventTarget(ReconciliationsListAdapter* handle, CommerceListener2ConverterHandleReconciliationsListEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -77,7 +77,7 @@ internal partial class Module1
   internal static unsafe ReconciliationAdapter* SetReconciliationEventTarget(ReconciliationAdapter* handle, CommerceListener2ConverterHandleReconciliationEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -92,7 +92,7 @@ internal partial class Module1
   internal static unsafe ReceiptDeliveryAdapter* SetReceiptDeliveryMethodEventTarget(ReceiptDeliveryAdapter* handle, CommerceListener2ConverterHandleReceiptDeliveryMethodEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -107,7 +107,7 @@ internal partial class Module1
   internal static unsafe PrintAdapter* SetPrintEventTarget(PrintAdapter* handle, CommerceListener2ConverterHandlePrintEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -122,7 +122,7 @@ internal partial class Module1
   internal static unsafe PaymentCompletedAdapter* SetPaymentCompletedEventTarget(PaymentCompletedAdapter* handle, CommerceListener2ConverterHandlePaymentCompletedEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -137,7 +137,7 @@ internal partial class Module1
   internal static unsafe NotificationAdapter* SetNotificationEventTarget(NotificationAdapter* handle, CommerceListener2ConverterHandleNotificationEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -152,7 +152,7 @@ internal partial class Module1
   internal static unsafe LoyaltyAdapter* SetLoyaltyReceivedEventTarget(LoyaltyAdapter* handle, CommerceListener2ConverterHandleLoyaltyReceivedEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -167,7 +167,7 @@ internal partial class Module1
   internal static unsafe HostFinalizeAdapter* SetHostFinalizeTransactionEventTarget(HostFinalizeAdapter* handle, CommerceListener2ConverterHandleHostFinalizeTransactionEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -182,7 +182,7 @@ internal partial class Module1
   internal static unsafe HostAuthorizationAdapter* SetHostAuthorizationEventTarget(HostAuthorizationAdapter* handle, CommerceListener2ConverterHandleHostAuthorizationEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -197,7 +197,7 @@ internal partial class Module1
   internal static unsafe DeviceManagementAdapter* SetDeviceManagementEventTarget(DeviceManagementAdapter* handle, CommerceListener2ConverterHandleDeviceManagementEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -212,7 +212,7 @@ internal partial class Module1
   internal static unsafe CommerceAdapter* SetCommerceEventTarget(CommerceAdapter* handle, CommerceListener2ConverterHandleCommerceEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -227,7 +227,7 @@ internal partial class Module1
   internal static unsafe CardInformationAdapter* SetCardInformationReceivedEventTarget(CardInformationAdapter* handle, CommerceListener2ConverterHandleCardInformationReceivedEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -242,7 +242,7 @@ internal partial class Module1
   internal static unsafe BasketAdapter* SetBasketEventTarget(BasketAdapter* handle, CommerceListener2ConverterHandleBasketEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -257,7 +257,7 @@ internal partial class Module1
   internal static unsafe BasketAdjustedAdapter* SetBasketAdjustedEventTarget(BasketAdjustedAdapter* handle, CommerceListener2ConverterHandleBasketAdjustedEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -272,7 +272,7 @@ internal partial class Module1
   internal static unsafe AmountAdjustedAdapter* SetAmountAdjustedEventTarget(AmountAdjustedAdapter* handle, CommerceListener2ConverterHandleAmountAdjustedEventDelegate target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -301,7 +301,7 @@ internal partial class Module1
   internal static unsafe CommerceListenerHandle* SetCommerceListener(CommerceListenerHandle* handle, CommerceListener2Converter target)
   {
     GCHandle gcHandle = (GCHandle) (IntPtr) (*(int*) handle);
-    gcHandle.Target = (object) target;
+    gcHandle.Target = target;
     return handle;
   }
 
@@ -360,19 +360,19 @@ internal partial class Module1
   /// A zero first word means there is no native object, so the method returns null instead of a
   /// wrapper around an empty pointer.
   /// </summary>
-  internal static unsafe AccessibilityManager WrapAccessibilityManager(NativeAccessibilityManager* native) => *(int*) native != 0 ? new AccessibilityManager(native) : (AccessibilityManager) null;
+  internal static unsafe AccessibilityManager WrapAccessibilityManager(NativeAccessibilityManager* native) => *(int*) native != 0 ? new AccessibilityManager(native) : null;
 
   /// <summary>
   /// Returns null when the first word is zero, matching HasTransactionManager.
   /// </summary>
-  internal static unsafe TransactionManager WrapTransactionManager(TransactionManagerRef* native) => *(int*) native != 0 ? new TransactionManager(native) : (TransactionManager) null;
+  internal static unsafe TransactionManager WrapTransactionManager(TransactionManagerRef* native) => *(int*) native != 0 ? new TransactionManager(native) : null;
 
   /// <summary>
   /// The has-value flag lives in the byte at offset 216, right after the 216-byte payload that
   /// starts at offset 0. When the flag is zero the result is an empty nullable, and the payload is
   /// never read.
   /// </summary>
-  internal static unsafe PsdkDeviceInformation? WrapDeviceInformation(std.OptionalDeviceInformation* native) => *(byte*) ((IntPtr) native + 216) != (byte) 0 ? new PsdkDeviceInformation?(PsdkDeviceInformation.op_Implicit((fenlezo.PsdkDeviceInformation*) native)) : new PsdkDeviceInformation?();
+  internal static unsafe PsdkDeviceInformation? WrapDeviceInformation(std.OptionalDeviceInformation* native) => *(byte*) ((IntPtr) native + 216) != 0 ? new PsdkDeviceInformation?(PsdkDeviceInformation.op_Implicit((fenlezo.PsdkDeviceInformation*) native)) : new PsdkDeviceInformation?();
 
   internal static unsafe void DestroyDeviceInformation(fenlezo.PsdkDeviceInformation* _Obj) => DestructDeviceInformation(_Obj);
 
@@ -403,8 +403,8 @@ internal partial class Module1
   {
     DestructDeviceInformation(pointer);
     if ((flags & 1U) != 0U)
-      delete((void*) pointer, 216U);
-    return (void*) pointer;
+      delete(pointer, 216U);
+    return pointer;
   }
 
   /// <summary>
@@ -435,7 +435,7 @@ internal partial class Module1
   /// Reads the same has-value byte at offset 216 that WrapDeviceInformation checks.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool HasDeviceInformation(std.OptionalDeviceInformation* pointer) => *(byte*) ((IntPtr) pointer + 216) != (byte) 0;
+  internal static unsafe bool HasDeviceInformation(std.OptionalDeviceInformation* pointer) => *(byte*) ((IntPtr) pointer + 216) != 0;
 
   /// <summary>
   /// Valid because the payload starts at offset 0 of the optional. Callers should check
@@ -507,8 +507,8 @@ internal partial class Module1
   {
     DestroyConnectionInterfaceAdapter(pointer);
     if ((flags & 1U) != 0U)
-      delete((void*) pointer, 48U);
-    return (void*) pointer;
+      delete(pointer, 48U);
+    return pointer;
   }
 
   /// <summary>
@@ -518,8 +518,8 @@ internal partial class Module1
   {
     DestroyCommerceListenerAdapter(pointer);
     if ((flags & 1U) != 0U)
-      delete((void*) pointer, 168U);
-    return (void*) pointer;
+      delete(pointer, 168U);
+    return pointer;
   }
 
   /// <summary>

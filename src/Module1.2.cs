@@ -756,7 +756,7 @@ internal partial class Module1
 	/// </summary>
 	unsafe internal static AccessibilityListenerConverterHolder* SetAccessibilityListener(AccessibilityListenerConverterHolder* a, FenleZo.AccessibilityListenerConverter _right)
 	{
-		SetAccessibilityListenerConverter((AccessibilityListenerConverterHolder*)a, _right);
+		SetAccessibilityListenerConverter(a, _right);
 		return a;
 	}
 
@@ -768,7 +768,7 @@ internal partial class Module1
 	/// </summary>
 	unsafe internal static byte* GetByteAtPosition(ByteBuffer* a, uint _Pos)
 	{
-		return (byte*)((ulong)(uint)(*(int*)a) + (ulong)_Pos);
+		return (byte*)((uint)(*(int*)a) + (ulong)_Pos);
 	}
 
 	/// <summary>
@@ -777,7 +777,7 @@ internal partial class Module1
 	/// </summary>
 	unsafe internal static byte* GetByteAtPositionRef(ByteBuffer* a, uint _Pos)
 	{
-		return (byte*)((ulong)(uint)(*(int*)a) + (ulong)_Pos);
+		return (byte*)((uint)(*(int*)a) + (ulong)_Pos);
 	}
 
 	/// <summary>

@@ -1137,7 +1137,7 @@ internal partial class Module1
         msclr.AccessibilityListenerConverterHolder* target,
         FenleZo.AccessibilityListenerConverter _right)
     {
-        SetAccessibilityListenerConverter((AccessibilityListenerConverterHolder*)target, _right);
+        SetAccessibilityListenerConverter(target, _right);
         return target;
     }
     internal unsafe static std.ya* ClearYaValue(

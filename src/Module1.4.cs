@@ -76,7 +76,7 @@ internal static std.KeyedRefListNodeAllocator* GetKeyedRefListNodeAllocator(std.
 /// </summary>
 internal static void ReleaseListNode(std.KeyedRefListBuy* a,std.KeyedRefListNode* _Pnode) { uint _Value;  std.KeyedRef* _S=(std.KeyedRef*)( ((sbyte*)_Pnode) + 8 );
 _Value=(uint)( *(int*)( ((sbyte*)_S) + 4 + 4) ); if( _Value != 0u ) { ReleaseSharedReference(_Value); }
-delete((void*)( _Pnode ),20u); }
+delete(_Pnode, 20u); }
 internal static std.StringPairListUncheckedIteratorAllocator* GetStringPairListUncheckedIteratorVectorAllocator(std.StringPairListUncheckedIteratorVectorPair* a) { return (std.StringPairListUncheckedIteratorAllocator*)( a ); }
 internal static std.StringPairListUncheckedIterator** GetStringPairListUncheckedIteratorVectorEnd(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIterator**)( ((sbyte*)a) + 8 ); }
 internal static std.StringPairListUncheckedIterator** GetStringPairListUncheckedIteratorVectorFirst(std.StringPairListUncheckedIteratorVectorAlloc* a) { return (std.StringPairListUncheckedIterator**)( a ); }
@@ -110,7 +110,7 @@ internal static std.StringPairListNodeAllocator* GetStringPairListNodeAllocatorA
 /// </summary>
 [System.Security.SecurityCritical]
 [System.Diagnostics.DebuggerStepThrough]
-internal static GCHandleHolder* SetAccessibilityHandleTarget(GCHandleHolder* a,FenleZo.AccessibilityListenerConverterHandleEventDelegate t) { System.IntPtr _Handle=new System.IntPtr(*(int*)a);System.Runtime.InteropServices.GCHandle _Wrapper=(System.Runtime.InteropServices.GCHandle)_Handle;_Wrapper.Target=(object)t;return a; }
+internal static GCHandleHolder* SetAccessibilityHandleTarget(GCHandleHolder* a,FenleZo.AccessibilityListenerConverterHandleEventDelegate t) { System.IntPtr _Handle=new System.IntPtr(*(int*)a);System.Runtime.InteropServices.GCHandle _Wrapper=(System.Runtime.InteropServices.GCHandle)_Handle;_Wrapper.Target= t; return a; }
 /// <summary>
 /// True only while the listener handle still has a delegate target, so callers can skip forwarding
 /// once the target is cleared.
@@ -124,12 +124,12 @@ internal static bool HasDelegateTarget(msclr.ListenerHandleHolder* a) { return R
 internal static FenleZo.AccessibilityListenerConverter GetAccessibilityListenerConverter(AccessibilityListenerConverterHolder* a) { System.IntPtr _Handle=new System.IntPtr(*(int*)a);System.Runtime.InteropServices.GCHandle _Wrapper=(System.Runtime.InteropServices.GCHandle)_Handle;return (FenleZo.AccessibilityListenerConverter)_Wrapper.Target; }
 [System.Diagnostics.DebuggerStepThrough]
 [System.Security.SecurityCritical]
-internal static AccessibilityListenerConverterHolder* SetAccessibilityListenerConverter(AccessibilityListenerConverterHolder* a,FenleZo.AccessibilityListenerConverter t) { System.IntPtr _Handle=new System.IntPtr(*(int*)a);System.Runtime.InteropServices.GCHandle _Wrapper=(System.Runtime.InteropServices.GCHandle)_Handle;_Wrapper.Target=(object)t;return a; }
+internal static AccessibilityListenerConverterHolder* SetAccessibilityListenerConverter(AccessibilityListenerConverterHolder* a,FenleZo.AccessibilityListenerConverter t) { System.IntPtr _Handle=new System.IntPtr(*(int*)a);System.Runtime.InteropServices.GCHandle _Wrapper=(System.Runtime.InteropServices.GCHandle)_Handle;_Wrapper.Target= t; return a; }
 /// <summary>
 /// Same null check for the converter handle, which shares the one-int GCHandle layout.
 /// </summary>
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static bool HasAccessibilityListenerConverter(msclr.AccessibilityListenerConverterHolder* a) { return GetAccessibilityListenerConverter((AccessibilityListenerConverterHolder*)( a ))!=null; }
+internal static bool HasAccessibilityListenerConverter(msclr.AccessibilityListenerConverterHolder* a) { return GetAccessibilityListenerConverter(a) !=null; }
 internal static std.ByteVectorStorage* GetByteVectorStorage(std.ByteVectorPair* a) { return (std.ByteVectorStorage*)( a ); }
 internal static std.ByteVectorStorage* GetByteVectorStorageAlt(std.ByteVectorPair* a) { return (std.ByteVectorStorage*)( a ); }
 /// <summary>
@@ -344,18 +344,18 @@ internal static std.NativeOptionalString* ReturnOptionalStringPointer(std.Native
 /// Copies only when the source has a value, then sets the flag at byte 24. When the source is
 /// empty, the destination is left exactly as it was, and not cleared.
 /// </summary>
-internal static void CopyOptionalDecimal(std.OptionalDecimal* a,std.OptionalDecimal* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { CopyConstructDecimal((fenlezo.Decimal*)a,(fenlezo.Decimal*)( _Right ));*(sbyte*)( ((sbyte*)a) + 24 )=1; } }
+internal static void CopyOptionalDecimal(std.OptionalDecimal* a,std.OptionalDecimal* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { CopyConstructDecimal((fenlezo.Decimal*)a,(fenlezo.Decimal*)( _Right ));*(((sbyte*)a) + 24) = 1; } }
 /// <summary>
 /// Same rule for an optional string: the copy and the flag are set only when the source flag at
 /// byte 24 is nonzero, and an empty source leaves the destination untouched.
 /// </summary>
-internal static void CopyOptionalString(std.NativeOptionalString* a,std.NativeOptionalString* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { CopyNativeString((std.NativeString*)a,(std.NativeString*)( _Right ));*(sbyte*)( ((sbyte*)a) + 24 )=1; } }
+internal static void CopyOptionalString(std.NativeOptionalString* a,std.NativeOptionalString* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { CopyNativeString((std.NativeString*)a,(std.NativeString*)( _Right ));*(((sbyte*)a) + 24) = 1; } }
 /// <summary>
 /// Layout is a value byte at offset 0 and a has-value byte at offset 1. Any nonzero value byte
 /// reads as true.
 /// </summary>
 internal static System.Nullable<bool> ReadNullableBool(std.OptionalBool* native) { return (*(byte*)( ((sbyte*)native) + 1 ) != 0) ? (*(byte*)native != 0) : new System.Nullable<bool>(); }
-internal static void CopyOptionalDecimalAlt(std.OptionalDecimal* a,std.OptionalDecimal* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { CopyConstructDecimal((fenlezo.Decimal*)a,(fenlezo.Decimal*)( _Right ));*(sbyte*)( ((sbyte*)a) + 24 )=1; } }
+internal static void CopyOptionalDecimalAlt(std.OptionalDecimal* a,std.OptionalDecimal* _Right) { if( *(byte*)( ((sbyte*)_Right) + 24 ) != 0 ) { CopyConstructDecimal((fenlezo.Decimal*)a,(fenlezo.Decimal*)( _Right ));*(((sbyte*)a) + 24) = 1; } }
 internal static FenleZo.Image ReadImage(std.ImageRef* native)
 {
     return (*(int*)native == 0) ? null : new FenleZo.Image(native);

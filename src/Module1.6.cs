@@ -134,7 +134,7 @@ internal partial class Module1
 
     internal unsafe static global::FenleZo.BasketAdjustedEvent WrapBasketAdjustedEvent(global::std.BasketAdjustedEventRef* native)
     {
-        return (!(*(int*)native != 0)) ? null : new global::FenleZo.BasketAdjustedEvent((global::std.BasketAdjustedEventRef*)native);
+        return (!(*(int*)native != 0)) ? null : new global::FenleZo.BasketAdjustedEvent(native);
     }
 
     internal unsafe static global::FenleZo.BasketEvent WrapBasketEvent(global::std.BasketEventRef* native)

@@ -303,7 +303,7 @@ internal partial class Module1 {
     /// Both handles are reinterpreted as StringMapHash and the copy is done by CopyDictionary. Self is returned
     /// so calls can be chained.
     /// </summary>
-    internal static unsafe std.StringMap* CopyStringMap(std.StringMap* self, std.StringMap* other) { std.StringMapHash* temp1 = (std.StringMapHash*)self; std.StringMapHash* temp2 = (std.StringMapHash*)other; CopyDictionary((std.StringMapHash*)temp1, (std.StringMapHash*)temp2); return self; }
+    internal static unsafe std.StringMap* CopyStringMap(std.StringMap* self, std.StringMap* other) { std.StringMapHash* temp1 = (std.StringMapHash*)self; std.StringMapHash* temp2 = (std.StringMapHash*)other; CopyDictionary(temp1, temp2); return self; }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool HasTokenizationFlag(std.OptionalTokenizationMethod* self) { return ((byte*)self)[4] != 0; }
     internal static unsafe fenlezo.TokenizationMethod* ReadTokenizationMethod(std.OptionalTokenizationMethod* self) { return (fenlezo.TokenizationMethod*)self; }

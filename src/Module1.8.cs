@@ -798,7 +798,7 @@ internal partial class Module1
 	internal static unsafe void ClearStringMapHash(std.StringMapHash* vector)
 	{
 		ClearStringPairListNodesAlt((std.StringPairList*)((byte*)vector + 4));
-		InitStringMapBuckets((std.StringMapHash*)vector, 8u);
+		InitStringMapBuckets(vector, 8u);
 	}
 
 	/// <summary>
@@ -992,7 +992,7 @@ internal partial class Module1
 			{
 				ThrowVectorLengthError();
 			}
-			ReallocateVector((std.StringPairListUncheckedIteratorVector*)vector, _Newcapacity);
+			ReallocateVector(vector, _Newcapacity);
 		}
 	}
 

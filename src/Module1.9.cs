@@ -206,7 +206,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe OptionalInt* WrapInt(OptionalInt* self, int* _Right) {
-        *(int*)self = *(int*)_Right;
+        *(int*)self = *_Right;
         *(sbyte*)((long)self + 4L) = 1;
         return self;
     }
@@ -496,7 +496,7 @@ internal partial class Module1 {
     internal static unsafe Reconciliation ToManagedReconciliation(ReconciliationRef* native) {
         // A zero first word means there is no native reconciliation, and null is returned instead
         // of a wrapper.
-        return (*(int*)native != 0) ? new Reconciliation(native) : ((Reconciliation)null);
+        return (*(int*)native != 0) ? new Reconciliation(native) : null;
     }
 
     internal static long PassLong(long value) {

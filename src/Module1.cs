@@ -748,28 +748,28 @@ internal partial class Module1
 	[SpecialName]
 	internal unsafe static NativeOptionalString* AssignNativeOptionalStringA(NativeOptionalString* a, NativeOptionalString* A_0)
 	{
-		AssignOptionalString((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
+		AssignOptionalString(a, A_0);
 		return a;
 	}
 
 	[SpecialName]
 	internal unsafe static std.NativeOptionalString* AssignNativeOptionalStringB(std.NativeOptionalString* a, std.NativeOptionalString* A_0)
 	{
-		AssignOptionalString((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
+		AssignOptionalString(a, A_0);
 		return a;
 	}
 
 	[SpecialName]
 	internal unsafe static std.NativeOptionalString* AssignNativeOptionalStringC(std.NativeOptionalString* a, std.NativeOptionalString* A_0)
 	{
-		AssignOptionalString((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
+		AssignOptionalString(a, A_0);
 		return a;
 	}
 
 	[SpecialName]
 	internal unsafe static std.NativeOptionalString* AssignNativeOptionalStringD(std.NativeOptionalString* a, std.NativeOptionalString* A_0)
 	{
-		AssignOptionalString((std.NativeOptionalString*)a, (std.NativeOptionalString*)A_0);
+		AssignOptionalString(a, A_0);
 		return a;
 	}
 

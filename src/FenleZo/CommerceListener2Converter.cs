@@ -25,83 +25,83 @@ internal sealed class CommerceListener2Converter
   /// holds its own reference to the given block.
   /// </summary>
   internal unsafe void handleAmountAdjustedEvent(std.AmountAdjustedEventRef* @event) {
-    callback_.HandleAmountAdjustedEvent(*(void**)@event == null ? (AmountAdjustedEvent) null : new AmountAdjustedEvent(@event));
+    callback_.HandleAmountAdjustedEvent(*(void**)@event == null ? null : new AmountAdjustedEvent(@event));
   }
   internal unsafe void handleBasketAdjustedEvent(std.BasketAdjustedEventRef* @event) {
-    callback_.HandleBasketAdjustedEvent(*(void**)@event == null ? (BasketAdjustedEvent) null : new BasketAdjustedEvent(@event));
+    callback_.HandleBasketAdjustedEvent(*(void**)@event == null ? null : new BasketAdjustedEvent(@event));
   }
   internal unsafe void handleBasketEvent(std.BasketEventRef* @event) {
-    callback_.HandleBasketEvent(*(void**)@event == null ? (BasketEvent) null : new BasketEvent(@event));
+    callback_.HandleBasketEvent(*(void**)@event == null ? null : new BasketEvent(@event));
   }
   internal unsafe void handleCardInformationReceivedEvent(std.CardInformationReceivedEventRef* @event) {
-    callback_.HandleCardInformationReceivedEvent(*(void**)@event == null ? (CardInformationReceivedEvent) null : new CardInformationReceivedEvent(@event));
+    callback_.HandleCardInformationReceivedEvent(*(void**)@event == null ? null : new CardInformationReceivedEvent(@event));
   }
   internal unsafe void handleCommerceEvent(std.CommerceEventRef* @event) {
-    callback_.HandleCommerceEvent(*(void**)@event == null ? (CommerceEvent) null : new CommerceEvent(@event));
+    callback_.HandleCommerceEvent(*(void**)@event == null ? null : new CommerceEvent(@event));
   }
   internal unsafe void handleDeviceManagementEvent(std.DeviceManagementEventRef* @event) {
-    callback_.HandleDeviceManagementEvent(*(void**)@event == null ? (DeviceManagementEvent) null : new DeviceManagementEvent(@event));
+    callback_.HandleDeviceManagementEvent(*(void**)@event == null ? null : new DeviceManagementEvent(@event));
   }
   /// <summary>
   /// Same null rule as the other events: an empty first pointer word becomes null for the listener.
   /// </summary>
   internal unsafe void handleHostAuthorizationEvent(std.HostAuthorizationEventRef* @event) {
-    callback_.HandleHostAuthorizationEvent(*(void**)@event == null ? (HostAuthorizationEvent) null : new HostAuthorizationEvent(@event));
+    callback_.HandleHostAuthorizationEvent(*(void**)@event == null ? null : new HostAuthorizationEvent(@event));
   }
   internal unsafe void handleHostFinalizeTransactionEvent(std.HostFinalizeTransactionEventRef* @event) {
-    callback_.HandleHostFinalizeTransactionEvent(*(void**)@event == null ? (HostFinalizeTransactionEvent) null : new HostFinalizeTransactionEvent(@event));
+    callback_.HandleHostFinalizeTransactionEvent(*(void**)@event == null ? null : new HostFinalizeTransactionEvent(@event));
   }
   internal unsafe void handleLoyaltyReceivedEvent(std.LoyaltyReceivedEventRef* @event) {
-    callback_.HandleLoyaltyReceivedEvent(*(void**)@event == null ? (LoyaltyReceivedEvent) null : new LoyaltyReceivedEvent(@event));
+    callback_.HandleLoyaltyReceivedEvent(*(void**)@event == null ? null : new LoyaltyReceivedEvent(@event));
   }
   internal unsafe void handleNotificationEvent(std.NotificationEventRef* @event) {
-    callback_.HandleNotificationEvent(*(void**)@event == null ? (NotificationEvent) null : new NotificationEvent(@event));
+    callback_.HandleNotificationEvent(*(void**)@event == null ? null : new NotificationEvent(@event));
   }
   internal unsafe void handlePaymentCompletedEvent(std.PaymentCompletedEventRef* @event) {
-    callback_.HandlePaymentCompletedEvent(*(void**)@event == null ? (PaymentCompletedEvent) null : new PaymentCompletedEvent(@event));
+    callback_.HandlePaymentCompletedEvent(*(void**)@event == null ? null : new PaymentCompletedEvent(@event));
   }
   internal unsafe void handlePrintEvent(std.PrintEventRef* @event) {
-    callback_.HandlePrintEvent(*(void**)@event == null ? (PrintEvent) null : new PrintEvent(@event));
+    callback_.HandlePrintEvent(*(void**)@event == null ? null : new PrintEvent(@event));
   }
   /// <summary>
   /// The wrapper copies the caller's shared pointer with a reference of its own, which it
   /// releases when disposed.
   /// </summary>
   internal unsafe void handleReceiptDeliveryMethodEvent(std.ReceiptDeliveryMethodEventRef* @event) {
-    callback_.HandleReceiptDeliveryMethodEvent(*(void**)@event == null ? (ReceiptDeliveryMethodEvent) null : new ReceiptDeliveryMethodEvent(@event));
+    callback_.HandleReceiptDeliveryMethodEvent(*(void**)@event == null ? null : new ReceiptDeliveryMethodEvent(@event));
   }
   internal unsafe void handleReconciliationEvent(std.ReconciliationEventRef* @event) {
-    callback_.HandleReconciliationEvent(*(void**)@event == null ? (ReconciliationEvent) null : new ReconciliationEvent(@event));
+    callback_.HandleReconciliationEvent(*(void**)@event == null ? null : new ReconciliationEvent(@event));
   }
   internal unsafe void handleReconciliationsListEvent(std.ReconciliationsListEventRef* @event) {
-    callback_.HandleReconciliationsListEvent(*(void**)@event == null ? (ReconciliationsListEvent) null : new ReconciliationsListEvent(@event));
+    callback_.HandleReconciliationsListEvent(*(void**)@event == null ? null : new ReconciliationsListEvent(@event));
   }
   /// <summary>
   /// An empty status slot reaches the listener as null rather than as a Status holding nothing.
   /// </summary>
   internal unsafe void handleStatus(std.StatusRef* status) {
-    callback_.HandleStatus(*(void**)status == null ? (Status) null : new Status(status));
+    callback_.HandleStatus(*(void**)status == null ? null : new Status(status));
   }
   internal unsafe void handleStoredValueCardEvent(std.StoredValueCardEventRef* @event) {
-    callback_.HandleStoredValueCardEvent(*(void**)@event == null ? (StoredValueCardEvent) null : new StoredValueCardEvent(@event));
+    callback_.HandleStoredValueCardEvent(*(void**)@event == null ? null : new StoredValueCardEvent(@event));
   }
   /// <summary>
   /// Transaction events follow the same rule: a null first pointer word gives the listener null.
   /// </summary>
   internal unsafe void handleTransactionEvent(std.TransactionEventRef* @event) {
-    callback_.HandleTransactionEvent(*(void**)@event == null ? (TransactionEvent) null : new TransactionEvent(@event));
+    callback_.HandleTransactionEvent(*(void**)@event == null ? null : new TransactionEvent(@event));
   }
   /// <summary>
   /// A query event with an empty first word is passed on as null.
   /// </summary>
   internal unsafe void handleTransactionQueryEvent(std.TransactionQueryEventRef* @event) {
-    callback_.HandleTransactionQueryEvent(*(void**)@event == null ? (TransactionQueryEvent) null : new TransactionQueryEvent(@event));
+    callback_.HandleTransactionQueryEvent(*(void**)@event == null ? null : new TransactionQueryEvent(@event));
   }
   /// <summary>
   /// User input events with an empty reference reach the listener as null.
   /// </summary>
   internal unsafe void handleUserInputEvent(std.UserInputEventRef* @event) {
-    callback_.HandleUserInputEvent(*(void**)@event == null ? (UserInputEvent) null : new UserInputEvent(@event));
+    callback_.HandleUserInputEvent(*(void**)@event == null ? null : new UserInputEvent(@event));
   }
 }
 }

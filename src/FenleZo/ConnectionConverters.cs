@@ -32,7 +32,7 @@ public partial class ConnectionCallbackHandle : IDisposable
       if (controlBlock != 0u) {
         Module1.ReleaseSharedReference(controlBlock);
       }
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -63,7 +63,7 @@ public partial class ConnectionCallbackHandle : IDisposable
 /// </summary>
 public sealed class ConnectionCallback : ConnectionCallbackHandle
 {
-  internal ConnectionCallback(ConnectionCallback windows_value) : base((ConnectionCallbackHandle) windows_value) {}
+  internal ConnectionCallback(ConnectionCallback windows_value) : base(windows_value) {}
   /// <summary>
   /// Wraps a native callback block handed over by the connection, taking its eight-byte block as
   /// the handle target.

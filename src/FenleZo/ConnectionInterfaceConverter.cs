@@ -29,7 +29,7 @@ internal sealed class ConnectionInterfaceConverter
   /// accept a null callback.
   /// </summary>
   unsafe internal void setConnectionCallback(std.ConnectionCallbackRef* connectionCallback) {
-    callback_.ConnectionCallback(*(void**)connectionCallback == null ? (ConnectionCallback) null : new ConnectionCallback(connectionCallback));
+    callback_.ConnectionCallback(*(void**)connectionCallback == null ? null : new ConnectionCallback(connectionCallback));
   }
   internal int finished() {
     return callback_.Finished();

@@ -32,7 +32,7 @@ public partial class MenuEntryHandle : IDisposable
       if (controlBlock != 0u) {
         Module1.ReleaseSharedReference(controlBlock);
       }
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -66,6 +66,6 @@ public sealed class MenuEntry : MenuEntryHandle
   /// <summary>
   /// Reuses the base handle of an existing menu entry.
   /// </summary>
-  internal MenuEntry(MenuEntry windows_value) : base((MenuEntryHandle) windows_value) {}
+  internal MenuEntry(MenuEntry windows_value) : base(windows_value) {}
   internal unsafe MenuEntry(std.MenuEntryRef* psdk_value) : base(psdk_value) {}
 }}

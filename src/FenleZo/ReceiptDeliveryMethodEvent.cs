@@ -34,7 +34,7 @@ public partial class ReceiptDeliveryMethodEventHandle : IDisposable
       }
       // The size passed here matches the eight-byte block layout read above; changing the layout
       // means changing both.
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -70,6 +70,6 @@ public sealed class ReceiptDeliveryMethodEvent : ReceiptDeliveryMethodEventHandl
   /// <summary>
   /// Shares the base handle of an existing event rather than creating a new native block.
   /// </summary>
-  internal ReceiptDeliveryMethodEvent(ReceiptDeliveryMethodEvent windows_value) : base((ReceiptDeliveryMethodEventHandle) windows_value) {}
+  internal ReceiptDeliveryMethodEvent(ReceiptDeliveryMethodEvent windows_value) : base(windows_value) {}
   internal unsafe ReceiptDeliveryMethodEvent(std.ReceiptDeliveryMethodEventRef* psdk_value) : base(psdk_value) {}
 }}

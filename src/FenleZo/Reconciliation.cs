@@ -31,7 +31,7 @@ public partial class ReconciliationHandle : IDisposable
       if (controlBlock != 0u) {
         Module1.ReleaseSharedReference(controlBlock);
       }
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -61,6 +61,6 @@ public sealed class Reconciliation : ReconciliationHandle
   /// <summary>
   /// Shares the base handle of the given reconciliation.
   /// </summary>
-  internal Reconciliation(Reconciliation windows_value) : base((ReconciliationHandle) windows_value) {}
+  internal Reconciliation(Reconciliation windows_value) : base(windows_value) {}
   internal unsafe Reconciliation(std.ReconciliationRef* psdk_value) : base(psdk_value) {}
 }}

@@ -32,7 +32,7 @@ public partial class ReconciliationEventHandle : IDisposable
       if (controlBlock != 0u) {
         Module1.ReleaseSharedReference(controlBlock);
       }
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -75,6 +75,6 @@ public sealed class ReconciliationEvent : ReconciliationEventHandle
   /// <summary>
   /// Wraps the same base handle as the given event instead of copying native data.
   /// </summary>
-  internal ReconciliationEvent(ReconciliationEvent windows_value) : base((ReconciliationEventHandle) windows_value) {}
+  internal ReconciliationEvent(ReconciliationEvent windows_value) : base(windows_value) {}
   internal unsafe ReconciliationEvent(std.ReconciliationEventRef* psdk_value) : base(psdk_value) {}
 }}

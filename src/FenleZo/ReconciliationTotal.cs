@@ -31,7 +31,7 @@ public partial class ReconciliationTotalHandle : IDisposable
       if (controlBlock != 0u) {
         Module1.ReleaseSharedReference(controlBlock);
       }
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -62,6 +62,6 @@ public sealed class ReconciliationTotal : ReconciliationTotalHandle
   /// <summary>
   /// Reuses the base handle of the given total.
   /// </summary>
-  internal ReconciliationTotal(ReconciliationTotal windows_value) : base((ReconciliationTotalHandle) windows_value) {}
+  internal ReconciliationTotal(ReconciliationTotal windows_value) : base(windows_value) {}
   internal unsafe ReconciliationTotal(std.ReconciliationTotalRef* psdk_value) : base(psdk_value) {}
 }}

@@ -30,7 +30,7 @@ public partial class ReconciliationsListEventHandle : IDisposable
       if (controlBlock != 0u) {
         Module1.ReleaseSharedReference(controlBlock);
       }
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -66,6 +66,6 @@ public sealed class ReconciliationsListEvent : ReconciliationsListEventHandle
   /// <summary>
   /// Builds on the base handle of an existing list event.
   /// </summary>
-  internal ReconciliationsListEvent(ReconciliationsListEvent windows_value) : base((ReconciliationsListEventHandle) windows_value) {}
+  internal ReconciliationsListEvent(ReconciliationsListEvent windows_value) : base(windows_value) {}
   internal unsafe ReconciliationsListEvent(std.ReconciliationsListEventRef* psdk_value) : base(psdk_value) {}
 }}

@@ -28,7 +28,7 @@ namespace FenleZo
                 {
                     Module1.ReleaseSharedReference(sharedCount);
                 }
-                Module1.delete((void*)target, 8u);
+                Module1.delete(target, 8u);
                 target_ = null;
             }
         }

@@ -30,7 +30,7 @@ public partial class RequestParametersHandle : IDisposable
       if (controlBlock != 0u) {
         Module1.ReleaseSharedReference(controlBlock);
       }
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -60,6 +60,6 @@ public sealed class RequestParameters : RequestParametersHandle
   /// <summary>
   /// Shares the base handle of the given parameters.
   /// </summary>
-  internal RequestParameters(RequestParameters windows_value) : base((RequestParametersHandle) windows_value) {}
+  internal RequestParameters(RequestParameters windows_value) : base(windows_value) {}
   internal unsafe RequestParameters(std.RequestParametersRef* psdk_value) : base(psdk_value) {}
 }}

@@ -31,7 +31,7 @@ public partial class StatusHandle : IDisposable
       if (controlBlock != 0u) {
         Module1.ReleaseSharedReference(controlBlock);
       }
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -93,6 +93,6 @@ public sealed class Status : StatusHandle
   /// <summary>
   /// Wraps the same base handle as an existing status.
   /// </summary>
-  internal Status(Status windows_value) : base((StatusHandle) windows_value) {}
+  internal Status(Status windows_value) : base(windows_value) {}
   internal unsafe Status(std.StatusRef* psdk_value) : base(psdk_value) {}
 }}

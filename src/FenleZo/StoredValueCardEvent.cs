@@ -31,7 +31,7 @@ public partial class StoredValueCardEventHandle : IDisposable
       if (controlBlock != 0u) {
         Module1.ReleaseSharedReference(controlBlock);
       }
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -78,6 +78,6 @@ public sealed class StoredValueCardEvent : StoredValueCardEventHandle
   /// <summary>
   /// Builds on the base handle of an existing stored value card event.
   /// </summary>
-  internal StoredValueCardEvent(StoredValueCardEvent windows_value) : base((StoredValueCardEventHandle) windows_value) {}
+  internal StoredValueCardEvent(StoredValueCardEvent windows_value) : base(windows_value) {}
   internal unsafe StoredValueCardEvent(std.StoredValueCardEventRef* psdk_value) : base(psdk_value) {}
 }}

@@ -33,7 +33,7 @@ public partial class TransactionEventHandle : IDisposable
         Module1.ReleaseSharedReference(controlBlock);
       }
       // The eight bytes here must match the block size implied by the offset four read above.
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -144,6 +144,6 @@ public sealed class TransactionEvent : TransactionEventHandle
   /// <summary>
   /// Reuses the base handle of the given transaction event instead of building a new native block.
   /// </summary>
-  internal TransactionEvent(TransactionEvent windows_value) : base((TransactionEventHandle) windows_value) {}
+  internal TransactionEvent(TransactionEvent windows_value) : base(windows_value) {}
   internal unsafe TransactionEvent(std.TransactionEventRef* psdk_value) : base(psdk_value) {}
 }}

@@ -33,7 +33,7 @@ public partial class TransactionQueryHandle : IDisposable
         Module1.ReleaseSharedReference(controlBlock);
       }
       // The size passed to delete is tied to the eight-byte layout read above.
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -88,6 +88,6 @@ public sealed class TransactionQuery : TransactionQueryHandle
   /// <summary>
   /// Shares the base handle of an existing query.
   /// </summary>
-  internal TransactionQuery(TransactionQuery windows_value) : base((TransactionQueryHandle) windows_value) {}
+  internal TransactionQuery(TransactionQuery windows_value) : base(windows_value) {}
   internal unsafe TransactionQuery(std.TransactionQueryRef* psdk_value) : base(psdk_value) {}
 }}

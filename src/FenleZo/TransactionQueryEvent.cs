@@ -36,7 +36,7 @@ public partial class TransactionQueryEventHandle : IDisposable
         Module1.ReleaseSharedReference(controlBlock);
       }
       // This size must stay equal to the block layout that places the control word at offset four.
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -123,6 +123,6 @@ public sealed class TransactionQueryEvent : TransactionQueryEventHandle
   /// <summary>
   /// Wraps the same base handle as the given query event without copying native state.
   /// </summary>
-  internal TransactionQueryEvent(TransactionQueryEvent windows_value) : base((TransactionQueryEventHandle) windows_value) {}
+  internal TransactionQueryEvent(TransactionQueryEvent windows_value) : base(windows_value) {}
   internal unsafe TransactionQueryEvent(std.TransactionQueryEventRef* psdk_value) : base(psdk_value) {}
 }}

@@ -31,7 +31,7 @@ public partial class UserInputEventHandle : IDisposable
       if (controlBlock != 0u) {
         Module1.ReleaseSharedReference(controlBlock);
       }
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -89,6 +89,6 @@ public sealed class UserInputEvent : UserInputEventHandle
   /// <summary>
   /// Reuses the base handle of an existing user input event.
   /// </summary>
-  internal UserInputEvent(UserInputEvent windows_value) : base((UserInputEventHandle) windows_value) {}
+  internal UserInputEvent(UserInputEvent windows_value) : base(windows_value) {}
   internal unsafe UserInputEvent(std.UserInputEventRef* psdk_value) : base(psdk_value) {}
 }}

@@ -32,7 +32,7 @@ public partial class UserInputEventResponseHandle : IDisposable
       if (controlBlock != 0u) {
         Module1.ReleaseSharedReference(controlBlock);
       }
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -62,6 +62,6 @@ public sealed class UserInputEventResponse : UserInputEventResponseHandle
   /// <summary>
   /// Wraps the base handle of an existing response.
   /// </summary>
-  internal UserInputEventResponse(UserInputEventResponse windows_value) : base((UserInputEventResponseHandle) windows_value) {}
+  internal UserInputEventResponse(UserInputEventResponse windows_value) : base(windows_value) {}
   internal unsafe UserInputEventResponse(std.UserInputEventResponseRef* psdk_value) : base(psdk_value) {}
 }}

@@ -30,7 +30,7 @@ public partial class ValuesHandle : IDisposable
       if (controlBlock != 0u) {
         Module1.ReleaseSharedReference(controlBlock);
       }
-      Module1.delete((void*)target, 8u);
+      Module1.delete(target, 8u);
       target_ = null;
     }
   }
@@ -61,6 +61,6 @@ public sealed class Values : ValuesHandle
   /// <summary>
   /// Shares the base handle of the given values object.
   /// </summary>
-  internal Values(Values windows_value) : base((ValuesHandle) windows_value) {}
+  internal Values(Values windows_value) : base(windows_value) {}
   internal unsafe Values(std.ValuesRef* psdk_value) : base(psdk_value) {}
 }}

@@ -81,7 +81,7 @@ namespace FenleZo
     /// </summary>
     internal
     LoyaltyAdjustment(FenleZo.LoyaltyAdjustment windows_value) :
-      base(((FenleZo.LoyaltyAdjustmentHandle) windows_value))
+      base(windows_value)
     {
     }
     /// <summary>
@@ -90,7 +90,7 @@ namespace FenleZo
     internal
     unsafe
     LoyaltyAdjustment(std.LoyaltyAdjustmentRef* psdk_value) :
-      base((global::std.LoyaltyAdjustmentRef*) (psdk_value))
+      base(psdk_value)
     {
     }
   }
@@ -145,13 +145,13 @@ namespace FenleZo
   {
     internal
     LoyaltyReceivedEventResponse(FenleZo.LoyaltyReceivedEventResponse windows_value) :
-      base(((FenleZo.LoyaltyReceivedEventResponseHandle) windows_value))
+      base(windows_value)
     {
     }
     internal
     unsafe
     LoyaltyReceivedEventResponse(std.LoyaltyReceivedEventResponseRef* psdk_value) :
-      base((global::std.LoyaltyReceivedEventResponseRef*) (psdk_value))
+      base(psdk_value)
     {
     }
   }
@@ -211,13 +211,13 @@ namespace FenleZo
     public static string EVENT_TYPE;
     internal
     LoyaltyReceivedEvent(FenleZo.LoyaltyReceivedEvent windows_value) :
-      base(((FenleZo.LoyaltyReceivedEventHandle) windows_value))
+      base(windows_value)
     {
     }
     internal
     unsafe
     LoyaltyReceivedEvent(std.LoyaltyReceivedEventRef* psdk_value) :
-      base((global::std.LoyaltyReceivedEventRef*) (psdk_value))
+      base(psdk_value)
     {
     }
   }
@@ -276,13 +276,13 @@ namespace FenleZo
     public static string EVENT_TYPE;
     internal
     NotificationEvent(FenleZo.NotificationEvent windows_value) :
-      base(((FenleZo.NotificationEventHandle) windows_value))
+      base(windows_value)
     {
     }
     internal
     unsafe
     NotificationEvent(std.NotificationEventRef* psdk_value) :
-      base((global::std.NotificationEventRef*) (psdk_value))
+      base(psdk_value)
     {
     }
   }
@@ -337,13 +337,13 @@ namespace FenleZo
   {
     internal
     PaymentCompletedEvent(FenleZo.PaymentCompletedEvent windows_value) :
-      base(((FenleZo.PaymentCompletedEventHandle) windows_value))
+      base(windows_value)
     {
     }
     internal
     unsafe
     PaymentCompletedEvent(std.PaymentCompletedEventRef* psdk_value) :
-      base((global::std.PaymentCompletedEventRef*) (psdk_value))
+      base(psdk_value)
     {
     }
   }
@@ -403,13 +403,13 @@ namespace FenleZo
     public static string EVENT_TYPE;
     internal
     HostAuthorizationEvent(FenleZo.HostAuthorizationEvent windows_value) :
-      base(((FenleZo.AuthorizationEventHandle) windows_value))
+      base(windows_value)
     {
     }
     internal
     unsafe
     HostAuthorizationEvent(std.HostAuthorizationEventRef* psdk_value) :
-      base((global::std.HostAuthorizationEventRef*) (psdk_value))
+      base(psdk_value)
     {
     }
   }
@@ -468,13 +468,13 @@ namespace FenleZo
     public static string EVENT_TYPE;
     internal
     HostFinalizeTransactionEvent(FenleZo.HostFinalizeTransactionEvent windows_value) :
-      base(((FenleZo.FinalizeTransactionEventHandle) windows_value))
+      base(windows_value)
     {
     }
     internal
     unsafe
     HostFinalizeTransactionEvent(std.HostFinalizeTransactionEventRef* psdk_value) :
-      base((global::std.HostFinalizeTransactionEventRef*) (psdk_value))
+      base(psdk_value)
     {
     }
   }
@@ -529,13 +529,13 @@ namespace FenleZo
   {
     internal
     LoyaltyIdentifier(FenleZo.LoyaltyIdentifier windows_value) :
-      base(((FenleZo.LoyaltyIdentifierHandle) windows_value))
+      base(windows_value)
     {
     }
     internal
     unsafe
     LoyaltyIdentifier(std.LoyaltyIdentifierRef* psdk_value) :
-      base((global::std.LoyaltyIdentifierRef*) (psdk_value))
+      base(psdk_value)
     {
     }
   }
@@ -596,13 +596,13 @@ namespace FenleZo
     public static string RESPONSE_TYPE;
     internal
     PrintEvent(FenleZo.PrintEvent windows_value) :
-      base(((FenleZo.PrintEventHandle) windows_value))
+      base(windows_value)
     {
     }
     internal
     unsafe
     PrintEvent(std.PrintEventRef* psdk_value) :
-      base((global::std.PrintEventRef*) (psdk_value))
+      base(psdk_value)
     {
     }
   }

@@ -666,7 +666,7 @@ namespace FenleZo
 				{
 					Module1.ReleaseSharedReference(controlBlock);
 				}
-				Module1.delete((void*)target, 8u);
+				Module1.delete(target, 8u);
 				target_ = null;
 			}
 		}
@@ -692,7 +692,7 @@ namespace FenleZo
 	public sealed class Employee : NativeBuffer
 	{
 		internal Employee(Employee windows_value)
-			: base((NativeBuffer)windows_value)
+			: base(windows_value)
 		{
 		}
 		
@@ -727,7 +727,7 @@ namespace FenleZo
 				{
 					Module1.ReleaseSharedReference(controlBlock);
 				}
-				Module1.delete((void*)target, 8u);
+				Module1.delete(target, 8u);
 				target_ = null;
 			}
 		}
@@ -753,7 +753,7 @@ namespace FenleZo
 	public sealed class LoginCredentials : NativeCredentialsHandle
 	{
 		internal LoginCredentials(LoginCredentials windows_value)
-			: base((NativeCredentialsHandle)windows_value)
+			: base(windows_value)
 		{
 		}
 		
@@ -788,7 +788,7 @@ namespace FenleZo
 				{
 					Module1.ReleaseSharedReference(controlBlock);
 				}
-				Module1.delete((void*)target, 8u);
+				Module1.delete(target, 8u);
 				target_ = null;
 			}
 		}
@@ -856,7 +856,7 @@ namespace FenleZo
 		public static string STATUS_SUSPENDED;
 
 		internal ScannerConfiguration(ScannerConfiguration windows_value)
-			: base((NativeScannerHandle)windows_value)
+			: base(windows_value)
 		{
 		}
 		
@@ -942,7 +942,7 @@ namespace FenleZo
 				{
 					Module1.ReleaseSharedReference(controlBlock);
 				}
-				Module1.delete((void*)target, 8u);
+				Module1.delete(target, 8u);
 				target_ = null;
 			}
 		}
@@ -994,7 +994,7 @@ namespace FenleZo
 		public static string ENCRYPTION_OPTION_VALUE_ONLY;
 
 		internal AdeEncryption(AdeEncryption windows_value)
-			: base((NativeEncryptionHandle)windows_value)
+			: base(windows_value)
 		{
 		}
 

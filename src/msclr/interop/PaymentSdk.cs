@@ -91,8 +91,8 @@ internal partial class Module1
                     // assumes 32-bit function pointers.
                     ptr = (delegate*<void>*)((nint)ptr + 4);
                     result = func;
-                    *__ponexitbegin_e = (delegate*<void>*)EncodePointer((void*)array);
-                    *__ponexitend_e = (delegate*<void>*)EncodePointer((void*)ptr);
+                    *__ponexitbegin_e = (delegate*<void>*)EncodePointer(array);
+                    *__ponexitend_e = (delegate*<void>*)EncodePointer(ptr);
                 }
                 catch (OutOfMemoryException)
                 {
@@ -233,7 +233,7 @@ namespace msclr.interop
     
         private unsafe void __finalize()
         {
-            Module1.delete((void*)_ptr);
+            Module1.delete(_ptr);
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace msclr.interop
         {
             if (A_0 != false)
             {
-                Module1.delete((void*)_ptr);
+                Module1.delete(_ptr);
             }
             else
             {
@@ -441,12 +441,12 @@ namespace std
     {
         public static unsafe void CopyExceptionPtr(exception_ptr* A_0, exception_ptr* A_1)
         {
-            Module1.__ExceptionPtrCopy((void*)A_0, (void*)A_1);
+            Module1.__ExceptionPtrCopy(A_0, A_1);
         }
 
         public static unsafe void DestroyExceptionPtr(exception_ptr* A_0)
         {
-            Module1.__ExceptionPtrDestroy((void*)A_0);
+            Module1.__ExceptionPtrDestroy(A_0);
         }
     }
 }
@@ -492,7 +492,7 @@ namespace FenleZo
                 {
                     Module1.ReleaseSharedReference(sharedCount);
                 }
-                Module1.delete((void*)target, 8u);
+                Module1.delete(target, 8u);
                 target_ = null;
             }
         }
@@ -593,7 +593,7 @@ namespace FenleZo
                 {
                     Module1.ReleaseSharedReference(sharedCount);
                 }
-                Module1.delete((void*)target, 8u);
+                Module1.delete(target, 8u);
                 target_ = null;
             }
         }
@@ -664,7 +664,7 @@ namespace FenleZo
                 {
                     Module1.ReleaseSharedReference(sharedCount);
                 }
-                Module1.delete((void*)target, 8u);
+                Module1.delete(target, 8u);
                 target_ = null;
             }
         }
@@ -721,7 +721,7 @@ namespace FenleZo
                 {
                     Module1.ReleaseSharedReference(sharedCount);
                 }
-                Module1.delete((void*)target, 8u);
+                Module1.delete(target, 8u);
                 target_ = null;
             }
         }
@@ -865,7 +865,7 @@ namespace FenleZo
                 {
                     Module1.ReleaseSharedReference(sharedCount);
                 }
-                Module1.delete((void*)target, 8u);
+                Module1.delete(target, 8u);
                 target_ = null;
             }
         }
@@ -934,7 +934,7 @@ namespace FenleZo
                 {
                     Module1.ReleaseSharedReference(sharedCount);
                 }
-                Module1.delete((void*)target, 8u);
+                Module1.delete(target, 8u);
                 target_ = null;
             }
         }
@@ -991,7 +991,7 @@ namespace FenleZo
                 {
                     Module1.ReleaseSharedReference(sharedCount);
                 }
-                Module1.delete((void*)target, 8u);
+                Module1.delete(target, 8u);
                 target_ = null;
             }
         }
@@ -1048,7 +1048,7 @@ namespace FenleZo
                 {
                     Module1.ReleaseSharedReference(sharedCount);
                 }
-                Module1.delete((void*)target, 8u);
+                Module1.delete(target, 8u);
                 target_ = null;
             }
         }
@@ -1163,7 +1163,7 @@ namespace FenleZo
                 {
                     Module1.ReleaseSharedReference(sharedCount);
                 }
-                Module1.delete((void*)target, 8u);
+                Module1.delete(target, 8u);
                 target_ = null;
             }
         }
@@ -1220,7 +1220,7 @@ namespace FenleZo
                 {
                     Module1.ReleaseSharedReference(sharedCount);
                 }
-                Module1.delete((void*)target, 8u);
+                Module1.delete(target, 8u);
                 target_ = null;
             }
         }
@@ -1277,7 +1277,7 @@ namespace FenleZo
                 {
                     Module1.ReleaseSharedReference(sharedCount);
                 }
-                Module1.delete((void*)target, 8u);
+                Module1.delete(target, 8u);
                 target_ = null;
             }
         }
@@ -1335,7 +1335,7 @@ namespace FenleZo
                 {
                     Module1.ReleaseSharedReference(sharedCount);
                 }
-                Module1.delete((void*)target, 8u);
+                Module1.delete(target, 8u);
                 target_ = null;
             }
         }
@@ -1392,7 +1392,7 @@ namespace FenleZo
                 {
                     Module1.ReleaseSharedReference(sharedCount);
                 }
-                Module1.delete((void*)target, 8u);
+                Module1.delete(target, 8u);
                 target_ = null;
             }
         }
