@@ -207,8 +207,7 @@ internal partial class Module1
 
 	internal unsafe static sbyte* GetPointer(CharBuffer* a)
 	{
-		var result = (sbyte*)(*(int*)a);
-		return result;
+		return (sbyte*)(*(int*)a);
 	}
 
 	internal unsafe static void FreePointer(CharBuffer* a)
@@ -224,8 +223,7 @@ internal partial class Module1
 
 	internal unsafe static char* GetWidePointer(WideCharBuffer* a)
 	{
-		var result = (char*)(*(int*)a);
-		return result;
+		return (char*)(*(int*)a);
 	}
 
 	internal unsafe static void FreeWideBuffer(WideCharBuffer* a)

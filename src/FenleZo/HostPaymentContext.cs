@@ -105,8 +105,7 @@ namespace FenleZo
             // Fallback code: value at 36, presence byte at 40.
             if (*((byte*)(void*)value + 36L + 4L) == 0)
             {
-                Nullable<FallbackCode> none = new Nullable<FallbackCode>();
-                fallbackCode_1 = none;
+                fallbackCode_1 = new Nullable<FallbackCode>();
             }
             else
             {
@@ -115,8 +114,7 @@ namespace FenleZo
             // Account type: value at 28, presence byte at 32.
             if (*((byte*)(void*)value + 28L + 4L) == 0)
             {
-                Nullable<AccountType> none = new Nullable<AccountType>();
-                accountType_1 = none;
+                accountType_1 = new Nullable<AccountType>();
             }
             else
             {
@@ -125,8 +123,7 @@ namespace FenleZo
             // Entry mode: value at 20, presence byte at 24.
             if (*((byte*)(void*)value + 20L + 4L) == 0)
             {
-                Nullable<PresentationMethod> none = new Nullable<PresentationMethod>();
-                entryMode_1 = none;
+                entryMode_1 = new Nullable<PresentationMethod>();
             }
             else
             {
@@ -135,8 +132,7 @@ namespace FenleZo
             // Authentication method: value at 12, presence byte at 16.
             if (*((byte*)(void*)value + 12L + 4L) == 0)
             {
-                Nullable<CmvAuthenticationMethod> none = new Nullable<CmvAuthenticationMethod>();
-                authenticationMethod_1 = none;
+                authenticationMethod_1 = new Nullable<CmvAuthenticationMethod>();
             }
             else
             {
@@ -145,8 +141,7 @@ namespace FenleZo
             // Merchant presence: value at 4, presence byte at 8.
             if (*((byte*)(void*)value + 4L + 4L) == 0)
             {
-                Nullable<MerchantPresent> none = new Nullable<MerchantPresent>();
-                merchantPresent_1 = none;
+                merchantPresent_1 = new Nullable<MerchantPresent>();
             }
             else
             {
@@ -156,8 +151,7 @@ namespace FenleZo
             // is byte 1.
             if (*((byte*)(void*)value + 1L) == 0)
             {
-                Nullable<bool> none = new Nullable<bool>();
-                cardPresent_1 = none;
+                cardPresent_1 = new Nullable<bool>();
             }
             else
             {

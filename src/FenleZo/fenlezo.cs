@@ -906,7 +906,7 @@ namespace FenleZo
       // begins at 204.
       if (*(((byte*) value) + 196 + 4) == 0)
       {
-        var noInstrumentType = new System.Nullable<FenleZo.InstrumentType>(); instrumentType = noInstrumentType;
+        instrumentType = new System.Nullable<FenleZo.InstrumentType>();
       }
       else
       {
@@ -953,7 +953,7 @@ namespace FenleZo
       // The encryption type slot is at 296, so its presence byte is at 300.
       if (*(((byte*) value) + 296 + 4) == 0)
       {
-        var noCardDataEncryptionType = new System.Nullable<FenleZo.CardEncryptionType>(); cardDataEncryptionType = noCardDataEncryptionType;
+        cardDataEncryptionType = new System.Nullable<FenleZo.CardEncryptionType>();
       }
       else
       {
@@ -1227,7 +1227,7 @@ namespace FenleZo
       // The shift number slot is at 196, so its flag is at 200.
       if (*(((byte*) value) + 196 + 4) == 0)
       {
-        var noShiftNumber = new System.Nullable<int>(); shiftNumber = noShiftNumber;
+        shiftNumber = new System.Nullable<int>();
       }
       else
       {
@@ -1393,7 +1393,7 @@ namespace FenleZo
       // = 36.
       if (*(((byte*) value) + 28 + 4) == 0)
       {
-        var noTransactionType = new System.Nullable<FenleZo.TransactionType>(); transactionType = noTransactionType;
+        transactionType = new System.Nullable<FenleZo.TransactionType>();
       }
       else
       {

@@ -69,12 +69,11 @@ namespace FenleZo
 		internal static unsafe Acquirer op_Implicit(fenlezo.Acquirer* value)
 		{
 			byte* raw = (byte*)value;
-            Acquirer result_ = new Acquirer(
+            return new Acquirer(
 				NativeFieldReader.ReadOptionalString((std.NativeOptionalString*)(raw + 4)),
 				NativeFieldReader.ReadOptionalString((std.NativeOptionalString*)(raw + 32)),
 				NativeFieldReader.ReadOptionalString((std.NativeOptionalString*)(raw + 60)),
 				NativeFieldReader.ReadOptionalString((std.NativeOptionalString*)(raw + 88)));
-			return result_;
 		}
 		
         private string acquirerId_;  
@@ -370,7 +369,7 @@ namespace FenleZo
 		internal static unsafe Merchant op_Implicit(fenlezo.Merchant* value)
 		{
 			byte* raw = (byte*)value;
-			Merchant result_ = new Merchant(
+			return new Merchant(
 				NativeFieldReader.ReadOptionalString((std.NativeOptionalString*)(raw + 8)),
 				NativeFieldReader.ReadOptionalString((std.NativeOptionalString*)(raw + 36)),
 				NativeFieldReader.ReadOptionalString((std.NativeOptionalString*)(raw + 64)),
@@ -396,7 +395,6 @@ namespace FenleZo
 				NativeFieldReader.ReadOptionalBool(raw + 274),
 				Module1.ReadAcquirerList((std.AcquirerVector*)(raw + 276)),
 				Module1.ToManagedDictionary((std.StringMap*)(raw + 288)));
-			return result_;
 		}
         
 		private System.Collections.Generic.IList<Acquirer> acquirers_;
@@ -561,7 +559,7 @@ namespace FenleZo
 		internal static unsafe PsdkDeviceInformation op_Implicit(fenlezo.PsdkDeviceInformation* value)
 		{
 			byte* raw = (byte*)value;
-            PsdkDeviceInformation result_ = new PsdkDeviceInformation(
+            return new PsdkDeviceInformation(
 				Module1.ReadNativeString((std.NativeString*)raw),
 				Module1.ReadNativeString((std.NativeString*)(raw + 24)),
 				Module1.ReadNativeString((std.NativeString*)(raw + 48)),
@@ -574,7 +572,6 @@ namespace FenleZo
 				(PaymentDeviceState)(*(int*)(raw + 196)),
 				*(raw + 200) != 0,
 				Module1.ReadMerchantList((std.MerchantVector*)(raw + 204)));
-			return result_;
 		}
 
         private string address_;
@@ -630,10 +627,9 @@ namespace FenleZo
 		internal static unsafe Device op_Implicit(fenlezo.Device* value)
 		{
 			byte* raw = (byte*)value;
-            Device result_ = new Device(
+            return new Device(
 				NativeFieldReader.ReadOptionalString((std.NativeOptionalString*)(raw + 4)),
 				NativeFieldReader.ReadOptionalString((std.NativeOptionalString*)(raw + 32)));
-			return result_;
 		}
 		
         private string deviceId_;
@@ -1038,10 +1034,9 @@ namespace FenleZo
 			{
 				parameters = Module1.ReadStringDictionary(nativeParams);
 			}
-            DeviceManagementCommand result_ = new DeviceManagementCommand(
+            return new DeviceManagementCommand(
 				(DeviceManagementAction)(*(int*)raw),
 				parameters);
-			return result_;
 		}
 		
         private DeviceManagementAction deviceManagementAction_;

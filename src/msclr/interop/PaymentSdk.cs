@@ -270,8 +270,7 @@ namespace msclr.interop
         /// </summary>
         public unsafe UnicodeStringHolder(char** _to_object, string _from_object)
         {
-            var hGlobalUni = Marshal.StringToHGlobalUni(_from_object);
-            _ip = hGlobalUni;
+            _ip = Marshal.StringToHGlobalUni(_from_object);
             *_to_object = (char*)((IntPtr)_ip).ToPointer();
         }
         
@@ -317,8 +316,7 @@ namespace msclr.interop
         /// </summary>
         public unsafe BstrStringHolder(char** _to_object, string from)
         {
-            var bSTR = Marshal.StringToBSTR(from);
-            _ip = bSTR;
+            _ip = Marshal.StringToBSTR(from);
             *_to_object = (char*)((IntPtr)_ip).ToPointer();
         }
         
@@ -389,8 +387,7 @@ namespace FenleZo
             {
                 num2 = num;
             }
-            var num3 = num2;
-            scale_ = num3;
+            scale_ = num2;
         }
 
         /// <summary>
@@ -426,8 +423,7 @@ namespace FenleZo
             {
                 num2 = num;
             }
-            var num3 = num2;
-            result.scale_ = num3;
+            result.scale_ = num2;
             return result;
         }
     }
@@ -841,8 +837,7 @@ namespace FenleZo
             }
             // Decimals are read in reverse offset order. In constructor order, offset 8 is the
             // amount, 40 the markup, 72 the conversion rate and 104 the commission.
-            var result = new DynamicCurrencyConversion(customerApproved, decimal5, decimal4, decimal3, decimal2, customerCurrency, declaration);
-            return result;
+            return new DynamicCurrencyConversion(customerApproved, decimal5, decimal4, decimal3, decimal2, customerCurrency, declaration);
         }
     }
 
@@ -1125,8 +1120,7 @@ namespace FenleZo
             Nullable<Decimal> amount;
             if (*(byte*)((nint)value + 32 + 1) == 0)
             {
-                var nullable = default(Nullable<bool>);
-                authorized = nullable;
+                authorized = default(Nullable<bool>);
             }
             else
             {
