@@ -10,9 +10,9 @@ internal partial class Module1
     /// <summary>
     /// A native decimal: its vtable word, then the 64-bit unscaled value at +8 and the scale at +16.
     /// </summary>
-    internal static unsafe long Get(fenlezo.Decimal* value) => *(long*)((byte*)value + 8);
+    internal static unsafe long GetDecimalValue(fenlezo.Decimal* value) => *(long*)((byte*)value + 8);
 
-    internal static unsafe int scale_get(fenlezo.Decimal* value) => *(int*)((byte*)value + 16);
+    internal static unsafe int GetDecimalScale(fenlezo.Decimal* value) => *(int*)((byte*)value + 16);
 }
 
 namespace FenleZo

@@ -412,8 +412,8 @@ namespace FenleZo
         internal static unsafe Decimal op_Implicit(fenlezo.Decimal* value)
         {
             var result = default(Decimal);
-            result.value_ = Module1.Get(value);
-            var num = Math.Abs(Module1.scale_get(value));
+            result.value_ = Module1.GetDecimalValue(value);
+            var num = Math.Abs(Module1.GetDecimalScale(value));
             int num2;
             if (num >= Module1.DECIMAL_DEFAULT_SCALE)
             {
