@@ -244,7 +244,7 @@ internal partial class Module1
     /// of wrapping. 536870911 * 8 = 4294967288 still fits. The next count, 536870912, would wrap to
     /// 0, which would look like a tiny request.
     /// </summary>
-    internal static uint MaxEightByteAllocation(uint _Count) { uint size; size = _Count << 3; uint result; if (_Count <= 536870911U) result = size; else result = 4294967295U; size = result; return size; }
+    internal static uint MaxEightByteAllocation(uint _Count) { uint size; size = _Count << 3; uint result; if (_Count <= 536870911U) result = size; else result = uint.MaxValue; return result; }
     /// <summary>
     /// The move copies both words and then zeroes the source. The source then no longer holds the
     /// storage, and a later release of it finds a zero storage word and frees nothing. Without the
@@ -262,7 +262,7 @@ internal partial class Module1
     /// 178956970 * 24 = 4294967280 is the largest count that fits. Any larger count returns the
     /// saturated value, never a wrapped small size.
     /// </summary>
-    internal static uint MaxNativeStringAllocation(uint _Count) { uint size; size = _Count * 24U; uint result; if (_Count <= 178956970U) result = size; else result = 4294967295U; size = result; return size; }
+    internal static uint MaxNativeStringAllocation(uint _Count) { uint size; size = _Count * 24U; uint result; if (_Count <= 178956970U) result = size; else result = uint.MaxValue; return result; }
     internal static unsafe int CountLoyaltyIdentifierRefElements(std.LoyaltyIdentifierRef** _First, std.LoyaltyIdentifierRef** _Last) { return unchecked(*(int*)_Last - *(int*)_First >> 3); }
     internal static unsafe void MoveTwoWordValue(std.aak* target, std.aak* _Right) { *((int*)target) = *((int*)_Right); *((int*)((byte*)target + 4)) = *((int*)((byte*)_Right + 4)); *((int*)_Right) = 0; *((int*)((byte*)_Right + 4)) = 0; }
     internal static unsafe int CountDonationRefElements(std.DonationRef** _First, std.DonationRef** _Last) { return unchecked(*(int*)_Last - *(int*)_First >> 3); }
@@ -309,7 +309,7 @@ internal partial class Module1
     /// and anything above it returns 0xFFFFFFFF so a caller's limit check fails instead of
     /// under-allocating.
     /// </summary>
-    internal static uint MaxFiftySixByteAllocation(uint _Count) { uint size; size = _Count * 56U; uint result; if (_Count <= 76695844U) result = size; else result = 4294967295U; size = result; return size; }
+    internal static uint MaxFiftySixByteAllocation(uint _Count) { uint size; size = _Count * 56U; uint result; if (_Count <= 76695844U) result = size; else result = uint.MaxValue; return result; }
     /// <summary>
     /// The second word is copied into the first, and that value (the end of what was constructed) is returned.
     /// </summary>

@@ -1203,7 +1203,7 @@ internal partial class Module1
         {
             // One byte per element, so the cap is the largest signed 32-bit size. Requests above
             // it go to ThrowVectorLengthError before any allocation.
-            if (_Newcapacity > 0x7FFFFFFFu)
+            if (_Newcapacity > int.MaxValue)
             {
                 ThrowVectorLengthError();
             }

@@ -24,7 +24,7 @@ internal partial class Module1
 
 	internal static int MaxIntValue()
 	{
-		return 2147483647;
+		return int.MaxValue;
 	}
 
 	internal unsafe static void CopySByte(sbyte* _Left, sbyte* _Right)
@@ -86,7 +86,7 @@ internal partial class Module1
 	{
 		// The count is passed as an int, so values above INT_MAX are rejected before the cast can
 		// turn them negative.
-		if (_count > 2147483647u)
+		if (_count > int.MaxValue)
 		{
 			throw new ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
 		}
@@ -110,7 +110,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ConvertMultiByteToWide(char* _dest, uint _size, sbyte* _src, uint _count)
 	{
-		if (_size <= 2147483647u && _count <= 2147483647u)
+		if (_size <= int.MaxValue && _count <= int.MaxValue)
 		{
 			var num = (uint)MultiByteToWideChar(3u, 0u, _src, (int)_count, _dest, (int)_size);
 			if (num < _size)
@@ -238,7 +238,7 @@ internal partial class Module1
 	internal unsafe static WideCharBuffer* AllocateWideBuffer(WideCharBuffer* a, uint _size)
 	{
 		uint num;
-		if (_size <= 2147483647u)
+		if (_size <= int.MaxValue)
 		{
 			num = _size << 1;
 		}
@@ -399,7 +399,7 @@ internal partial class Module1
 
 	internal unsafe static uint MaxStringSize(NativeString* a)
 	{
-		return 2147483647u;
+		return int.MaxValue;
 	}
 
 	/// <summary>

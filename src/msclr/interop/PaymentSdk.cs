@@ -398,7 +398,7 @@ namespace FenleZo
             return decimal.Parse(ToString());
         }
 
-        public int DefaultPrecision => 6;
+        public int DefaultPrecision => Module1.DECIMAL_DEFAULT_SCALE;
 
         public int Scale => scale_;
 
