@@ -10,7 +10,7 @@ namespace FenleZo
         /// </summary>
         public static string EVENT_TYPE;
         
-        internal AmountAdjustedEvent(AmountAdjustedEvent windows_value): base(windows_value)
+        internal AmountAdjustedEvent(AmountAdjustedEvent other): base(other)
         {
         }
         

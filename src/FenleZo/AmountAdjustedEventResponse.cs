@@ -5,7 +5,7 @@ namespace FenleZo
     /// </summary>
     public sealed unsafe class AmountAdjustedEventResponse : NativeAmountAdjustedEventResponseBase
     {
-        internal AmountAdjustedEventResponse(AmountAdjustedEventResponse windows_value): base(windows_value)
+        internal AmountAdjustedEventResponse(AmountAdjustedEventResponse other): base(other)
         {
         }
         

@@ -5,7 +5,7 @@ namespace FenleZo
     /// </summary>
     public sealed unsafe class Basket : NativeBasketBase
     {
-        internal Basket(Basket windows_value): base(windows_value)
+        internal Basket(Basket other): base(other)
         {
         }
         

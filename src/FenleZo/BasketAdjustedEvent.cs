@@ -10,7 +10,7 @@ namespace FenleZo
         /// </summary>
         public static string EVENT_TYPE;
         
-        internal BasketAdjustedEvent(BasketAdjustedEvent windows_value): base(windows_value)
+        internal BasketAdjustedEvent(BasketAdjustedEvent other): base(other)
         {
         }
         

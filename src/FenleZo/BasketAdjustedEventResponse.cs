@@ -5,7 +5,7 @@ namespace FenleZo
     /// </summary>
     public sealed unsafe class BasketAdjustedEventResponse : NativeBasketAdjustedEventResponseBase
     {
-        internal BasketAdjustedEventResponse(BasketAdjustedEventResponse windows_value): base(windows_value)
+        internal BasketAdjustedEventResponse(BasketAdjustedEventResponse other): base(other)
         {
         }
         

@@ -5,7 +5,7 @@ namespace FenleZo
     /// </summary>
     public sealed unsafe class BasketAdjustment : NativeBasketAdjustmentBase
     {
-        internal BasketAdjustment(BasketAdjustment windows_value): base(windows_value)
+        internal BasketAdjustment(BasketAdjustment other): base(other)
         {
         }
         

@@ -10,7 +10,7 @@ namespace FenleZo
         /// </summary>
         public static string EVENT_TYPE;
         
-        internal BasketEvent(BasketEvent windows_value): base(windows_value)
+        internal BasketEvent(BasketEvent other): base(other)
         {
         }
         

@@ -10,7 +10,7 @@ namespace FenleZo
         /// </summary>
         public static int UNSET_VALUE = -1;
         
-        internal BasketItem(BasketItem windows_value): base(windows_value)
+        internal BasketItem(BasketItem other): base(other)
         {
         }
         

@@ -19,7 +19,7 @@ namespace FenleZo
         public static int USE_CHIP_INSTEAD;
         public static int USE_MSR_INSTEAD;
         
-        internal CardInformationReceivedEvent(CardInformationReceivedEvent windows_value): base(windows_value)
+        internal CardInformationReceivedEvent(CardInformationReceivedEvent other): base(other)
         {
         }
         

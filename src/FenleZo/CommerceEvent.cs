@@ -14,7 +14,7 @@ namespace FenleZo
         public static string SESSION_RESUMED;
         public static string SESSION_STARTED;
         
-        internal CommerceEvent(CommerceEvent windows_value): base(windows_value)
+        internal CommerceEvent(CommerceEvent other): base(other)
         {
         }
         

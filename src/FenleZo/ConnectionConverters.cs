@@ -14,7 +14,7 @@ public partial class ConnectionCallbackHandle : IDisposable
   /// </summary>
   private unsafe std.ConnectionCallbackRef* target_;
 
-  internal unsafe ConnectionCallbackHandle(ConnectionCallbackHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe ConnectionCallbackHandle(ConnectionCallbackHandle other) : this(other.target_) { }
   internal unsafe ConnectionCallbackHandle(std.ConnectionCallbackRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.ConnectionCallbackRef* Target {
@@ -63,7 +63,7 @@ public partial class ConnectionCallbackHandle : IDisposable
 /// </summary>
 public sealed class ConnectionCallback : ConnectionCallbackHandle
 {
-  internal ConnectionCallback(ConnectionCallback windows_value) : base(windows_value) {}
+  internal ConnectionCallback(ConnectionCallback other) : base(other) {}
   /// <summary>
   /// Wraps a native callback block handed over by the connection, taking its eight-byte block as
   /// the handle target.

@@ -641,7 +641,7 @@ namespace FenleZo
 	{
 		private unsafe std.EmployeeRef* target_;
 
-		internal unsafe NativeBuffer(NativeBuffer windows_value) : this(windows_value.target_) { }
+		internal unsafe NativeBuffer(NativeBuffer other) : this(other.target_) { }
 		internal unsafe NativeBuffer(std.EmployeeRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
 		internal unsafe std.EmployeeRef* Target
@@ -687,8 +687,8 @@ namespace FenleZo
 	
 	public sealed class Employee : NativeBuffer
 	{
-		internal Employee(Employee windows_value)
-			: base(windows_value)
+		internal Employee(Employee other)
+			: base(other)
 		{
 		}
 		
@@ -702,7 +702,7 @@ namespace FenleZo
 	{
 		private unsafe std.LoginCredentialsRef* target_;
 
-		internal unsafe NativeCredentialsHandle(NativeCredentialsHandle windows_value) : this(windows_value.target_) { }
+		internal unsafe NativeCredentialsHandle(NativeCredentialsHandle other) : this(other.target_) { }
 		internal unsafe NativeCredentialsHandle(std.LoginCredentialsRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
 		internal unsafe std.LoginCredentialsRef* Target
@@ -748,8 +748,8 @@ namespace FenleZo
 
 	public sealed class LoginCredentials : NativeCredentialsHandle
 	{
-		internal LoginCredentials(LoginCredentials windows_value)
-			: base(windows_value)
+		internal LoginCredentials(LoginCredentials other)
+			: base(other)
 		{
 		}
 		
@@ -763,7 +763,7 @@ namespace FenleZo
 	{
 		private unsafe std.ScannerConfigurationRef* target_;
 
-		internal unsafe NativeScannerHandle(NativeScannerHandle windows_value) : this(windows_value.target_) { }
+		internal unsafe NativeScannerHandle(NativeScannerHandle other) : this(other.target_) { }
 		internal unsafe NativeScannerHandle(std.ScannerConfigurationRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
 		internal unsafe std.ScannerConfigurationRef* Target
@@ -851,8 +851,8 @@ namespace FenleZo
 
 		public static string STATUS_SUSPENDED;
 
-		internal ScannerConfiguration(ScannerConfiguration windows_value)
-			: base(windows_value)
+		internal ScannerConfiguration(ScannerConfiguration other)
+			: base(other)
 		{
 		}
 		
@@ -917,7 +917,7 @@ namespace FenleZo
 	{
 		private unsafe std.AdeEncryptionRef* target_;
 
-		internal unsafe NativeEncryptionHandle(NativeEncryptionHandle windows_value) : this(windows_value.target_) { }
+		internal unsafe NativeEncryptionHandle(NativeEncryptionHandle other) : this(other.target_) { }
 		internal unsafe NativeEncryptionHandle(std.AdeEncryptionRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
 		internal unsafe std.AdeEncryptionRef* Target
@@ -989,8 +989,8 @@ namespace FenleZo
 
 		public static string ENCRYPTION_OPTION_VALUE_ONLY;
 
-		internal AdeEncryption(AdeEncryption windows_value)
-			: base(windows_value)
+		internal AdeEncryption(AdeEncryption other)
+			: base(other)
 		{
 		}
 

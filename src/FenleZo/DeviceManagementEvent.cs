@@ -27,7 +27,7 @@ namespace FenleZo
         public static string VSP_MODE_KEY;
         public static string VSP_STATE_KEY;
         
-        internal DeviceManagementEvent(DeviceManagementEvent windows_value): base(windows_value)
+        internal DeviceManagementEvent(DeviceManagementEvent other): base(other)
         {
         }
         

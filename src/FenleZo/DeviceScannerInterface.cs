@@ -7,8 +7,8 @@ namespace FenleZo
 	/// </summary>
 	public sealed class DeviceScannerInterface : PaymentSdkInterface
 	{
-		internal DeviceScannerInterface(DeviceScannerInterface windows_value)
-		: base(windows_value)
+		internal DeviceScannerInterface(DeviceScannerInterface other)
+		: base(other)
 		{
 		}
 		/// <summary>

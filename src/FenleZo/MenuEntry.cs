@@ -14,7 +14,7 @@ public partial class MenuEntryHandle : IDisposable
   /// </summary>
   private unsafe std.MenuEntryRef* target_;
 
-  internal unsafe MenuEntryHandle(MenuEntryHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe MenuEntryHandle(MenuEntryHandle other) : this(other.target_) { }
   internal unsafe MenuEntryHandle(std.MenuEntryRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.MenuEntryRef* Target {
@@ -66,6 +66,6 @@ public sealed class MenuEntry : MenuEntryHandle
   /// <summary>
   /// Reuses the base handle of an existing menu entry.
   /// </summary>
-  internal MenuEntry(MenuEntry windows_value) : base(windows_value) {}
+  internal MenuEntry(MenuEntry other) : base(other) {}
   internal unsafe MenuEntry(std.MenuEntryRef* psdk_value) : base(psdk_value) {}
 }}

@@ -5,7 +5,7 @@ namespace FenleZo
     /// </summary>
     public sealed unsafe class Merchandise : NativeMerchandiseBase
     {
-        internal Merchandise(Merchandise windows_value): base(windows_value)
+        internal Merchandise(Merchandise other): base(other)
         {
         }
         

@@ -5,7 +5,7 @@ namespace FenleZo
     /// </summary>
     public sealed unsafe class Modifier : NativeModifierBase
     {
-        internal Modifier(Modifier windows_value): base(windows_value)
+        internal Modifier(Modifier other): base(other)
         {
         }
         

@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.AmountAdjustedEventRef* target_;
 
-        internal unsafe NativeAmountAdjustedEventBase(NativeAmountAdjustedEventBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeAmountAdjustedEventBase(NativeAmountAdjustedEventBase other) : this(other.target_) { }
         internal unsafe NativeAmountAdjustedEventBase(std.AmountAdjustedEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.AmountAdjustedEventResponseRef* target_;
 
-        internal unsafe NativeAmountAdjustedEventResponseBase(NativeAmountAdjustedEventResponseBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeAmountAdjustedEventResponseBase(NativeAmountAdjustedEventResponseBase other) : this(other.target_) { }
         internal unsafe NativeAmountAdjustedEventResponseBase(std.AmountAdjustedEventResponseRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

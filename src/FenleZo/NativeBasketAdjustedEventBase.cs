@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.BasketAdjustedEventRef* target_;
 
-        internal unsafe NativeBasketAdjustedEventBase(NativeBasketAdjustedEventBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeBasketAdjustedEventBase(NativeBasketAdjustedEventBase other) : this(other.target_) { }
         internal unsafe NativeBasketAdjustedEventBase(std.BasketAdjustedEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

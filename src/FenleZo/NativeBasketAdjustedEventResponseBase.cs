@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.BasketAdjustedEventResponseRef* target_;
 
-        internal unsafe NativeBasketAdjustedEventResponseBase(NativeBasketAdjustedEventResponseBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeBasketAdjustedEventResponseBase(NativeBasketAdjustedEventResponseBase other) : this(other.target_) { }
         internal unsafe NativeBasketAdjustedEventResponseBase(std.BasketAdjustedEventResponseRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.BasketAdjustmentRef* target_;
 
-        internal unsafe NativeBasketAdjustmentBase(NativeBasketAdjustmentBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeBasketAdjustmentBase(NativeBasketAdjustmentBase other) : this(other.target_) { }
         internal unsafe NativeBasketAdjustmentBase(std.BasketAdjustmentRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.BasketRef* target_;
 
-        internal unsafe NativeBasketBase(NativeBasketBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeBasketBase(NativeBasketBase other) : this(other.target_) { }
         internal unsafe NativeBasketBase(std.BasketRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.BasketEventRef* target_;
 
-        internal unsafe NativeBasketEventBase(NativeBasketEventBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeBasketEventBase(NativeBasketEventBase other) : this(other.target_) { }
         internal unsafe NativeBasketEventBase(std.BasketEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.BasketItemRef* target_;
 
-        internal unsafe NativeBasketItemBase(NativeBasketItemBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeBasketItemBase(NativeBasketItemBase other) : this(other.target_) { }
         internal unsafe NativeBasketItemBase(std.BasketItemRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

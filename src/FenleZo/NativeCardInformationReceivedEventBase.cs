@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.CardInformationReceivedEventRef* target_;
 
-        internal unsafe NativeCardInformationReceivedEventBase(NativeCardInformationReceivedEventBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeCardInformationReceivedEventBase(NativeCardInformationReceivedEventBase other) : this(other.target_) { }
         internal unsafe NativeCardInformationReceivedEventBase(std.CardInformationReceivedEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.CommerceEventRef* target_;
 
-        internal unsafe NativeCommerceEventBase(NativeCommerceEventBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeCommerceEventBase(NativeCommerceEventBase other) : this(other.target_) { }
         internal unsafe NativeCommerceEventBase(std.CommerceEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

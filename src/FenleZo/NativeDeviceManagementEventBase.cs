@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.DeviceManagementEventRef* target_;
 
-        internal unsafe NativeDeviceManagementEventBase(NativeDeviceManagementEventBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeDeviceManagementEventBase(NativeDeviceManagementEventBase other) : this(other.target_) { }
         internal unsafe NativeDeviceManagementEventBase(std.DeviceManagementEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

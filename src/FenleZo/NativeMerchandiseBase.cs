@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.MerchandiseRef* target_;
 
-        internal unsafe NativeMerchandiseBase(NativeMerchandiseBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeMerchandiseBase(NativeMerchandiseBase other) : this(other.target_) { }
         internal unsafe NativeMerchandiseBase(std.MerchandiseRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

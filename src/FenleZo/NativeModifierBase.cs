@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.ModifierRef* target_;
 
-        internal unsafe NativeModifierBase(NativeModifierBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeModifierBase(NativeModifierBase other) : this(other.target_) { }
         internal unsafe NativeModifierBase(std.ModifierRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

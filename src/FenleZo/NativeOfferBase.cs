@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.OfferRef* target_;
 
-        internal unsafe NativeOfferBase(NativeOfferBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeOfferBase(NativeOfferBase other) : this(other.target_) { }
         internal unsafe NativeOfferBase(std.OfferRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.TransactionRef* target_;
 
-        internal unsafe NativeTransactionBase(NativeTransactionBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeTransactionBase(NativeTransactionBase other) : this(other.target_) { }
         internal unsafe NativeTransactionBase(std.TransactionRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

@@ -11,7 +11,7 @@ namespace FenleZo
         /// </summary>
         private std.TransactionEventResponseRef* target_;
 
-        internal unsafe NativeTransactionEventResponseBase(NativeTransactionEventResponseBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeTransactionEventResponseBase(NativeTransactionEventResponseBase other) : this(other.target_) { }
         internal unsafe NativeTransactionEventResponseBase(std.TransactionEventResponseRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
         
         void Destroy()

@@ -5,7 +5,7 @@ namespace FenleZo
     /// </summary>
     public sealed unsafe class Offer : NativeOfferBase
     {
-        internal Offer(Offer windows_value): base(windows_value)
+        internal Offer(Offer other): base(other)
         {
         }
         

@@ -13,8 +13,8 @@ namespace FenleZo
 
         internal unsafe std.NativeSdkObject* Target => target_;
 
-        internal unsafe PaymentSdkInterface(PaymentSdkInterface windows_value)
-            : this(windows_value.target_)
+        internal unsafe PaymentSdkInterface(PaymentSdkInterface other)
+            : this(other.target_)
         {
         }
 

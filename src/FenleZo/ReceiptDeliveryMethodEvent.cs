@@ -14,7 +14,7 @@ public partial class ReceiptDeliveryMethodEventHandle : IDisposable
   /// </summary>
   private unsafe std.ReceiptDeliveryMethodEventRef* target_;
 
-  internal unsafe ReceiptDeliveryMethodEventHandle(ReceiptDeliveryMethodEventHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe ReceiptDeliveryMethodEventHandle(ReceiptDeliveryMethodEventHandle other) : this(other.target_) { }
   internal unsafe ReceiptDeliveryMethodEventHandle(std.ReceiptDeliveryMethodEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.ReceiptDeliveryMethodEventRef* Target {
@@ -70,6 +70,6 @@ public sealed class ReceiptDeliveryMethodEvent : ReceiptDeliveryMethodEventHandl
   /// <summary>
   /// Shares the base handle of an existing event rather than creating a new native block.
   /// </summary>
-  internal ReceiptDeliveryMethodEvent(ReceiptDeliveryMethodEvent windows_value) : base(windows_value) {}
+  internal ReceiptDeliveryMethodEvent(ReceiptDeliveryMethodEvent other) : base(other) {}
   internal unsafe ReceiptDeliveryMethodEvent(std.ReceiptDeliveryMethodEventRef* psdk_value) : base(psdk_value) {}
 }}

@@ -13,7 +13,7 @@ public partial class ReconciliationHandle : IDisposable
   /// </summary>
   private unsafe std.ReconciliationRef* target_;
 
-  internal unsafe ReconciliationHandle(ReconciliationHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe ReconciliationHandle(ReconciliationHandle other) : this(other.target_) { }
   internal unsafe ReconciliationHandle(std.ReconciliationRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.ReconciliationRef* Target {
@@ -61,6 +61,6 @@ public sealed class Reconciliation : ReconciliationHandle
   /// <summary>
   /// Shares the base handle of the given reconciliation.
   /// </summary>
-  internal Reconciliation(Reconciliation windows_value) : base(windows_value) {}
+  internal Reconciliation(Reconciliation other) : base(other) {}
   internal unsafe Reconciliation(std.ReconciliationRef* psdk_value) : base(psdk_value) {}
 }}

@@ -14,7 +14,7 @@ public partial class ReconciliationEventHandle : IDisposable
   /// </summary>
   private unsafe std.ReconciliationEventRef* target_;
 
-  internal unsafe ReconciliationEventHandle(ReconciliationEventHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe ReconciliationEventHandle(ReconciliationEventHandle other) : this(other.target_) { }
   internal unsafe ReconciliationEventHandle(std.ReconciliationEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.ReconciliationEventRef* Target {
@@ -75,6 +75,6 @@ public sealed class ReconciliationEvent : ReconciliationEventHandle
   /// <summary>
   /// Wraps the same base handle as the given event instead of copying native data.
   /// </summary>
-  internal ReconciliationEvent(ReconciliationEvent windows_value) : base(windows_value) {}
+  internal ReconciliationEvent(ReconciliationEvent other) : base(other) {}
   internal unsafe ReconciliationEvent(std.ReconciliationEventRef* psdk_value) : base(psdk_value) {}
 }}

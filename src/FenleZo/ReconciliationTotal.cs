@@ -14,7 +14,7 @@ public partial class ReconciliationTotalHandle : IDisposable
   /// </summary>
   private unsafe std.ReconciliationTotalRef* target_;
 
-  internal unsafe ReconciliationTotalHandle(ReconciliationTotalHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe ReconciliationTotalHandle(ReconciliationTotalHandle other) : this(other.target_) { }
   internal unsafe ReconciliationTotalHandle(std.ReconciliationTotalRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.ReconciliationTotalRef* Target {
@@ -62,6 +62,6 @@ public sealed class ReconciliationTotal : ReconciliationTotalHandle
   /// <summary>
   /// Reuses the base handle of the given total.
   /// </summary>
-  internal ReconciliationTotal(ReconciliationTotal windows_value) : base(windows_value) {}
+  internal ReconciliationTotal(ReconciliationTotal other) : base(other) {}
   internal unsafe ReconciliationTotal(std.ReconciliationTotalRef* psdk_value) : base(psdk_value) {}
 }}

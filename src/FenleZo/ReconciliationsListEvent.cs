@@ -13,7 +13,7 @@ public partial class ReconciliationsListEventHandle : IDisposable
   /// </summary>
   private unsafe std.ReconciliationsListEventRef* target_;
 
-  internal unsafe ReconciliationsListEventHandle(ReconciliationsListEventHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe ReconciliationsListEventHandle(ReconciliationsListEventHandle other) : this(other.target_) { }
   internal unsafe ReconciliationsListEventHandle(std.ReconciliationsListEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.ReconciliationsListEventRef* Target {
@@ -66,6 +66,6 @@ public sealed class ReconciliationsListEvent : ReconciliationsListEventHandle
   /// <summary>
   /// Builds on the base handle of an existing list event.
   /// </summary>
-  internal ReconciliationsListEvent(ReconciliationsListEvent windows_value) : base(windows_value) {}
+  internal ReconciliationsListEvent(ReconciliationsListEvent other) : base(other) {}
   internal unsafe ReconciliationsListEvent(std.ReconciliationsListEventRef* psdk_value) : base(psdk_value) {}
 }}

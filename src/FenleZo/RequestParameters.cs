@@ -13,7 +13,7 @@ public partial class RequestParametersHandle : IDisposable
   /// </summary>
   private unsafe std.RequestParametersRef* target_;
 
-  internal unsafe RequestParametersHandle(RequestParametersHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe RequestParametersHandle(RequestParametersHandle other) : this(other.target_) { }
   internal unsafe RequestParametersHandle(std.RequestParametersRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.RequestParametersRef* Target {
@@ -60,6 +60,6 @@ public sealed class RequestParameters : RequestParametersHandle
   /// <summary>
   /// Shares the base handle of the given parameters.
   /// </summary>
-  internal RequestParameters(RequestParameters windows_value) : base(windows_value) {}
+  internal RequestParameters(RequestParameters other) : base(other) {}
   internal unsafe RequestParameters(std.RequestParametersRef* psdk_value) : base(psdk_value) {}
 }}

@@ -13,7 +13,7 @@ public partial class StatusHandle : IDisposable
   /// </summary>
   private unsafe std.StatusRef* target_;
 
-  internal unsafe StatusHandle(StatusHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe StatusHandle(StatusHandle other) : this(other.target_) { }
   internal unsafe StatusHandle(std.StatusRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.StatusRef* Target {
@@ -93,6 +93,6 @@ public sealed class Status : StatusHandle
   /// <summary>
   /// Wraps the same base handle as an existing status.
   /// </summary>
-  internal Status(Status windows_value) : base(windows_value) {}
+  internal Status(Status other) : base(other) {}
   internal unsafe Status(std.StatusRef* psdk_value) : base(psdk_value) {}
 }}

@@ -13,7 +13,7 @@ public partial class StoredValueCardEventHandle : IDisposable
   /// </summary>
   private unsafe std.StoredValueCardEventRef* target_;
 
-  internal unsafe StoredValueCardEventHandle(StoredValueCardEventHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe StoredValueCardEventHandle(StoredValueCardEventHandle other) : this(other.target_) { }
   internal unsafe StoredValueCardEventHandle(std.StoredValueCardEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.StoredValueCardEventRef* Target {
@@ -78,6 +78,6 @@ public sealed class StoredValueCardEvent : StoredValueCardEventHandle
   /// <summary>
   /// Builds on the base handle of an existing stored value card event.
   /// </summary>
-  internal StoredValueCardEvent(StoredValueCardEvent windows_value) : base(windows_value) {}
+  internal StoredValueCardEvent(StoredValueCardEvent other) : base(other) {}
   internal unsafe StoredValueCardEvent(std.StoredValueCardEventRef* psdk_value) : base(psdk_value) {}
 }}

@@ -5,7 +5,7 @@ namespace FenleZo
     /// </summary>
     public sealed unsafe class Transaction : NativeTransactionBase
     {
-        internal Transaction(Transaction windows_value): base(windows_value)
+        internal Transaction(Transaction other): base(other)
         {
         }
         

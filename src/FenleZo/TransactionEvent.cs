@@ -14,7 +14,7 @@ public partial class TransactionEventHandle : IDisposable
   /// </summary>
   private unsafe std.TransactionEventRef* target_;
 
-  internal unsafe TransactionEventHandle(TransactionEventHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe TransactionEventHandle(TransactionEventHandle other) : this(other.target_) { }
   internal unsafe TransactionEventHandle(std.TransactionEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.TransactionEventRef* Target {
@@ -144,6 +144,6 @@ public sealed class TransactionEvent : TransactionEventHandle
   /// <summary>
   /// Reuses the base handle of the given transaction event instead of building a new native block.
   /// </summary>
-  internal TransactionEvent(TransactionEvent windows_value) : base(windows_value) {}
+  internal TransactionEvent(TransactionEvent other) : base(other) {}
   internal unsafe TransactionEvent(std.TransactionEventRef* psdk_value) : base(psdk_value) {}
 }}

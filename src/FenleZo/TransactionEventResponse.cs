@@ -5,7 +5,7 @@ namespace FenleZo
     /// </summary>
     public sealed unsafe class TransactionEventResponse : NativeTransactionEventResponseBase
     {
-        internal TransactionEventResponse(TransactionEventResponse windows_value): base(windows_value)
+        internal TransactionEventResponse(TransactionEventResponse other): base(other)
         {
         }
         

@@ -14,7 +14,7 @@ public partial class TransactionQueryHandle : IDisposable
   /// </summary>
   private unsafe std.TransactionQueryRef* target_;
 
-  internal unsafe TransactionQueryHandle(TransactionQueryHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe TransactionQueryHandle(TransactionQueryHandle other) : this(other.target_) { }
   internal unsafe TransactionQueryHandle(std.TransactionQueryRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.TransactionQueryRef* Target {
@@ -88,6 +88,6 @@ public sealed class TransactionQuery : TransactionQueryHandle
   /// <summary>
   /// Shares the base handle of an existing query.
   /// </summary>
-  internal TransactionQuery(TransactionQuery windows_value) : base(windows_value) {}
+  internal TransactionQuery(TransactionQuery other) : base(other) {}
   internal unsafe TransactionQuery(std.TransactionQueryRef* psdk_value) : base(psdk_value) {}
 }}

@@ -16,7 +16,7 @@ public partial class TransactionQueryEventHandle : IDisposable
   /// </summary>
   private unsafe std.TransactionQueryEventRef* target_;
 
-  internal unsafe TransactionQueryEventHandle(TransactionQueryEventHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe TransactionQueryEventHandle(TransactionQueryEventHandle other) : this(other.target_) { }
   internal unsafe TransactionQueryEventHandle(std.TransactionQueryEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.TransactionQueryEventRef* Target {
@@ -123,6 +123,6 @@ public sealed class TransactionQueryEvent : TransactionQueryEventHandle
   /// <summary>
   /// Wraps the same base handle as the given query event without copying native state.
   /// </summary>
-  internal TransactionQueryEvent(TransactionQueryEvent windows_value) : base(windows_value) {}
+  internal TransactionQueryEvent(TransactionQueryEvent other) : base(other) {}
   internal unsafe TransactionQueryEvent(std.TransactionQueryEventRef* psdk_value) : base(psdk_value) {}
 }}

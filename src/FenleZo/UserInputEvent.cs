@@ -14,7 +14,7 @@ public partial class UserInputEventHandle : IDisposable
   /// </summary>
   private unsafe std.UserInputEventRef* target_;
 
-  internal unsafe UserInputEventHandle(UserInputEventHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe UserInputEventHandle(UserInputEventHandle other) : this(other.target_) { }
   internal unsafe UserInputEventHandle(std.UserInputEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.UserInputEventRef* Target {
@@ -89,6 +89,6 @@ public sealed class UserInputEvent : UserInputEventHandle
   /// <summary>
   /// Reuses the base handle of an existing user input event.
   /// </summary>
-  internal UserInputEvent(UserInputEvent windows_value) : base(windows_value) {}
+  internal UserInputEvent(UserInputEvent other) : base(other) {}
   internal unsafe UserInputEvent(std.UserInputEventRef* psdk_value) : base(psdk_value) {}
 }}

@@ -15,7 +15,7 @@ public partial class UserInputEventResponseHandle : IDisposable
   /// </summary>
   private unsafe std.UserInputEventResponseRef* target_;
 
-  internal unsafe UserInputEventResponseHandle(UserInputEventResponseHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe UserInputEventResponseHandle(UserInputEventResponseHandle other) : this(other.target_) { }
   internal unsafe UserInputEventResponseHandle(std.UserInputEventResponseRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.UserInputEventResponseRef* Target {
@@ -62,6 +62,6 @@ public sealed class UserInputEventResponse : UserInputEventResponseHandle
   /// <summary>
   /// Wraps the base handle of an existing response.
   /// </summary>
-  internal UserInputEventResponse(UserInputEventResponse windows_value) : base(windows_value) {}
+  internal UserInputEventResponse(UserInputEventResponse other) : base(other) {}
   internal unsafe UserInputEventResponse(std.UserInputEventResponseRef* psdk_value) : base(psdk_value) {}
 }}

@@ -13,7 +13,7 @@ public partial class ValuesHandle : IDisposable
   /// </summary>
   private unsafe std.ValuesRef* target_;
 
-  internal unsafe ValuesHandle(ValuesHandle windows_value) : this(windows_value.target_) { }
+  internal unsafe ValuesHandle(ValuesHandle other) : this(other.target_) { }
   internal unsafe ValuesHandle(std.ValuesRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
   internal unsafe std.ValuesRef* Target {
@@ -61,6 +61,6 @@ public sealed class Values : ValuesHandle
   /// <summary>
   /// Shares the base handle of the given values object.
   /// </summary>
-  internal Values(Values windows_value) : base(windows_value) {}
+  internal Values(Values other) : base(other) {}
   internal unsafe Values(std.ValuesRef* psdk_value) : base(psdk_value) {}
 }}

@@ -10,7 +10,7 @@ namespace FenleZo
   {
     private unsafe std.LoyaltyAdjustmentRef* target_;
 
-    internal unsafe LoyaltyAdjustmentHandle(LoyaltyAdjustmentHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe LoyaltyAdjustmentHandle(LoyaltyAdjustmentHandle other) : this(other.target_) { }
     internal unsafe LoyaltyAdjustmentHandle(std.LoyaltyAdjustmentRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
@@ -80,8 +80,8 @@ namespace FenleZo
     /// Passes the existing wrapper to the base constructor.
     /// </summary>
     internal
-    LoyaltyAdjustment(FenleZo.LoyaltyAdjustment windows_value) :
-      base(windows_value)
+    LoyaltyAdjustment(FenleZo.LoyaltyAdjustment other) :
+      base(other)
     {
     }
     /// <summary>
@@ -98,7 +98,7 @@ namespace FenleZo
   {
     private unsafe std.LoyaltyReceivedEventResponseRef* target_;
 
-    internal unsafe LoyaltyReceivedEventResponseHandle(LoyaltyReceivedEventResponseHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe LoyaltyReceivedEventResponseHandle(LoyaltyReceivedEventResponseHandle other) : this(other.target_) { }
     internal unsafe LoyaltyReceivedEventResponseHandle(std.LoyaltyReceivedEventResponseRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
@@ -144,8 +144,8 @@ namespace FenleZo
   public sealed class LoyaltyReceivedEventResponse : FenleZo.LoyaltyReceivedEventResponseHandle
   {
     internal
-    LoyaltyReceivedEventResponse(FenleZo.LoyaltyReceivedEventResponse windows_value) :
-      base(windows_value)
+    LoyaltyReceivedEventResponse(FenleZo.LoyaltyReceivedEventResponse other) :
+      base(other)
     {
     }
     internal
@@ -159,7 +159,7 @@ namespace FenleZo
   {
     private unsafe std.LoyaltyReceivedEventRef* target_;
 
-    internal unsafe LoyaltyReceivedEventHandle(LoyaltyReceivedEventHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe LoyaltyReceivedEventHandle(LoyaltyReceivedEventHandle other) : this(other.target_) { }
     internal unsafe LoyaltyReceivedEventHandle(std.LoyaltyReceivedEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
@@ -210,8 +210,8 @@ namespace FenleZo
   {
     public static string EVENT_TYPE;
     internal
-    LoyaltyReceivedEvent(FenleZo.LoyaltyReceivedEvent windows_value) :
-      base(windows_value)
+    LoyaltyReceivedEvent(FenleZo.LoyaltyReceivedEvent other) :
+      base(other)
     {
     }
     internal
@@ -225,7 +225,7 @@ namespace FenleZo
   {
     private unsafe std.NotificationEventRef* target_;
 
-    internal unsafe NotificationEventHandle(NotificationEventHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe NotificationEventHandle(NotificationEventHandle other) : this(other.target_) { }
     internal unsafe NotificationEventHandle(std.NotificationEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
@@ -275,8 +275,8 @@ namespace FenleZo
   {
     public static string EVENT_TYPE;
     internal
-    NotificationEvent(FenleZo.NotificationEvent windows_value) :
-      base(windows_value)
+    NotificationEvent(FenleZo.NotificationEvent other) :
+      base(other)
     {
     }
     internal
@@ -290,7 +290,7 @@ namespace FenleZo
   {
     private unsafe std.PaymentCompletedEventRef* target_;
 
-    internal unsafe PaymentCompletedEventHandle(PaymentCompletedEventHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe PaymentCompletedEventHandle(PaymentCompletedEventHandle other) : this(other.target_) { }
     internal unsafe PaymentCompletedEventHandle(std.PaymentCompletedEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
@@ -336,8 +336,8 @@ namespace FenleZo
   public sealed class PaymentCompletedEvent : FenleZo.PaymentCompletedEventHandle
   {
     internal
-    PaymentCompletedEvent(FenleZo.PaymentCompletedEvent windows_value) :
-      base(windows_value)
+    PaymentCompletedEvent(FenleZo.PaymentCompletedEvent other) :
+      base(other)
     {
     }
     internal
@@ -351,7 +351,7 @@ namespace FenleZo
   {
     private unsafe std.HostAuthorizationEventRef* target_;
 
-    internal unsafe AuthorizationEventHandle(AuthorizationEventHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe AuthorizationEventHandle(AuthorizationEventHandle other) : this(other.target_) { }
     internal unsafe AuthorizationEventHandle(std.HostAuthorizationEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
@@ -402,8 +402,8 @@ namespace FenleZo
   {
     public static string EVENT_TYPE;
     internal
-    HostAuthorizationEvent(FenleZo.HostAuthorizationEvent windows_value) :
-      base(windows_value)
+    HostAuthorizationEvent(FenleZo.HostAuthorizationEvent other) :
+      base(other)
     {
     }
     internal
@@ -417,7 +417,7 @@ namespace FenleZo
   {
     private unsafe std.HostFinalizeTransactionEventRef* target_;
 
-    internal unsafe FinalizeTransactionEventHandle(FinalizeTransactionEventHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe FinalizeTransactionEventHandle(FinalizeTransactionEventHandle other) : this(other.target_) { }
     internal unsafe FinalizeTransactionEventHandle(std.HostFinalizeTransactionEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
@@ -467,8 +467,8 @@ namespace FenleZo
   {
     public static string EVENT_TYPE;
     internal
-    HostFinalizeTransactionEvent(FenleZo.HostFinalizeTransactionEvent windows_value) :
-      base(windows_value)
+    HostFinalizeTransactionEvent(FenleZo.HostFinalizeTransactionEvent other) :
+      base(other)
     {
     }
     internal
@@ -482,7 +482,7 @@ namespace FenleZo
   {
     private unsafe std.LoyaltyIdentifierRef* target_;
 
-    internal unsafe LoyaltyIdentifierHandle(LoyaltyIdentifierHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe LoyaltyIdentifierHandle(LoyaltyIdentifierHandle other) : this(other.target_) { }
     internal unsafe LoyaltyIdentifierHandle(std.LoyaltyIdentifierRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
@@ -528,8 +528,8 @@ namespace FenleZo
   public sealed class LoyaltyIdentifier : FenleZo.LoyaltyIdentifierHandle
   {
     internal
-    LoyaltyIdentifier(FenleZo.LoyaltyIdentifier windows_value) :
-      base(windows_value)
+    LoyaltyIdentifier(FenleZo.LoyaltyIdentifier other) :
+      base(other)
     {
     }
     internal
@@ -543,7 +543,7 @@ namespace FenleZo
   {
     private unsafe std.PrintEventRef* target_;
 
-    internal unsafe PrintEventHandle(PrintEventHandle windows_value) : this(windows_value.target_) { }
+    internal unsafe PrintEventHandle(PrintEventHandle other) : this(other.target_) { }
     internal unsafe PrintEventHandle(std.PrintEventRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
     private
@@ -595,8 +595,8 @@ namespace FenleZo
     public static string REQUEST_TYPE;
     public static string RESPONSE_TYPE;
     internal
-    PrintEvent(FenleZo.PrintEvent windows_value) :
-      base(windows_value)
+    PrintEvent(FenleZo.PrintEvent other) :
+      base(other)
     {
     }
     internal

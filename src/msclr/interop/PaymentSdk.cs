@@ -468,7 +468,7 @@ namespace FenleZo
     {
         private unsafe std.AccessibilityModeStatusRef* target_;
 
-        internal unsafe NativeObjectBase(NativeObjectBase windows_value) : this(windows_value.target_) { }
+        internal unsafe NativeObjectBase(NativeObjectBase other) : this(other.target_) { }
         internal unsafe NativeObjectBase(std.AccessibilityModeStatusRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
         internal unsafe std.AccessibilityModeStatusRef* Target => target_;
@@ -518,8 +518,8 @@ namespace FenleZo
 
     public sealed class AccessibilityModeStatus : NativeObjectBase
     {
-        internal AccessibilityModeStatus(AccessibilityModeStatus windows_value)
-            : base(windows_value)
+        internal AccessibilityModeStatus(AccessibilityModeStatus other)
+            : base(other)
         {
         }
 
@@ -574,7 +574,7 @@ namespace FenleZo
     {
         private unsafe std.NativeAccessibilityManager* target_;
 
-        internal unsafe AccessibilityManagerBase(AccessibilityManagerBase windows_value) : this(windows_value.target_) { }
+        internal unsafe AccessibilityManagerBase(AccessibilityManagerBase other) : this(other.target_) { }
         internal unsafe AccessibilityManagerBase(std.NativeAccessibilityManager* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
         internal unsafe std.NativeAccessibilityManager* Target => target_;
@@ -616,8 +616,8 @@ namespace FenleZo
     
     public sealed class AccessibilityManager : AccessibilityManagerBase
     {
-        internal AccessibilityManager(AccessibilityManager windows_value)
-            : base(windows_value)
+        internal AccessibilityManager(AccessibilityManager other)
+            : base(other)
         {
         }
 
@@ -645,7 +645,7 @@ namespace FenleZo
     {
         private unsafe std.AmountAdjustmentRef* target_;
 
-        internal unsafe AmountAdjustmentBase(AmountAdjustmentBase windows_value) : this(windows_value.target_) { }
+        internal unsafe AmountAdjustmentBase(AmountAdjustmentBase other) : this(other.target_) { }
         internal unsafe AmountAdjustmentBase(std.AmountAdjustmentRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
         internal unsafe std.AmountAdjustmentRef* Target => target_;
@@ -687,8 +687,8 @@ namespace FenleZo
     
     public sealed class AmountAdjustment : AmountAdjustmentBase
     {
-        internal AmountAdjustment(AmountAdjustment windows_value)
-            : base(windows_value)
+        internal AmountAdjustment(AmountAdjustment other)
+            : base(other)
         {
         }
 
@@ -702,7 +702,7 @@ namespace FenleZo
     {
         private unsafe std.AmountTotalsRef* target_;
 
-        internal unsafe AmountTotalsBase(AmountTotalsBase windows_value) : this(windows_value.target_) { }
+        internal unsafe AmountTotalsBase(AmountTotalsBase other) : this(other.target_) { }
         internal unsafe AmountTotalsBase(std.AmountTotalsRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
         internal unsafe std.AmountTotalsRef* Target => target_;
@@ -744,8 +744,8 @@ namespace FenleZo
     
     public sealed class AmountTotals : AmountTotalsBase
     {
-        internal AmountTotals(AmountTotals windows_value)
-            : base(windows_value)
+        internal AmountTotals(AmountTotals other)
+            : base(other)
         {
         }
 
@@ -845,7 +845,7 @@ namespace FenleZo
     {
         private unsafe std.CardInformationRef* target_;
 
-        internal unsafe CardInformationBase(CardInformationBase windows_value) : this(windows_value.target_) { }
+        internal unsafe CardInformationBase(CardInformationBase other) : this(other.target_) { }
         internal unsafe CardInformationBase(std.CardInformationRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
         internal unsafe std.CardInformationRef* Target => target_;
@@ -899,8 +899,8 @@ namespace FenleZo
         public static string UNSET_PAYMENT_BRAND;
         public static string VISA;
 
-        internal CardInformation(CardInformation windows_value)
-            : base(windows_value)
+        internal CardInformation(CardInformation other)
+            : base(other)
         {
         }
 
@@ -914,7 +914,7 @@ namespace FenleZo
     {
         private unsafe std.ImageRef* target_;
 
-        internal unsafe ImageBase(ImageBase windows_value) : this(windows_value.target_) { }
+        internal unsafe ImageBase(ImageBase other) : this(other.target_) { }
         internal unsafe ImageBase(std.ImageRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
         internal unsafe std.ImageRef* Target => target_;
@@ -956,8 +956,8 @@ namespace FenleZo
     
     public sealed class Image : ImageBase
     {
-        internal Image(Image windows_value)
-            : base(windows_value)
+        internal Image(Image other)
+            : base(other)
         {
         }
 
@@ -971,7 +971,7 @@ namespace FenleZo
     {
         private unsafe std.InstallmentRef* target_;
 
-        internal unsafe InstallmentBase(InstallmentBase windows_value) : this(windows_value.target_) { }
+        internal unsafe InstallmentBase(InstallmentBase other) : this(other.target_) { }
         internal unsafe InstallmentBase(std.InstallmentRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
         internal unsafe std.InstallmentRef* Target => target_;
@@ -1013,8 +1013,8 @@ namespace FenleZo
 
     public sealed class Installment : InstallmentBase
     {
-        internal Installment(Installment windows_value)
-            : base(windows_value)
+        internal Installment(Installment other)
+            : base(other)
         {
         }
 
@@ -1028,7 +1028,7 @@ namespace FenleZo
     {
         private unsafe std.MerchantAccountRef* target_;
 
-        internal unsafe MerchantAccountBase(MerchantAccountBase windows_value) : this(windows_value.target_) { }
+        internal unsafe MerchantAccountBase(MerchantAccountBase other) : this(other.target_) { }
         internal unsafe MerchantAccountBase(std.MerchantAccountRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
         internal unsafe std.MerchantAccountRef* Target => target_;
@@ -1070,8 +1070,8 @@ namespace FenleZo
 
     public sealed class MerchantAccount : MerchantAccountBase
     {
-        internal MerchantAccount(MerchantAccount windows_value)
-            : base(windows_value)
+        internal MerchantAccount(MerchantAccount other)
+            : base(other)
         {
         }
 
@@ -1142,7 +1142,7 @@ namespace FenleZo
     {
         private unsafe std.PaymentRef* target_;
 
-        internal unsafe PaymentBase(PaymentBase windows_value) : this(windows_value.target_) { }
+        internal unsafe PaymentBase(PaymentBase other) : this(other.target_) { }
         internal unsafe PaymentBase(std.PaymentRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
         internal unsafe std.PaymentRef* Target => target_;
@@ -1184,8 +1184,8 @@ namespace FenleZo
     
     public sealed class Payment : PaymentBase
     {
-        internal Payment(Payment windows_value)
-            : base(windows_value)
+        internal Payment(Payment other)
+            : base(other)
         {
         }
 
@@ -1199,7 +1199,7 @@ namespace FenleZo
     {
         private unsafe std.ReceiptRef* target_;
 
-        internal unsafe ReceiptBase(ReceiptBase windows_value) : this(windows_value.target_) { }
+        internal unsafe ReceiptBase(ReceiptBase other) : this(other.target_) { }
         internal unsafe ReceiptBase(std.ReceiptRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
         internal unsafe std.ReceiptRef* Target => target_;
@@ -1241,8 +1241,8 @@ namespace FenleZo
 
     public sealed class Receipt : ReceiptBase
     {
-        internal Receipt(Receipt windows_value)
-            : base(windows_value)
+        internal Receipt(Receipt other)
+            : base(other)
         {
         }
 
@@ -1256,7 +1256,7 @@ namespace FenleZo
     {
         private unsafe std.StoredValueCardInformationRef* target_;
 
-        internal unsafe StoredValueCardInformationBase(StoredValueCardInformationBase windows_value) : this(windows_value.target_) { }
+        internal unsafe StoredValueCardInformationBase(StoredValueCardInformationBase other) : this(other.target_) { }
         internal unsafe StoredValueCardInformationBase(std.StoredValueCardInformationRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
         internal unsafe std.StoredValueCardInformationRef* Target => target_;
@@ -1298,8 +1298,8 @@ namespace FenleZo
 
     public sealed class StoredValueCardInformation : StoredValueCardInformationBase
     {
-        internal StoredValueCardInformation(StoredValueCardInformation windows_value)
-            : base(windows_value)
+        internal StoredValueCardInformation(StoredValueCardInformation other)
+            : base(other)
         {
         
         }
@@ -1314,7 +1314,7 @@ namespace FenleZo
     {
         private unsafe std.DonationRef* target_;
 
-        internal unsafe DonationBase(DonationBase windows_value) : this(windows_value.target_) { }
+        internal unsafe DonationBase(DonationBase other) : this(other.target_) { }
         internal unsafe DonationBase(std.DonationRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
         internal unsafe std.DonationRef* Target => target_;
@@ -1356,8 +1356,8 @@ namespace FenleZo
 
     public sealed class Donation : DonationBase
     {
-        internal Donation(Donation windows_value)
-            : base(windows_value)
+        internal Donation(Donation other)
+            : base(other)
         {
         }
 
@@ -1371,7 +1371,7 @@ namespace FenleZo
     {
         private unsafe std.CommerceResponseRef* target_;
 
-        internal unsafe CommerceResponseBase(CommerceResponseBase windows_value) : this(windows_value.target_) { }
+        internal unsafe CommerceResponseBase(CommerceResponseBase other) : this(other.target_) { }
         internal unsafe CommerceResponseBase(std.CommerceResponseRef* psdk_value) { target_ = Module1.CopySharedPointer(psdk_value); }
 
         internal unsafe std.CommerceResponseRef* Target => target_;
@@ -1413,8 +1413,8 @@ namespace FenleZo
 
     public sealed class CommerceResponse : CommerceResponseBase
     {
-        internal CommerceResponse(CommerceResponse windows_value)
-            : base(windows_value)
+        internal CommerceResponse(CommerceResponse other)
+            : base(other)
         {
         }
 
